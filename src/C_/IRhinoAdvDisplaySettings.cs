@@ -1,0 +1,23 @@
+using System.Runtime.InteropServices;
+
+
+namespace MIROZO.Rhino
+{
+  public interface IRhinoAdvDisplaySettings
+  {
+    string ProfileKey();
+
+    string SchemeKey();
+
+    void SaveProfile(MRhinoProfileContext arg0);
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    bool SaveScheme();
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    bool LoadScheme(string sSchemeName);
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    bool LoadScheme();
+  }
+}

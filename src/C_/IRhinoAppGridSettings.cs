@@ -1,0 +1,9 @@
+using MIROZO.OpenNURBS;
+
+namespace MIROZO.Rhino
+{
+  public interface IRhinoAppGridSettings
+  {
+    void SaveProfile(MRhinoProfileContext arg0);
+  }
+}

@@ -1,0 +1,7 @@
+namespace MIROZO.Rhino
+{
+  public interface IRhinoAppMouseSettings
+  {
+    void SaveProfile(MRhinoProfileContext arg0);
+  }
+}

@@ -1,0 +1,10 @@
+using MIROZO.OpenNURBS;
+
+
+namespace MIROZO.Rhino
+{
+  public interface IRhinoAppSpaceBallSettings
+  {
+    void SaveProfile(MRhinoProfileContext arg0);
+  }
+}

@@ -1,0 +1,59 @@
+using System;
+
+namespace MIROZO.OpenNURBS
+{
+	/// <summary>
+	/// Interface for the OnDimStyle class.
+	/// </summary>
+	public interface IOnDimStyle : IOnObject
+	{
+		///////////// from OnObject.h
+		/// <returns>The class ID for the object.</returns>
+		IOnClassId ClassId( );
+		/// <returns>
+		/// Creates one copy of the object.  If deep_copy is nonzero, then
+		/// a deep copy is made of all sub-components of the object.  If
+		/// deep_copy is zero, then sub-comopents of the object are not copied.
+		/// </returns>
+		OnObject DuplicateObject( );
+
+		/////////
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+		bool IsValid( );
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+		bool IsValid(OnTextLog text_log);
+		void Dump(OnTextLog arg0);
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+		bool Write(OnBinaryArchive arg0);
+
+		void GetName(ref String arg0);
+		String Name();
+
+		int Index( );
+		double ExtExtension( );
+		double ExtOffset( );
+		double ArrowSize( );
+		double CenterMark( );
+		int TextAlignment( );
+		int ArrowType( );
+		double TextGap( );
+		double TextHeight( );
+		int AngularUnits( );
+		int LengthFormat( );
+		int AngleFormat( );
+		int LengthResolution( );
+		int AngleResolution( );
+		int FontIndex( );
+
+
+		/*************************************************************
+		 * ON_DimStyle::eArrowType
+		 */
+		public enum eArrowType
+		{
+			solidtriangle = 0
+		}
+		/***************************/
+
+	}
+}

@@ -1,0 +1,9 @@
+namespace MIROZO.OpenNURBS
+{
+	public interface IOnTensorProduct
+	{
+    	int DimensionA();
+    	int DimensionB();
+    	int DimensionC();    
+	}
+}

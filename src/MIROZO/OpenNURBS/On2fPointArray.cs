@@ -1,0 +1,42 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace MIROZO.OpenNURBS {
+public partial class On2fPointArray : ArrayOn2fPoint, IOn2fPointArray {
+  #pragma warning disable 0108
+  internal unsafe ON_2fPointArray* m_ptr;
+  internal unsafe ON_2fPointArray* m_cptr;
+  unsafe private protected void SetPointers(ON_2fPointArray* cptr, ON_2fPointArray* ptr) {
+    m_cptr = cptr;
+    m_ptr = ptr;
+    base.SetPointers((aa*)cptr, (aa*)ptr);
+  }
+  private protected bool m_bDoDelete = false;
+  [return: MarshalAs(UnmanagedType.U1)]
+  public virtual bool GetBBox(ref float[] minimum, ref float[] maximum) {
+    bool ret = GetBBox(ref minimum, ref maximum, false);
+    return ret;
+  }
+  [return: MarshalAs(UnmanagedType.U1)]
+  public unsafe bool Transform(IOnXform xform) {
+    OnXform m_b_xform = null;
+    bool ret = default(bool);
+    m_b_xform = (OnXform)xform;
+    ON_Xform* xformPtr = m_b_xform.m_cptr;
+    if ( m_ptr == null ) throw new ConstException("On2fPointArray", "Transform");
+    ret = Module.cli(m_ptr, xformPtr);
+    return ret;
+  }
+  [return: MarshalAs(UnmanagedType.U1)]
+  public unsafe bool SwapCoordinates(int i, int j) {
+    if ( m_ptr == null ) throw new ConstException("On2fPointArray", "SwapCoordinates");
+    bool ret = Module.clj(m_ptr, i, j);
+    return ret;
+  }
+  public void __dtor() {
+    GC.SuppressFinalize(this);
+    Finalize();
+  }
+  #pragma warning restore 0108
+}
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace MIROZO.OpenNURBS {
+public class On4dPointArray : ArrayOn4dPoint, IOn4dPointArray {
+  #pragma warning disable 0108
+  internal unsafe ON_4dPointArray* m_ptr;
+  internal unsafe ON_4dPointArray* m_cptr;
+  unsafe private protected void SetPointers(ON_4dPointArray* cptr, ON_4dPointArray* ptr) {
+    m_cptr = cptr;
+    m_ptr = ptr;
+    base.SetPointers((ad*)cptr, (ad*)ptr);
+  }
+  private protected bool m_bDoDelete = false;
+  [return: MarshalAs(UnmanagedType.U1)]
+  public unsafe bool Transform(IOnXform xform) {
+    OnXform m_b_xform = null;
+    bool ret = default(bool);
+    m_b_xform = (OnXform)xform;
+    ON_Xform* xformPtr = m_b_xform.m_cptr;
+    if ( m_ptr == null ) throw new ConstException("On4dPointArray", "Transform");
+    ret = Module.clv(m_ptr, xformPtr);
+    return ret;
+  }
+  [return: MarshalAs(UnmanagedType.U1)]
+  public unsafe bool SwapCoordinates(int i, int j) {
+    if ( m_ptr == null ) throw new ConstException("On4dPointArray", "SwapCoordinates");
+    bool ret = Module.clw(m_ptr, i, j);
+    return ret;
+  }
+  public void __dtor() {
+    GC.SuppressFinalize(this);
+    Finalize();
+  }
+  #pragma warning restore 0108
+}
+}

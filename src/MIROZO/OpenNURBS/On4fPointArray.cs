@@ -1,0 +1,37 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace MIROZO.OpenNURBS {
+public class On4fPointArray : ArrayOn4fPoint, IOn4fPointArray {
+  #pragma warning disable 0108
+  internal unsafe ON_4fPointArray* m_ptr;
+  internal unsafe ON_4fPointArray* m_cptr;
+  unsafe private protected void SetPointers(ON_4fPointArray* cptr, ON_4fPointArray* ptr) {
+    m_cptr = cptr;
+    m_ptr = ptr;
+    base.SetPointers((ae*)cptr, (ae*)ptr);
+  }
+  private protected bool m_bDoDelete = false;
+  [return: MarshalAs(UnmanagedType.U1)]
+  public unsafe bool Transform(IOnXform xform) {
+    OnXform m_b_xform = null;
+    bool ret = default(bool);
+    m_b_xform = (OnXform)xform;
+    ON_Xform* xformPtr = m_b_xform.m_cptr;
+    if ( m_ptr == null ) throw new ConstException("On4fPointArray", "Transform");
+    ret = Module.clx(m_ptr, xformPtr);
+    return ret;
+  }
+  [return: MarshalAs(UnmanagedType.U1)]
+  public unsafe bool SwapCoordinates(int i, int j) {
+    if ( m_ptr == null ) throw new ConstException("On4fPointArray", "SwapCoordinates");
+    bool ret = Module.cly(m_ptr, i, j);
+    return ret;
+  }
+  public void __dtor() {
+    GC.SuppressFinalize(this);
+    Finalize();
+  }
+  #pragma warning restore 0108
+}
+}

@@ -1,0 +1,121 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace MIROZO.OpenNURBS
+{
+	public abstract partial class OnLocalZero1 : BaseObject, IOnLocalZero1
+	{
+		internal unsafe ON_LocalZero1* m_ptr;
+
+		internal unsafe ON_LocalZero1* m_cptr;
+
+		private protected bool m_bDoDelete;
+
+		public unsafe double m_t0
+		{
+			get
+			{
+				return *(double*)((IntPtr)m_cptr + 8);
+			}
+			set
+			{
+				*(double*)((IntPtr)m_ptr + 8) = value;
+			}
+		}
+
+		public unsafe double m_t1
+		{
+			get
+			{
+				return *(double*)((IntPtr)m_cptr + 16);
+			}
+			set
+			{
+				*(double*)((IntPtr)m_ptr + 16) = value;
+			}
+		}
+
+		public unsafe double m_f_tolerance
+		{
+			get
+			{
+				return *(double*)((IntPtr)m_cptr + 24);
+			}
+			set
+			{
+				*(double*)((IntPtr)m_ptr + 24) = value;
+			}
+		}
+
+		public unsafe double m_t_tolerance
+		{
+			get
+			{
+				return *(double*)((IntPtr)m_cptr + 32);
+			}
+			set
+			{
+				*(double*)((IntPtr)m_ptr + 32) = value;
+			}
+		}
+
+		public unsafe int m_k_count
+		{
+			get
+			{
+				return *(int*)((IntPtr)m_cptr + 44);
+			}
+			set
+			{
+				*(int*)((IntPtr)m_ptr + 44) = value;
+			}
+		}
+
+		private protected unsafe OnLocalZero1(ref SubClasser s)
+		{
+			m_ptr = null;
+			m_cptr = null;
+		}
+
+		internal unsafe OnLocalZero1(ON_LocalZero1* ptr, BaseObject owner)
+		{
+			m_cptr = ptr;
+			m_ptr = null;
+			m_bDoDelete = false;
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnLocalZero1(ON_LocalZero1* ptr, [MarshalAs(UnmanagedType.U1)] bool handleDelete, BaseObject owner)
+		{
+			m_bDoDelete = handleDelete;
+			m_ptr = ptr;
+			m_cptr = ptr;
+			SetOwnerReference(owner);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public abstract unsafe bool Evaluate(double arg0, double* arg1, double* arg2, int arg3);
+
+		internal virtual void ReleaseOwnership()
+		{
+			m_bDoDelete = false;
+		}
+
+		private protected unsafe void SetPointers(ON_LocalZero1* cptr, ON_LocalZero1* ptr)
+		{
+			m_cptr = cptr;
+			m_ptr = ptr;
+		}
+
+		~OnLocalZero1()
+		{
+			Dispose();
+		}
+
+		public void __dtor()
+		{
+			GC.SuppressFinalize(this);
+			Dispose();
+		}
+	}
+}

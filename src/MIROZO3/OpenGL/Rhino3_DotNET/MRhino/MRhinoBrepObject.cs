@@ -1,0 +1,110 @@
+using System.Runtime.InteropServices;
+
+namespace MIROZO.Rhino
+{
+  /// <summary>An object that represents a Brep.</summary>
+  public unsafe class MRhinoBrepObject : MRhinoObject, IRhinoBrepObject
+  {
+    internal CRhinoBrepObject* m_ptr;
+    internal CRhinoBrepObject* m_cptr;
+    internal bool m_bDoDelete;
+    #region BaseObject protected methods
+    new internal void SetPointers(CRhinoBrepObject* cptr, CRhinoBrepObject* ptr)
+    {
+      m_cptr = cptr;
+      m_ptr = ptr;
+      base.SetPointers((CRhinoObject*)cptr, (CRhinoObject*)ptr);
+    }
+    #endregion
+    #region casting methods
+
+    public static MRhinoBrepObject Cast(MIROZO.OpenNURBS.OnObject from)
+    {
+      if (from == null) return null;
+      CRhinoBrepObject* ptr = Const.All.fmv(from.m_ptr);
+      if (ptr == (void*)0) return null;
+      MRhinoBrepObject rc = new MRhinoBrepObject(ptr,false,null);
+      rc.m_pOrigOwner = from.m_pOrigOwner;
+      return rc;
+    }
+    public static IRhinoBrepObject ConstCast(MIROZO.OpenNURBS.IOnObject from)
+    {
+      if (from == null) return null;
+      MIROZO.OpenNURBS.OnObject p=(MIROZO.OpenNURBS.OnObject)from;
+      CRhinoBrepObject* ptr = Const.All.irb(p.m_cptr);
+      if (ptr == (void*)0) return null;
+      MRhinoBrepObject rc = new MRhinoBrepObject(ptr,null);
+      rc.m_pOrigOwner = p.m_pOrigOwner;
+      return rc;
+    }
+    #endregion
+    #region methods
+    public MRhinoBrepObject Duplicate()
+    {
+      if (m_ptr == null)
+        throw new MIROZO.OpenNURBS.ConstException("MRhinoBrepObject","Duplicate");
+      CRhinoBrepObject* pp = Const.All.fmw(m_ptr);
+      if (pp == (void*)0) return null;
+      return new MRhinoBrepObject(pp,true,null);
+    }
+    /// <summary>Creates a new brep definition</summary>
+    public void SetBrep(MIROZO.OpenNURBS.OnBrep brep)
+    {
+      ON_Brep* p_brep = null;
+      if (brep != null)
+      {
+        p_brep = brep.m_ptr;
+      }
+      if (m_ptr == null)
+        throw new MIROZO.OpenNURBS.ConstException("MRhinoBrepObject","SetBrep");
+      Const.All.fmx(m_ptr,p_brep);
+      if (brep != null)
+        brep.ReleaseOwnership();
+      return;
+    }
+    public virtual MIROZO.OpenNURBS.IOnBrep Brep()
+    {
+      ON_Brep* pp = Const.All.fmy(m_cptr);
+      if (pp == (void*)0) return null;
+      return new MIROZO.OpenNURBS.OnBrep(pp,false,this);
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual bool HighlightSubObject(MRHINO_COMPONENT_INDEX component_index)
+    {
+      bool rc = HighlightSubObject(component_index,true);
+      return rc;
+    }
+    public virtual int SelectSubObject(MRHINO_COMPONENT_INDEX component_index)
+    {
+      int rc = SelectSubObject(component_index,true);
+      return rc;
+    }
+    public virtual int SelectSubObject(MRHINO_COMPONENT_INDEX component_index, [MarshalAs(UnmanagedType.U1)] bool bSelect)
+    {
+      int rc = SelectSubObject(component_index,bSelect,true);
+      return rc;
+    }
+    public override void EnableGrips()
+    {
+      EnableGrips(true);
+      return;
+    }
+    public override int MeshCount(MIROZO.OpenNURBS.IOn.mesh_type mesh_type)
+    {
+      int rc = MeshCount(mesh_type,(MIROZO.OpenNURBS.IOnMeshParameters)null);
+      return rc;
+    }
+    public override void DestroyMeshes(MIROZO.OpenNURBS.IOn.mesh_type mesh_type)
+    {
+      DestroyMeshes(mesh_type,true);
+      return;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public override bool EnableAnalysisMode(IRhinoObject.ANALYSIS_MODE am)
+    {
+      bool rc = EnableAnalysisMode(am,true);
+      return rc;
+    }
+    #endregion
+  }
+}

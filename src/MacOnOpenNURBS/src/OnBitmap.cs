@@ -1,0 +1,125 @@
+using System;
+
+namespace MIROZO.OpenNURBS
+	{
+	public class OnBitmap : OnObject, IOnBitmap
+		{
+		#region methods
+
+		new private protected unsafe void SetPointers(ON_Bitmap* cptr, ON_Bitmap* ptr)
+			{
+			m_cptr = cptr;
+			m_ptr = ptr;
+			base.SetPointers((ON_Object*) cptr, (ON_Object*) ptr);
+			}
+
+		#endregion
+
+		#region properties
+
+		public virtual string m_name
+			{
+			get
+				{
+				unsafe
+					{
+					string s = new string((char*) OnWString.ON_wString_volatile_ptr((ON_wString*) ((byte*) m_cptr + 8)));
+					return s;
+					}
+				}
+			}
+
+		#endregion
+
+		#region functions
+
+		public static OnBitmap Cast(OnObject from)
+			{
+			//  This cast will work with any class derived from OnObject or IOnObject.
+
+			OnBitmap rc = null;
+
+			if (from == null)
+				{
+				return null;
+				}
+
+			unsafe
+				{
+				ON_Bitmap*
+				cptr = OnBitmap.cast_ptr(from.m_ptr);
+
+				if (cptr == null)
+					{
+					return null;
+					}
+
+				rc = new OnBitmap(cptr, false, null);
+				rc.m_pOrigOwner = from.m_pOrigOwner;
+				}
+			return rc;
+			}
+
+		public static IOnBitmap ConstCast(IOnObject from)
+			{
+			//  This cast will work with any class derived from OnObject or IOnObject.
+
+			OnBitmap rc = null;
+			OnObject obj = null;
+			obj = null;
+
+			if (from == null)
+				{
+				return null;
+				}
+			obj = (OnObject) from;
+
+			unsafe
+				{
+				ON_Bitmap*
+				cptr = OnBitmap.iptr_cast(obj.m_cptr);
+
+				if (cptr == null)
+					{
+					return null;
+					}
+
+				rc = new OnBitmap(cptr, null);
+				rc.m_pOrigOwner = obj.m_pOrigOwner;
+				}
+			return rc;
+			}
+
+		/// <summary>
+		/// Calls the C++ member Duplicate of the native pointer m_ptr.
+		/// </summary>
+		public unsafe OnBitmap Duplicate()
+			{
+			if (m_ptr == null)
+				{
+				throw new ConstException("OnBitmap", "Duplicate");
+				}
+
+			ON_Bitmap*
+			tempptr = OnBitmap.ON_Bitmap_Duplicate(m_ptr);
+
+			OnBitmap rc = null;
+
+			if (tempptr == null)
+				{
+				return null;
+				}
+
+			rc = new OnBitmap(tempptr, true, null);
+			return rc;
+			}
+
+		public void __dtor()
+			{
+			GC.SuppressFinalize(this);
+			Finalize();
+			}
+
+		#endregion
+		}
+	}

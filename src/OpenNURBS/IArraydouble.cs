@@ -1,0 +1,11 @@
+namespace MIROZO.OpenNURBS
+{
+    public interface IArraydouble : System.ICloneable
+    {
+        int Count();
+        int Capacity();
+        uint SizeOfArray();
+        double First();
+        double Last();
+    }
+}

@@ -1,0 +1,9 @@
+namespace MIROZO.OpenNURBS
+{
+    public interface IArrayshort
+    {
+        int Count();
+        int Capacity();
+        uint SizeOfArray();
+    }
+}

@@ -1,0 +1,69 @@
+using System.Runtime.InteropServices;
+namespace MIROZO.OpenNURBS
+{
+  /// <summary>
+  /// ON_DimStyle defines the style of text, arrow heads, and other Annotation
+  /// elements you use when you create annotations.  Unlike a true
+  /// Style object, you specify the font, its raise/lower, transformation
+  /// (in the same format used by ON_3dmTransform), and dimension (height)
+  /// individually as integers pointing into an ON_3dmTextStyle.  This is
+  /// because all annotations use this - mostly as a space savings, since
+  /// typically, all leaders would be based on no more than three text
+  /// styles, and three or four arrowheads, and one or two symbol styles,
+  /// which are individual (since they change for each use and must point
+  /// to many of the same text style).  So, when you intiailly set up
+  /// the styles for your annotations, you create one text style for use
+  /// with something, people benefit by only having to keep track of one
+  /// dimension style used with all the annotation entities.
+  ///
+  /// It is important to realize that this is the only object that handles
+  /// the hideous settings for displaying text.  You just specify indices
+  /// and things work, whereas the old ON_AnnoLeader class provided for
+  /// so many complex options for text display (look at all the settings
+  /// for the old IGES text alone) that all but the most hard core
+  /// programmers were totally bewildered.
+  ///
+  /// This version of the text style replaces the 1.0 AnnotationStyle
+  /// and DimensionStyle classes.
+  /// </summary>
+  public partial class OnDimStyle : OnObject, IOnDimStyle
+  {
+    private protected unsafe void SetPointers(ON_DimStyle* cptr, ON_DimStyle* ptr)
+    {
+      m_cptr = cptr; m_ptr = ptr; base.SetPointers(( ON_Object*) cptr, ( ON_Object* ) ptr);
+    }
+    /// <summary>
+    /// Do a dynamic_cast to convert to this OnDimStyle.
+    /// </summary>
+    public static unsafe OnDimStyle Cast(OnObject from) {
+      if (null == (object)from) return null; ON_DimStyle* ptr = Module.dhe(from.m_ptr);
+      if (null == ptr) return null;
+      OnDimStyle ret = new OnDimStyle(ptr, false, null);
+      ret.m_pOrigOwner = from.m_pOrigOwner;
+      return ret;
+    }
+    public static unsafe IOnDimStyle ConstCast(IOnObject from) {
+      OnDimStyle converted = null; OnObject ptrFrom = null; if (null == (object)from) return null;
+      ptrFrom = (OnObject)from; ON_DimStyle* ptr = Module.ipo(ptrFrom.m_cptr);
+      if (null == ptr) return null;
+      converted = new OnDimStyle(ptr, null);
+      converted.m_pOrigOwner = ptrFrom.m_pOrigOwner;
+      return converted;
+    }
+    public unsafe OnDimStyle Duplicate() {
+      if (m_ptr == null) throw new ConstException("OnDimStyle", "Duplicate");
+      ON_DimStyle* rc = Module.dhf(m_ptr);
+      if (null==rc) return null;
+      
+      return new OnDimStyle(rc, true, null);
+    }
+    
+    /// <summary>
+    /// Determines whether this instance is valid.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    public override bool IsValid() {
+      return IsValid((OnTextLog)null);
+    }
+  }
+}

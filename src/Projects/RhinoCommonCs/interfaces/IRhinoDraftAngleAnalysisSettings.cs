@@ -1,0 +1,10 @@
+namespace MIROZO.Rhino
+{
+  public interface IRhinoDraftAngleAnalysisSettings
+  {
+    string ProfileKey();
+
+    void SaveProfile(
+      MRhinoProfileContext arg0);
+  }
+}

@@ -1,0 +1,10 @@
+namespace MIROZO.Rhino
+{
+  public interface IRhinoEdgeAnalysisSettings
+  {
+    string ProfileKey();
+
+    void SaveProfile(
+      MRhinoProfileContext arg0);
+  }
+}

@@ -1,0 +1,14 @@
+using System;
+
+namespace MIROZO.Rhino
+{
+  public interface IRhinoExtend
+  {
+    public enum Type
+    {
+      Line,
+      Arc,
+      Smooth
+    }
+  }
+}

@@ -1,0 +1,61 @@
+internal partial class Module
+{
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    public static extern unsafe void delete(void* p0);
+
+    [System.Security.SuppressUnmanagedCodeSecurityAttribute]
+    [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
+    public static extern unsafe void DestroyFeatureParameter(CRhinoFeatureParameter* p0);
+
+    public static unsafe MIROZO.Rhino.MRhinoDrawCallback GetDrawCallback(eg* handle)
+    {
+        System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*((int*)handle));
+        return (MIROZO.Rhino.MRhinoDrawCallback)gcHandle.Target;
+    }
+
+    public static unsafe void* DeleteFeatureParameter(CRhinoFeatureParameter* parameter, uint flags)
+    {
+        DestroyFeatureParameter(parameter);
+        if ((flags & 1) != 0)
+        {
+            delete((void*)parameter);
+        }
+
+        return parameter;
+    }
+
+    public static unsafe ei* AssignFeatureEditor(ei* handle, MIROZO.FeatureTools.MRhinoFeatureEditor editor)
+    {
+        System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*((int*)handle));
+        gcHandle.Target = editor;
+        return handle;
+    }
+
+    public static unsafe int EditFeature(RhinoNativeFeatureEditor* nativeEditor, CRhinoCommandContext* context, bi* or, CRhinoFeatureDefinition* fdef, CRhinoFeatureInstance* finst, CRhinoFeatureMark* fmark)
+    {
+        MIROZO.Rhino.IRhinoCommand.result rc = GetFeatureEditor((ei*)((byte*)nativeEditor + 4)).EditFeature(new MIROZO.Rhino.MRhinoCommandContext(context, (MIROZO.BaseObject)null), new MIROZO.Rhino.ArrayMRhinoObjRef(or, false, (MIROZO.BaseObject)null), new MIROZO.FeatureTools.MRhinoFeatureDefinition(fdef, false, (MIROZO.BaseObject)null), new MIROZO.FeatureTools.MRhinoFeatureInstance(finst, (MIROZO.BaseObject)null), new MIROZO.FeatureTools.MRhinoFeatureMark(fmark, (MIROZO.BaseObject)null));
+        return (int)rc;
+    }
+
+    public static unsafe ei* InitFeatureEditorHandle(ei* handle, MIROZO.FeatureTools.MRhinoFeatureEditor editor)
+    {
+        System.Runtime.InteropServices.GCHandle gcHandle = System.Runtime.InteropServices.GCHandle.Alloc(editor);
+        System.IntPtr pointer = (System.IntPtr)gcHandle;
+        *((int*)handle) = pointer.ToInt32();
+        return handle;
+    }
+
+    public static unsafe void FreeFeatureEditorHandle(ei* handle)
+    {
+        System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*((int*)handle));
+        gcHandle.Free();
+        *((int*)handle) = 0;
+    }
+
+    public static unsafe MIROZO.FeatureTools.MRhinoFeatureEditor GetFeatureEditor(ei* handle)
+    {
+        System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*((int*)handle));
+        return (MIROZO.FeatureTools.MRhinoFeatureEditor)gcHandle.Target;
+    }
+}

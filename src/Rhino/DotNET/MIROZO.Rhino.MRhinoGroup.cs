@@ -1,0 +1,79 @@
+using MIROZO.OpenNURBS;
+using System;
+using System.Runtime.InteropServices;
+
+namespace MIROZO.Rhino
+{
+  /// <summary>
+  /// MRhinoGroup class.
+  /// </summary>
+  public partial class MRhinoGroup : OnGroup, IRhinoGroup
+  {
+    private protected unsafe void SetPointers(CRhinoGroup* cptr, CRhinoGroup* ptr)
+    {
+      m_cptr = cptr;
+      m_ptr = ptr;
+      SetPointers((ON_Group*)cptr, (ON_Group*)ptr);
+    }
+
+    /// <summary>
+    /// Gets or sets the sort index of this group. Do no use this property.
+    /// </summary>
+    public unsafe int m_sort_index
+    {
+      get { return *((int*)m_cptr + 4); }
+      set
+      {
+        if (m_ptr == null) throw new ConstException("MRhinoGroup", "set_m_sort_index");
+        *((int*)m_ptr + 4) = value;
+      }
+    }
+
+    /// <summary>
+    /// Gets or sets the remap index of this group. Do no use this property.
+    /// </summary>
+    public unsafe int m_remap_index
+    {
+      get { return *((int*)m_cptr + 5); }
+      set
+      {
+        if (m_ptr == null) throw new ConstException("MRhinoGroup", "set_m_remap_index");
+        *((int*)m_ptr + 5) = value;
+      }
+    }
+
+    /// <summary>
+    /// Returns true if the group is flagged as being in the document's deleted configuration.
+    /// </summary>
+    /// <returns>true if the group is flagged as being in the document's deleted configuration.</returns>
+    [return: MarshalAs(UnmanagedType.U1)]
+    public override bool IsDeleted()
+    {
+      bool rc;
+      unsafe
+      {
+        rc = 0 != Module.CRhinoGroup_IsDeleted(m_cptr);
+      }
+      return rc;
+    }
+    /// <summary>
+    /// Returns true if the group is a reference.
+    /// </summary>
+    /// <returns>true if the group is a reference.</returns>
+    [return: MarshalAs(UnmanagedType.U1)]
+    public override bool IsReference()
+    {
+      bool rc;
+      unsafe
+      {
+        rc = 0 != Module.CRhinoGroup_IsReference(m_cptr);
+      }
+      return rc;
+    }
+    public void __dtor()
+    {
+      GC.SuppressFinalize(this);
+      Finalize();
+    }
+  }
+}

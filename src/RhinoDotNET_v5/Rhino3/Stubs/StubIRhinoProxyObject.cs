@@ -1,0 +1,9 @@
+using MIROZO.OpenNURBS;
+namespace MIROZO.Rhino
+{
+    public interface IRhinoProxyObject : IRhinoObject
+    {
+        IOnClassId ClassId();
+        OnObject DuplicateObject();
+    }
+}

@@ -1,0 +1,10 @@
+using MIROZO.OpenNURBS;
+namespace MIROZO.Rhino
+{
+    public interface IRhinoSurfaceObject : IRhinoBrepObject
+    {
+        IOnClassId ClassId();
+        OnObject DuplicateObject();
+        IOnSurface Surface();
+    }
+}

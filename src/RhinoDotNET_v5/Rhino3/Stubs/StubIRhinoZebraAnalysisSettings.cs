@@ -1,0 +1,9 @@
+using MIROZO.OpenNURBS;
+namespace MIROZO.Rhino
+{
+    public interface IRhinoZebraAnalysisSettings
+    {
+        string ProfileKey();
+        void SaveProfile(MRhinoProfileContext arg0);
+    }
+}

@@ -1,0 +1,12 @@
+using System.Runtime.InteropServices;
+
+namespace MIROZO.OpenNURBS
+{
+	public interface IOnLinearDimension : IOnAnnotation {
+
+		IOnClassId ClassId();
+		OnObject DuplicateObject();
+		[return: MarshalAs( UnmanagedType.U1 )]
+		bool IsRealObject();
+	}
+}

@@ -1,0 +1,33 @@
+namespace MIROZO.Rhino
+{
+	using System;
+	
+	using MIROZO.OpenNURBS;
+
+public unsafe partial class MArgsRhinoGetCone: MArgsRhinoGetCircle, IArgsRhinoGetCone
+{
+	internal unsafe CArgsRhinoGetCone* m_ptr;
+	internal unsafe CArgsRhinoGetCone* m_cptr;
+	private protected bool m_bDoDelete;
+	private protected unsafe void SetPointers(CArgsRhinoGetCone* cptr, CArgsRhinoGetCone* ptr)
+	{
+		m_cptr = cptr;
+		m_ptr = ptr;
+		base.SetPointers((CArgsRhinoGetCircle*) cptr, (CArgsRhinoGetCircle*) ptr);
+	}
+
+
+	// virtual functions
+	public virtual string ApexPrompt() {
+		ushort* tempRe_ = MIROZO.Rhino.UnsafeNativeMethods.CArgsRhinoGetCone_ApexPrompt(m_cptr);
+		string re_ = new String((char*)tempRe_);
+		return re_;
+	}
+
+
+	public void __dtor() {
+		GC.SuppressFinalize(this);
+		Destroy();
+	}
+}
+} // End of namespace

@@ -1,0 +1,34 @@
+namespace MIROZO.Rhino
+{
+	using System;
+	
+	using MIROZO.OpenNURBS;
+
+public unsafe partial class MArgsRhinoGetCylinder: MArgsRhinoGetCircle, IArgsRhinoGetCylinder
+{
+
+	internal unsafe CArgsRhinoGetCylinder* m_ptr;
+	internal unsafe CArgsRhinoGetCylinder* m_cptr;
+	private protected bool m_bDoDelete;
+	private protected unsafe void SetPointers(CArgsRhinoGetCylinder* cptr, CArgsRhinoGetCylinder* ptr)
+	{
+		m_cptr = cptr;
+		m_ptr = ptr;
+		base.SetPointers((CArgsRhinoGetCircle*) cptr, (CArgsRhinoGetCircle*) ptr);
+	}
+
+
+	// virtual functions
+	public virtual string HeightPrompt() {
+		ushort* tempRe_ = MIROZO.Rhino.UnsafeNativeMethods.CArgsRhinoGetCylinder_HeightPrompt(m_cptr);
+		String re_ = new String((char*)tempRe_);
+		return re_;
+	}
+
+
+	public void __dtor() {
+		GC.SuppressFinalize(this);
+		Destroy();
+	}
+}
+} // End of namespace

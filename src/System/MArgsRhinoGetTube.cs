@@ -1,0 +1,45 @@
+namespace MIROZO.Rhino
+{
+	using System;
+	
+	using MIROZO.OpenNURBS;
+
+public unsafe partial class MArgsRhinoGetTube: MArgsRhinoGetCylinder, IArgsRhinoGetTube
+{
+	internal unsafe CArgsRhinoGetTube* m_ptr;
+	internal unsafe CArgsRhinoGetTube* m_cptr;
+	private protected bool m_bDoDelete;
+	private protected unsafe void SetPointers(CArgsRhinoGetTube* cptr, CArgsRhinoGetTube* ptr)
+	{
+		m_cptr = cptr;
+		m_ptr = ptr;
+		base.SetPointers((CArgsRhinoGetCylinder*) cptr, (CArgsRhinoGetCylinder*) ptr);
+	}
+
+
+	public unsafe double m_dSecondRadius {
+		get { double re_ = *(double*)((byte*)this.m_cptr + 304);
+			return re_;
+			}
+		set { if(m_ptr == null) 
+				throw new ConstException("MArgsRhinoGetTube","set_m_dSecondRadius"); 
+			*(double*)((byte*)this.m_ptr + 304) = value; 
+			} 
+	}
+
+	public unsafe double m_dHeight {
+		get { double re_ = *(double*)((byte*)this.m_cptr + 312);
+			return re_;
+			}
+		set { if(m_ptr == null) 
+				throw new ConstException("MArgsRhinoGetTube","set_m_dHeight"); 
+			*(double*)((byte*)this.m_ptr + 312) = value; 
+			} 
+	}
+
+	public void __dtor() {
+		GC.SuppressFinalize(this);
+		Destroy();
+	}
+}
+} // End of namespace

@@ -1,0 +1,15 @@
+using System.Runtime.InteropServices;
+namespace MIROZO.OpenNURBS
+{
+    public interface IOnBrepEdgeArray : IArrayOnBrepEdge
+    {
+        //method : Write##################
+        [return: MarshalAs(UnmanagedType.U1)]
+        new
+        bool Write(OnBinaryArchive arg0);
+
+        new uint SizeOf();
+    }
+
+
+}

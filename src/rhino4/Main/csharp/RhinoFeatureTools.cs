@@ -1,0 +1,595 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace MIROZO.FeatureTools
+{
+#pragma warning disable 1591
+
+  public class MRhinoFeatureParameter : MIROZO.OpenNURBS.BaseObject, IRhinoFeatureParameter
+  {
+    internal unsafe CRhinoFeatureParameter* m_ptr;
+    internal unsafe CRhinoFeatureParameter* m_cptr;
+    internal bool m_bDoDelete;
+    internal void ReleaseOwnership()
+    {
+        m_bDoDelete = false;
+    }
+    internal unsafe void SetPointers(CRhinoFeatureParameter* cptr, CRhinoFeatureParameter* ptr)
+    {
+        m_cptr = cptr;
+        m_ptr = ptr;
+    }
+    internal unsafe MRhinoFeatureParameter(CRhinoFeatureParameter* ptr, MIROZO.OpenNURBS.BaseObject owner)
+    {
+        m_bDoDelete = false;
+        m_cptr = ptr;
+        m_ptr = null;
+        SetOwnerReference(owner);
+    }
+    internal unsafe MRhinoFeatureParameter(CRhinoFeatureParameter* ptr, [MarshalAs(UnmanagedType.U1)]bool handleDelete, MIROZO.OpenNURBS.BaseObject owner)
+    {
+        m_bDoDelete = handleDelete;
+        m_ptr = ptr;
+        m_cptr = ptr;
+        SetOwnerReference(owner);
+    }
+    internal unsafe MRhinoFeatureParameter(ref SubClasser s)
+    {
+        m_bDoDelete = true;
+        m_ptr = null;
+        m_cptr = null;
+    }
+    public static unsafe String TypeName(IRhinoFeatureParameter.TYPE pt)
+    {
+        ushort* rc = RhinoFeatureParameterFunctions._RhinoFeatureParameterTypeName((int)pt);
+        string rvalString = new string((char*)rc);
+        return rvalString;
+    }
+
+    public virtual unsafe IRhinoFeatureParameter NextFeatureParameter()
+    {
+        CRhinoFeatureParameter* rc = RhinoFeatureParameterFunctions._RhinoFeatureParameterNextFeatureParameter(m_cptr);
+        MRhinoFeatureParameter rr;
+        if (rc == null)
+          rr = null;
+        else
+          rr = new MRhinoFeatureParameter(rc, this);
+        return rr;
+    }
+    public virtual unsafe String Tag()
+    {
+        ushort* rc = RhinoFeatureParameterFunctions._RhinoFeatureParameterTag(m_cptr);
+        string rvalString = new string((char*)rc);
+        return rvalString;
+    }
+    #region IDisposable Members
+    public void __dtor()
+    {
+        System.GC.SuppressFinalize(this);
+        Finalize();
+    }
+    #endregion
+  }
+
+  public partial class MRhinoFeatureParameterTemplate : MRhinoFeatureParameter, IRhinoFeatureParameterTemplate
+  {
+    internal new unsafe CRhinoFeatureParameterTemplate* m_ptr;
+    internal new unsafe CRhinoFeatureParameterTemplate* m_cptr;
+    internal unsafe void SetPointers(CRhinoFeatureParameterTemplate* cptr, CRhinoFeatureParameterTemplate* ptr)
+    {
+      m_cptr = cptr;
+      m_ptr = ptr;
+      base.SetPointers((CRhinoFeatureParameter *)cptr, (CRhinoFeatureParameter *)ptr);
+    }
+    public virtual unsafe IRhinoFeatureParameter.TYPE m_parameter_type
+    { get {
+          int rc = *(int*)((byte*)m_cptr + 12);
+          return (IRhinoFeatureParameter.TYPE)rc;
+        } set {
+          if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoFeatureParameterTemplate", "set_m_parameter_type");
+          *(int*)((byte*)m_ptr + 12) = (int)value;
+        } }
+    public virtual unsafe IRhinoFeatureParameterTemplate Next()
+    {
+        CRhinoFeatureParameterTemplate* rc = RhinoFeatureParameterTemplateFunctions._RhinoFeatureParameterTemplateNext(m_cptr);
+      MRhinoFeatureParameterTemplate rr;
+        if (rc == null)
+          rr = null;
+        else
+          rr = new MRhinoFeatureParameterTemplate(rc, this);
+        return rr;
+    }
+    #region IDisposable Members
+    public new void __dtor()
+    {
+        System.GC.SuppressFinalize(this);
+        Finalize();
+    }
+    #endregion
+  }
+
+  public class MRhinoFeatureEditor : MIROZO.OpenNURBS.BaseObject, IRhinoFeatureEditor
+  {
+    internal unsafe CRhinoFeatureEditor* m_ptr;
+    internal unsafe CRhinoFeatureEditor* m_cptr;
+    internal bool m_bDoDelete;
+    internal void ReleaseOwnership()
+    {
+        m_bDoDelete = false;
+    }
+    internal unsafe void SetPointers(CRhinoFeatureEditor* cptr, CRhinoFeatureEditor* ptr)
+    {
+        m_cptr = cptr;
+        m_ptr = ptr;
+    }
+    internal unsafe MRhinoFeatureEditor(CRhinoFeatureEditor* ptr, MIROZO.OpenNURBS.BaseObject owner)
+    {
+        m_bDoDelete = false;
+        m_cptr = ptr;
+        m_ptr = null;
+        SetOwnerReference(owner);
+    }
+    internal unsafe MRhinoFeatureEditor(CRhinoFeatureEditor* ptr, [MarshalAs(UnmanagedType.U1)]bool handleDelete, MIROZO.OpenNURBS.BaseObject owner)
+    {
+        m_bDoDelete = handleDelete;
+        m_ptr = ptr;
+        m_cptr = ptr;
+        SetOwnerReference(owner);
+    }
+    internal unsafe MRhinoFeatureEditor(ref SubClasser s)
+    {
+        m_bDoDelete = true;
+        m_ptr = null;
+        m_cptr = null;
+    }
+    public virtual MIROZO.Rhino.IRhinoCommand.result EditFeature(MIROZO.Rhino.IRhinoCommandContext context, MIROZO.Rhino.ArrayMRhinoObjRef or_list, MRhinoFeatureDefinition fdef, IRhinoFeatureInstance finst, IRhinoFeatureMark fmark)
+    {
+        int rc = 0;
+        return (MIROZO.Rhino.IRhinoCommand.result)rc;
+    }
+    #region IDisposable Members
+    public void __dtor()
+    {
+        System.GC.SuppressFinalize(this);
+        Finalize();
+    }
+    #endregion
+  }
+
+  public class MRhinoFeatureDefinition : MIROZO.OpenNURBS.BaseObject, IRhinoFeatureDefinition
+  {
+    internal unsafe CRhinoFeatureDefinition* m_ptr;
+    internal unsafe CRhinoFeatureDefinition* m_cptr;
+    internal bool m_bDoDelete;
+    internal void ReleaseOwnership()
+    {
+        m_bDoDelete = false;
+    }
+    internal unsafe void SetPointers(CRhinoFeatureDefinition* cptr, CRhinoFeatureDefinition* ptr)
+    {
+        m_cptr = cptr;
+        m_ptr = ptr;
+    }
+    internal unsafe MRhinoFeatureDefinition(CRhinoFeatureDefinition* ptr, MIROZO.OpenNURBS.BaseObject owner)
+    {
+        m_bDoDelete = false;
+        m_cptr = ptr;
+        m_ptr = null;
+        SetOwnerReference(owner);
+    }
+    internal unsafe MRhinoFeatureDefinition(CRhinoFeatureDefinition* ptr, [MarshalAs(UnmanagedType.U1)]bool handleDelete, MIROZO.OpenNURBS.BaseObject owner)
+    {
+        m_bDoDelete = handleDelete;
+        m_ptr = ptr;
+        m_cptr = ptr;
+        SetOwnerReference(owner);
+    }
+    internal unsafe MRhinoFeatureDefinition(ref SubClasser s)
+    {
+        m_bDoDelete = true;
+        m_ptr = null;
+        m_cptr = null;
+    }
+    public static unsafe int CompareDefinitionId(IRhinoFeatureDefinition a, IRhinoFeatureDefinition b)
+    {
+        int rc = RhinoFeatureDefinitionFunctions._RhinoFeatureDefinitionCompareDefinitionId(((MRhinoFeatureDefinition)a).m_cptr, ((MRhinoFeatureDefinition)b).m_cptr);
+        return rc;
+    }
+
+    public virtual unsafe IRhinoFeatureParameterTemplate FeatureParamtersTemplate()
+    {
+        CRhinoFeatureParameterTemplate* rc = RhinoFeatureDefinitionFunctions._RhinoFeatureDefinitionFeatureParamtersTemplate(m_cptr);
+      MRhinoFeatureParameterTemplate rr;
+        if (rc == null)
+          rr = null;
+        else
+          rr = new MRhinoFeatureParameterTemplate(rc, this);
+        return rr;
+    }
+    public virtual unsafe String FeatureDeveloperInformation()
+    {
+        ushort* rc = RhinoFeatureDefinitionFunctions._RhinoFeatureDefinitionFeatureDeveloperInformation(m_cptr);
+        string rvalString = new string((char*)rc);
+        return rvalString;
+    }
+    public MRhinoFeatureInstance AddFeatureInstance()
+    {
+        MRhinoFeatureInstance rc = AddFeatureInstance(null);
+        return rc;
+    }
+    public unsafe MRhinoFeatureInstance AddFeatureInstance(MIROZO.Rhino.MRhinoCommand cmd)
+    {
+        CRhinoCommand* cmd_ptr = null;
+        if (cmd != null) cmd_ptr = cmd.m_ptr;
+        if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoFeatureDefinition", "AddFeatureInstance");
+        CRhinoFeatureInstance* rc = RhinoFeatureDefinitionFunctions._RhinoFeatureDefinitionAddFeatureInstance(m_ptr, cmd_ptr);
+      MRhinoFeatureInstance rr;
+        if (rc == null)
+          rr = null;
+        else
+          rr = new MRhinoFeatureInstance(rc, true, null);
+        return rr;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool DeleteFeatureInstance(MRhinoFeatureInstance finst)
+    {
+        CRhinoFeatureInstance* finst_ptr = null;
+        if (finst != null) finst_ptr = finst.m_ptr;
+        if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoFeatureDefinition", "DeleteFeatureInstance");
+        bool rc = RhinoFeatureDefinitionFunctions._RhinoFeatureDefinitionDeleteFeatureInstance(m_ptr, finst_ptr);
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool ValidateParameters(IRhinoFeatureParameter feature_parameters)
+    {
+      MRhinoFeatureParameter p = (MRhinoFeatureParameter)feature_parameters;
+        bool rc = RhinoFeatureDefinitionFunctions._RhinoFeatureDefinitionValidateParameters(m_cptr, p.m_cptr);
+        return rc;
+    }
+
+    public virtual unsafe int FeatureInstanceCount()
+    {
+        int rc = RhinoFeatureDefinitionFunctions._RhinoFeatureDefinitionFeatureInstanceCount(m_cptr);
+        int rval = rc;
+        return rval;
+    }
+    #region IDisposable Members
+    public void __dtor()
+    {
+        System.GC.SuppressFinalize(this);
+        Finalize();
+    }
+    #endregion
+  }
+
+  public class MRhinoFeatureInstance : MIROZO.OpenNURBS.BaseObject, IRhinoFeatureInstance
+  {
+    internal unsafe CRhinoFeatureInstance* m_ptr;
+    internal unsafe CRhinoFeatureInstance* m_cptr;
+    internal bool m_bDoDelete;
+    internal void ReleaseOwnership()
+    {
+        m_bDoDelete = false;
+    }
+    internal unsafe void SetPointers(CRhinoFeatureInstance* cptr, CRhinoFeatureInstance* ptr)
+    {
+        m_cptr = cptr;
+        m_ptr = ptr;
+    }
+    internal unsafe MRhinoFeatureInstance(CRhinoFeatureInstance* ptr, MIROZO.OpenNURBS.BaseObject owner)
+    {
+        m_bDoDelete = false;
+        m_cptr = ptr;
+        m_ptr = null;
+        SetOwnerReference(owner);
+    }
+    internal unsafe MRhinoFeatureInstance(CRhinoFeatureInstance* ptr, [MarshalAs(UnmanagedType.U1)]bool handleDelete, MIROZO.OpenNURBS.BaseObject owner)
+    {
+        m_bDoDelete = handleDelete;
+        m_ptr = ptr;
+        m_cptr = ptr;
+        SetOwnerReference(owner);
+    }
+    internal unsafe MRhinoFeatureInstance(ref SubClasser s)
+    {
+        m_bDoDelete = true;
+        m_ptr = null;
+        m_cptr = null;
+    }
+    public static unsafe int CompareDefinitionId(IRhinoFeatureInstance a, IRhinoFeatureInstance b)
+    {
+        int rc = RhinoFeatureInstanceFunctions._RhinoFeatureInstanceCompareDefinitionId(((MRhinoFeatureInstance)a).m_cptr, ((MRhinoFeatureInstance)b).m_cptr);
+        return rc;
+    }
+    public static unsafe int CompareInstanceId(IRhinoFeatureInstance a, IRhinoFeatureInstance b)
+    {
+        int rc = RhinoFeatureInstanceFunctions._RhinoFeatureInstanceCompareInstanceId(((MRhinoFeatureInstance)a).m_cptr, ((MRhinoFeatureInstance)b).m_cptr);
+        return rc;
+    }
+    public virtual unsafe MRhinoFeatureDefinition FeatureDefinition()
+    {
+        CRhinoFeatureDefinition* rc = RhinoFeatureInstanceFunctions._RhinoFeatureInstanceFeatureDefinition(m_cptr);
+      MRhinoFeatureDefinition rr;
+        if (rc == null)
+          rr = null;
+        else
+          rr = new MRhinoFeatureDefinition(rc, true, null);
+        return rr;
+    }
+
+    public virtual unsafe IRhinoFeatureParameter FeatureInstanceParameters()
+    {
+        CRhinoFeatureParameter* rc = RhinoFeatureInstanceFunctions._RhinoFeatureInstanceFeatureInstanceParameters(m_cptr);
+        MRhinoFeatureParameter rr;
+        if (rc == null)
+          rr = null;
+        else
+         rr = new MRhinoFeatureParameter(rc, this);
+        return rr;
+    }
+    #region IDisposable Members
+    public void __dtor()
+    {
+        System.GC.SuppressFinalize(this);
+        Finalize();
+    }
+    #endregion
+
+  }
+
+  public partial class MRhinoFeatureTools : MIROZO.OpenNURBS.BaseObject, IRhinoFeatureTools
+  {
+    internal unsafe CRhinoFeatureTools* m_ptr;
+    internal unsafe CRhinoFeatureTools* m_cptr;
+    internal bool m_bDoDelete;
+    internal void ReleaseOwnership()
+    {
+        m_bDoDelete = false;
+    }
+    internal unsafe void SetPointers(CRhinoFeatureTools* cptr, CRhinoFeatureTools* ptr)
+    {
+        m_cptr = cptr;
+        m_ptr = ptr;
+    }
+    internal unsafe MRhinoFeatureTools(CRhinoFeatureTools* ptr, MIROZO.OpenNURBS.BaseObject owner)
+    {
+        m_bDoDelete = false;
+        m_cptr = ptr;
+        m_ptr = null;
+        SetOwnerReference(owner);
+    }
+    internal unsafe MRhinoFeatureTools(CRhinoFeatureTools* ptr, [MarshalAs(UnmanagedType.U1)]bool handleDelete, MIROZO.OpenNURBS.BaseObject owner)
+    {
+        m_bDoDelete = handleDelete;
+        m_ptr = ptr;
+        m_cptr = ptr;
+        SetOwnerReference(owner);
+    }
+    internal unsafe MRhinoFeatureTools(ref SubClasser s)
+    {
+        m_bDoDelete = true;
+        m_ptr = null;
+        m_cptr = null;
+    }
+    public static IRhinoFeatureParameter FindFeatureParameter(String tag, IRhinoFeatureParameter first_fp)
+    {
+        IRhinoFeatureParameter rc = FindFeatureParameter(tag, first_fp, IRhinoFeatureParameter.TYPE.UNDEFINED_ROPARAMETER);
+        return rc;
+    }
+    public static int Version()
+    {
+        int rc = RhinoFeatureToolsFunctions._RhinoFeatureToolsVersion();
+        int rval = rc;
+        return rval;
+    }
+
+    public unsafe MIROZO.Rhino.MRhinoCurveObject AddFeatureObject(MIROZO.OpenNURBS.OnCurve curve, MRhinoFeatureInstance feature_instance)
+    {
+        ON_Curve* curve_ptr = null;
+        if ((object)curve != null) curve_ptr = curve.m_ptr;
+        CRhinoFeatureInstance* feature_instance_ptr = null;
+        if (feature_instance != null) feature_instance_ptr = feature_instance.m_ptr;
+        if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoFeatureTools", "AddFeatureObject");
+        CRhinoCurveObject* rc = RhinoFeatureToolsFunctions._RhinoFeatureToolsAddFeatureObject(m_ptr, curve_ptr, feature_instance_ptr);
+      MIROZO.Rhino.MRhinoCurveObject rr;
+        if (rc == null)
+          rr = null;
+        else
+          rr = new MIROZO.Rhino.MRhinoCurveObject(rc, true, null);
+        return rr;
+    }
+    public unsafe MIROZO.Rhino.MRhinoMeshObject AddFeatureObject(MIROZO.OpenNURBS.OnMesh mesh, MRhinoFeatureInstance feature_instance)
+    {
+        ON_Mesh* mesh_ptr = null;
+        if ((object)mesh != null) mesh_ptr = mesh.m_ptr;
+        CRhinoFeatureInstance* feature_instance_ptr = null;
+        if (feature_instance != null) feature_instance_ptr = feature_instance.m_ptr;
+        if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoFeatureTools", "AddFeatureObject");
+        CRhinoMeshObject* rc = RhinoFeatureToolsFunctions._RhinoFeatureToolsAddFeatureObject(m_ptr,
+          mesh_ptr, feature_instance_ptr);
+      MIROZO.Rhino.MRhinoMeshObject rr;
+        if (rc == null)
+          rr = null;
+        else
+          rr = new MIROZO.Rhino.MRhinoMeshObject(rc, true, null);
+        return rr;
+    }
+    public unsafe MIROZO.Rhino.MRhinoBrepObject AddFeatureObject(MIROZO.OpenNURBS.OnSurface surface, MRhinoFeatureInstance feature_instance)
+    {
+        ON_Surface* surface_ptr = null;
+        if ((object)surface != null) surface_ptr = surface.m_ptr;
+        CRhinoFeatureInstance* feature_instance_ptr = null;
+        if (feature_instance != null) feature_instance_ptr = feature_instance.m_ptr;
+        if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoFeatureTools", "AddFeatureObject");
+        CRhinoBrepObject* rc = RhinoFeatureToolsFunctions._RhinoFeatureToolsAddFeatureObject(m_ptr, surface_ptr, feature_instance_ptr);
+      MIROZO.Rhino.MRhinoBrepObject rr;
+        if (rc == null)
+          rr = null;
+        else
+          rr = new MIROZO.Rhino.MRhinoBrepObject(rc, true, null);
+        return rr;
+    }
+    public unsafe MIROZO.Rhino.MRhinoBrepObject AddFeatureObject(MIROZO.OpenNURBS.OnBrep brep, MRhinoFeatureInstance feature_instance)
+    {
+        ON_Brep* brep_ptr = null;
+        if ((object)brep != null) brep_ptr = brep.m_ptr;
+        CRhinoFeatureInstance* feature_instance_ptr = null;
+        if (feature_instance != null) feature_instance_ptr = feature_instance.m_ptr;
+        if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoFeatureTools", "AddFeatureObject");
+        CRhinoBrepObject* rc = RhinoFeatureToolsFunctions._RhinoFeatureToolsAddFeatureObject(m_ptr, brep_ptr, feature_instance_ptr);
+      MIROZO.Rhino.MRhinoBrepObject rr;
+        if (rc == null)
+          rr = null;
+        else
+          rr = new MIROZO.Rhino.MRhinoBrepObject(rc, true, null);
+        return rr;
+    }
+    public virtual MIROZO.OpenNURBS.OnBrep AddBrepFeature(MIROZO.OpenNURBS.IOnBrep brep, MIROZO.OpenNURBS.IOnBrep feature, MRhinoFeatureInstance feature_instance, int boolean_operation)
+    {
+        MIROZO.OpenNURBS.OnBrep rv = AddBrepFeature(brep, feature, feature_instance, boolean_operation, -1.23432101234321e+308);
+        return rv;
+    }
+    public virtual unsafe MIROZO.OpenNURBS.OnBrep AddBrepFeature(MIROZO.OpenNURBS.IOnBrep brep, MIROZO.OpenNURBS.IOnBrep feature, MRhinoFeatureInstance feature_instance, int boolean_operation, double tolerance)
+    {
+      MRhinoFeatureInstance p = (MRhinoFeatureInstance)feature_instance;
+        CRhinoFeatureInstance* feature_instance_ptr = null;
+        if (p != null) feature_instance_ptr = p.m_ptr;
+        ON_Brep* rc = RhinoFeatureToolsFunctions._RhinoFeatureToolsAddBrepFeature(m_cptr, ((MIROZO.OpenNURBS.OnBrep)brep).m_cptr, ((MIROZO.OpenNURBS.OnBrep)feature).m_cptr, feature_instance_ptr, boolean_operation, tolerance);
+      MIROZO.OpenNURBS.OnBrep rr;
+        if (rc == null)
+          rr = null;
+        else
+         rr = new MIROZO.OpenNURBS.OnBrep(rc, true, null);
+        return rr;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual bool DeleteBrepFeature(MIROZO.OpenNURBS.OnBrep brep, ref Guid feature_definition_id, ref Guid feature_instance_id, ref Guid feature_mark_id)
+    {
+        bool rv = DeleteBrepFeature(brep, ref feature_definition_id, ref feature_instance_id, ref feature_mark_id, true);
+        return rv;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool Audit(MIROZO.OpenNURBS.OnTextLog text_log)
+    {
+        ON_TextLog* text_log_ptr = null;
+        if (text_log != null) text_log_ptr = text_log.m_ptr;
+        bool rc = RhinoFeatureToolsFunctions._RhinoFeatureToolsAudit(m_cptr, text_log_ptr);
+        return rc;
+    }
+    public unsafe MRhinoFeatureEditor RegisterFeatureEditor(MRhinoFeatureDefinition fdef, MRhinoFeatureEditor feditor)
+    {
+        CRhinoFeatureDefinition* fdef_ptr = null;
+        if (fdef != null) fdef_ptr = fdef.m_ptr;
+        CRhinoFeatureEditor* feditor_ptr = null;
+        if (feditor != null) feditor_ptr = feditor.m_ptr;
+        if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoFeatureTools", "RegisterFeatureEditor");
+        CRhinoFeatureEditor* rc = RhinoFeatureToolsFunctions._RhinoFeatureToolsRegisterFeatureEditor(m_ptr, fdef_ptr, feditor_ptr);
+      MRhinoFeatureEditor rr;
+        if (rc == null)
+          rr = null;
+        else
+          rr = new MRhinoFeatureEditor(rc, false, null);
+        return rr;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool Write(MIROZO.OpenNURBS.OnBinaryArchive archive)
+    {
+        bool rc = RhinoFeatureToolsFunctions._RhinoFeatureToolsWrite(m_cptr, archive.m_ptr);
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool Read(MIROZO.OpenNURBS.OnBinaryArchive archive)
+    {
+        ON_BinaryArchive* archive_ptr = archive.m_ptr;
+        if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoFeatureTools", "Read");
+        bool rc = RhinoFeatureToolsFunctions._RhinoFeatureToolsRead(m_ptr, archive_ptr);
+        return rc;
+    }
+    #region IDisposable Members
+    public void __dtor()
+    {
+        System.GC.SuppressFinalize(this);
+        Finalize();
+    }
+    #endregion
+  }
+
+  public class MRhinoGetFeatureObject : MIROZO.Rhino.MRhinoGetObject, IRhinoGetFeatureObject, System.ICloneable
+  {
+    internal unsafe CRhinoGetFeatureObject* m_ptr;
+    internal unsafe CRhinoGetFeatureObject* m_cptr;
+    private protected unsafe void SetPointers(CRhinoGetFeatureObject* cptr, CRhinoGetFeatureObject* ptr)
+    {
+        m_cptr = cptr;
+        m_ptr = ptr;
+        base.SetPointers((MIROZO.Rhino.CRhinoGetObject *)cptr, (MIROZO.Rhino.CRhinoGetObject *)ptr);
+    }
+    public virtual unsafe Guid m_feature_definition_id
+    { get {
+          if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoGetFeatureObject", "get_m_feature_definition_id");
+          Guid rcc;
+          rcc = new Guid((uint)(*(int*)((byte*)m_ptr + 360)), *(ushort*)((byte*)m_ptr + 364), *(ushort*)((byte*)m_ptr + 366), *(byte*)((byte*)m_ptr + 368), *(byte*)((byte*)m_ptr + 369), *(byte*)((byte*)m_ptr + 370), *(byte*)((byte*)m_ptr + 371), *(byte*)((byte*)m_ptr + 372), *(byte*)((byte*)m_ptr + 373), *(byte*)((byte*)m_ptr + 374), *(byte*)((byte*)m_ptr + 375));
+          return rcc;
+        } }
+    public virtual unsafe Guid m_feature_instance_id
+    { get {
+          if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoGetFeatureObject", "get_m_feature_instance_id");
+          Guid rcc;
+          rcc = new Guid(
+              *(uint*)((byte*)m_ptr + 376),
+              *(ushort*)((byte*)m_ptr + 380),
+              *(ushort*)((byte*)m_ptr + 382),
+              *(byte*)((byte*)m_ptr + 384),
+              *(byte*)((byte*)m_ptr + 385),
+              *(byte*)((byte*)m_ptr + 386),
+              *(byte*)((byte*)m_ptr + 387),
+              *(byte*)((byte*)m_ptr + 388),
+              *(byte*)((byte*)m_ptr + 389),
+              *(byte*)((byte*)m_ptr + 390),
+              *(byte*)((byte*)m_ptr + 391));
+          return rcc;
+        } }
+    public virtual unsafe Guid m_feature_mark_id
+    { get {
+          if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoGetFeatureObject", "get_m_feature_mark_id");
+          Guid rcc;
+          rcc = new Guid((uint)(*(int*)((byte*)m_ptr + 392)), *(ushort*)((byte*)m_ptr + 396), *(ushort*)((byte*)m_ptr + 398), *(byte*)((byte*)m_ptr + 400), *(byte*)((byte*)m_ptr + 401), *(byte*)((byte*)m_ptr + 402), *(byte*)((byte*)m_ptr + 403), *(byte*)((byte*)m_ptr + 404), *(byte*)((byte*)m_ptr + 405), *(byte*)((byte*)m_ptr + 406), *(byte*)((byte*)m_ptr + 407));
+          return rcc;
+        } }
+    public MIROZO.Rhino.IRhinoGet.result GetFeature()
+    {
+        MIROZO.Rhino.IRhinoGet.result rc = GetFeature(null);
+        return rc;
+    }
+    public unsafe MIROZO.Rhino.IRhinoGet.result GetFeature(MIROZO.Rhino.MRhinoHistory history)
+    {
+        MIROZO.Rhino.CRhinoHistory* history_ptr = null;
+        if (history != null) history_ptr = history.m_ptr;
+        if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoGetFeatureObject", "GetFeature");
+        int rc = RhinoGetFeatureObjectFunctions._RhinoGetFeatureObjectGetFeature(m_ptr, history_ptr);
+        return (MIROZO.Rhino.IRhinoGet.result)rc;
+    }
+    #region IDisposable Members
+    public new void __dtor()
+    {
+        System.GC.SuppressFinalize(this);
+        Finalize();
+    }
+    #endregion
+  }
+
+  public sealed class FtUtil
+  {
+    /// <summary>
+    /// Returns a reference to the global RhinoFeatureTools managed object
+    ///</summary>
+    unsafe static public MRhinoFeatureTools RhinoFeatureTools()
+    {
+        CRhinoFeatureTools* pC = RhinoFeatureToolsFunctions._RhinoFeatureTools();
+        MRhinoFeatureTools rc = new MRhinoFeatureTools(pC, false, null);
+        return rc;
+    }
+  }
+
+#pragma warning restore 1591
+}

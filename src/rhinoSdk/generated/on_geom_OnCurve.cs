@@ -1,0 +1,590 @@
+using System;
+using System.Reflection;
+using System.Runtime.InteropServices;
+
+namespace MIROZO.OpenNURBS
+{
+	/// <base_class>
+	///   <typename>MIROZO::OpenNURBS::OnGeometry</typename>
+	/// </base_class>
+	/// <summary>
+	/// OnCurve is the virtual base class that defines of the interface used by
+	/// openNURBS to interact with 2d and 3d curves including line curves, polyline
+	/// curves, arc curves, NURBS curves, and curves that consist of multiple curves
+	/// joined end to end.
+	/// </summary>
+	public class OnCurve : OnGeometry, IOnCurve
+	{
+		internal unsafe ON_Curve* m_ptr;
+		internal unsafe ON_Curve* m_cptr;
+		private protected bool imr;
+		private protected unsafe void SetPointers(ON_Curve* cptr, ON_Curve* ptr)
+		{
+			m_cptr = cptr;
+			m_ptr = ptr;
+			base.SetPointers((ON_Geometry*)cptr, (ON_Geometry*)ptr);
+		}
+		/// <summary>
+		/// Cast an OnObject to an OnCurve
+		/// </summary>
+		public static unsafe new OnCurve Cast(OnObject from)
+		{
+			if (from == null) return null;
+			var ptr = ON_Curve_FromObject(from.m_ptr);
+			if (ptr == null) return null;
+			var rc = new OnCurve(ptr, false, null);
+			rc.m_pOrigOwner = from.m_pOrigOwner;
+			return rc;
+		}
+		public static unsafe new IOnCurve ConstCast(IOnObject from)
+		{
+			OnObject temp = null;
+			OnCurve rc = null;
+			if (from == null) return null;
+			temp = (OnObject) from;
+			var cptr = ON_Curve_ConstFromObject(temp.m_cptr);
+			if (cptr == null) return null;
+			rc = new OnCurve(cptr, null);
+			rc.m_pOrigOwner = temp.m_pOrigOwner;
+
+			return rc;
+		}
+		/// <summary>
+		/// Returns a copy of this curve
+		/// </summary>
+		public unsafe OnCurve Duplicate()
+		{
+			if (m_ptr == null) throw new ConstException("OnCurve", "Duplicate");
+
+			var rc_ptr = ON_Curve_Duplicate(m_ptr);
+			if (rc_ptr == null) return null;
+			return new OnCurve(rc_ptr, true, null);
+		}
+		public override void DestroyRuntimeCache()
+		{
+			DestroyRuntimeCache(true);
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public override bool GetTightBoundingBox(OnBoundingBox bbox)
+		{
+			var rc = GetTightBoundingBox(bbox, false);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public override bool GetTightBoundingBox(OnBoundingBox bbox, [MarshalAs(UnmanagedType.U1)] bool bGrowBox)
+		{
+			var rc = GetTightBoundingBox(bbox, bGrowBox, (IOnPlane)null);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public unsafe bool SetDomain(IOnInterval domain)
+		{
+			OnInterval tl = null;
+			tl = (OnInterval) domain;
+			bool rc;
+			var dL0_ = tl.m_cptr;
+			if (m_ptr == null) throw new ConstException("OnCurve", "SetDomain");
+			rc = ON_Curve_SetDomain(m_ptr, *dL0_);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool IsLinear()
+		{
+			var rc = IsLinear(1.0E-12);
+			return rc;
+		}
+		public virtual int IsPolyline()
+		{
+			var rc = IsPolyline((ArrayOn3dPoint)null);
+			return rc;
+		}
+		public virtual int IsPolyline(ArrayOn3dPoint pline_points)
+		{
+			var rc = IsPolyline(pline_points, (Arraydouble)null);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool IsArc()
+		{
+			var rc = IsArc((IOnPlane)null);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool IsArc(IOnPlane plane)
+		{
+			var rc = IsArc(plane, (OnArc)null);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool IsArc(IOnPlane plane, OnArc arc)
+		{
+			var rc = IsArc(plane, arc, 1.0E-12);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool IsPlanar()
+		{
+			var rc = IsPlanar((OnPlane)null);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool IsPlanar(OnPlane plane)
+		{
+			var rc = IsPlanar(plane, 1.0E-12);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool IsInPlane(IOnPlane test_plane)
+		{
+			var rc = IsInPlane(test_plane, 1.0E-12);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool IsClosable(double tolerance)
+		{
+			var rc = IsClosable(tolerance, 0.0);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool IsClosable(double tolerance, double min_abs_size)
+		{
+			var rc = IsClosable(tolerance, min_abs_size, 10.0);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool IsClosable(double tolerance, double min_abs_size, double min_rel_size)
+		{
+			bool rc = ON_Curve_IsClosable(m_cptr, tolerance, min_abs_size, min_rel_size);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool GetNextDiscontinuity(IOn.continuity c, double t0, double t1, ref double t, ref int hint, ref int dtype)
+		{
+			var rc = GetNextDiscontinuity(c, t0, t1, ref t, ref hint, ref dtype, 0.9998476951563913);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool GetNextDiscontinuity(IOn.continuity c, double t0, double t1, ref double t, ref int hint, ref int dtype, double cos_angle_tolerance)
+		{
+			var rc = GetNextDiscontinuity(c, t0, t1, ref t, ref hint, ref dtype, cos_angle_tolerance, 1.490116119385E-08);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool IsContinuous(IOn.continuity c, double t)
+		{
+			var rc = IsContinuous(c, t, (int[])null);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool IsContinuous(IOn.continuity c, double t, int[] hint)
+		{
+			var rc = IsContinuous(c, t, hint, 1.0E-12);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool IsContinuous(IOn.continuity c, double t, int[] hint, double point_tolerance)
+		{
+			var rc = IsContinuous(c, t, hint, point_tolerance, 1.0E-12);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool IsContinuous(IOn.continuity c, double t, int[] hint, double point_tolerance, double d1_tolerance)
+		{
+			var rc = IsContinuous(c, t, hint, point_tolerance, d1_tolerance, 1.0E-12);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool IsContinuous(IOn.continuity c, double t, int[] hint, double point_tolerance, double d1_tolerance, double d2_tolerance)
+		{
+			var rc = IsContinuous(c, t, hint, point_tolerance, d1_tolerance, d2_tolerance, 0.9998476951563913);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool IsContinuous(IOn.continuity c, double t, int[] hint, double point_tolerance, double d1_tolerance, double d2_tolerance, double cos_angle_tolerance)
+		{
+			var rc = IsContinuous(c, t, hint, point_tolerance, d1_tolerance, d2_tolerance, cos_angle_tolerance, 1.490116119385E-08);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool FrameAt(double t, OnPlane plane)
+		{
+			bool rc;
+			var dL0_ = plane.m_ptr;
+			rc = ON_Curve_FrameAt(m_cptr, t, dL0_) == 0 ? false : true;
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool EvPoint(double t, On3dPoint point)
+		{
+			var rc = EvPoint(t, point, 0);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool EvPoint(double t, On3dPoint point, int side)
+		{
+			var rc = EvPoint(t, point, side, null);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool EvPoint(double t, On3dPoint point, int side, int* hint)
+		{
+			bool rc;
+			var dL0_ = point.m_ptr;
+			rc = ON_Curve_EvPoint(m_cptr, t, dL0_, side, hint) == 0 ? false : true;
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool Ev1Der(double t, On3dPoint point, On3dVector first_derivative)
+		{
+			var rc = Ev1Der(t, point, first_derivative, 0);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool Ev1Der(double t, On3dPoint point, On3dVector first_derivative, int side)
+		{
+			var rc = Ev1Der(t, point, first_derivative, side, null);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool Ev1Der(double t, On3dPoint point, On3dVector first_derivative, int side, int* hint)
+		{
+			bool rc;
+			var dL0_ = point.m_ptr;
+			var dL1_ = first_derivative.m_ptr;
+			rc = ON_Curve_Ev1Der(m_cptr, t, dL0_, dL1_, side, hint) == 0 ? false : true;
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool Ev2Der(double t, On3dPoint point, On3dVector first_derivative, On3dVector second_derivative)
+		{
+			var rc = Ev2Der(t, point, first_derivative, second_derivative, 0);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool Ev2Der(double t, On3dPoint point, On3dVector first_derivative, On3dVector second_derivative, int side)
+		{
+			var rc = Ev2Der(t, point, first_derivative, second_derivative, side, null);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool Ev2Der(double t, On3dPoint point, On3dVector first_derivative, On3dVector second_derivative, int side, int* hint)
+		{
+			bool rc;
+			var dL0_ = point.m_ptr;
+			var dL1_ = first_derivative.m_ptr;
+			var dL2_ = second_derivative.m_ptr;
+			rc = ON_Curve_Ev2Der(m_cptr, t, dL0_, dL1_, dL2_, side, hint) == 0 ? false : true;
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool EvTangent(double t, On3dPoint point, On3dVector tangent)
+		{
+			var rc = EvTangent(t, point, tangent, 0);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool EvTangent(double t, On3dPoint point, On3dVector tangent, int side)
+		{
+			var rc = EvTangent(t, point, tangent, side, null);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool EvTangent(double t, On3dPoint point, On3dVector tangent, int side, int* hint)
+		{
+			bool rc;
+			var dL0_ = point.m_ptr;
+			var dL1_ = tangent.m_ptr;
+			rc = ON_Curve_EvTangent(m_cptr, t, dL0_, dL1_, side, hint) == 0 ? false : true;
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool EvCurvature(double t, On3dPoint point, On3dVector tangent, On3dVector kappa)
+		{
+			var rc = EvCurvature(t, point, tangent, kappa, 0);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool EvCurvature(double t, On3dPoint point, On3dVector tangent, On3dVector kappa, int side)
+		{
+			var rc = EvCurvature(t, point, tangent, kappa, side, null);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool EvCurvature(double t, On3dPoint point, On3dVector tangent, On3dVector kappa, int side, int* hint)
+		{
+			bool rc;
+			var dL0_ = point.m_ptr;
+			var dL1_ = tangent.m_ptr;
+			var dL2_ = kappa.m_ptr;
+			rc = ON_Curve_EvCurvature(m_cptr, t, dL0_, dL1_, dL2_, side, hint) == 0 ? false : true;
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool Evaluate(double t, int der_count, int v_stride, ref double v)
+		{
+			var rc = Evaluate(t, der_count, v_stride, ref v, 0);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool GetClosestPoint(IOn3dPoint arg0, ref double t)
+		{
+			var rc = GetClosestPoint(arg0, ref t, 0.0);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool GetClosestPoint(IOn3dPoint arg0, ref double t, double maximum_distance)
+		{
+			var rc = GetClosestPoint(arg0, ref t, maximum_distance, (IOnInterval)null);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool GetLocalClosestPoint(IOn3dPoint arg0, double seed_parameter, ref double t)
+		{
+			var rc = GetLocalClosestPoint(arg0, seed_parameter, ref t, (IOnInterval)null);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool GetLength(ref double length)
+		{
+			var rc = GetLength(ref length, 1.0E-08);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool GetLength(ref double length, double fractional_tolerance)
+		{
+			var rc = GetLength(ref length, fractional_tolerance, (IOnInterval)null);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool IsShort(double tolerance)
+		{
+			var rc = IsShort(tolerance, (IOnInterval)null);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool IsShort(double tolerance, IOnInterval sub_domain)
+		{
+			bool rc;
+			ON_Interval* dL2_;
+			OnInterval tl = null;
+			dL2_ = null;
+			if (sub_domain != null)
+			{
+				tl = (OnInterval) sub_domain;
+				dL2_ = tl.m_cptr;
+			}
+			rc = ON_Curve_IsShort(m_cptr, tolerance, dL2_);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public bool RemoveShortSegments(double tolerance)
+		{
+			var rc = RemoveShortSegments(tolerance, true);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public unsafe bool RemoveShortSegments(double tolerance, [MarshalAs(UnmanagedType.U1)] bool bRemoveShortSegments)
+		{
+			if (m_ptr == null) throw new ConstException("OnCurve", "RemoveShortSegments");
+			bool rc = ON_Curve_RemoveShortSegments(m_ptr, tolerance, bRemoveShortSegments);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool GetNormalizedArcLengthPoint(double s, ref double t)
+		{
+			var rc = GetNormalizedArcLengthPoint(s, ref t, 1.0E-08);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool GetNormalizedArcLengthPoint(double s, ref double t, double fractional_tolerance)
+		{
+			var rc = GetNormalizedArcLengthPoint(s, ref t, fractional_tolerance, (IOnInterval)null);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool GetNormalizedArcLengthPoints(int count, double[] s, double[] t)
+		{
+			var rc = GetNormalizedArcLengthPoints(count, s, t, 0.0);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool GetNormalizedArcLengthPoints(int count, double[] s, double[] t, double absolute_tolerance)
+		{
+			var rc = GetNormalizedArcLengthPoints(count, s, t, absolute_tolerance, 1.0E-08);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool GetNormalizedArcLengthPoints(int count, double[] s, double[] t, double absolute_tolerance, double fractional_tolerance)
+		{
+			var rc = GetNormalizedArcLengthPoints(count, s, t, absolute_tolerance, fractional_tolerance, (IOnInterval)null);
+			return rc;
+		}
+		public virtual int GetNurbForm(OnNurbsCurve nurbs_curve)
+		{
+			var rc = GetNurbForm(nurbs_curve, 0.0);
+			return rc;
+		}
+		public virtual int GetNurbForm(OnNurbsCurve nurbs_curve, double tolerance)
+		{
+			var rc = GetNurbForm(nurbs_curve, tolerance, (IOnInterval)null);
+			return rc;
+		}
+		public virtual OnNurbsCurve NurbsCurve()
+		{
+			var rc = NurbsCurve((OnNurbsCurve)null);
+			return rc;
+		}
+		public virtual OnNurbsCurve NurbsCurve(OnNurbsCurve pNurbsCurve)
+		{
+			var rc = NurbsCurve(pNurbsCurve, 0.0);
+			return rc;
+		}
+		public virtual OnNurbsCurve NurbsCurve(OnNurbsCurve pNurbsCurve, double tolerance)
+		{
+			var rc = NurbsCurve(pNurbsCurve, tolerance, (IOnInterval)null);
+			return rc;
+		}
+		public virtual unsafe OnNurbsCurve NurbsCurve(OnNurbsCurve pNurbsCurve, double tolerance, IOnInterval subdomain)
+		{
+			ON_NurbsCurve* rc_ptr;
+			ON_Interval* dL2_;
+			ON_NurbsCurve* dL3_;
+			OnInterval tl0_ = null;
+			dL3_ = null;
+			if (pNurbsCurve != null)
+			{
+				dL3_ = pNurbsCurve.m_ptr;
+			}
+			dL2_ = null;
+			if (subdomain != null)
+			{
+				tl0_ = (OnInterval) subdomain;
+				dL2_ = tl0_.m_cptr;
+			}
+			rc_ptr = ON_Curve_NurbsCurveEx(m_cptr, dL3_, tolerance, dL2_);
+			if (rc_ptr == null) return null;
+			if (pNurbsCurve != null)
+				return pNurbsCurve;
+			return new OnNurbsCurve(rc_ptr, true, null);
+		}
+		/// <summary>
+		/// Delete the curve tree currently attached to this curve
+		/// CurveTree nodes have a reference to a specific ON_Curve class,
+		/// Be sure to destroy any curve trees attached to a curve before deleting the curve
+		/// </summary>
+		public unsafe void DestroyCurveTree()
+		{
+			if (m_ptr == null) throw new ConstException("OnCurve", "DestroyCurveTree");
+			ON_Curve_DestroyCurveTree(m_ptr);
+		}
+		/// <summary>
+		/// Get a pointer to the curve tree for this curve.
+		/// Creates the curve tree if necessary
+		/// </summary>
+		public virtual unsafe IOnCurveTree CurveTree()
+		{
+			var rc_ptr = ON_Curve_CurveTree(m_cptr);
+			if (rc_ptr == null) return null;
+			return new OnCurveTree(rc_ptr, this);
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool LengthMassProperties(OnMassProperties mp)
+		{
+			var rc = LengthMassProperties(mp, true);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool LengthMassProperties(OnMassProperties mp, [MarshalAs(UnmanagedType.U1)] bool bLength)
+		{
+			var rc = LengthMassProperties(mp, bLength, true);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool LengthMassProperties(OnMassProperties mp, [MarshalAs(UnmanagedType.U1)] bool bLength, [MarshalAs(UnmanagedType.U1)] bool bFirstMoments)
+		{
+			var rc = LengthMassProperties(mp, bLength, bFirstMoments, true);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool LengthMassProperties(OnMassProperties mp, [MarshalAs(UnmanagedType.U1)] bool bLength, [MarshalAs(UnmanagedType.U1)] bool bFirstMoments, [MarshalAs(UnmanagedType.U1)] bool bSecondMoments)
+		{
+			var rc = LengthMassProperties(mp, bLength, bFirstMoments, bSecondMoments, true);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool LengthMassProperties(OnMassProperties mp, [MarshalAs(UnmanagedType.U1)] bool bLength, [MarshalAs(UnmanagedType.U1)] bool bFirstMoments, [MarshalAs(UnmanagedType.U1)] bool bSecondMoments, [MarshalAs(UnmanagedType.U1)] bool bProductMoments)
+		{
+			var rc = LengthMassProperties(mp, bLength, bFirstMoments, bSecondMoments, bProductMoments, 1.0E-06);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool LengthMassProperties(OnMassProperties mp, [MarshalAs(UnmanagedType.U1)] bool bLength, [MarshalAs(UnmanagedType.U1)] bool bFirstMoments, [MarshalAs(UnmanagedType.U1)] bool bSecondMoments, [MarshalAs(UnmanagedType.U1)] bool bProductMoments, double rel_tol)
+		{
+			var rc = LengthMassProperties(mp, bLength, bFirstMoments, bSecondMoments, bProductMoments, rel_tol, 1.0E-06);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool LengthMassProperties(OnMassProperties mp, [MarshalAs(UnmanagedType.U1)] bool bLength, [MarshalAs(UnmanagedType.U1)] bool bFirstMoments, [MarshalAs(UnmanagedType.U1)] bool bSecondMoments, [MarshalAs(UnmanagedType.U1)] bool bProductMoments, double rel_tol, double abs_tol)
+		{
+			bool rc;
+			var dL0_ = mp.m_ptr;
+			rc = ON_Curve_LengthMassProperties(m_cptr, dL0_, bLength, bFirstMoments, bSecondMoments, bProductMoments, rel_tol, abs_tol);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool AreaMassProperties(IOn3dPoint base_point, IOn3dVector plane_normal, OnMassProperties mp)
+		{
+			var rc = AreaMassProperties(base_point, plane_normal, mp, true);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool AreaMassProperties(IOn3dPoint base_point, IOn3dVector plane_normal, OnMassProperties mp, [MarshalAs(UnmanagedType.U1)] bool bArea)
+		{
+			var rc = AreaMassProperties(base_point, plane_normal, mp, bArea, true);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool AreaMassProperties(IOn3dPoint base_point, IOn3dVector plane_normal, OnMassProperties mp, [MarshalAs(UnmanagedType.U1)] bool bArea, [MarshalAs(UnmanagedType.U1)] bool bFirstMoments)
+		{
+			var rc = AreaMassProperties(base_point, plane_normal, mp, bArea, bFirstMoments, true);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool AreaMassProperties(IOn3dPoint base_point, IOn3dVector plane_normal, OnMassProperties mp, [MarshalAs(UnmanagedType.U1)] bool bArea, [MarshalAs(UnmanagedType.U1)] bool bFirstMoments, [MarshalAs(UnmanagedType.U1)] bool bSecondMoments)
+		{
+			var rc = AreaMassProperties(base_point, plane_normal, mp, bArea, bFirstMoments, bSecondMoments, true);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool AreaMassProperties(IOn3dPoint base_point, IOn3dVector plane_normal, OnMassProperties mp, [MarshalAs(UnmanagedType.U1)] bool bArea, [MarshalAs(UnmanagedType.U1)] bool bFirstMoments, [MarshalAs(UnmanagedType.U1)] bool bSecondMoments, [MarshalAs(UnmanagedType.U1)] bool bProductMoments)
+		{
+			var rc = AreaMassProperties(base_point, plane_normal, mp, bArea, bFirstMoments, bSecondMoments, bProductMoments, 1.0E-06);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool AreaMassProperties(IOn3dPoint base_point, IOn3dVector plane_normal, OnMassProperties mp, [MarshalAs(UnmanagedType.U1)] bool bArea, [MarshalAs(UnmanagedType.U1)] bool bFirstMoments, [MarshalAs(UnmanagedType.U1)] bool bSecondMoments, [MarshalAs(UnmanagedType.U1)] bool bProductMoments, double rel_tol)
+		{
+			var rc = AreaMassProperties(base_point, plane_normal, mp, bArea, bFirstMoments, bSecondMoments, bProductMoments, rel_tol, 1.0E-06);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool AreaMassProperties(IOn3dPoint base_point, IOn3dVector plane_normal, OnMassProperties mp, [MarshalAs(UnmanagedType.U1)] bool bArea, [MarshalAs(UnmanagedType.U1)] bool bFirstMoments, [MarshalAs(UnmanagedType.U1)] bool bSecondMoments, [MarshalAs(UnmanagedType.U1)] bool bProductMoments, double rel_tol, double abs_tol)
+		{
+			bool rc;
+			On3dVector tl0_ = null;
+			On3dPoint tl1_ = null;
+			tl1_ = (On3dPoint) base_point;
+			var dL0_ = tl1_.m_cptr;
+			tl0_ = (On3dVector) plane_normal;
+			var dL1_ = tl0_.m_cptr;
+			var dL2_ = mp.m_ptr;
+			rc = ON_Curve_AreaMassProperties(m_cptr, *dL0_, *dL1_, dL2_, bArea, bFirstMoments, bSecondMoments, bProductMoments, rel_tol, abs_tol);
+			return rc;
+		}
+		public void __dtor()
+		{
+			System.GC.SuppressFinalize(this);
+			typeof(object).GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
+		}
+	}
+}
