@@ -321,7 +321,6 @@ namespace MIROZO.OpenNURBS
 		public void __dtor()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
 		}
 	}
 }

@@ -106,7 +106,6 @@ public class MRHINO_COMPONENT_INDEX : BaseObject, IRHINO_COMPONENT_INDEX
   #endregion Properties
   public void __dtor() {
     GC.SuppressFinalize(this);
-    Finalize();
   }
 }
 }

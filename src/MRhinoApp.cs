@@ -302,7 +302,6 @@ public sealed class MRhinoApp : BaseObject, IRhinoApp
   #endregion Methods
   public void __dtor() {
     GC.SuppressFinalize(this);
-    Finalize();
   }
 }
 }

@@ -71,7 +71,6 @@ public class MRhinoAppAliasList : BaseObject, IRhinoAppAliasList, System.IClonea
     }
     public void __dtor() {
       System.GC.SuppressFinalize(this);
-      Finalize();
     }
 }
 }

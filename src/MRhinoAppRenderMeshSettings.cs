@@ -72,7 +72,6 @@ public class MRhinoAppRenderMeshSettings : BaseObject, IRhinoAppRenderMeshSettin
     }
     public void __dtor() {
       System.GC.SuppressFinalize(this);
-      Finalize();
     }
 }
 }

@@ -57,7 +57,6 @@ public class MRhinoAppShortcutKeys : BaseObject, IRhinoAppShortcutKeys, System.I
     }
     public void __dtor() {
       System.GC.SuppressFinalize(this);
-      Finalize();
     }
 }
 }

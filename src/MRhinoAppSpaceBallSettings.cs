@@ -110,7 +110,6 @@ public class MRhinoAppSpaceBallSettings : BaseObject, IRhinoAppSpaceBallSettings
     }
     public void __dtor() {
       System.GC.SuppressFinalize(this);
-      Finalize();
     }
 }
 }

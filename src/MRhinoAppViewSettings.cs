@@ -199,7 +199,6 @@ public class MRhinoAppViewSettings : BaseObject, IRhinoAppViewSettings {
     }
     public void __dtor() {
       System.GC.SuppressFinalize(this);
-      Finalize();
     }
 }
 }

@@ -31,21 +31,20 @@ public class MRhinoCommandAlias : BaseObject, IRhinoCommandAlias, System.IClonea
     }
     public unsafe string m_alias {
       get {
-          ushort* rc = Module.iof((ON_wString*)(m_cptr));
+          ushort* rc = Module.iof((OpenNURBS.ON_wString*)(m_cptr));
         string rcSTR = new string((char*)rc);
         return rcSTR;
       }
     }
     public unsafe string m_macro {
       get {
-          ushort* rc = Module.iof((ON_wString*)((byte*)m_cptr + 4));
+          ushort* rc = Module.iof((OpenNURBS.ON_wString*)((byte*)m_cptr + 4));
         string rcSTR = new string((char*)rc);
         return rcSTR;
       }
     }
     public void __dtor() {
       System.GC.SuppressFinalize(this);
-      Finalize();
     }
 }
 }

@@ -70,7 +70,6 @@ namespace MIROZO.Rhino {
 		#region destructor
 		public void __dtor() {
 			System.GC.SuppressFinalize(this);
-			Finalize();
 		}
 		#endregion
 	} // MRhinoCommandOptionValue

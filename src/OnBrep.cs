@@ -325,7 +325,6 @@ Capacity is &gt;= Count()</summary>
 	  }
 	  public void __dtor() {
 		  GC.SuppressFinalize(this);
-		  Finalize();
 	  }
 	}
   public class ArrayOnBrepLoop : BaseObject, IArrayOnBrepLoop, ICloneable {
@@ -651,7 +650,6 @@ Capacity is &gt;= Count()</summary>
 	  }
 	  public void __dtor() {
 		  GC.SuppressFinalize(this);
-		  Finalize();
 	  }
 	}
   public class ArrayOnBrepFace : BaseObject, IArrayOnBrepFace, ICloneable {
@@ -977,7 +975,6 @@ Capacity is &gt;= Count()</summary>
 	  }
 	  public void __dtor() {
 		  GC.SuppressFinalize(this);
-		  Finalize();
 	  }
 	}
   public class ArrayOnBrepPtr : BaseObject, IArrayOnBrepPtr, ICloneable {
@@ -1253,7 +1250,6 @@ Capacity is &gt;= Count()</summary>
 	  }
 	  public void __dtor() {
 		  GC.SuppressFinalize(this);
-		  Finalize();
 	  }
 	}
 
@@ -1320,7 +1316,6 @@ Capacity is &gt;= Count()</summary>
 	  }
 	  public void __dtor() {
 		  GC.SuppressFinalize(this);
-		  Finalize();
 	  }
   }
 
@@ -1387,7 +1382,6 @@ Capacity is &gt;= Count()</summary>
 	  }
 	  public void __dtor() {
 		  GC.SuppressFinalize(this);
-		  Finalize();
 	  }
   }
 }

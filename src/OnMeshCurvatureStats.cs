@@ -255,7 +255,6 @@ namespace MIROZO.OpenNURBS
 		public void __dtor()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
 		}
 	}
 }

@@ -492,7 +492,6 @@ namespace MIROZO.OpenNURBS
 		public void __dtor()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
 		}
 	}
 }

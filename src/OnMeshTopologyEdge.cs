@@ -77,7 +77,6 @@ namespace MIROZO.OpenNURBS
 		public void __dtor()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
 		}
 	}
 }

@@ -81,7 +81,6 @@ namespace MIROZO.OpenNURBS
 		public void __dtor()
 		{
 			GC.SuppressFinalize(this);
-			Finalize();
 		}
 	}
 }

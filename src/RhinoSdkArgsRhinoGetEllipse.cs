@@ -89,7 +89,7 @@ namespace MIROZO.Rhino
                 {
                     throw new ConstException("MArgsRhinoGetEllipse", "get_m_plane");
                 }
-                MIROZO.OpenNURBS.OnPlane d = new MIROZO.OpenNURBS.OnPlane((MIROZO.OpenNURBS.ON_Plane*)((byte*)m_ptr + 16),false,this);
+                MIROZO.OpenNURBS.OnPlane d = new MIROZO.OpenNURBS.OnPlane((ON_Plane*)((byte*)m_ptr + 16),false,this);
                 {
                     return (MIROZO.OpenNURBS.OnPlane)d;
                 }
@@ -104,7 +104,7 @@ namespace MIROZO.Rhino
                 {
                     throw new ConstException("MArgsRhinoGetEllipse", "get_m_tangent");
                 }
-                MIROZO.OpenNURBS.On3dVector d = new MIROZO.OpenNURBS.On3dVector((MIROZO.OpenNURBS.ON_3dVector*)((byte*)m_ptr + 144),false,this);
+                MIROZO.OpenNURBS.On3dVector d = new MIROZO.OpenNURBS.On3dVector((ON_3dVector*)((byte*)m_ptr + 144),false,this);
                 {
                     return (MIROZO.OpenNURBS.On3dVector)d;
                 }
@@ -180,7 +180,7 @@ namespace MIROZO.Rhino
         {
             MIROZO.OpenNURBS.On3dPoint cse_2 = null;
             cse_2 = (MIROZO.OpenNURBS.On3dPoint)(arg0);
-            MIROZO.OpenNURBS.ON_3dPoint* cse_3 = cse_2.m_cptr;
+            ON_3dPoint* cse_3 = cse_2.m_cptr;
             if (m_ptr == null)
             {
                 throw new ConstException("MArgsRhinoGetEllipse", "SetFirstPoint");
@@ -190,7 +190,7 @@ namespace MIROZO.Rhino
         
         public virtual unsafe MIROZO.OpenNURBS.IOn3dPoint FirstPoint()
         {
-            MIROZO.OpenNURBS.ON_3dPoint* rc = Module.gew(m_cptr);
+            ON_3dPoint* rc = Module.gew(m_cptr);
             MIROZO.OpenNURBS.On3dPoint d = new MIROZO.OpenNURBS.On3dPoint(rc,this);
             {
                 return (MIROZO.OpenNURBS.IOn3dPoint)d;
@@ -220,7 +220,7 @@ namespace MIROZO.Rhino
         {
             MIROZO.OpenNURBS.On3dPoint cse_10 = null;
             cse_10 = (MIROZO.OpenNURBS.On3dPoint)(arg0);
-            MIROZO.OpenNURBS.ON_3dPoint* cse_11 = cse_10.m_cptr;
+            ON_3dPoint* cse_11 = cse_10.m_cptr;
             if (m_ptr == null)
             {
                 throw new ConstException("MArgsRhinoGetEllipse", "SetSecondPoint");
@@ -230,7 +230,7 @@ namespace MIROZO.Rhino
         
         public virtual unsafe MIROZO.OpenNURBS.IOn3dPoint SecondPoint()
         {
-            MIROZO.OpenNURBS.ON_3dPoint* rc = Module.gez(m_cptr);
+            ON_3dPoint* rc = Module.gez(m_cptr);
             MIROZO.OpenNURBS.On3dPoint d = new MIROZO.OpenNURBS.On3dPoint(rc,this);
             {
                 return (MIROZO.OpenNURBS.IOn3dPoint)d;
@@ -260,7 +260,7 @@ namespace MIROZO.Rhino
         {
             MIROZO.OpenNURBS.On3dPoint cse_18 = null;
             cse_18 = (MIROZO.OpenNURBS.On3dPoint)(arg0);
-            MIROZO.OpenNURBS.ON_3dPoint* cse_19 = cse_18.m_cptr;
+            ON_3dPoint* cse_19 = cse_18.m_cptr;
             if (m_ptr == null)
             {
                 throw new ConstException("MArgsRhinoGetEllipse", "SetThirdPoint");
@@ -270,7 +270,7 @@ namespace MIROZO.Rhino
         
         public virtual unsafe MIROZO.OpenNURBS.IOn3dPoint ThirdPoint()
         {
-            MIROZO.OpenNURBS.ON_3dPoint* rc = Module.gfc(m_cptr);
+            ON_3dPoint* rc = Module.gfc(m_cptr);
             MIROZO.OpenNURBS.On3dPoint d = new MIROZO.OpenNURBS.On3dPoint(rc,this);
             {
                 return (MIROZO.OpenNURBS.IOn3dPoint)d;
@@ -440,7 +440,7 @@ namespace MIROZO.Rhino
         {
             MIROZO.OpenNURBS.On3dVector cse_60 = null;
             cse_60 = (MIROZO.OpenNURBS.On3dVector)(arg0);
-            MIROZO.OpenNURBS.ON_3dVector* cse_61 = cse_60.m_cptr;
+            ON_3dVector* cse_61 = cse_60.m_cptr;
             if (m_ptr == null)
             {
                 throw new ConstException("MArgsRhinoGetEllipse", "SetNormal");
@@ -450,7 +450,7 @@ namespace MIROZO.Rhino
         
         public virtual unsafe MIROZO.OpenNURBS.IOn3dVector Normal()
         {
-            MIROZO.OpenNURBS.ON_3dVector* rc = Module.gfq(m_cptr);
+            ON_3dVector* rc = Module.gfq(m_cptr);
             MIROZO.OpenNURBS.On3dVector d = new MIROZO.OpenNURBS.On3dVector(rc,this);
             {
                 return (MIROZO.OpenNURBS.IOn3dVector)d;
@@ -498,7 +498,6 @@ namespace MIROZO.Rhino
         public void __dtor()
         {
             System.GC.SuppressFinalize(this);
-            Finalize();
         }
     }
 }

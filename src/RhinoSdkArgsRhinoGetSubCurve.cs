@@ -45,7 +45,7 @@ namespace MIROZO.Rhino
         {
             MIROZO.OpenNURBS.OnCurve cse_0 = null;
             cse_0 = (MIROZO.OpenNURBS.OnCurve)(pC);
-            MIROZO.OpenNURBS.ON_Curve* cse_1 = cse_0.m_cptr;
+            ON_Curve* cse_1 = cse_0.m_cptr;
             if (m_ptr == null)
             {
                 throw new ConstException("MArgsRhinoGetSubCurve", "SetCurve");
@@ -94,7 +94,7 @@ namespace MIROZO.Rhino
         
         public virtual unsafe MIROZO.OpenNURBS.IOnCurve Curve()
         {
-            MIROZO.OpenNURBS.ON_Curve* rc = Module.gqk(m_cptr);
+            ON_Curve* rc = Module.gqk(m_cptr);
             MIROZO.OpenNURBS.OnCurve cse_7;
             if (rc == null)
             {
@@ -135,7 +135,6 @@ namespace MIROZO.Rhino
         public void __dtor()
         {
             System.GC.SuppressFinalize(this);
-            Finalize();
         }
     }
 }

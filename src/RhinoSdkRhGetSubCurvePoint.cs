@@ -82,7 +82,7 @@ namespace MIROZO.Rhino
                 {
                     throw new ConstException("MRhGetSubCurvePoint", "get_m_pt0");
                 }
-                MIROZO.OpenNURBS.On3dPoint d = new MIROZO.OpenNURBS.On3dPoint((MIROZO.OpenNURBS.ON_3dPoint*)((byte*)m_ptr + 1760),false,this);
+                MIROZO.OpenNURBS.On3dPoint d = new MIROZO.OpenNURBS.On3dPoint((ON_3dPoint*)((byte*)m_ptr + 1760),false,this);
                 {
                     return (MIROZO.OpenNURBS.On3dPoint)d;
                 }
@@ -209,7 +209,6 @@ namespace MIROZO.Rhino
         public void __dtor()
         {
             System.GC.SuppressFinalize(this);
-            Finalize();
         }
     }
 }

@@ -81,7 +81,6 @@ namespace MIROZO.Rhino
         public void __dtor()
         {
             System.GC.SuppressFinalize(this);
-            Finalize();
         }
     }
 }

@@ -17,7 +17,7 @@ namespace MIROZO.OpenNURBS {
 		{
 			m_cptr = cptr;
 			m_ptr = ptr;
-			base.SetPointers((ArrayOnBrepTrim.ON_ArrayOnBrepTrim*)cptr, (ArrayOnBrepTrim.ON_ArrayOnBrepTrim*)ptr);
+			base.SetPointers((ON_BrepTrimArray*)cptr, (ON_BrepTrimArray*)ptr);
 		}
 
 		/// <summary>Read this class from binary archive.</summary>
@@ -72,7 +72,7 @@ namespace MIROZO.OpenNURBS {
 		{
 			m_cptr = cptr;
 			m_ptr = ptr;
-			base.SetPointers((ArrayOnBrepLoop.ON_ArrayOnBrepLoop*)cptr, (ArrayOnBrepLoop.ON_ArrayOnBrepLoop*)ptr);
+			base.SetPointers((ON_BrepLoopArray*)cptr, (ON_BrepLoopArray*)ptr);
 		}
 
 		/// <summary>Read this class from binary archive.</summary>
@@ -127,7 +127,7 @@ namespace MIROZO.OpenNURBS {
 		{
 			m_cptr = cptr;
 			m_ptr = ptr;
-			base.SetPointers((ArrayOnBrepFace.ON_ArrayOnBrepFace*)cptr, (ArrayOnBrepFace.ON_ArrayOnBrepFace*)ptr);
+			base.SetPointers((ON_BrepFaceArray*)cptr, (ON_BrepFaceArray*)ptr);
 		}
 
 		/// <summary>Read this class from binary archive.</summary>

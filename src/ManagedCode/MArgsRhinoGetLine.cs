@@ -237,7 +237,6 @@ public virtual unsafe int LineMode (  ) {
 #endregion int LineMode()
 public void __dtor() {
 	GC.SuppressFinalize(this);
-	Finalize();
    }
 }
 }

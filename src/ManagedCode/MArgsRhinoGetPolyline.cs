@@ -104,7 +104,6 @@ public virtual unsafe string NextPointPrompt (  ) {
 #endregion *string NextPointPrompt()
 public void __dtor() {
 	GC.SuppressFinalize(this);
-	Finalize();
    }
 }
 }

@@ -73,7 +73,6 @@ public unsafe MIROZO.OpenNURBS.OnPlane m_plane {
 #endregion  m_plane
 public void __dtor() {
 	GC.SuppressFinalize(this);
-	Finalize();
    }
 }
 }

@@ -197,7 +197,6 @@ namespace MIROZO.OpenNURBS
     public void __dtor() 
     {
       GC.SuppressFinalize(this);
-      Finalize();
     }
   }
 }

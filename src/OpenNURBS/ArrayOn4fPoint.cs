@@ -196,7 +196,6 @@ namespace MIROZO.OpenNURBS
     public void __dtor() 
     {
       GC.SuppressFinalize(this);
-      Finalize();
     }
   }
 }

@@ -15,26 +15,26 @@ namespace MIROZO.OpenNURBS
   //! </summary>
   public partial class OnArcCurve : OnCurve, IOnArcCurve
   {
-    private protected unsafe void SetPointers(Rhino3_DotNET.ON_ArcCurve* cptr, Rhino3_DotNET.ON_ArcCurve* ptr)
+    private protected unsafe void SetPointers(ON_ArcCurve* cptr, ON_ArcCurve* ptr)
     {
       m_cptr = cptr;
       m_ptr = ptr;
-      base.SetPointers((Rhino3_DotNET.ON_Curve*)cptr, (Rhino3_DotNET.ON_Curve*)ptr);
+      base.SetPointers((ON_Curve*)cptr, (ON_Curve*)ptr);
     }
 
-    unsafe IOnArc IOnArcCurve.m_arc { get { return new OnArc((Rhino3_DotNET.ON_Arc*)((System.IntPtr)m_cptr+16), this); } }
+    unsafe IOnArc IOnArcCurve.m_arc { get { return new OnArc((ON_Arc*)((System.IntPtr)m_cptr+16), this); } }
 
     /// <summary>
     /// The arc to be refined
     /// </summary>
-    public unsafe OnArc m_arc { get { {if ( m_ptr == null ) { throw new Rhino3_DotNET.ConstException( "OnArcCurve", "get_m_arc" ); } } return new OnArc((Rhino3_DotNET.ON_Arc*)((System.IntPtr)m_ptr+16), false, this); } }
+    public unsafe OnArc m_arc { get { {if ( m_ptr == null ) { throw new Rhino3_DotNET.ConstException( "OnArcCurve", "get_m_arc" ); } } return new OnArc((ON_Arc*)((System.IntPtr)m_ptr+16), false, this); } }
 
-    unsafe IOnInterval IOnArcCurve.m_t { get { return new OnInterval((Rhino3_DotNET.ON_Interval*)((System.IntPtr)m_cptr+168), this); } }
+    unsafe IOnInterval IOnArcCurve.m_t { get { return new OnInterval((ON_Interval*)((System.IntPtr)m_cptr+168), this); } }
 
     /// <summary>
     /// arc domain
     /// </summary>
-    public unsafe OnInterval m_t { get { {if ( m_ptr == null ) { throw new Rhino3_DotNET.ConstException( "OnArcCurve", "get_m_t" ); } } return new OnInterval((Rhino3_DotNET.ON_Interval*)((System.IntPtr)m_ptr+168), false, this); } }
+    public unsafe OnInterval m_t { get { {if ( m_ptr == null ) { throw new Rhino3_DotNET.ConstException( "OnArcCurve", "get_m_t" ); } } return new OnInterval((ON_Interval*)((System.IntPtr)m_ptr+168), false, this); } }
 
     /// <summary>
     /// point argument dimension (2 or 3 )
@@ -45,7 +45,7 @@ namespace MIROZO.OpenNURBS
     {
       OnArcCurve rc = null;
       if (null == from) { return null; }
-      Rhino3_DotNET.ON_ArcCurve* p = Rhino3_DotNET.Module.cfh(from.m_ptr);
+      ON_ArcCurve* p = Rhino3_DotNET.Module.cfh(from.m_ptr);
       if (null == p) { return null; }
       rc = new OnArcCurve(p, false, null);
       rc.m_pOrigOwner = from.m_pOrigOwner;
@@ -58,7 +58,7 @@ namespace MIROZO.OpenNURBS
       OnObject _from = null;
       if (null == from) { return null; }
       _from = (OnObject)from;
-      Rhino3_DotNET.ON_ArcCurve* p = Rhino3_DotNET.Module.ioy(_from.m_cptr);
+      ON_ArcCurve* p = Rhino3_DotNET.Module.ioy(_from.m_cptr);
       if (null == p) { return null; }
       rc = new OnArcCurve(p, null);
       rc.m_pOrigOwner = _from.m_pOrigOwner;
@@ -74,7 +74,7 @@ namespace MIROZO.OpenNURBS
         if (m_ptr == null) { throw new Rhino3_DotNET.ConstException( "OnArcCurve", "Duplicate" ); }
       }
       {
-        Rhino3_DotNET.ON_ArcCurve* p = Rhino3_DotNET.Module.cfi(m_ptr);
+        ON_ArcCurve* p = Rhino3_DotNET.Module.cfi(m_ptr);
         return (null == p ? null : new OnArcCurve(p, true, null));
       }
     }
@@ -226,7 +226,7 @@ namespace MIROZO.OpenNURBS
     [return: MarshalAs(UnmanagedType.U1)]
     public override unsafe bool IsShort(double tolerance, IOnInterval sub_domain)
     {
-      Rhino3_DotNET.ON_Interval* _sub_domain = null;
+      ON_Interval* _sub_domain = null;
       OnInterval _sub_domaininst = null;
       {
         _sub_domain = null;
@@ -316,7 +316,6 @@ namespace MIROZO.OpenNURBS
     public void __dtor()
     {
       System.GC.SuppressFinalize(this);
-      Finalize();
     }
   }
 

@@ -2753,7 +2753,6 @@ namespace MIROZO.OpenNURBS {
         /// </summary>
         public void __dtor() {
             System.GC.SuppressFinalize(this);
-            Finalize();
         }
     }
 }

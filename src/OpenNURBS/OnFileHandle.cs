@@ -15,7 +15,6 @@ namespace MIROZO.OpenNURBS
         public void __dtor()
         {
             GC.SuppressFinalize(this);
-            Finalize();
         }
     }
 }

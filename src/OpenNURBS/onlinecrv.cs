@@ -17,26 +17,26 @@ namespace MIROZO.OpenNURBS
   //! </summary>
   public partial class OnLineCurve : OnCurve, IOnLineCurve
   {
-    private protected unsafe void SetPointers(Rhino3_DotNET.ON_LineCurve* cptr, Rhino3_DotNET.ON_LineCurve* ptr)
+    private protected unsafe void SetPointers(ON_LineCurve* cptr, ON_LineCurve* ptr)
     {
       m_cptr = cptr;
       m_ptr = ptr;
-      base.SetPointers((Rhino3_DotNET.ON_Curve*)cptr, (Rhino3_DotNET.ON_Curve*)ptr);
+      base.SetPointers((ON_Curve*)cptr, (ON_Curve*)ptr);
     }
 
-    unsafe IOnLine IOnLineCurve.m_line { get { return new OnLine((Rhino3_DotNET.ON_Line*)((System.IntPtr)m_cptr+16), this); } }
+    unsafe IOnLine IOnLineCurve.m_line { get { return new OnLine((ON_Line*)((System.IntPtr)m_cptr+16), this); } }
 
     /// <summary>
     /// line parameters
     /// </summary>
-    public unsafe OnLine m_line { get { {if ( m_ptr == null ) { throw new Rhino3_DotNET.ConstException( "OnLineCurve", "get_m_line" ); } } return new OnLine((Rhino3_DotNET.ON_Line*)((System.IntPtr)m_ptr+16), false, this); } }
+    public unsafe OnLine m_line { get { {if ( m_ptr == null ) { throw new Rhino3_DotNET.ConstException( "OnLineCurve", "get_m_line" ); } } return new OnLine((ON_Line*)((System.IntPtr)m_ptr+16), false, this); } }
 
-    unsafe IOnInterval IOnLineCurve.m_t { get { return new OnInterval((Rhino3_DotNET.ON_Interval*)((System.IntPtr)m_cptr+64), this); } }
+    unsafe IOnInterval IOnLineCurve.m_t { get { return new OnInterval((ON_Interval*)((System.IntPtr)m_cptr+64), this); } }
 
     /// <summary>
     /// domain of the line
     /// </summary>
-    public unsafe OnInterval m_t { get { {if ( m_ptr == null ) { throw new Rhino3_DotNET.ConstException( "OnLineCurve", "get_m_t" ); } } return new OnInterval((Rhino3_DotNET.ON_Interval*)((System.IntPtr)m_ptr+64), false, this); } }
+    public unsafe OnInterval m_t { get { {if ( m_ptr == null ) { throw new Rhino3_DotNET.ConstException( "OnLineCurve", "get_m_t" ); } } return new OnInterval((ON_Interval*)((System.IntPtr)m_ptr+64), false, this); } }
 
     /// <summary>
     /// Point argument dimension.  Must be 2 or 3.
@@ -47,7 +47,7 @@ namespace MIROZO.OpenNURBS
     {
       OnLineCurve rc = null;
       if (null == from) { return null; }
-      Rhino3_DotNET.ON_LineCurve* p = Rhino3_DotNET.Module.dqx(from.m_ptr);
+      ON_LineCurve* p = Rhino3_DotNET.Module.dqx(from.m_ptr);
       if (null == p) { return null; }
       rc = new OnLineCurve(p, false, null);
       rc.m_pOrigOwner = from.m_pOrigOwner;
@@ -60,7 +60,7 @@ namespace MIROZO.OpenNURBS
       OnObject _from = null;
       if (null == from) { return null; }
       _from = (OnObject)from;
-      Rhino3_DotNET.ON_LineCurve* p = Rhino3_DotNET.Module.ipw(_from.m_cptr);
+      ON_LineCurve* p = Rhino3_DotNET.Module.ipw(_from.m_cptr);
       if (null == p) { return null; }
       rc = new OnLineCurve(p, null);
       rc.m_pOrigOwner = _from.m_pOrigOwner;
@@ -77,7 +77,7 @@ namespace MIROZO.OpenNURBS
         if (m_ptr == null) { throw new Rhino3_DotNET.ConstException( "OnLineCurve", "Duplicate" ); }
       }
       {
-        Rhino3_DotNET.ON_LineCurve* p = Rhino3_DotNET.Module.dqy(m_ptr);
+        ON_LineCurve* p = Rhino3_DotNET.Module.dqy(m_ptr);
         return (null == p ? null : new OnLineCurve(p, true, null));
       }
     }
@@ -217,7 +217,7 @@ namespace MIROZO.OpenNURBS
     [return: MarshalAs(UnmanagedType.U1)]
     public override unsafe bool IsShort(double tolerance, IOnInterval sub_domain)
     {
-      Rhino3_DotNET.ON_Interval* _sub_domain = null;
+      ON_Interval* _sub_domain = null;
       OnInterval _sub_domaininst = null;
       {
         _sub_domain = null;
@@ -274,7 +274,6 @@ namespace MIROZO.OpenNURBS
     public void __dtor()
     {
       System.GC.SuppressFinalize(this);
-      Finalize();
     }
   }
 

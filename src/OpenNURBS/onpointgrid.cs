@@ -21,18 +21,18 @@ namespace MIROZO.OpenNURBS
   //! </example>
   public partial class OnPointGrid : OnGeometry, IOnPointGrid
   {
-    private protected unsafe void SetPointers(Rhino3_DotNET.ON_PointGrid* cptr, Rhino3_DotNET.ON_PointGrid* ptr)
+    private protected unsafe void SetPointers(ON_PointGrid* cptr, ON_PointGrid* ptr)
     {
       m_cptr = cptr;
       m_ptr = ptr;
-      base.SetPointers((Rhino3_DotNET.ON_Geometry*)cptr, (Rhino3_DotNET.ON_Geometry*)ptr);
+      base.SetPointers((ON_Geometry*)cptr, (ON_Geometry*)ptr);
     }
 
     public static unsafe OnPointGrid Cast(OnObject from)
     {
       OnPointGrid rc = null;
       if (null == from) { return null; }
-      Rhino3_DotNET.ON_PointGrid* p = Rhino3_DotNET.Module.elx(from.m_ptr);
+      ON_PointGrid* p = Rhino3_DotNET.Module.elx(from.m_ptr);
       if (null == p) { return null; }
       rc = new OnPointGrid(p, false, null);
       rc.m_pOrigOwner = from.m_pOrigOwner;
@@ -45,7 +45,7 @@ namespace MIROZO.OpenNURBS
       OnObject _from = null;
       if (null == from) { return null; }
       _from = (OnObject)from;
-      Rhino3_DotNET.ON_PointGrid* p = Rhino3_DotNET.Module.iqi(_from.m_cptr);
+      ON_PointGrid* p = Rhino3_DotNET.Module.iqi(_from.m_cptr);
       if (null == p) { return null; }
       rc = new OnPointGrid(p, null);
       rc.m_pOrigOwner = _from.m_pOrigOwner;
@@ -60,7 +60,7 @@ namespace MIROZO.OpenNURBS
         if (m_ptr == null) { throw new Rhino3_DotNET.ConstException( "OnPointGrid", "Duplicate" ); }
       }
       {
-        Rhino3_DotNET.ON_PointGrid* p = Rhino3_DotNET.Module.ely(m_ptr);
+        ON_PointGrid* p = Rhino3_DotNET.Module.ely(m_ptr);
         return (null == p ? null : new OnPointGrid(p, true, null));
       }
     }
@@ -215,7 +215,7 @@ namespace MIROZO.OpenNURBS
       }
       {
         bool rc;
-        Rhino3_DotNET.ON_3dPoint* __arg2 =  _arg2.m_cptr;
+        ON_3dPoint* __arg2 =  _arg2.m_cptr;
         {
           if ( m_ptr == null ) { throw new Rhino3_DotNET.ConstException( "OnPointGrid", "SetPoint" ); }
         }
@@ -239,7 +239,7 @@ namespace MIROZO.OpenNURBS
     public virtual unsafe bool GetPoint(int arg0, int arg1, On3dPoint arg2)
     {
       bool rc;
-      Rhino3_DotNET.ON_3dPoint* _arg2 =  arg2.m_ptr;
+      ON_3dPoint* _arg2 =  arg2.m_ptr;
       {
         rc = (0 == Rhino3_DotNET.Module.emi(m_cptr, arg0, arg1, _arg2) ? false: true);
       }
@@ -283,7 +283,6 @@ namespace MIROZO.OpenNURBS
     public void __dtor()
     {
       System.GC.SuppressFinalize(this);
-      Finalize();
     }
   }
 

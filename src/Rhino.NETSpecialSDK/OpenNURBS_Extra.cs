@@ -164,7 +164,6 @@ namespace MIROZO.OpenNURBS
 
     public void __dtor()  {
       GC.SuppressFinalize(this);
-      Finalize();
     }
 
   }
@@ -316,7 +315,6 @@ namespace MIROZO.OpenNURBS
 
     public void __dtor()  {
       GC.SuppressFinalize(this);
-      Finalize();
     }
 
   }
@@ -483,7 +481,6 @@ namespace MIROZO.OpenNURBS
 
     public void __dtor()  {
       GC.SuppressFinalize(this);
-      Finalize();
     }
 
   }
@@ -550,7 +547,6 @@ namespace MIROZO.OpenNURBS
 
     public void __dtor()  {
       GC.SuppressFinalize(this);
-      Finalize();
     }
 
   }
@@ -891,7 +887,6 @@ namespace MIROZO.OpenNURBS
 
     public void __dtor()  {
       GC.SuppressFinalize(this);
-      Finalize();
     }
 
   }
@@ -1232,7 +1227,6 @@ namespace MIROZO.OpenNURBS
 
     public void __dtor()  {
       GC.SuppressFinalize(this);
-      Finalize();
     }
 
   }

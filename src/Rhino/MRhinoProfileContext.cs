@@ -454,7 +454,6 @@ namespace MIROZO.Rhino
         public void __dtor()
         {
             GC.SuppressFinalize(this);
-            Finalize();
         }
     }
 }

@@ -510,7 +510,7 @@ namespace MIROZO.Rhino
 		{
 			MIROZO.OpenNURBS.OnGeometry ret = null;
 			{
-				MIROZO.OpenNURBS.ON_Geometry* ptr;
+				ON_Geometry* ptr;
 				ptr = Rhino3_DotNET_Module.m_multi_Geometry_MIROZO_OpenNURBS_ON_Geometry_static(m_cptr);
 				{
 					if (ptr == null) return null;

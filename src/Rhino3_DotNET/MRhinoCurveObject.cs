@@ -103,7 +103,7 @@ MIROZO.OpenNURBS.OnObject _from = null;
         return rc == null ? null : new MIROZO.OpenNURBS.OnCurve(rc, false, this);
       }
 
-    public void __dtor() { System.GC.SuppressFinalize(this); Finalize(); }
+    public void __dtor() { System.GC.SuppressFinalize(this); }
 
   }
 }

@@ -246,7 +246,7 @@ MIROZO.OpenNURBS.OnObject _from = null;
         return rc == null ? null : new MRhinoGripObject(rc, this);
       }
 
-    public void __dtor() { System.GC.SuppressFinalize(this); Finalize(); }
+    public void __dtor() { System.GC.SuppressFinalize(this); }
 
   }
 }

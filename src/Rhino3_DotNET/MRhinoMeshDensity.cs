@@ -114,7 +114,7 @@ set
         return rc;
       }
 
-    public void __dtor() { System.GC.SuppressFinalize(this); Finalize(); }
+    public void __dtor() { System.GC.SuppressFinalize(this); }
 
   }
 }

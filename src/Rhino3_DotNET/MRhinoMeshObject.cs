@@ -98,7 +98,7 @@ MIROZO.OpenNURBS.OnObject _from = null;
         return rc;
       }
 
-    public void __dtor() { System.GC.SuppressFinalize(this); Finalize(); }
+    public void __dtor() { System.GC.SuppressFinalize(this); }
 
   }
 }

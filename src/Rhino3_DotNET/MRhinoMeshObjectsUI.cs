@@ -56,7 +56,7 @@ using System.Runtime.InteropServices;
         return rc;
       }
 
-    public void __dtor() { System.GC.SuppressFinalize(this); Finalize(); }
+    public void __dtor() { System.GC.SuppressFinalize(this); }
 
   }
 }

@@ -74,7 +74,7 @@ using System;
       {
         get
         {
-          string rc = new String((char*)Module.iof((ON_wString*)((int*)m_cptr+9)));
+          string rc = new String((char*)Module.iof((OpenNURBS.ON_wString*)((int*)m_cptr+9)));
           return rc;
         }
       }
@@ -82,7 +82,7 @@ using System;
       {
         get
         {
-          string rc = new String((char*)Module.iof((ON_wString*)((int*)m_cptr+10)));
+          string rc = new String((char*)Module.iof((OpenNURBS.ON_wString*)((int*)m_cptr+10)));
           return rc;
         }
       }
@@ -113,7 +113,7 @@ using System;
         return rc;
       }
 
-    public void __dtor() { System.GC.SuppressFinalize(this); Finalize(); }
+    public void __dtor() { System.GC.SuppressFinalize(this); }
 
   }
 }

@@ -120,7 +120,6 @@ return rc;
 
 public void __dtor() {
 System.GC.SuppressFinalize(this);
-Finalize();
 }
 
 }

@@ -299,7 +299,6 @@ namespace MIROZO.OpenNURBS {
     
     public void __dtor() {
     System.GC.SuppressFinalize(this);
-    this.Finalize();
     }
 	}
 }

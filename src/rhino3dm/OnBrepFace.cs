@@ -395,7 +395,6 @@ namespace MIROZO.OpenNURBS
 		public void __dtor()
 		{
 			System.GC.SuppressFinalize(this);
-			Finalize();
 		}
 	}
 }

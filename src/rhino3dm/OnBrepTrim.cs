@@ -528,7 +528,6 @@ namespace MIROZO.OpenNURBS
 		public void __dtor()
 		{
 			System.GC.SuppressFinalize(this);
-			Finalize();
 		}
 	}
 }

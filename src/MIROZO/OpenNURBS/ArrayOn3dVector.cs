@@ -150,7 +150,6 @@ public class ArrayOn3dVector : BaseObject, System.ICloneable, IArrayOn3dVector {
   }
   public void __dtor() {
     GC.SuppressFinalize(this);
-    Finalize();
   }
 }
 }

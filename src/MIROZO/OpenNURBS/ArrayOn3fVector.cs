@@ -150,7 +150,6 @@ public class ArrayOn3fVector : BaseObject, System.ICloneable, IArrayOn3fVector {
   }
   public void __dtor() {
     GC.SuppressFinalize(this);
-    Finalize();
   }
 }
 }

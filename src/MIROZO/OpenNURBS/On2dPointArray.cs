@@ -35,7 +35,6 @@ public partial class On2dPointArray : ArrayOn2dPoint, IOn2dPointArray {
   }
   public void __dtor() {
     GC.SuppressFinalize(this);
-    Finalize();
   }
   #pragma warning restore 0108
 }

@@ -35,7 +35,6 @@ public partial class On2dVectorArray : ArrayOn2dVector, IOn2dVectorArray {
   }
   public void __dtor() {
     GC.SuppressFinalize(this);
-    Finalize();
   }
   #pragma warning restore 0108
 }

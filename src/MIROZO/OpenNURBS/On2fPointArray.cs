@@ -35,7 +35,6 @@ public partial class On2fPointArray : ArrayOn2fPoint, IOn2fPointArray {
   }
   public void __dtor() {
     GC.SuppressFinalize(this);
-    Finalize();
   }
   #pragma warning restore 0108
 }

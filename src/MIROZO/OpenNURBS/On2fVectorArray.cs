@@ -35,7 +35,6 @@ public partial class On2fVectorArray : ArrayOn2fVector, IOn2fVectorArray {
   }
   public void __dtor() {
     GC.SuppressFinalize(this);
-    Finalize();
   }
   #pragma warning restore 0108
 }

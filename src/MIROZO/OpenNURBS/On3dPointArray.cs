@@ -98,7 +98,6 @@ public partial class On3dPointArray : ArrayOn3dPoint, IOn3dPointArray {
   }
   public void __dtor() {
     GC.SuppressFinalize(this);
-    Finalize();
   }
   #pragma warning restore 0108
 }

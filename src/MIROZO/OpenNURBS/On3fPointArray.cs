@@ -35,7 +35,6 @@ public partial class On3fPointArray : ArrayOn3fPoint, IOn3fPointArray {
   }
   public void __dtor() {
     GC.SuppressFinalize(this);
-    Finalize();
   }
   #pragma warning restore 0108
 }

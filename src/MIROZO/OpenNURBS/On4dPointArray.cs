@@ -30,7 +30,6 @@ public class On4dPointArray : ArrayOn4dPoint, IOn4dPointArray {
   }
   public void __dtor() {
     GC.SuppressFinalize(this);
-    Finalize();
   }
   #pragma warning restore 0108
 }

@@ -30,7 +30,6 @@ public class On4fPointArray : ArrayOn4fPoint, IOn4fPointArray {
   }
   public void __dtor() {
     GC.SuppressFinalize(this);
-    Finalize();
   }
   #pragma warning restore 0108
 }

@@ -181,6 +181,6 @@ namespace MIROZO.Rhino
         public void SetPathName(string PathName) { SetPathName(PathName, true); }
         public void SetModifiedFlag(){ SetModifiedFlag(true); }
         public bool DoSave(string PathName) { bool b0 = DoSave(PathName, true); return b0; }
-        public void __dtor() { System.GC.SuppressFinalize(this); Finalize(); }
+        public void __dtor() { System.GC.SuppressFinalize(this); }
 	}
 }

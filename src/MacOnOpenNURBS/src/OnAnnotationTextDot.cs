@@ -122,7 +122,6 @@ namespace MIROZO.OpenNURBS
 		public void __dtor()
 			{
 			GC.SuppressFinalize(this);
-			Finalize();
 			}
 
 		#endregion

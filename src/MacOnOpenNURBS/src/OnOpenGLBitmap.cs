@@ -335,7 +335,6 @@ namespace MIROZO.OpenNURBS
 		public void __dtor()
 			{
 			GC.SuppressFinalize(this);
-			Finalize();
 			}
 
 		#endregion

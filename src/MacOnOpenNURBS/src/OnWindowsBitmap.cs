@@ -257,7 +257,6 @@ namespace MIROZO.OpenNURBS
 		public void __dtor()
 			{
 			GC.SuppressFinalize(this);
-			Finalize();
 			}
 
 		#endregion

@@ -193,7 +193,6 @@ namespace MIROZO.FeatureTools
     public new void __dtor()
     {
       GC.SuppressFinalize(this);
-      Finalize();
     }
   }
 }

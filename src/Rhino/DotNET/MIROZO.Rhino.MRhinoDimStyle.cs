@@ -190,7 +190,6 @@ namespace MIROZO.Rhino
     public void __dtor()
     {
       GC.SuppressFinalize(this);
-      Finalize();
     }
   }
 }

@@ -245,7 +245,6 @@ namespace MIROZO.Rhino
     public void __dtor()
     {
       GC.SuppressFinalize(this);
-      Finalize();
     }
   }
 }

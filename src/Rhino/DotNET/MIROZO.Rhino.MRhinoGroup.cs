@@ -73,7 +73,6 @@ namespace MIROZO.Rhino
     public void __dtor()
     {
       GC.SuppressFinalize(this);
-      Finalize();
     }
   }
 }

@@ -108,7 +108,6 @@ namespace MIROZO.Rhino
     public new void __dtor()
     {
       GC.SuppressFinalize(this);
-      Finalize();
     }
   }
 }

@@ -142,7 +142,6 @@ namespace MIROZO.Rhino
     public void __dtor()
     {
       GC.SuppressFinalize(this);
-      Finalize();
     }
   }
 }

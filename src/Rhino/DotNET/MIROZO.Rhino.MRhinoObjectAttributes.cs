@@ -40,7 +40,6 @@ namespace MIROZO.Rhino
     public void __dtor()
     {
       GC.SuppressFinalize(this);
-      Finalize();
     }
   }
 }

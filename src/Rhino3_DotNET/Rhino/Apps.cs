@@ -492,7 +492,7 @@ public virtual int VPointCount()
   return __result;
 }
 
-    public void __dtor() { GC.SuppressFinalize(this); Finalize(); }
+    public void __dtor() { GC.SuppressFinalize(this); }
   }
 
 //
@@ -517,6 +517,6 @@ public virtual string HeightPrompt()
   return result;
 }
 
-    public new void __dtor() { GC.SuppressFinalize(this); Finalize(); }
+    public new void __dtor() { GC.SuppressFinalize(this); }
   }
 }

@@ -21,7 +21,6 @@ namespace MIROZO.Rhino
   public void __dtor()
   {
     GC.SuppressFinalize(this);
-    Finalize();
   }
 }
 }

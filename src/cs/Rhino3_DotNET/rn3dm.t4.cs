@@ -482,7 +482,7 @@ namespace MIROZO.OpenNURBS
 
         public void __dtor()
         {
-            System.GC.SuppressFinalize(this); Finalize();
+            System.GC.SuppressFinalize(this);
         }
     }
 }

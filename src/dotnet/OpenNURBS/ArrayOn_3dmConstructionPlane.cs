@@ -301,7 +301,6 @@ namespace MIROZO.OpenNURBS
 		public void __dtor()
 		{
 			GC.SuppressFinalize(this);
-			this.Finalize();
 		}
 	}
 }

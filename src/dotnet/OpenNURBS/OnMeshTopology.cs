@@ -89,7 +89,6 @@ namespace MIROZO.OpenNURBS
     public void __dtor()
     {
       GC.SuppressFinalize(this);
-      Finalize();
     }
   }
   public class OnMeshFace : BaseObject, IOnMeshFace
@@ -174,7 +173,6 @@ namespace MIROZO.OpenNURBS
     public void __dtor()
     {
       GC.SuppressFinalize(this);
-      Finalize();
     }
   }
   #region Mesh Parts
@@ -261,7 +259,6 @@ namespace MIROZO.OpenNURBS
     public void __dtor()
     {
       GC.SuppressFinalize(this);
-      Finalize();
     }
   }
 
@@ -382,7 +379,6 @@ namespace MIROZO.OpenNURBS
     public void __dtor()
     {
       GC.SuppressFinalize(this);
-      Finalize();
     }
   }
   public class OnMeshPartition : BaseObject, IOnMeshPartition
@@ -446,7 +442,6 @@ namespace MIROZO.OpenNURBS
     public void __dtor()
     {
       GC.SuppressFinalize(this);
-      Finalize();
     }
   }
   #endregion

@@ -125,6 +125,6 @@ public MRhinoObject Next() {
 /// Explicit Destructor
 public void __dtor() {
 	 System.GC.SuppressFinalize(this);
-     Finalize(); }
+ }
 };
 }

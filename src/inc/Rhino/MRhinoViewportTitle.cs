@@ -76,6 +76,6 @@ public virtual string Title() {
 /// Explicit Destructor
 public void __dtor() {
 	 System.GC.SuppressFinalize(this);
-     Finalize(); }
+ }
 };
 }

@@ -208,7 +208,6 @@ namespace MIROZO.Rhino
 		public void __dtor()
 		{
 			System.GC.SuppressFinalize(this);
-			Finalize();
 		}
 	}
 }

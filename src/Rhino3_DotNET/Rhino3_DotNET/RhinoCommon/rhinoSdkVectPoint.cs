@@ -330,7 +330,7 @@ namespace MIROZO.OpenNURBS
     #endregion
 
 #region Dtors
-public void __dtor() { GC.SuppressFinalize(this); Finalize(); }
+public void __dtor() { GC.SuppressFinalize(this); }
 #endregion
   }
   public class On3dVector: BaseObject, IOn3dVector, IDisposable
@@ -692,7 +692,7 @@ public void __dtor() { GC.SuppressFinalize(this); Finalize(); }
     #endregion
 
 #region Dtors
-public void __dtor() { GC.SuppressFinalize(this); Finalize(); }
+public void __dtor() { GC.SuppressFinalize(this); }
 #endregion
   }
   public class OnSurfaceCurvature: BaseObject, IOnSurfaceCurvature, IDisposable
@@ -779,7 +779,7 @@ public void __dtor() { GC.SuppressFinalize(this); Finalize(); }
     #endregion
 
 #region Dtors
-public void __dtor() { GC.SuppressFinalize(this); Finalize(); }
+public void __dtor() { GC.SuppressFinalize(this); }
 #endregion
   }
 }

@@ -192,6 +192,6 @@ public override bool GetNormalizedArcLengthPoints(int count, double[] s, double[
 public override bool GetNormalizedArcLengthPoints(int count, double[] s, double[] t, double absolute_tolerance, double fractional_tolerance) {bool rc = this.GetNormalizedArcLengthPoints(count, s, t, absolute_tolerance, fractional_tolerance, (IOnInterval)null); return rc; }
 public override int GetNurbForm(OnNurbsCurve arg0) {int rc = this.GetNurbForm(arg0, 0d); return rc; }
 public override int GetNurbForm(OnNurbsCurve arg0, double arg1) {int rc = this.GetNurbForm(arg0, arg1, (IOnInterval)null); return rc; }
-public void __dtor() {GC.SuppressFinalize(this);Finalize();}
+public void __dtor() {GC.SuppressFinalize(this);}
 }
 }}

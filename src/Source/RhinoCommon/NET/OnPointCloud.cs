@@ -123,6 +123,6 @@ public virtual bool HasPlane() {bool rc = (Module.elp(m_cptr) != 0) ? true : fal
 public void SetPlane(IOnPlane arg0){OnPlane arg0_ = (OnPlane)arg0; ON_Plane* arg0_ptr = arg0_.m_cptr; if (m_ptr == null) throw new ConstException("OnPointCloud", "SetPlane");;Module.elq(m_ptr, arg0_ptr);}
 public IOnPlane Plane() {OnPlane rc = null; if (m_ptr == null) throw new ConstException("OnPointCloud", "Plane");;ON_Plane* ptr = Module.elr(m_ptr); rc = new OnPlane(ptr, this); rc.SetOwnerReference(this); return rc; }
 public double Height(int arg0) {if (m_ptr == null) throw new ConstException("OnPointCloud", "Height");; var rc = Module.els(m_ptr, arg0); return rc; }
-public void __dtor() {GC.SuppressFinalize(this);Finalize();}
+public void __dtor() {GC.SuppressFinalize(this);}
 }
 }}

@@ -100,6 +100,6 @@ public override bool GetLocalClosestPoint(IOn3dPoint arg0, double arg1, double a
 [return: MarshalAs(UnmanagedType.U1)]
 public override bool GetLocalClosestPoint(IOn3dPoint arg0, double arg1, double arg2, ref double arg3, ref double arg4, IOnInterval arg5) {bool rc = this.GetLocalClosestPoint(arg0, arg1, arg2, ref arg3, ref arg4, arg5, (IOnInterval)null); return rc; }
 public override int GetNurbForm(OnNurbsSurface arg0) {int rc = this.GetNurbForm(arg0, 0d); return rc; }
-public void __dtor() {GC.SuppressFinalize(this);Finalize();}
+public void __dtor() {GC.SuppressFinalize(this);}
 }
 }}

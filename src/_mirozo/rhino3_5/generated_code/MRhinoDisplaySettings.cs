@@ -185,7 +185,7 @@ namespace MIROZO.Rhino
 			get {
 				if( this.m_ptr == (void*)IntPtr.Zero )
 					throw new ConstException( "MRhinoDisplaySettings", "get_m_ambient_light_color_in_rendered_views" );
-				MIROZO.OpenNURBS.OnColor ret_val = new MIROZO.OpenNURBS.OnColor( ((MIROZO.OpenNURBS.ON_Color*)((IntPtr)this.m_ptr + 24)), false, (BaseObject)this );
+				MIROZO.OpenNURBS.OnColor ret_val = new MIROZO.OpenNURBS.OnColor( ((ON_Color*)((IntPtr)this.m_ptr + 24)), false, (BaseObject)this );
 				return ret_val;
 			}
 		}
@@ -194,7 +194,7 @@ namespace MIROZO.Rhino
 			get {
 				if( this.m_ptr == (void*)IntPtr.Zero )
 					throw new ConstException( "MRhinoDisplaySettings", "get_m_background_color_in_rendered_views" );
-				MIROZO.OpenNURBS.OnColor ret_val = new MIROZO.OpenNURBS.OnColor( ((MIROZO.OpenNURBS.ON_Color*)((IntPtr)this.m_ptr + 28)), false, (BaseObject)this );
+				MIROZO.OpenNURBS.OnColor ret_val = new MIROZO.OpenNURBS.OnColor( ((ON_Color*)((IntPtr)this.m_ptr + 28)), false, (BaseObject)this );
 				return ret_val;
 			}
 		}

@@ -66,7 +66,6 @@ namespace MIROZO.FeatureTools
     public void __dtor()
     {
         System.GC.SuppressFinalize(this);
-        Finalize();
     }
     #endregion
   }
@@ -103,7 +102,6 @@ namespace MIROZO.FeatureTools
     public new void __dtor()
     {
         System.GC.SuppressFinalize(this);
-        Finalize();
     }
     #endregion
   }
@@ -151,7 +149,6 @@ namespace MIROZO.FeatureTools
     public void __dtor()
     {
         System.GC.SuppressFinalize(this);
-        Finalize();
     }
     #endregion
   }
@@ -257,7 +254,6 @@ namespace MIROZO.FeatureTools
     public void __dtor()
     {
         System.GC.SuppressFinalize(this);
-        Finalize();
     }
     #endregion
   }
@@ -331,7 +327,6 @@ namespace MIROZO.FeatureTools
     public void __dtor()
     {
         System.GC.SuppressFinalize(this);
-        Finalize();
     }
     #endregion
 
@@ -509,7 +504,6 @@ namespace MIROZO.FeatureTools
     public void __dtor()
     {
         System.GC.SuppressFinalize(this);
-        Finalize();
     }
     #endregion
   }
@@ -573,7 +567,6 @@ namespace MIROZO.FeatureTools
     public new void __dtor()
     {
         System.GC.SuppressFinalize(this);
-        Finalize();
     }
     #endregion
   }

@@ -307,7 +307,6 @@ namespace MIROZO.OpenNURBS
 		public void __dtor()
 		{
 			System.GC.SuppressFinalize(this);
-			Finalize();
 		}
 	}
 }

@@ -237,7 +237,6 @@ namespace MIROZO.OpenNURBS
 		public void __dtor()
 		{
 			System.GC.SuppressFinalize(this);
-			Finalize();
 		}
 	}
 	public partial class ArrayOnSurfaceCurvature : BaseObject, IArrayOnSurfaceCurvature, System.ICloneable
@@ -531,7 +530,6 @@ namespace MIROZO.OpenNURBS
 		public void __dtor()
 		{
 			System.GC.SuppressFinalize(this);
-			Finalize();
 		}
 	}
 	#region 3DM Chunk stuff
@@ -668,7 +666,6 @@ namespace MIROZO.OpenNURBS
 		public void __dtor()
 		{
 			System.GC.SuppressFinalize(this);
-			Finalize();
 		}
 	}
 	#endregion

@@ -592,7 +592,6 @@ namespace MIROZO.Rhino
 		public void __dtor()
 		{
 			GC.SuppressFinalize(this);
-			this.Finalize();
 		}
 	}
 }

@@ -273,6 +273,6 @@ namespace MIROZO.Rhino {
       if( null==m_ptr) throw new ConstException("MRhinoAppMouseSettings", "Validate");
       UnsafeNativeMethods.MRhinoAppMouseSettings_Validate(m_ptr);
     }
-    public new void __dtor() { GC.SuppressFinalize(this); Finalize(); }
+    public new void __dtor() { GC.SuppressFinalize(this); }
   }
 }

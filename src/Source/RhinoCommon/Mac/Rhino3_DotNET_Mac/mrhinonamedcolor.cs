@@ -55,6 +55,6 @@ namespace MIROZO.Rhino {
     }
 #endregion
 
-    public new void __dtor() { GC.SuppressFinalize(this); Finalize(); }
+    public new void __dtor() { GC.SuppressFinalize(this); }
   }
 }

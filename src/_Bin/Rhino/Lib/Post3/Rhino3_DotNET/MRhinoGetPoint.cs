@@ -492,7 +492,6 @@ bool __result0;
 
 		public void __dtor() {
 			System.GC.SuppressFinalize(this);
-			Finalize();
 		}
 	}
 }

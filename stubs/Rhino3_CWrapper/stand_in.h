@@ -1,0 +1,15 @@
+/* Plain stand-in for Rhino 3 and openNURBS: shared declarations of stand_in.c and entry_points.c. */
+#ifndef STAND_IN_H
+#define STAND_IN_H
+#include <stddef.h>
+#include <string.h>
+
+#define RH_EXPORT __attribute__((visibility("default")))
+
+typedef struct { unsigned char b[16]; } RhGuid;
+
+/* a zeroed native object block of at least size bytes; rh_free releases it, rh_copy duplicates it */
+void* rh_alloc(size_t size);
+void* rh_copy(const void* block);
+void rh_free(void* block);
+#endif
