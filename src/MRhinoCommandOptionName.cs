@@ -5,7 +5,7 @@ namespace MIROZO.Rhino {
 	using MIROZO.OpenNURBS;
 	using MR_DECL = System.Int32;
 	using MR_BOOL = Boolean;
-	using MR_UUID = MIROZO.OpenNURBS.OnUUID;
+	using MR_UUID = System.Guid;
 	using MR_INT = System.Int32;
 	using MR_INT8 = System.SByte;
 	using MR_INT16 = System.Int16;

@@ -37,7 +37,7 @@ namespace MIROZO.OpenNURBS {
 		 m_ptr = ptr;
 	 }
 	/**<summary>Unmanaged memory cleanup.</summary>
-<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+<exception cref="MIROZO.ConstException">Thrown when this property or function
 does not support writing</exception>*/
 	  public unsafe void EmergencyDestroy() {
 		  if(m_ptr==null) {
@@ -80,7 +80,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/// <summary>Returns the first element of the array.</summary>
 	/// <returns>The first element.</returns>
-	/// <exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	/// <exception cref="MIROZO.ConstException">Thrown when this property or function
 	///  does not support writing</exception>
 	public unsafe OnBrepTrim First() {
 		if(m_ptr==null) {
@@ -110,7 +110,7 @@ Capacity is &gt;= Count()</summary>
 	/**<summary>Access items in the array.</summary>
 	<param name="index">(zero based).</param>
 	<returns>The value of the array element (null in error conditions).</returns>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	public unsafe OnBrepTrim At(int index) {
@@ -140,7 +140,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/// <summary>Return the last element in the array.</summary>
 	/// <returns>The last element (null in error conditions).</returns>
-	/// <exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	/// <exception cref="MIROZO.ConstException">Thrown when this property or function
 	/// does not support writing</exception>
 	public unsafe OnBrepTrim Last() {
 		if(m_ptr==null) {
@@ -170,7 +170,7 @@ Capacity is &gt;= Count()</summary>
 	/**<summary>Appends a new element, increments the array size by 1,
 	and returns a reference to the new element.</summary>
 	<returns>The new element.</returns>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe OnBrepTrim AppendNew() {
@@ -183,7 +183,7 @@ Capacity is &gt;= Count()</summary>
 	}
 	/**<summary>Appends copy.</summary>
 	<param name="val">Value.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Append(IOnBrepTrim/* const */ arg0) {
@@ -198,7 +198,7 @@ Capacity is &gt;= Count()</summary>
 	/**<summary>Inserts copy.</summary>
 	<param name="index">(zero based) Place to insert new item before.</param>
 	<param name="val">Value.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Insert(int index, IOnBrepTrim/* const */ arg1) {
@@ -212,7 +212,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/**<summary>Removes the item at index from the array.</summary>
 	<param name="index">(zero based) index of item to remove.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	public virtual unsafe void Remove(int arg0) {
@@ -229,7 +229,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/**<summary>Removes all items from the array. Since this does not call free,
 	the capacity of the array is unchanged.</summary>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Empty() {
@@ -239,7 +239,7 @@ Capacity is &gt;= Count()</summary>
 		NativeMethods.ArrayOnBrepTrim_Empty(m_ptr);
 	  }
 	/**<summary>Reverses the order of the items in the array.</summary>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Reverse() {
@@ -251,7 +251,7 @@ Capacity is &gt;= Count()</summary>
 	/**<summary>Swaps the indexI1 element with the indexI index element.</summary>
 	<param name="index0">(zero based).</param>
 	<param name="index1">(zero based).</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Swap(int arg0, int arg1) {
@@ -261,7 +261,7 @@ Capacity is &gt;= Count()</summary>
 		NativeMethods.ArrayOnBrepTrim_Swap(m_ptr, arg0, arg1);
 	  }
 	/**<summary>Zeroes the array memory using memset() </summary>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Zero() {
@@ -272,7 +272,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/**<summary>Reserves at least cap items.</summary>
 	<param name="capacity">The new capacity.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Reserve(int arg0) {
@@ -282,7 +282,7 @@ Capacity is &gt;= Count()</summary>
 		NativeMethods.ArrayOnBrepTrim_Reserve(m_ptr, arg0);
 	  }
 	/**<summary>Resizes the memory allocation to exactly hold the array.</summary>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Shrink() {
@@ -292,7 +292,7 @@ Capacity is &gt;= Count()</summary>
 		NativeMethods.ArrayOnBrepTrim_Shrink(m_ptr);
 	  }
 	/**<summary>Destroy this array.</summary>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Destroy() {
@@ -303,7 +303,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/**<summary>Sets count to at most a specified value.</summary>
 	<param name="count">The new count.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void SetCount(int arg0) {
@@ -314,7 +314,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/**<summary>Sets capacity to at most a specified value.</summary>
 	<param name="capacity">The new capacity.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void SetCapacity(int arg0) {
@@ -362,7 +362,7 @@ Capacity is &gt;= Count()</summary>
 		 m_ptr = ptr;
 	 }
 	/**<summary>Unmanaged memory cleanup.</summary>
-<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+<exception cref="MIROZO.ConstException">Thrown when this property or function
 does not support writing</exception>*/
 	  public unsafe void EmergencyDestroy() {
 		  if(m_ptr==null) {
@@ -405,7 +405,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/// <summary>Returns the first element of the array.</summary>
 	/// <returns>The first element.</returns>
-	/// <exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	/// <exception cref="MIROZO.ConstException">Thrown when this property or function
 	///  does not support writing</exception>
 	public unsafe OnBrepLoop First() {
 		if(m_ptr==null) {
@@ -435,7 +435,7 @@ Capacity is &gt;= Count()</summary>
 	/**<summary>Access items in the array.</summary>
 	<param name="index">(zero based).</param>
 	<returns>The value of the array element (null in error conditions).</returns>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	public unsafe OnBrepLoop At(int index) {
@@ -465,7 +465,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/// <summary>Return the last element in the array.</summary>
 	/// <returns>The last element (null in error conditions).</returns>
-	/// <exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	/// <exception cref="MIROZO.ConstException">Thrown when this property or function
 	/// does not support writing</exception>
 	public unsafe OnBrepLoop Last() {
 		if(m_ptr==null) {
@@ -495,7 +495,7 @@ Capacity is &gt;= Count()</summary>
 	/**<summary>Appends a new element, increments the array size by 1,
 	and returns a reference to the new element.</summary>
 	<returns>The new element.</returns>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe OnBrepLoop AppendNew() {
@@ -508,7 +508,7 @@ Capacity is &gt;= Count()</summary>
 	}
 	/**<summary>Appends copy.</summary>
 	<param name="val">Value.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Append(IOnBrepLoop/* const */ arg0) {
@@ -523,7 +523,7 @@ Capacity is &gt;= Count()</summary>
 	/**<summary>Inserts copy.</summary>
 	<param name="index">(zero based) Place to insert new item before.</param>
 	<param name="val">Value.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Insert(int index, IOnBrepLoop/* const */ arg1) {
@@ -537,7 +537,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/**<summary>Removes the item at index from the array.</summary>
 	<param name="index">(zero based) index of item to remove.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	public virtual unsafe void Remove(int arg0) {
@@ -554,7 +554,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/**<summary>Removes all items from the array. Since this does not call free,
 	the capacity of the array is unchanged.</summary>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Empty() {
@@ -564,7 +564,7 @@ Capacity is &gt;= Count()</summary>
 		NativeMethods.ArrayOnBrepLoop_Empty(m_ptr);
 	  }
 	/**<summary>Reverses the order of the items in the array.</summary>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Reverse() {
@@ -576,7 +576,7 @@ Capacity is &gt;= Count()</summary>
 	/**<summary>Swaps the indexI1 element with the indexI index element.</summary>
 	<param name="index0">(zero based).</param>
 	<param name="index1">(zero based).</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Swap(int arg0, int arg1) {
@@ -586,7 +586,7 @@ Capacity is &gt;= Count()</summary>
 		NativeMethods.ArrayOnBrepLoop_Swap(m_ptr, arg0, arg1);
 	  }
 	/**<summary>Zeroes the array memory using memset() </summary>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Zero() {
@@ -597,7 +597,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/**<summary>Reserves at least cap items.</summary>
 	<param name="capacity">The new capacity.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Reserve(int arg0) {
@@ -607,7 +607,7 @@ Capacity is &gt;= Count()</summary>
 		NativeMethods.ArrayOnBrepLoop_Reserve(m_ptr, arg0);
 	  }
 	/**<summary>Resizes the memory allocation to exactly hold the array.</summary>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Shrink() {
@@ -617,7 +617,7 @@ Capacity is &gt;= Count()</summary>
 		NativeMethods.ArrayOnBrepLoop_Shrink(m_ptr);
 	  }
 	/**<summary>Destroy this array.</summary>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Destroy() {
@@ -628,7 +628,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/**<summary>Sets count to at most a specified value.</summary>
 	<param name="count">The new count.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void SetCount(int arg0) {
@@ -639,7 +639,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/**<summary>Sets capacity to at most a specified value.</summary>
 	<param name="capacity">The new capacity.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void SetCapacity(int arg0) {
@@ -687,7 +687,7 @@ Capacity is &gt;= Count()</summary>
 		 m_ptr = ptr;
 	 }
 	/**<summary>Unmanaged memory cleanup.</summary>
-<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+<exception cref="MIROZO.ConstException">Thrown when this property or function
 does not support writing</exception>*/
 	  public unsafe void EmergencyDestroy() {
 		  if(m_ptr==null) {
@@ -730,7 +730,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/// <summary>Returns the first element of the array.</summary>
 	/// <returns>The first element.</returns>
-	/// <exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	/// <exception cref="MIROZO.ConstException">Thrown when this property or function
 	///  does not support writing</exception>
 	public unsafe OnBrepFace First() {
 		if(m_ptr==null) {
@@ -760,7 +760,7 @@ Capacity is &gt;= Count()</summary>
 	/**<summary>Access items in the array.</summary>
 	<param name="index">(zero based).</param>
 	<returns>The value of the array element (null in error conditions).</returns>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	public unsafe OnBrepFace At(int index) {
@@ -790,7 +790,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/// <summary>Return the last element in the array.</summary>
 	/// <returns>The last element (null in error conditions).</returns>
-	/// <exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	/// <exception cref="MIROZO.ConstException">Thrown when this property or function
 	/// does not support writing</exception>
 	public unsafe OnBrepFace Last() {
 		if(m_ptr==null) {
@@ -820,7 +820,7 @@ Capacity is &gt;= Count()</summary>
 	/**<summary>Appends a new element, increments the array size by 1,
 	and returns a reference to the new element.</summary>
 	<returns>The new element.</returns>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe OnBrepFace AppendNew() {
@@ -833,7 +833,7 @@ Capacity is &gt;= Count()</summary>
 	}
 	/**<summary>Appends copy.</summary>
 	<param name="val">Value.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Append(IOnBrepFace/* const */ arg0) {
@@ -848,7 +848,7 @@ Capacity is &gt;= Count()</summary>
 	/**<summary>Inserts copy.</summary>
 	<param name="index">(zero based) Place to insert new item before.</param>
 	<param name="val">Value.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Insert(int index, IOnBrepFace/* const */ arg1) {
@@ -862,7 +862,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/**<summary>Removes the item at index from the array.</summary>
 	<param name="index">(zero based) index of item to remove.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	public virtual unsafe void Remove(int arg0) {
@@ -879,7 +879,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/**<summary>Removes all items from the array. Since this does not call free,
 	the capacity of the array is unchanged.</summary>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Empty() {
@@ -889,7 +889,7 @@ Capacity is &gt;= Count()</summary>
 		NativeMethods.ArrayOnBrepFace_Empty(m_ptr);
 	  }
 	/**<summary>Reverses the order of the items in the array.</summary>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Reverse() {
@@ -901,7 +901,7 @@ Capacity is &gt;= Count()</summary>
 	/**<summary>Swaps the indexI1 element with the indexI index element.</summary>
 	<param name="index0">(zero based).</param>
 	<param name="index1">(zero based).</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Swap(int arg0, int arg1) {
@@ -911,7 +911,7 @@ Capacity is &gt;= Count()</summary>
 		NativeMethods.ArrayOnBrepFace_Swap(m_ptr, arg0, arg1);
 	  }
 	/**<summary>Zeroes the array memory using memset() </summary>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Zero() {
@@ -922,7 +922,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/**<summary>Reserves at least cap items.</summary>
 	<param name="capacity">The new capacity.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Reserve(int arg0) {
@@ -932,7 +932,7 @@ Capacity is &gt;= Count()</summary>
 		NativeMethods.ArrayOnBrepFace_Reserve(m_ptr, arg0);
 	  }
 	/**<summary>Resizes the memory allocation to exactly hold the array.</summary>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Shrink() {
@@ -942,7 +942,7 @@ Capacity is &gt;= Count()</summary>
 		NativeMethods.ArrayOnBrepFace_Shrink(m_ptr);
 	  }
 	/**<summary>Destroy this array.</summary>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Destroy() {
@@ -953,7 +953,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/**<summary>Sets count to at most a specified value.</summary>
 	<param name="count">The new count.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void SetCount(int arg0) {
@@ -964,7 +964,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/**<summary>Sets capacity to at most a specified value.</summary>
 	<param name="capacity">The new capacity.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void SetCapacity(int arg0) {
@@ -1005,7 +1005,7 @@ Capacity is &gt;= Count()</summary>
 		 m_ptr = ptr;
 	 }
 	/**<summary>Unmanaged memory cleanup.</summary>
-<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+<exception cref="MIROZO.ConstException">Thrown when this property or function
 does not support writing</exception>*/
 	  public unsafe void EmergencyDestroy() {
 		  if(m_ptr==null) {
@@ -1048,7 +1048,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/// <summary>Returns the first element of the array.</summary>
 	/// <returns>The first element.</returns>
-	/// <exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	/// <exception cref="MIROZO.ConstException">Thrown when this property or function
 	///  does not support writing</exception>
 	public unsafe OnBrep First() {
 		if(m_ptr==null) {
@@ -1078,7 +1078,7 @@ Capacity is &gt;= Count()</summary>
 	/**<summary>Access items in the array.</summary>
 	<param name="index">(zero based).</param>
 	<returns>The value of the array element (null in error conditions).</returns>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	public unsafe OnBrep At(int index) {
@@ -1108,7 +1108,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/// <summary>Return the last element in the array.</summary>
 	/// <returns>The last element (null in error conditions).</returns>
-	/// <exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	/// <exception cref="MIROZO.ConstException">Thrown when this property or function
 	/// does not support writing</exception>
 	public unsafe OnBrep Last() {
 		if(m_ptr==null) {
@@ -1143,7 +1143,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/**<summary>Removes all items from the array. Since this does not call free,
 	the capacity of the array is unchanged.</summary>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Empty() {
@@ -1153,7 +1153,7 @@ Capacity is &gt;= Count()</summary>
 		NativeMethods.ArrayOnBrepPtr_Empty(m_ptr);
 	  }
 	/**<summary>Reverses the order of the items in the array.</summary>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Reverse() {
@@ -1165,7 +1165,7 @@ Capacity is &gt;= Count()</summary>
 	/**<summary>Swaps the indexI1 element with the indexI index element.</summary>
 	<param name="index0">(zero based).</param>
 	<param name="index1">(zero based).</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Swap(int index0, int index1) {
@@ -1175,7 +1175,7 @@ Capacity is &gt;= Count()</summary>
 		NativeMethods.ArrayOnBrepPtr_Swap(m_ptr, index0, index1);
 	  }
 	/**<summary>Zeroes the array memory using memset() </summary>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Zero() {
@@ -1186,7 +1186,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/**<summary>Sets the whole array memory using memset() </summary>
 	<param name="arg0">Value to set each byte to.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void MemSet(Byte arg0) {
@@ -1197,7 +1197,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/**<summary>Reserves at least cap items.</summary>
 	<param name="capacity">The new capacity.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Reserve(int capacity) {
@@ -1207,7 +1207,7 @@ Capacity is &gt;= Count()</summary>
 		NativeMethods.ArrayOnBrepPtr_Reserve(m_ptr, capacity);
 	  }
 	/**<summary>Resizes the memory allocation to exactly hold the array.</summary>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Shrink() {
@@ -1217,7 +1217,7 @@ Capacity is &gt;= Count()</summary>
 		NativeMethods.ArrayOnBrepPtr_Shrink(m_ptr);
 	  }
 	/**<summary>Destroy this array.</summary>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void Destroy() {
@@ -1228,7 +1228,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/**<summary>Sets count to at most a specified value.</summary>
 	<param name="count">The new count.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void SetCount(int count) {
@@ -1239,7 +1239,7 @@ Capacity is &gt;= Count()</summary>
 	  }
 	/**<summary>Sets capacity to at most a specified value.</summary>
 	<param name="capacity">The new capacity.</param>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	 public unsafe void SetCapacity(int capacity) {
@@ -1257,6 +1257,25 @@ Capacity is &gt;= Count()</summary>
   internal unsafe ON_BrepVertexArray* m_ptr;
   internal unsafe ON_BrepVertexArray* m_cptr;
   private protected bool m_bDoDelete;
+	 private protected unsafe OnBrepVertexArray(ref SubClasser s) : base(ref s)
+	 {
+	 	SetPointers(null, null);
+	 }
+
+	 internal unsafe OnBrepVertexArray(ON_BrepVertexArray* ptr, BaseObject owner) : base((ON_BrepVertexPtrArray*)ptr, owner)
+	 {
+	 	SetPointers(ptr, null);
+	 	m_bDoDelete = false;
+	 	SetOwnerReference(owner);
+	 }
+
+	 internal unsafe OnBrepVertexArray(ON_BrepVertexArray* ptr, bool handleDelete, BaseObject owner) : base((ON_BrepVertexPtrArray*)ptr, handleDelete, owner)
+	 {
+	 	m_bDoDelete = handleDelete;
+	 	SetPointers(ptr, ptr);
+	 	SetOwnerReference(owner);
+	 }
+
 	 private protected unsafe void SetPointers(ON_BrepVertexArray* cptr, ON_BrepVertexArray* ptr) {
 		  m_cptr = cptr;
 		  m_ptr = ptr;
@@ -1266,7 +1285,7 @@ Capacity is &gt;= Count()</summary>
 	/**<summary>Read from archive.</summary>
 	<param name="archive">The archive.</param>
 	<returns>true if successful, false otherwise.</returns>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	  [return: MarshalAs(UnmanagedType.U1)]
@@ -1323,6 +1342,25 @@ Capacity is &gt;= Count()</summary>
   internal unsafe ON_BrepEdgeArray* m_ptr;
   internal unsafe ON_BrepEdgeArray* m_cptr;
   private protected bool m_bDoDelete;
+	 private protected unsafe OnBrepEdgeArray(ref SubClasser s) : base(ref s)
+	 {
+	 	SetPointers(null, null);
+	 }
+
+	 internal unsafe OnBrepEdgeArray(ON_BrepEdgeArray* ptr, BaseObject owner) : base((ON_BrepEdgePtrArray*)ptr, owner)
+	 {
+	 	SetPointers(ptr, null);
+	 	m_bDoDelete = false;
+	 	SetOwnerReference(owner);
+	 }
+
+	 internal unsafe OnBrepEdgeArray(ON_BrepEdgeArray* ptr, bool handleDelete, BaseObject owner) : base((ON_BrepEdgePtrArray*)ptr, handleDelete, owner)
+	 {
+	 	m_bDoDelete = handleDelete;
+	 	SetPointers(ptr, ptr);
+	 	SetOwnerReference(owner);
+	 }
+
 	 private protected unsafe void SetPointers(ON_BrepEdgeArray* cptr, ON_BrepEdgeArray* ptr) {
 		  m_cptr = cptr;
 		  m_ptr = ptr;
@@ -1332,7 +1370,7 @@ Capacity is &gt;= Count()</summary>
 	/**<summary>Read from archive.</summary>
 	<param name="archive">The archive.</param>
 	<returns>true if successful, false otherwise.</returns>
-	<exception cref="MIROZO.OpenNURBS.ConstException">Thrown when this property or function
+	<exception cref="MIROZO.ConstException">Thrown when this property or function
 	does not support writing</exception>
 	*/
 	  [return: MarshalAs(UnmanagedType.U1)]

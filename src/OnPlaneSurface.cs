@@ -5,6 +5,23 @@ namespace MIROZO.OpenNURBS
 {
  public partial class OnPlaneSurface : OnSurface, IOnPlaneSurface
  {
+  private protected unsafe OnPlaneSurface(ref SubClasser s) : base(ref s)
+  {
+   SetPointers(null, null);
+  }
+
+  internal unsafe OnPlaneSurface(ON_PlaneSurface* ptr, BaseObject owner) : base((ON_Surface*)ptr, owner)
+  {
+   SetPointers(ptr, null);
+   SetOwnerReference(owner);
+  }
+
+  internal unsafe OnPlaneSurface(ON_PlaneSurface* ptr, bool handleDelete, BaseObject owner) : base((ON_Surface*)ptr, handleDelete, owner)
+  {
+   SetPointers(ptr, ptr);
+   SetOwnerReference(owner);
+  }
+
   private protected unsafe void SetPointers(ON_PlaneSurface * cptr, ON_PlaneSurface * ptr)
   {
    m_cptr = cptr;
@@ -32,7 +49,7 @@ namespace MIROZO.OpenNURBS
    get
    {
     if(m_ptr == null)
-     throw new MIROZO.OpenNURBS.ConstException("OnPlaneSurface", "get_m_plane");
+     throw new MIROZO.ConstException("OnPlaneSurface", "get_m_plane");
     OnPlane ret = new OnPlane(
      (ON_Plane*)((byte*)m_ptr + 16), false, this);
     return ret;
@@ -73,7 +90,7 @@ namespace MIROZO.OpenNURBS
   public unsafe OnPlaneSurface Duplicate()
   {
    if(m_ptr == null)
-    throw new MIROZO.OpenNURBS.ConstException("OnPlaneSurface", "Duplicate");
+    throw new MIROZO.ConstException("OnPlaneSurface", "Duplicate");
    ON_PlaneSurface * n = (ON_PlaneSurface *)Module.efx(m_ptr);
    OnPlaneSurface ret = (((n)==null) ? null : new OnPlaneSurface(
     (ON_PlaneSurface *)n, true, null));
@@ -328,7 +345,7 @@ namespace MIROZO.OpenNURBS
    arg1 = (OnInterval)extents;
    ON_Interval * arg2 = ((arg1) == null) ? null : (arg1.m_cptr);
    if(m_ptr == null)
-    throw new MIROZO.OpenNURBS.ConstException("OnPlaneSurface", "SetExtents");
+    throw new MIROZO.ConstException("OnPlaneSurface", "SetExtents");
    bool ret = Module.efz(m_ptr, dir, (ON_Interval)(*arg2), bSynchDomain);
    return ret;
   }

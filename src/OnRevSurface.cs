@@ -4,6 +4,23 @@ namespace MIROZO.OpenNURBS
 {
  public partial class OnRevSurface : OnSurface, IOnRevSurface
  {
+  private protected unsafe OnRevSurface(ref SubClasser s) : base(ref s)
+  {
+   SetPointers(null, null);
+  }
+
+  internal unsafe OnRevSurface(ON_RevSurface* ptr, BaseObject owner) : base((ON_Surface*)ptr, owner)
+  {
+   SetPointers(ptr, null);
+   SetOwnerReference(owner);
+  }
+
+  internal unsafe OnRevSurface(ON_RevSurface* ptr, bool handleDelete, BaseObject owner) : base((ON_Surface*)ptr, handleDelete, owner)
+  {
+   SetPointers(ptr, ptr);
+   SetOwnerReference(owner);
+  }
+
   private protected unsafe void SetPointers(ON_RevSurface * cptr, ON_RevSurface * ptr)
   {
    m_cptr = cptr;
@@ -36,7 +53,7 @@ namespace MIROZO.OpenNURBS
    get
    {
     if(m_ptr == null)
-     throw new MIROZO.OpenNURBS.ConstException("OnRevSurface", "get_m_curve");
+     throw new MIROZO.ConstException("OnRevSurface", "get_m_curve");
     OnCurve ret;
     if(*(int*)((byte*)m_ptr + (int)(sizeof(ON_Surface)) ) == 0)
      ret = null;
@@ -68,7 +85,7 @@ namespace MIROZO.OpenNURBS
    get
    {
     if(m_ptr == null)
-     throw new MIROZO.OpenNURBS.ConstException("OnRevSurface", "get_m_axis");
+     throw new MIROZO.ConstException("OnRevSurface", "get_m_axis");
     OnLine ret = new OnLine(
      (ON_Line*)((byte*)m_ptr + (int)(sizeof(ON_Surface) + sizeof(int))), false, this);
     return ret;
@@ -97,7 +114,7 @@ namespace MIROZO.OpenNURBS
    get
    {
     if(m_ptr == null)
-     throw new MIROZO.OpenNURBS.ConstException("OnRevSurface", "get_m_angle");
+     throw new MIROZO.ConstException("OnRevSurface", "get_m_angle");
     OnInterval ret = new OnInterval(
      (ON_Interval*)((byte*)m_ptr + 
      (int)(sizeof(ON_Surface) + sizeof(int) + sizeof(ON_Line)) ), false, this);
@@ -127,7 +144,7 @@ namespace MIROZO.OpenNURBS
    get
    {
     if(m_ptr == null)
-     throw new MIROZO.OpenNURBS.ConstException("OnRevSurface", "get_m_t");
+     throw new MIROZO.ConstException("OnRevSurface", "get_m_t");
     OnInterval ret = new OnInterval(
      (ON_Interval*)((byte*)m_ptr + 
      (int)(sizeof(ON_Surface) + sizeof(int) + sizeof(ON_Line) + sizeof(ON_Interval)) ), false, this);
@@ -152,7 +169,7 @@ namespace MIROZO.OpenNURBS
    [param: MarshalAs(UnmanagedType.U1)] set
    {
     if(m_ptr == null)
-     throw new MIROZO.OpenNURBS.ConstException("OnRevSurface", "set_m_bTransposed");
+     throw new MIROZO.ConstException("OnRevSurface", "set_m_bTransposed");
     *(int*)((byte*)m_ptr + 
      (int)(sizeof(ON_Surface) + sizeof(int) + sizeof(ON_Line) + sizeof(ON_Interval) * 2)) = value ? 1 : 0;
    }
@@ -181,7 +198,7 @@ namespace MIROZO.OpenNURBS
    get
    {
     if(m_ptr == null)
-     throw new MIROZO.OpenNURBS.ConstException("OnRevSurface", "get_m_bbox");
+     throw new MIROZO.ConstException("OnRevSurface", "get_m_bbox");
     OnBoundingBox ret = new OnBoundingBox(
      (ON_BoundingBox*)((byte*)m_ptr + 104), false, this);
     return ret;
@@ -218,7 +235,7 @@ namespace MIROZO.OpenNURBS
   public unsafe OnRevSurface Duplicate()
   {
    if(m_ptr == null)
-    throw new MIROZO.OpenNURBS.ConstException("OnRevSurface", "Duplicate");
+    throw new MIROZO.ConstException("OnRevSurface", "Duplicate");
    ON_RevSurface * n = (ON_RevSurface *)Module.eon(m_ptr);
    OnRevSurface ret = (((n)==null) ? null : new OnRevSurface(
     (ON_RevSurface *)n, true, null));
@@ -250,14 +267,14 @@ namespace MIROZO.OpenNURBS
   public unsafe void Destroy()
   {
    if(m_ptr == null)
-    throw new MIROZO.OpenNURBS.ConstException("OnRevSurface", "Destroy");
+    throw new MIROZO.ConstException("OnRevSurface", "Destroy");
    Module.eop(m_ptr);
   }
   [return: MarshalAs(UnmanagedType.U1)]
   public unsafe bool SetAngleRadians(double start_angle_radians, double end_angle_radians)
   {
    if(m_ptr == null)
-    throw new MIROZO.OpenNURBS.ConstException("OnRevSurface", "SetAngleRadians");
+    throw new MIROZO.ConstException("OnRevSurface", "SetAngleRadians");
    int totalret;
    bool ret;
    totalret = Module.eoq(m_ptr, start_angle_radians, end_angle_radians);
@@ -271,7 +288,7 @@ namespace MIROZO.OpenNURBS
   public unsafe bool SetAngleDegrees(double start_angle_degrees, double end_angle_degrees)
   {
    if(m_ptr == null)
-    throw new MIROZO.OpenNURBS.ConstException("OnRevSurface", "SetAngleDegrees");
+    throw new MIROZO.ConstException("OnRevSurface", "SetAngleDegrees");
    int totalret;
    bool ret;
    totalret = Module.eor(m_ptr, start_angle_degrees, end_angle_degrees);

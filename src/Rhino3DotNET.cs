@@ -12,7 +12,7 @@ namespace MIROZO.Rhino
     internal unsafe CArgsRhinoLoft* m_ptr;
     internal unsafe CArgsRhinoLoft* m_cptr;
     private protected bool m_bDoDelete;
-    private protected unsafe MArgsRhinoLoft(ref BaseObject.SubClasser s)
+    private protected unsafe MArgsRhinoLoft(ref SubClasser s)
     {
         m_ptr = null;
         m_cptr = null;
@@ -324,6 +324,25 @@ namespace MIROZO.Rhino
     internal unsafe CRhinoGetView* m_ptr;
     internal unsafe CRhinoGetView* m_cptr;
     private protected bool m_bDoDelete;
+    private protected unsafe MRhinoGetView(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoGetView(CRhinoGetView* ptr, BaseObject owner) : base((CRhinoGetPoint*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoGetView(CRhinoGetView* ptr, bool handleDelete, BaseObject owner) : base((CRhinoGetPoint*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(CRhinoGetView* cptr, CRhinoGetView* ptr)
     {
       m_cptr = cptr;
@@ -367,6 +386,25 @@ namespace MIROZO.Rhino
     internal unsafe CArgsRhinoGetTorus* m_ptr;
     internal unsafe CArgsRhinoGetTorus* m_cptr;
     private protected bool m_bDoDelete;
+    private protected unsafe MArgsRhinoGetTorus(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MArgsRhinoGetTorus(CArgsRhinoGetTorus* ptr, BaseObject owner) : base((CArgsRhinoGetCircle*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MArgsRhinoGetTorus(CArgsRhinoGetTorus* ptr, bool handleDelete, BaseObject owner) : base((CArgsRhinoGetCircle*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(CArgsRhinoGetTorus* cptr, CArgsRhinoGetTorus* ptr)
     {
       m_cptr = cptr;
@@ -414,7 +452,7 @@ namespace MIROZO.Rhino
     internal unsafe CRhinoXformObjectList* m_ptr;
     internal unsafe CRhinoXformObjectList* m_cptr;
     private protected bool m_bDoDelete;
-    private protected unsafe MRhinoXformObjectList(ref BaseObject.SubClasser s)
+    private protected unsafe MRhinoXformObjectList(ref SubClasser s)
     {
         m_ptr = null;
         m_cptr = null;
@@ -516,6 +554,25 @@ namespace MIROZO.Rhino
     internal unsafe CRhinoGetXform* m_cptr;
     private protected bool m_bDoDelete;
     [return:MarshalAs(UnmanagedType.U1)] public abstract bool CalculateTransform(MRhinoViewport vp, MIROZO.OpenNURBS.IOn3dPoint pt, MIROZO.OpenNURBS.OnXform xform);
+    private protected unsafe MRhinoGetXform(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoGetXform(CRhinoGetXform* ptr, BaseObject owner) : base((CRhinoGetPoint*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoGetXform(CRhinoGetXform* ptr, bool handleDelete, BaseObject owner) : base((CRhinoGetPoint*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(CRhinoGetXform* cptr, CRhinoGetXform* ptr)
     {
       m_cptr = cptr;
@@ -584,7 +641,7 @@ namespace MIROZO.Rhino
     internal unsafe CRhinoDirectoryManager* m_ptr;
     internal unsafe CRhinoDirectoryManager* m_cptr;
     private protected bool m_bDoDelete;
-    private protected unsafe MRhinoDirectoryManager(ref BaseObject.SubClasser s)
+    private protected unsafe MRhinoDirectoryManager(ref SubClasser s)
     {
         m_ptr = null;
         m_cptr = null;

@@ -19,6 +19,25 @@ namespace MIROZO.OpenNURBS
     unsafe internal ON_3dVectorArray* m_ptr = null;
     unsafe internal ON_3dVectorArray* m_cptr = null;
     private protected bool m_bDoDelete = true;
+    private protected unsafe On3dVectorArray(ref SubClasser s) : base(ref s)
+    {
+        SetPointers(null, null);
+    }
+
+    internal unsafe On3dVectorArray(ON_3dVectorArray* ptr, BaseObject owner) : base((ah*)ptr, owner)
+    {
+        SetPointers(ptr, null);
+        m_bDoDelete = false;
+        SetOwnerReference(owner);
+    }
+
+    internal unsafe On3dVectorArray(ON_3dVectorArray* ptr, bool handleDelete, BaseObject owner) : base((ah*)ptr, handleDelete, owner)
+    {
+        m_bDoDelete = handleDelete;
+        SetPointers(ptr, ptr);
+        SetOwnerReference(owner);
+    }
+
 
     private protected unsafe void SetPointers(ON_3dVectorArray* cptr, ON_3dVectorArray* ptr){
         m_cptr = cptr;
@@ -65,6 +84,25 @@ namespace MIROZO.OpenNURBS
     unsafe internal ON_3fVectorArray* m_ptr = null;
     unsafe internal ON_3fVectorArray* m_cptr = null;
     private protected bool m_bDoDelete = true;
+    private protected unsafe On3fVectorArray(ref SubClasser s) : base(ref s)
+    {
+        SetPointers(null, null);
+    }
+
+    internal unsafe On3fVectorArray(ON_3fVectorArray* ptr, BaseObject owner) : base((ai*)ptr, owner)
+    {
+        SetPointers(ptr, null);
+        m_bDoDelete = false;
+        SetOwnerReference(owner);
+    }
+
+    internal unsafe On3fVectorArray(ON_3fVectorArray* ptr, bool handleDelete, BaseObject owner) : base((ai*)ptr, handleDelete, owner)
+    {
+        m_bDoDelete = handleDelete;
+        SetPointers(ptr, ptr);
+        SetOwnerReference(owner);
+    }
+
 
     private protected unsafe void SetPointers(ON_3fVectorArray* cptr, ON_3fVectorArray* ptr){
         m_cptr = cptr;

@@ -12,6 +12,25 @@ namespace MIROZO.Rhino
 		internal unsafe CRhGetSubCurvePoint* m_ptr;
         internal unsafe CRhGetSubCurvePoint* m_cptr;
         new private protected bool m_bDoDelete;
+        private protected unsafe MRhGetSubCurvePoint(ref SubClasser s) : base(ref s)
+        {
+            SetPointers(null, null);
+        }
+
+        internal unsafe MRhGetSubCurvePoint(CRhGetSubCurvePoint* ptr, BaseObject owner) : base((CRhinoGetPoint*)ptr, owner)
+        {
+            SetPointers(ptr, null);
+            m_bDoDelete = false;
+            SetOwnerReference(owner);
+        }
+
+        internal unsafe MRhGetSubCurvePoint(CRhGetSubCurvePoint* ptr, bool handleDelete, BaseObject owner) : base((CRhinoGetPoint*)ptr, handleDelete, owner)
+        {
+            m_bDoDelete = handleDelete;
+            SetPointers(ptr, ptr);
+            SetOwnerReference(owner);
+        }
+
         private protected unsafe void SetPointers(CRhGetSubCurvePoint* cptr, CRhGetSubCurvePoint* ptr)
         {
             m_cptr = cptr;

@@ -6,6 +6,25 @@ namespace MIROZO.Rhino {
 	internal unsafe CArgsRhinoGetSphere* m_ptr;//!! Pointer to m_cptr
 	internal unsafe CArgsRhinoGetSphere* m_cptr;//!!Original pointer - NEVER CHANGED
 	private new protected bool m_bDoDelete;
+	private protected unsafe MArgsRhinoGetSphere(ref SubClasser s) : base(ref s)
+	{
+		SetPointers(null, null);
+	}
+
+	internal unsafe MArgsRhinoGetSphere(CArgsRhinoGetSphere* ptr, BaseObject owner) : base((CArgsRhinoGetCircle*)ptr, owner)
+	{
+		SetPointers(ptr, null);
+		m_bDoDelete = false;
+		SetOwnerReference(owner);
+	}
+
+	internal unsafe MArgsRhinoGetSphere(CArgsRhinoGetSphere* ptr, bool handleDelete, BaseObject owner) : base((CArgsRhinoGetCircle*)ptr, handleDelete, owner)
+	{
+		m_bDoDelete = handleDelete;
+		SetPointers(ptr, ptr);
+		SetOwnerReference(owner);
+	}
+
 
 	/// <summary>
 	/// Sets cpp pointers in base classes.

@@ -9,6 +9,25 @@ namespace MIROZO.Rhino {
 	internal unsafe CRhinoGetColor* m_ptr;//!! Pointer to m_cptr
 	internal unsafe CRhinoGetColor* m_cptr;//!!Original pointer - NEVER CHANGED
 	private new protected bool m_bDoDelete;
+	private protected unsafe MRhinoGetColor(ref SubClasser s) : base(ref s)
+	{
+		SetPointers(null, null);
+	}
+
+	internal unsafe MRhinoGetColor(CRhinoGetColor* ptr, BaseObject owner) : base((CRhinoGetString*)ptr, owner)
+	{
+		SetPointers(ptr, null);
+		m_bDoDelete = false;
+		SetOwnerReference(owner);
+	}
+
+	internal unsafe MRhinoGetColor(CRhinoGetColor* ptr, bool handleDelete, BaseObject owner) : base((CRhinoGetString*)ptr, handleDelete, owner)
+	{
+		m_bDoDelete = handleDelete;
+		SetPointers(ptr, ptr);
+		SetOwnerReference(owner);
+	}
+
 
 	/// <summary>
 	/// Sets cpp pointers in base classes.

@@ -6,6 +6,25 @@ namespace MIROZO.Rhino {
 	internal unsafe CRhinoGetInteger* m_ptr;//!! Pointer to m_cptr
 	internal unsafe CRhinoGetInteger* m_cptr;//!!Original pointer - NEVER CHANGED
 	private new protected bool m_bDoDelete;
+	private protected unsafe MRhinoGetInteger(ref SubClasser s) : base(ref s)
+	{
+		SetPointers(null, null);
+	}
+
+	internal unsafe MRhinoGetInteger(CRhinoGetInteger* ptr, BaseObject owner) : base((CRhinoGetNumber*)ptr, owner)
+	{
+		SetPointers(ptr, null);
+		m_bDoDelete = false;
+		SetOwnerReference(owner);
+	}
+
+	internal unsafe MRhinoGetInteger(CRhinoGetInteger* ptr, bool handleDelete, BaseObject owner) : base((CRhinoGetNumber*)ptr, handleDelete, owner)
+	{
+		m_bDoDelete = handleDelete;
+		SetPointers(ptr, ptr);
+		SetOwnerReference(owner);
+	}
+
 
 	/// <summary>
 	/// Sets cpp pointers in base classes.

@@ -10,6 +10,25 @@ namespace MIROZO.Rhino {
 	internal unsafe CRhinoGetNumber* m_ptr;//!! Pointer to m_cptr
 	internal unsafe CRhinoGetNumber* m_cptr;//!!Original pointer - NEVER CHANGED
 	private new protected bool m_bDoDelete;
+	private protected unsafe MRhinoGetNumber(ref SubClasser s) : base(ref s)
+	{
+		SetPointers(null, null);
+	}
+
+	internal unsafe MRhinoGetNumber(CRhinoGetNumber* ptr, BaseObject owner) : base((CRhinoGetString*)ptr, owner)
+	{
+		SetPointers(ptr, null);
+		m_bDoDelete = false;
+		SetOwnerReference(owner);
+	}
+
+	internal unsafe MRhinoGetNumber(CRhinoGetNumber* ptr, bool handleDelete, BaseObject owner) : base((CRhinoGetString*)ptr, handleDelete, owner)
+	{
+		m_bDoDelete = handleDelete;
+		SetPointers(ptr, ptr);
+		SetOwnerReference(owner);
+	}
+
 
 	/// <summary>
 	/// Sets cpp pointers in base classes.

@@ -7,6 +7,25 @@ namespace MIROZO.Rhino {
 	internal unsafe CRhinoGetObject* m_ptr;//!! Pointer to m_cptr
 	internal unsafe CRhinoGetObject* m_cptr;//!!Original pointer - NEVER CHANGED
 	private new protected bool m_bDoDelete;
+	private protected unsafe MRhinoGetObject(ref SubClasser s) : base(ref s)
+	{
+		SetPointers(null, null);
+	}
+
+	internal unsafe MRhinoGetObject(CRhinoGetObject* ptr, BaseObject owner) : base((CRhinoGet*)ptr, owner)
+	{
+		SetPointers(ptr, null);
+		m_bDoDelete = false;
+		SetOwnerReference(owner);
+	}
+
+	internal unsafe MRhinoGetObject(CRhinoGetObject* ptr, bool handleDelete, BaseObject owner) : base((CRhinoGet*)ptr, handleDelete, owner)
+	{
+		m_bDoDelete = handleDelete;
+		SetPointers(ptr, ptr);
+		SetOwnerReference(owner);
+	}
+
 
 	/// <summary>
 	/// Sets cpp pointers in base classes.
@@ -382,7 +401,7 @@ namespace MIROZO.Rhino {
 		}
 
 
-	unsafe public override uint SerialNumber()
+	unsafe public uint SerialNumber()
 		{
 	//Internal variables
 	uint  retVal;

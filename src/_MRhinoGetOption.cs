@@ -27,6 +27,25 @@ namespace MIROZO.Rhino {
 	internal unsafe CRhinoGetOption* m_ptr;//!! Pointer to m_cptr
 	internal unsafe CRhinoGetOption* m_cptr;//!!Original pointer - NEVER CHANGED
 	private new protected bool m_bDoDelete;
+	private protected unsafe MRhinoGetOption(ref SubClasser s) : base(ref s)
+	{
+		SetPointers(null, null);
+	}
+
+	internal unsafe MRhinoGetOption(CRhinoGetOption* ptr, BaseObject owner) : base((CRhinoGetString*)ptr, owner)
+	{
+		SetPointers(ptr, null);
+		m_bDoDelete = false;
+		SetOwnerReference(owner);
+	}
+
+	internal unsafe MRhinoGetOption(CRhinoGetOption* ptr, bool handleDelete, BaseObject owner) : base((CRhinoGetString*)ptr, handleDelete, owner)
+	{
+		m_bDoDelete = handleDelete;
+		SetPointers(ptr, ptr);
+		SetOwnerReference(owner);
+	}
+
 
 	/// <summary>
 	/// Sets cpp pointers in base classes.

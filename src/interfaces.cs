@@ -11,6 +11,25 @@ namespace MIROZO.OpenNURBS {
 		internal unsafe ON_BrepTrimArray* m_cptr;
 
 		private protected bool m_bDoDelete;
+		private protected unsafe OnBrepTrimArray(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnBrepTrimArray(ON_BrepTrimArray* ptr, BaseObject owner) : base((ON_BrepTrimArray*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			m_bDoDelete = false;
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnBrepTrimArray(ON_BrepTrimArray* ptr, bool handleDelete, BaseObject owner) : base((ON_BrepTrimArray*)ptr, handleDelete, owner)
+		{
+			m_bDoDelete = handleDelete;
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 
 		/// <summary><para>Sets the underlying unmanaged pointers.</para></summary>
 		private protected unsafe void SetPointers(ON_BrepTrimArray* cptr, ON_BrepTrimArray* ptr)
@@ -66,6 +85,25 @@ namespace MIROZO.OpenNURBS {
 		internal unsafe ON_BrepLoopArray* m_cptr;
 
 		private protected bool m_bDoDelete;
+		private protected unsafe OnBrepLoopArray(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnBrepLoopArray(ON_BrepLoopArray* ptr, BaseObject owner) : base((ON_BrepLoopArray*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			m_bDoDelete = false;
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnBrepLoopArray(ON_BrepLoopArray* ptr, bool handleDelete, BaseObject owner) : base((ON_BrepLoopArray*)ptr, handleDelete, owner)
+		{
+			m_bDoDelete = handleDelete;
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 
 		/// <summary><para>Sets the underlying unmanaged pointers.</para></summary>
 		private protected unsafe void SetPointers(ON_BrepLoopArray* cptr, ON_BrepLoopArray* ptr)
@@ -121,6 +159,25 @@ namespace MIROZO.OpenNURBS {
 		internal unsafe ON_BrepFaceArray* m_cptr;
 
 		private protected bool m_bDoDelete;
+		private protected unsafe OnBrepFaceArray(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnBrepFaceArray(ON_BrepFaceArray* ptr, BaseObject owner) : base((ON_BrepFaceArray*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			m_bDoDelete = false;
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnBrepFaceArray(ON_BrepFaceArray* ptr, bool handleDelete, BaseObject owner) : base((ON_BrepFaceArray*)ptr, handleDelete, owner)
+		{
+			m_bDoDelete = handleDelete;
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 
 		/// <summary><para>Sets the underlying unmanaged pointers.</para></summary>
 		private protected unsafe void SetPointers(ON_BrepFaceArray* cptr, ON_BrepFaceArray* ptr)

@@ -7,7 +7,7 @@ namespace MIROZO.Rhino {
   {
     private RhUtil() {}
 
-    private static unsafe class UnsafeNativeMethods
+    private static unsafe partial class UnsafeNativeMethods
     {
       [DllImport("Rhino3_CWrapper")]
       internal static extern int RhinoColorDialog(IntPtr parent, ON_Color* color, [MarshalAs(UnmanagedType.U1)] bool include_button_colors);

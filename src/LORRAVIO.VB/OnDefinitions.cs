@@ -4,6 +4,23 @@ namespace MIROZO.OpenNURBS
 	using System.Reflection;
 	public partial class OnLayer : OnObject, IOnLayer
 	{
+		private protected unsafe OnLayer(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnLayer(ON_Layer* ptr, BaseObject owner) : base((ON_Object*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnLayer(ON_Layer* ptr, bool handleDelete, BaseObject owner) : base((ON_Object*)ptr, handleDelete, owner)
+		{
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		new unsafe private protected void SetPointers(ON_Layer* cptr, ON_Layer* ptr)
 		{
 			m_cptr = cptr;
@@ -197,6 +214,23 @@ namespace MIROZO.OpenNURBS
 	}
 	public partial class OnGroup : OnObject, IOnGroup
 	{
+		private protected unsafe OnGroup(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnGroup(ON_Group* ptr, BaseObject owner) : base((ON_Object*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnGroup(ON_Group* ptr, bool handleDelete, BaseObject owner) : base((ON_Object*)ptr, handleDelete, owner)
+		{
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		new unsafe private protected void SetPointers(ON_Group* cptr, ON_Group* ptr)
 		{
 			m_cptr = cptr;
@@ -276,6 +310,23 @@ namespace MIROZO.OpenNURBS
 	}
 	public partial class OnFont : OnObject, IOnFont
 	{
+		private protected unsafe OnFont(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnFont(ON_Font* ptr, BaseObject owner) : base((ON_Object*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnFont(ON_Font* ptr, bool handleDelete, BaseObject owner) : base((ON_Object*)ptr, handleDelete, owner)
+		{
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		new unsafe private protected void SetPointers(ON_Font* cptr, ON_Font* ptr)
 		{
 			m_cptr = cptr;
@@ -377,6 +428,23 @@ namespace MIROZO.OpenNURBS
 	}
 	public partial class OnLight : OnGeometry, IOnLight
 	{
+		private protected unsafe OnLight(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnLight(ON_Light* ptr, BaseObject owner) : base((ON_Geometry*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnLight(ON_Light* ptr, bool handleDelete, BaseObject owner) : base((ON_Geometry*)ptr, handleDelete, owner)
+		{
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		new unsafe private protected void SetPointers(ON_Light* cptr, ON_Light* ptr)
 		{
 			m_cptr = cptr;
@@ -748,6 +816,23 @@ namespace MIROZO.OpenNURBS
 	}
 	public partial class OnPoint : OnGeometry, IOnPoint
 	{
+		private protected unsafe OnPoint(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnPoint(ON_Point* ptr, BaseObject owner) : base((ON_Geometry*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnPoint(ON_Point* ptr, bool handleDelete, BaseObject owner) : base((ON_Geometry*)ptr, handleDelete, owner)
+		{
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		new unsafe private protected void SetPointers(ON_Point* cptr, ON_Point* ptr)
 		{
 			m_cptr = cptr;

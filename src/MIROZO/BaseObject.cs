@@ -19,5 +19,10 @@ namespace MIROZO
         {
             m_pOwnerObject = null;
         }
+
+        private protected BaseObject(ref SubClasser s)
+        {
+            m_pOwnerObject = null;
+        }
     }
 }

@@ -6,6 +6,25 @@ public class MArgsRhinoGetPolyline:MArgsRhinoGetLine , IArgsRhinoGetPolyline {
 internal unsafe CArgsRhinoGetPolyline* m_ptr; // CArgsRhinoGetPolyline*
 internal unsafe CArgsRhinoGetPolyline* m_cptr; // const CArgsRhinoGetPolyline*
 private protected bool m_bDoDelete; // if true we call delete in the distructor
+private protected unsafe MArgsRhinoGetPolyline(ref SubClasser s) : base(ref s)
+{
+	SetPointers(null, null);
+}
+
+internal unsafe MArgsRhinoGetPolyline(CArgsRhinoGetPolyline* ptr, BaseObject owner) : base((CArgsRhinoGetLine*)ptr, owner)
+{
+	SetPointers(ptr, null);
+	m_bDoDelete = false;
+	SetOwnerReference(owner);
+}
+
+internal unsafe MArgsRhinoGetPolyline(CArgsRhinoGetPolyline* ptr, bool handleDelete, BaseObject owner) : base((CArgsRhinoGetLine*)ptr, handleDelete, owner)
+{
+	m_bDoDelete = handleDelete;
+	SetPointers(ptr, ptr);
+	SetOwnerReference(owner);
+}
+
 #region void SetPointers(CArgsRhinoGetPolyline*,CArgsRhinoGetPolyline*)
 private protected unsafe void SetPointers ( CArgsRhinoGetPolyline* cptr, CArgsRhinoGetPolyline* ptr ) {
 	m_cptr = cptr; m_ptr = ptr;

@@ -5,5 +5,5 @@ namespace MIROZO.OpenNURBS
   public struct ON_Object { }
   public struct ON_SimpleArray_int { }
   public struct ON_UserData { }
-  public struct ON_wString { }
+  public partial struct ON_wString { }
 }

@@ -110,7 +110,7 @@ public struct CRhinoMeshStlUI { }
 public struct CRhinoNamedColor { }
 public struct CRhinoObjRef { }
 public struct CRhinoObjectAttributes { }
-public struct CRhinoObjectIterator { }
+public partial struct CRhinoObjectIterator { }
 public struct CRhinoObjectMesh { }
 public struct CRhinoObjectPointerArray { }
 public struct CRhinoOpenGLSettings { }
@@ -128,7 +128,7 @@ public struct CRhinoTextDot { }
 public struct CRhinoTextLine { }
 public struct CRhinoUtilityPlugIn { }
 public struct CRhinoViewport { }
-public struct CRhinoViewportTitle { }
+public partial struct CRhinoViewportTitle { }
 public struct CRhinoZebraAnalysisSettings { }
 public struct CString { }
 public struct CWnd { }
@@ -174,9 +174,9 @@ public struct ON_3dVector { }
 public struct ON_3dVectorArray { }
 public struct ON_3dmAnnotationSettings { }
 public struct ON_3dmApplication { }
-public struct ON_3dmConstructionPlane { }
+public partial struct ON_3dmConstructionPlane { }
 public struct ON_3dmConstructionPlaneArray { }
-public struct ON_3dmConstructionPlaneGridDefaults { }
+public partial struct ON_3dmConstructionPlaneGridDefaults { }
 public struct ON_3dmGoo { }
 public struct ON_3dmNotes { }
 public struct ON_3dmObjectAttributes { }
@@ -187,9 +187,9 @@ public struct ON_3dmSettings { }
 public struct ON_3dmUnitsAndTolerances { }
 public struct ON_3dmView { }
 public struct ON_3dmViewArray { }
-public struct ON_3dmViewPosition { }
-public struct ON_3dmViewTraceImage { }
-public struct ON_3dmWallpaperImage { }
+public partial struct ON_3dmViewPosition { }
+public partial struct ON_3dmViewTraceImage { }
+public partial struct ON_3dmWallpaperImage { }
 public struct ON_3fPoint { }
 public struct ON_3fPointArray { }
 public struct ON_3fVector { }
@@ -294,7 +294,7 @@ public struct ON_PointGrid { }
 public struct ON_PolyCurve { }
 public struct ON_Polyline { }
 public struct ON_PolylineCurve { }
-public struct ON_PolynomialCurve { }
+public partial struct ON_PolynomialCurve { }
 public struct ON_PolynomialSurface { }
 public struct ON_RadialDimension { }
 public struct ON_RadialDimension2 { }
@@ -308,7 +308,7 @@ public struct ON_SimpleArray_ON_BrepEdge { }
 public struct ON_SimpleArray_ON_BrepVertex { }
 public struct ON_SimpleArray_SurfaceCurvature { }
 public struct ON_SpaceMorph { }
-public struct ON_Sphere { }
+public partial struct ON_Sphere { }
 public struct ON_Sum { }
 public struct ON_SumSurface { }
 public struct ON_Surface { }
@@ -322,7 +322,7 @@ public struct ON_TextDot { }
 public struct ON_TextEntity { }
 public struct ON_TextEntity2 { }
 public struct ON_TextLog { }
-public struct ON_Torus { }
+public partial struct ON_Torus { }
 public struct ON_UnknownUserData { }
 public struct ON_Viewport { }
 public struct ON_WindowsBitmap { }

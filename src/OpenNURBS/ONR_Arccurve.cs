@@ -15,6 +15,23 @@ namespace MIROZO.OpenNURBS
   //! </summary>
   public partial class OnArcCurve : OnCurve, IOnArcCurve
   {
+    private protected unsafe OnArcCurve(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnArcCurve(ON_ArcCurve* ptr, BaseObject owner) : base((ON_Curve*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnArcCurve(ON_ArcCurve* ptr, bool handleDelete, BaseObject owner) : base((ON_Curve*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(ON_ArcCurve* cptr, ON_ArcCurve* ptr)
     {
       m_cptr = cptr;
@@ -27,19 +44,19 @@ namespace MIROZO.OpenNURBS
     /// <summary>
     /// The arc to be refined
     /// </summary>
-    public unsafe OnArc m_arc { get { {if ( m_ptr == null ) { throw new Rhino3_DotNET.ConstException( "OnArcCurve", "get_m_arc" ); } } return new OnArc((ON_Arc*)((System.IntPtr)m_ptr+16), false, this); } }
+    public unsafe OnArc m_arc { get { {if ( m_ptr == null ) { throw new MIROZO.ConstException( "OnArcCurve", "get_m_arc" ); } } return new OnArc((ON_Arc*)((System.IntPtr)m_ptr+16), false, this); } }
 
     unsafe IOnInterval IOnArcCurve.m_t { get { return new OnInterval((ON_Interval*)((System.IntPtr)m_cptr+168), this); } }
 
     /// <summary>
     /// arc domain
     /// </summary>
-    public unsafe OnInterval m_t { get { {if ( m_ptr == null ) { throw new Rhino3_DotNET.ConstException( "OnArcCurve", "get_m_t" ); } } return new OnInterval((ON_Interval*)((System.IntPtr)m_ptr+168), false, this); } }
+    public unsafe OnInterval m_t { get { {if ( m_ptr == null ) { throw new MIROZO.ConstException( "OnArcCurve", "get_m_t" ); } } return new OnInterval((ON_Interval*)((System.IntPtr)m_ptr+168), false, this); } }
 
     /// <summary>
     /// point argument dimension (2 or 3 )
     /// </summary>
-    public virtual unsafe int m_dim { get { {return *(int*)((System.IntPtr)m_cptr+184); } }set { {if ( m_ptr == null ) { throw new Rhino3_DotNET.ConstException( "OnArcCurve", "set_m_dim" ); } } *(int*)((System.IntPtr)m_ptr+184) = value; } }
+    public virtual unsafe int m_dim { get { {return *(int*)((System.IntPtr)m_cptr+184); } }set { {if ( m_ptr == null ) { throw new MIROZO.ConstException( "OnArcCurve", "set_m_dim" ); } } *(int*)((System.IntPtr)m_ptr+184) = value; } }
 
     public static unsafe OnArcCurve Cast(OnObject from)
     {
@@ -71,7 +88,7 @@ namespace MIROZO.OpenNURBS
     public unsafe OnArcCurve Duplicate()
     {
       {
-        if (m_ptr == null) { throw new Rhino3_DotNET.ConstException( "OnArcCurve", "Duplicate" ); }
+        if (m_ptr == null) { throw new MIROZO.ConstException( "OnArcCurve", "Duplicate" ); }
       }
       {
         ON_ArcCurve* p = Rhino3_DotNET.Module.cfi(m_ptr);

@@ -192,7 +192,7 @@ return ret;
     #endregion
 
     #region Constructor/Destructor
-    unsafe internal On3dmConstructionPlane(ON_3dmConstructionPlane* ptr, MIROZO.OpenNURBS.BaseObject owner)
+    unsafe internal On3dmConstructionPlane(ON_3dmConstructionPlane* ptr, MIROZO.BaseObject owner)
     {
       m_cptr = ptr;
       m_ptr = (ON_3dmConstructionPlane*)0;
@@ -200,7 +200,7 @@ return ret;
       SetOwnerReference(owner);
     }
 
-    unsafe internal On3dmConstructionPlane(ON_3dmConstructionPlane* ptr, bool handleDelete, MIROZO.OpenNURBS.BaseObject owner)
+    unsafe internal On3dmConstructionPlane(ON_3dmConstructionPlane* ptr, bool handleDelete, MIROZO.BaseObject owner)
     {
       m_bDoDelete = handleDelete;
       m_ptr = ptr;

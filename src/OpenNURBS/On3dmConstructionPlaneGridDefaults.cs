@@ -197,7 +197,7 @@ return ret;
     #endregion
 
     #region Constructor/Destructor
-    unsafe internal On3dmConstructionPlaneGridDefaults(ON_3dmConstructionPlaneGridDefaults* ptr, MIROZO.OpenNURBS.BaseObject owner)
+    unsafe internal On3dmConstructionPlaneGridDefaults(ON_3dmConstructionPlaneGridDefaults* ptr, MIROZO.BaseObject owner)
     {
       m_cptr = ptr;
       m_ptr = (ON_3dmConstructionPlaneGridDefaults*)0;
@@ -205,7 +205,7 @@ return ret;
       SetOwnerReference(owner);
     }
 
-    unsafe internal On3dmConstructionPlaneGridDefaults(ON_3dmConstructionPlaneGridDefaults* ptr, bool handleDelete, MIROZO.OpenNURBS.BaseObject owner)
+    unsafe internal On3dmConstructionPlaneGridDefaults(ON_3dmConstructionPlaneGridDefaults* ptr, bool handleDelete, MIROZO.BaseObject owner)
     {
       m_bDoDelete = handleDelete;
       m_ptr = ptr;

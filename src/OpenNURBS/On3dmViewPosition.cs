@@ -155,7 +155,7 @@ return ret;
     #endregion
 
     #region Constructor/Destructor
-    unsafe internal On3dmViewPosition(ON_3dmViewPosition* ptr, MIROZO.OpenNURBS.BaseObject owner)
+    unsafe internal On3dmViewPosition(ON_3dmViewPosition* ptr, MIROZO.BaseObject owner)
     {
       m_cptr = ptr;
       m_ptr = (ON_3dmViewPosition*)0;
@@ -163,7 +163,7 @@ return ret;
       SetOwnerReference(owner);
     }
 
-    unsafe internal On3dmViewPosition(ON_3dmViewPosition* ptr, bool handleDelete, MIROZO.OpenNURBS.BaseObject owner)
+    unsafe internal On3dmViewPosition(ON_3dmViewPosition* ptr, bool handleDelete, MIROZO.BaseObject owner)
     {
       m_bDoDelete = handleDelete;
       m_ptr = ptr;

@@ -192,7 +192,7 @@ return ret;
     #endregion
 
     #region Constructor/Destructor
-    unsafe internal On3dmViewTraceImage(ON_3dmViewTraceImage* ptr, MIROZO.OpenNURBS.BaseObject owner)
+    unsafe internal On3dmViewTraceImage(ON_3dmViewTraceImage* ptr, MIROZO.BaseObject owner)
     {
       m_cptr = ptr;
       m_ptr = (ON_3dmViewTraceImage*)0;
@@ -200,7 +200,7 @@ return ret;
       SetOwnerReference(owner);
     }
 
-    unsafe internal On3dmViewTraceImage(ON_3dmViewTraceImage* ptr, bool handleDelete, MIROZO.OpenNURBS.BaseObject owner)
+    unsafe internal On3dmViewTraceImage(ON_3dmViewTraceImage* ptr, bool handleDelete, MIROZO.BaseObject owner)
     {
       m_bDoDelete = handleDelete;
       m_ptr = ptr;

@@ -124,7 +124,7 @@ return ret;
     #endregion
 
     #region Constructor/Destructor
-    unsafe internal On3dmWallpaperImage(ON_3dmWallpaperImage* ptr, MIROZO.OpenNURBS.BaseObject owner)
+    unsafe internal On3dmWallpaperImage(ON_3dmWallpaperImage* ptr, MIROZO.BaseObject owner)
     {
       m_cptr = ptr;
       m_ptr = (ON_3dmWallpaperImage*)0;
@@ -132,7 +132,7 @@ return ret;
       SetOwnerReference(owner);
     }
 
-    unsafe internal On3dmWallpaperImage(ON_3dmWallpaperImage* ptr, bool handleDelete, MIROZO.OpenNURBS.BaseObject owner)
+    unsafe internal On3dmWallpaperImage(ON_3dmWallpaperImage* ptr, bool handleDelete, MIROZO.BaseObject owner)
     {
       m_bDoDelete = handleDelete;
       m_ptr = ptr;

@@ -3,6 +3,23 @@ namespace MIROZO.OpenNURBS {
     /// Represents a surface, solid, or polysurface object.
     /// </summary>
     public partial class OnBrep : OnGeometry, IOnBrep {
+        private protected unsafe OnBrep(ref SubClasser s) : base(ref s)
+        {
+            SetPointers(null, null);
+        }
+
+        internal unsafe OnBrep(ON_Brep* ptr, BaseObject owner) : base((ON_Geometry*)ptr, owner)
+        {
+            SetPointers(ptr, null);
+            SetOwnerReference(owner);
+        }
+
+        internal unsafe OnBrep(ON_Brep* ptr, bool handleDelete, BaseObject owner) : base((ON_Geometry*)ptr, handleDelete, owner)
+        {
+            SetPointers(ptr, ptr);
+            SetOwnerReference(owner);
+        }
+
         /// <param name="cptr">ON_Brep* cptr pointer.</param>
         /// <param name="ptr">ON_Brep* ptr pointer.</param>
         private protected unsafe void SetPointers(ON_Brep* cptr, ON_Brep* ptr) {
@@ -156,6 +173,7 @@ namespace MIROZO.OpenNURBS {
             ret = new OnBrep(ptr, true, null);
             return ret;
         }
+        public object Clone() { return New(this); }
         /// <summary>
         /// Calls DestroyRuntimeCache(true).
         /// </summary>
@@ -554,7 +572,7 @@ namespace MIROZO.OpenNURBS {
         /// extremes (min / max) of the vertices in the sequence that have a nonzero (rational-ified) weight (_ W ).
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public override bool GetBBox(ref double[] minimum, ref double[] maximum) {
+        public bool GetBBox(ref double[] minimum, ref double[] maximum) {
             return GetBBox(ref minimum, ref maximum, false);
         }
 
@@ -563,7 +581,7 @@ namespace MIROZO.OpenNURBS {
         /// </summary>
         /// <param name="bbox">3D bounding box calculated</param>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public override bool GetTightBoundingBox(ref OnBoundingBox bbox) {
+        public bool GetTightBoundingBox(ref OnBoundingBox bbox) {
             return GetTightBoundingBox(ref bbox, false);
         }
 
@@ -573,7 +591,7 @@ namespace MIROZO.OpenNURBS {
         /// <param name="bbox">3D bounding box calculated</param>
         /// <param name="bGrowBox">if true, the grow BoundingBox is enlarged by the new box.</param>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-        public override bool GetTightBoundingBox(ref OnBoundingBox bbox, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bGrowBox) {
+        public bool GetTightBoundingBox(ref OnBoundingBox bbox, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bGrowBox) {
             return GetTightBoundingBox(ref bbox, bGrowBox, null);
         }
         /// <summary>

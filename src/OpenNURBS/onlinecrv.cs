@@ -17,6 +17,23 @@ namespace MIROZO.OpenNURBS
   //! </summary>
   public partial class OnLineCurve : OnCurve, IOnLineCurve
   {
+    private protected unsafe OnLineCurve(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnLineCurve(ON_LineCurve* ptr, BaseObject owner) : base((ON_Curve*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnLineCurve(ON_LineCurve* ptr, bool handleDelete, BaseObject owner) : base((ON_Curve*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(ON_LineCurve* cptr, ON_LineCurve* ptr)
     {
       m_cptr = cptr;
@@ -29,19 +46,19 @@ namespace MIROZO.OpenNURBS
     /// <summary>
     /// line parameters
     /// </summary>
-    public unsafe OnLine m_line { get { {if ( m_ptr == null ) { throw new Rhino3_DotNET.ConstException( "OnLineCurve", "get_m_line" ); } } return new OnLine((ON_Line*)((System.IntPtr)m_ptr+16), false, this); } }
+    public unsafe OnLine m_line { get { {if ( m_ptr == null ) { throw new MIROZO.ConstException( "OnLineCurve", "get_m_line" ); } } return new OnLine((ON_Line*)((System.IntPtr)m_ptr+16), false, this); } }
 
     unsafe IOnInterval IOnLineCurve.m_t { get { return new OnInterval((ON_Interval*)((System.IntPtr)m_cptr+64), this); } }
 
     /// <summary>
     /// domain of the line
     /// </summary>
-    public unsafe OnInterval m_t { get { {if ( m_ptr == null ) { throw new Rhino3_DotNET.ConstException( "OnLineCurve", "get_m_t" ); } } return new OnInterval((ON_Interval*)((System.IntPtr)m_ptr+64), false, this); } }
+    public unsafe OnInterval m_t { get { {if ( m_ptr == null ) { throw new MIROZO.ConstException( "OnLineCurve", "get_m_t" ); } } return new OnInterval((ON_Interval*)((System.IntPtr)m_ptr+64), false, this); } }
 
     /// <summary>
     /// Point argument dimension.  Must be 2 or 3.
     /// </summary>
-    public virtual unsafe int m_dim { get { {return *(int*)((System.IntPtr)m_cptr+80); } }set { {if ( m_ptr == null ) { throw new Rhino3_DotNET.ConstException( "OnLineCurve", "set_m_dim" ); } } *(int*)((System.IntPtr)m_ptr+80) = value; } }
+    public virtual unsafe int m_dim { get { {return *(int*)((System.IntPtr)m_cptr+80); } }set { {if ( m_ptr == null ) { throw new MIROZO.ConstException( "OnLineCurve", "set_m_dim" ); } } *(int*)((System.IntPtr)m_ptr+80) = value; } }
 
     public static unsafe OnLineCurve Cast(OnObject from)
     {
@@ -74,7 +91,7 @@ namespace MIROZO.OpenNURBS
     public unsafe OnLineCurve Duplicate()
     {
       {
-        if (m_ptr == null) { throw new Rhino3_DotNET.ConstException( "OnLineCurve", "Duplicate" ); }
+        if (m_ptr == null) { throw new MIROZO.ConstException( "OnLineCurve", "Duplicate" ); }
       }
       {
         ON_LineCurve* p = Rhino3_DotNET.Module.dqy(m_ptr);

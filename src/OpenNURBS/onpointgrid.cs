@@ -21,6 +21,23 @@ namespace MIROZO.OpenNURBS
   //! </example>
   public partial class OnPointGrid : OnGeometry, IOnPointGrid
   {
+    private protected unsafe OnPointGrid(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnPointGrid(ON_PointGrid* ptr, BaseObject owner) : base((ON_Geometry*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnPointGrid(ON_PointGrid* ptr, bool handleDelete, BaseObject owner) : base((ON_Geometry*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(ON_PointGrid* cptr, ON_PointGrid* ptr)
     {
       m_cptr = cptr;
@@ -57,7 +74,7 @@ namespace MIROZO.OpenNURBS
     public unsafe OnPointGrid Duplicate()
     {
       {
-        if (m_ptr == null) { throw new Rhino3_DotNET.ConstException( "OnPointGrid", "Duplicate" ); }
+        if (m_ptr == null) { throw new MIROZO.ConstException( "OnPointGrid", "Duplicate" ); }
       }
       {
         ON_PointGrid* p = Rhino3_DotNET.Module.ely(m_ptr);
@@ -69,7 +86,7 @@ namespace MIROZO.OpenNURBS
     public unsafe void Initialize()
     {
       {
-        if (m_ptr == null) { throw new Rhino3_DotNET.ConstException( "OnPointGrid", "Initialize" ); }
+        if (m_ptr == null) { throw new MIROZO.ConstException( "OnPointGrid", "Initialize" ); }
       }
       {
         Rhino3_DotNET.Module.elz(m_ptr);
@@ -84,7 +101,7 @@ namespace MIROZO.OpenNURBS
     public unsafe bool Create(int arg0, int arg1)
     {
       {
-        if (m_ptr == null) { throw new Rhino3_DotNET.ConstException( "OnPointGrid", "Create" ); }
+        if (m_ptr == null) { throw new MIROZO.ConstException( "OnPointGrid", "Create" ); }
       }
       {
         bool rc = (0 == Rhino3_DotNET.Module.ema(m_ptr, arg0, arg1) ? false: true);
@@ -96,7 +113,7 @@ namespace MIROZO.OpenNURBS
     public unsafe void Destroy()
     {
       {
-        if (m_ptr == null) { throw new Rhino3_DotNET.ConstException( "OnPointGrid", "Destroy" ); }
+        if (m_ptr == null) { throw new MIROZO.ConstException( "OnPointGrid", "Destroy" ); }
       }
       {
         Rhino3_DotNET.Module.emb(m_ptr);
@@ -116,7 +133,7 @@ namespace MIROZO.OpenNURBS
     public unsafe void EmergencyDestroy()
     {
       {
-        if (m_ptr == null) { throw new Rhino3_DotNET.ConstException( "OnPointGrid", "EmergencyDestroy" ); }
+        if (m_ptr == null) { throw new MIROZO.ConstException( "OnPointGrid", "EmergencyDestroy" ); }
       }
       {
         Rhino3_DotNET.Module.emc(m_ptr);
@@ -217,7 +234,7 @@ namespace MIROZO.OpenNURBS
         bool rc;
         ON_3dPoint* __arg2 =  _arg2.m_cptr;
         {
-          if ( m_ptr == null ) { throw new Rhino3_DotNET.ConstException( "OnPointGrid", "SetPoint" ); }
+          if ( m_ptr == null ) { throw new MIROZO.ConstException( "OnPointGrid", "SetPoint" ); }
         }
         {
           rc = (0 == Rhino3_DotNET.Module.emh(m_ptr, arg0, arg1, __arg2) ? false: true);
@@ -258,7 +275,7 @@ namespace MIROZO.OpenNURBS
     public unsafe bool Reverse(int arg0)
     {
       {
-        if (m_ptr == null) { throw new Rhino3_DotNET.ConstException( "OnPointGrid", "Reverse" ); }
+        if (m_ptr == null) { throw new MIROZO.ConstException( "OnPointGrid", "Reverse" ); }
       }
       {
         bool rc = (0 == Rhino3_DotNET.Module.emj(m_ptr, arg0) ? false: true);
@@ -272,7 +289,7 @@ namespace MIROZO.OpenNURBS
     public unsafe bool Transpose()
     {
       {
-        if (m_ptr == null) { throw new Rhino3_DotNET.ConstException( "OnPointGrid", "Transpose" ); }
+        if (m_ptr == null) { throw new MIROZO.ConstException( "OnPointGrid", "Transpose" ); }
       }
       {
         bool rc = (0 == Rhino3_DotNET.Module.emk(m_ptr) ? false: true);

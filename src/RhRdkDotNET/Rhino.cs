@@ -526,6 +526,25 @@ public partial class MRhinoLight : MRhinoObject, IRhinoLight
 internal unsafe CRhinoLight* m_ptr;
 internal unsafe CRhinoLight* m_cptr;
 private protected bool m_bDoDelete;
+private protected unsafe MRhinoLight(ref SubClasser s) : base(ref s)
+{
+  SetPointers(null, null);
+}
+
+internal unsafe MRhinoLight(CRhinoLight* ptr, BaseObject owner) : base((CRhinoObject*)ptr, owner)
+{
+  SetPointers(ptr, null);
+  m_bDoDelete = false;
+  SetOwnerReference(owner);
+}
+
+internal unsafe MRhinoLight(CRhinoLight* ptr, bool handleDelete, BaseObject owner) : base((CRhinoObject*)ptr, handleDelete, owner)
+{
+  m_bDoDelete = handleDelete;
+  SetPointers(ptr, ptr);
+  SetOwnerReference(owner);
+}
+
 
 private protected unsafe void SetPointers(CRhinoLight* cptr, CRhinoLight* ptr)
 {
@@ -837,6 +856,25 @@ public partial class MRhinoPointObject : MRhinoObject, IRhinoPointObject
 internal unsafe CRhinoPointObject* m_ptr;
 internal unsafe CRhinoPointObject* m_cptr;
 private protected bool m_bDoDelete;
+private protected unsafe MRhinoPointObject(ref SubClasser s) : base(ref s)
+{
+  SetPointers(null, null);
+}
+
+internal unsafe MRhinoPointObject(CRhinoPointObject* ptr, BaseObject owner) : base((CRhinoObject*)ptr, owner)
+{
+  SetPointers(ptr, null);
+  m_bDoDelete = false;
+  SetOwnerReference(owner);
+}
+
+internal unsafe MRhinoPointObject(CRhinoPointObject* ptr, bool handleDelete, BaseObject owner) : base((CRhinoObject*)ptr, handleDelete, owner)
+{
+  m_bDoDelete = handleDelete;
+  SetPointers(ptr, ptr);
+  SetOwnerReference(owner);
+}
+
 
 private protected unsafe void SetPointers(CRhinoPointObject* cptr, CRhinoPointObject* ptr)
 {
@@ -915,6 +953,25 @@ public partial class MRhinoPointCloudObject : MRhinoObject, IRhinoPointCloudObje
 internal unsafe CRhinoPointCloudObject* m_ptr;
 internal unsafe CRhinoPointCloudObject* m_cptr;
 private protected bool m_bDoDelete;
+private protected unsafe MRhinoPointCloudObject(ref SubClasser s) : base(ref s)
+{
+  SetPointers(null, null);
+}
+
+internal unsafe MRhinoPointCloudObject(CRhinoPointCloudObject* ptr, BaseObject owner) : base((CRhinoObject*)ptr, owner)
+{
+  SetPointers(ptr, null);
+  m_bDoDelete = false;
+  SetOwnerReference(owner);
+}
+
+internal unsafe MRhinoPointCloudObject(CRhinoPointCloudObject* ptr, bool handleDelete, BaseObject owner) : base((CRhinoObject*)ptr, handleDelete, owner)
+{
+  m_bDoDelete = handleDelete;
+  SetPointers(ptr, ptr);
+  SetOwnerReference(owner);
+}
+
 
 private protected unsafe void SetPointers(CRhinoPointCloudObject* cptr, CRhinoPointCloudObject* ptr)
 {

@@ -16,6 +16,25 @@ namespace MIROZO.OpenNURBS
 
     /// <summary>true if this class deletes the C++ instance.</summary>
   private protected bool m_bDoDelete=false;
+    private protected unsafe OnMeshVertexRef(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnMeshVertexRef(ON_MeshVertexRef* ptr, BaseObject owner) : base((ON_Geometry*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnMeshVertexRef(ON_MeshVertexRef* ptr, bool handleDelete, BaseObject owner) : base((ON_Geometry*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
 
     private protected unsafe void SetPointers(ON_MeshVertexRef* cptr, ON_MeshVertexRef* ptr)
     {
@@ -154,7 +173,7 @@ namespace MIROZO.OpenNURBS
     // [const version]
     // [const version]
     [return:MarshalAsAttribute(UnmanagedType.U1)]
-    public override bool GetBBox(
+    public bool GetBBox(
       ref double[] minimum,
       ref double[] maximum )
     {
@@ -184,6 +203,25 @@ namespace MIROZO.OpenNURBS
 
     /// <summary>true if this class deletes the C++ instance.</summary>
   private protected bool m_bDoDelete=false;
+    private protected unsafe OnMeshEdgeRef(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnMeshEdgeRef(ON_MeshEdgeRef* ptr, BaseObject owner) : base((ON_Geometry*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnMeshEdgeRef(ON_MeshEdgeRef* ptr, bool handleDelete, BaseObject owner) : base((ON_Geometry*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
 
     private protected unsafe void SetPointers(ON_MeshEdgeRef* cptr, ON_MeshEdgeRef* ptr)
     {
@@ -305,7 +343,7 @@ namespace MIROZO.OpenNURBS
     // [const version]
     // [const version]
     [return:MarshalAsAttribute(UnmanagedType.U1)]
-    public override bool GetBBox(
+    public bool GetBBox(
       ref double[] minimum,
       ref double[] maximum )
     {
@@ -335,6 +373,25 @@ namespace MIROZO.OpenNURBS
 
     /// <summary>true if this class deletes the C++ instance.</summary>
   private protected bool m_bDoDelete=false;
+    private protected unsafe OnMeshFaceRef(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnMeshFaceRef(ON_MeshFaceRef* ptr, BaseObject owner) : base((ON_Geometry*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnMeshFaceRef(ON_MeshFaceRef* ptr, bool handleDelete, BaseObject owner) : base((ON_Geometry*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
 
     private protected unsafe void SetPointers(ON_MeshFaceRef* cptr, ON_MeshFaceRef* ptr)
     {
@@ -471,7 +528,7 @@ namespace MIROZO.OpenNURBS
     // [const version]
     // [const version]
     [return:MarshalAsAttribute(UnmanagedType.U1)]
-    public override bool GetBBox(
+    public bool GetBBox(
       ref double[] minimum,
       ref double[] maximum )
     {

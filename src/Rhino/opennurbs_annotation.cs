@@ -9,6 +9,23 @@ namespace MIROZO.OpenNURBS
 {
   public partial class OnAnnotationArrow : OnGeometry, IOnAnnotationArrow
   {
+    private protected unsafe OnAnnotationArrow(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnAnnotationArrow(ON_AnnotationArrow* ptr, BaseObject owner) : base((ON_Geometry*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnAnnotationArrow(ON_AnnotationArrow* ptr, bool handleDelete, BaseObject owner) : base((ON_Geometry*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     internal new unsafe void SetPointers(ON_AnnotationArrow* cptr, ON_AnnotationArrow* ptr) 
     {
       m_cptr = cptr;
@@ -145,6 +162,23 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnAnnotation : OnGeometry, IOnAnnotation
   {
+    private protected unsafe OnAnnotation(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnAnnotation(ON_Annotation* ptr, BaseObject owner) : base((ON_Geometry*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnAnnotation(ON_Annotation* ptr, bool handleDelete, BaseObject owner) : base((ON_Geometry*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     internal new unsafe void SetPointers(ON_Annotation* cptr, ON_Annotation* ptr) 
     {
       m_cptr = cptr;
@@ -460,6 +494,23 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnLinearDimension : OnAnnotation, IOnLinearDimension
   {
+    private protected unsafe OnLinearDimension(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnLinearDimension(ON_LinearDimension* ptr, BaseObject owner) : base((ON_Annotation*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnLinearDimension(ON_LinearDimension* ptr, bool handleDelete, BaseObject owner) : base((ON_Annotation*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     internal new unsafe void SetPointers(ON_LinearDimension* cptr, ON_LinearDimension* ptr) 
     {
       m_cptr = cptr;
@@ -531,6 +582,23 @@ namespace MIROZO.OpenNURBS
 
   public partial class OnRadialDimension : OnAnnotation, IOnRadialDimension
   {
+    private protected unsafe OnRadialDimension(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnRadialDimension(ON_RadialDimension* ptr, BaseObject owner) : base((ON_Annotation*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnRadialDimension(ON_RadialDimension* ptr, bool handleDelete, BaseObject owner) : base((ON_Annotation*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     internal new unsafe void SetPointers(ON_RadialDimension* cptr, ON_RadialDimension* ptr) 
     {
       m_cptr = cptr;
@@ -605,6 +673,23 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnAngularDimension : OnAnnotation, IOnAngularDimension
   {
+    private protected unsafe OnAngularDimension(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnAngularDimension(ON_AngularDimension* ptr, BaseObject owner) : base((ON_Annotation*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnAngularDimension(ON_AngularDimension* ptr, bool handleDelete, BaseObject owner) : base((ON_Annotation*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     internal new unsafe void SetPointers(ON_AngularDimension* cptr, ON_AngularDimension* ptr) 
     {
       m_cptr = cptr;
@@ -675,7 +760,7 @@ namespace MIROZO.OpenNURBS
       }
     }
 
-    public override double Angle()
+    public double Angle()
     {
       unsafe
       {
@@ -693,7 +778,7 @@ namespace MIROZO.OpenNURBS
       }
     }
 
-    public override double Radius()
+    public double Radius()
     {
       unsafe
       {
@@ -712,6 +797,23 @@ namespace MIROZO.OpenNURBS
 
   public partial class OnTextEntity : OnAnnotation, IOnTextEntity
   {
+    private protected unsafe OnTextEntity(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnTextEntity(ON_TextEntity* ptr, BaseObject owner) : base((ON_Annotation*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnTextEntity(ON_TextEntity* ptr, bool handleDelete, BaseObject owner) : base((ON_Annotation*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     internal new unsafe void SetPointers(ON_TextEntity* cptr, ON_TextEntity* ptr) 
     {
       m_cptr = cptr;
@@ -782,7 +884,7 @@ namespace MIROZO.OpenNURBS
       }
     }
 
-    public override int FontWeight()
+    public int FontWeight()
     {
       unsafe
       {
@@ -800,7 +902,7 @@ namespace MIROZO.OpenNURBS
       }
     }
 
-    public override double Height()
+    public double Height()
     {
       unsafe
       {
@@ -822,6 +924,23 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnLeader : OnAnnotation, IOnLeader
   {
+    private protected unsafe OnLeader(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnLeader(ON_Leader* ptr, BaseObject owner) : base((ON_Annotation*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnLeader(ON_Leader* ptr, bool handleDelete, BaseObject owner) : base((ON_Annotation*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     internal new unsafe void SetPointers(ON_Leader* cptr, ON_Leader* ptr) 
     {
       m_cptr = cptr;
@@ -893,6 +1012,23 @@ namespace MIROZO.OpenNURBS
 
   public partial class OnTextDot : OnGeometry, IOnTextDot
   {
+    private protected unsafe OnTextDot(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnTextDot(ON_TextDot* ptr, BaseObject owner) : base((ON_Geometry*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnTextDot(ON_TextDot* ptr, bool handleDelete, BaseObject owner) : base((ON_Geometry*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     internal new unsafe void SetPointers(ON_TextDot* cptr, ON_TextDot* ptr) 
     {
       m_cptr = cptr;

@@ -45,6 +45,23 @@ namespace MIROZO.OpenNURBS
 	/// </summary>               
 	public partial class OnViewport : OnGeometry ,IOnViewport
 	{
+		private protected unsafe OnViewport(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnViewport(ON_Viewport* ptr, BaseObject owner) : base((ON_Geometry*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnViewport(ON_Viewport* ptr, bool handleDelete, BaseObject owner) : base((ON_Geometry*)ptr, handleDelete, owner)
+		{
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		#region methods
 		// protected methods
 		private protected unsafe void SetPointers(ON_Viewport* cptr, ON_Viewport* ptr )

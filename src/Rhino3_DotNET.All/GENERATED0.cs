@@ -11,6 +11,25 @@ namespace MIROZO.Rhino
 		internal unsafe MIROZO.Rhino.CRhinoObject* m_cptr;
 		// does this instance delete this memory in the destructor?
 		private protected bool m_bDoDelete = false;
+		private protected unsafe MRhinoObject(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe MRhinoObject(MIROZO.Rhino.CRhinoObject* ptr, BaseObject owner) : base((MIROZO.OpenNURBS.ON_Object*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			m_bDoDelete = false;
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe MRhinoObject(MIROZO.Rhino.CRhinoObject* ptr, bool handleDelete, BaseObject owner) : base((MIROZO.OpenNURBS.ON_Object*)ptr, handleDelete, owner)
+		{
+			m_bDoDelete = handleDelete;
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 
 		private protected unsafe void SetPointers(MIROZO.Rhino.CRhinoObject* cptr, MIROZO.Rhino.CRhinoObject* ptr)
 		{
@@ -506,6 +525,11 @@ namespace MIROZO.Rhino
 			EnableGrips(true);
 		}
 
+		public virtual void Shade(MRhinoViewport vp)
+		{
+			Shade(vp, false);
+		}
+
 		public virtual unsafe IOnGeometry Geometry() 
 		{
 			MIROZO.OpenNURBS.OnGeometry ret = null;
@@ -728,6 +752,25 @@ namespace MIROZO.Rhino
 		internal unsafe MIROZO.Rhino.CRhinoProxyObject* m_cptr;
 		// does this instance delete this memory in the destructor?
 		private protected bool m_bDoDelete;
+		private protected unsafe MRhinoProxyObject(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe MRhinoProxyObject(MIROZO.Rhino.CRhinoProxyObject* ptr, BaseObject owner) : base((MIROZO.Rhino.CRhinoObject*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			m_bDoDelete = false;
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe MRhinoProxyObject(MIROZO.Rhino.CRhinoProxyObject* ptr, bool handleDelete, BaseObject owner) : base((MIROZO.Rhino.CRhinoObject*)ptr, handleDelete, owner)
+		{
+			m_bDoDelete = handleDelete;
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 
 		private protected unsafe void SetPointers(MIROZO.Rhino.CRhinoProxyObject* cptr, MIROZO.Rhino.CRhinoProxyObject* ptr)
 		{

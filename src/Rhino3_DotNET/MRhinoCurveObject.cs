@@ -8,6 +8,25 @@ using System.Runtime.InteropServices;
     internal unsafe CRhinoCurveObject* m_ptr;
     internal unsafe CRhinoCurveObject* m_cptr;
     private protected bool m_bDoDelete;
+    private protected unsafe MRhinoCurveObject(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoCurveObject(CRhinoCurveObject* ptr, BaseObject owner) : base((CRhinoObject*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoCurveObject(CRhinoCurveObject* ptr, bool handleDelete, BaseObject owner) : base((CRhinoObject*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
 
     private protected unsafe void SetPointers(CRhinoCurveObject* cptr, CRhinoCurveObject* ptr)
     {

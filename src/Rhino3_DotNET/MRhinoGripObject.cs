@@ -8,6 +8,25 @@ using System.Runtime.InteropServices;
     internal unsafe CRhinoGripObject* m_ptr;
     internal unsafe CRhinoGripObject* m_cptr;
     private protected bool m_bDoDelete;
+    private protected unsafe MRhinoGripObject(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoGripObject(CRhinoGripObject* ptr, BaseObject owner) : base((CRhinoPointObject*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoGripObject(CRhinoGripObject* ptr, bool handleDelete, BaseObject owner) : base((CRhinoPointObject*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
 
     private protected unsafe void SetPointers(CRhinoGripObject* cptr, CRhinoGripObject* ptr)
     {

@@ -8,6 +8,25 @@ using System.Runtime.InteropServices;
     internal unsafe CRhinoMeshObject* m_ptr;
     internal unsafe CRhinoMeshObject* m_cptr;
     private protected bool m_bDoDelete;
+    private protected unsafe MRhinoMeshObject(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoMeshObject(CRhinoMeshObject* ptr, BaseObject owner) : base((CRhinoObject*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoMeshObject(CRhinoMeshObject* ptr, bool handleDelete, BaseObject owner) : base((CRhinoObject*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
 
     private protected unsafe void SetPointers(CRhinoMeshObject* cptr, CRhinoMeshObject* ptr)
     {

@@ -6,6 +6,25 @@ using System;
     internal unsafe CRhinoMeshStlUI* m_ptr;
     internal unsafe CRhinoMeshStlUI* m_cptr;
     private protected bool m_bDoDelete;
+    private protected unsafe MRhinoMeshStlUI(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoMeshStlUI(CRhinoMeshStlUI* ptr, BaseObject owner) : base((CRhinoMeshObjectsUI*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoMeshStlUI(CRhinoMeshStlUI* ptr, bool handleDelete, BaseObject owner) : base((CRhinoMeshObjectsUI*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
 
     private protected unsafe void SetPointers(CRhinoMeshStlUI* cptr, CRhinoMeshStlUI* ptr)
     {

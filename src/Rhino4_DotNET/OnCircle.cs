@@ -46,7 +46,7 @@ namespace MIROZO.OpenNURBS {
 		}
 		public  unsafe  OnPlane plane {
 			get {
-                if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnCircle","get_plane");
+                if (m_ptr == null) throw new MIROZO.ConstException("OnCircle","get_plane");
 				
 				OnPlane ret = new OnPlane((ON_Plane*)m_ptr,false,this);
 				return ret;
@@ -58,7 +58,7 @@ namespace MIROZO.OpenNURBS {
 				return ret;
 			}
 			set {
-                if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnCircle","set_radius");
+                if (m_ptr == null) throw new MIROZO.ConstException("OnCircle","set_radius");
 				*(double*)((byte*)(m_ptr) + 128) = value;
 			}
 		}
@@ -72,7 +72,7 @@ namespace MIROZO.OpenNURBS {
 			ON_3dVector *p2 = (ON_3dVector*)inP2.m_cptr;
 			inP3 = (On3dPoint)Q;
 			ON_3dPoint *p3 = (ON_3dPoint*)inP3.m_cptr;
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnCircle","Create");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnCircle","Create");
 			
 			bool ret= (UnsafeNativeMethods.ON_Circle_Create(m_ptr, p1,p2,p3)!=0);
 			return ret;
@@ -88,7 +88,7 @@ namespace MIROZO.OpenNURBS {
 			ON_2dVector *p2 = (ON_2dVector*)inP2.m_cptr;
 			inP3 = (On2dPoint)Q;
 			ON_2dPoint *p3 = (ON_2dPoint*)inP3.m_cptr;
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnCircle","Create");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnCircle","Create");
 			
 			bool ret= (UnsafeNativeMethods.ON_Circle_Create(m_ptr, p1,p2,p3)!=0);
 			return ret;
@@ -103,7 +103,7 @@ namespace MIROZO.OpenNURBS {
 			ON_3dPoint *p2 = (ON_3dPoint*)inP2.m_cptr;
 			inP3 = (On3dPoint)R;
 			ON_3dPoint *p3 = (ON_3dPoint*)inP3.m_cptr;
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnCircle","Create");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnCircle","Create");
 			
 			bool ret= (UnsafeNativeMethods.ON_Circle_Create(m_ptr, p1,p2,p3)!=0);
 			return ret;
@@ -119,7 +119,7 @@ namespace MIROZO.OpenNURBS {
 			ON_2dPoint *p2 = (ON_2dPoint*)inP2.m_cptr;
 			inP3 = (On2dPoint)R;
 			ON_2dPoint *p3 = (ON_2dPoint*)inP3.m_cptr;
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnCircle","Create");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnCircle","Create");
 			
 			bool ret= (UnsafeNativeMethods.ON_Circle_Create(m_ptr, p1,p2,p3)!=0);
 			return ret;
@@ -131,7 +131,7 @@ namespace MIROZO.OpenNURBS {
 			ON_Plane *p1 = (ON_Plane*)inPlane1.m_cptr;
 			inP2 = (On3dPoint)center;
 			ON_3dPoint *p2 = (ON_3dPoint*)inP2.m_cptr;
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnCircle","Create");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnCircle","Create");
 			
 			bool ret= (UnsafeNativeMethods.ON_Circle_Create(m_ptr, p1,p2,radius)!=0);
 			return ret;
@@ -140,7 +140,7 @@ namespace MIROZO.OpenNURBS {
 			On3dPoint inP1 = null;
 			inP1 = (On3dPoint)center;
 			ON_3dPoint *p1 = (ON_3dPoint*)inP1.m_cptr;
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnCircle","Create");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnCircle","Create");
 			
 			bool ret= (UnsafeNativeMethods.ON_Circle_Create(m_ptr, p1,radius)!=0);
 			return ret;
@@ -150,7 +150,7 @@ namespace MIROZO.OpenNURBS {
 			OnPlane inPlane1 = null;
 			inPlane1 = (OnPlane)plane;
 			ON_Plane *p1 = (ON_Plane*)inPlane1.m_cptr;
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnCircle","Create");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnCircle","Create");
 			
 			bool ret= (UnsafeNativeMethods.ON_Circle_Create(m_ptr, p1,radius)!=0);
 			return ret;
@@ -208,7 +208,7 @@ namespace MIROZO.OpenNURBS {
 			OnXform inOnXform1 = null;
 			inOnXform1 = (OnXform)arg0;
 			ON_Xform *p1 = (ON_Xform*)inOnXform1.m_cptr;
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnCircle","Transform");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnCircle","Transform");
 			
 			bool ret= (UnsafeNativeMethods.ON_Circle_Transform(m_ptr, p1)!=0);
 			return ret;
@@ -228,7 +228,7 @@ namespace MIROZO.OpenNURBS {
 			ON_3dVector *p2 = (ON_3dVector*)inP2.m_cptr;
 			inP3 = (On3dPoint)center_of_rotation;
 			ON_3dPoint *p3 = (ON_3dPoint*)inP3.m_cptr;
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnCircle","Rotate");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnCircle","Rotate");
 			
 			bool ret= (UnsafeNativeMethods.ON_Circle_Rotate(m_ptr, angle_in_radians,p2,p3)!=0);
 			return ret;
@@ -241,7 +241,7 @@ namespace MIROZO.OpenNURBS {
 			ON_3dVector *p2 = (ON_3dVector*)inP2.m_cptr;
 			inP3 = (On3dPoint)center_of_rotation;
 			ON_3dPoint *p3 = (ON_3dPoint*)inP3.m_cptr;
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnCircle","Rotate");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnCircle","Rotate");
 			
 			bool ret= (UnsafeNativeMethods.ON_Circle_Rotate(m_ptr, sin_angle,cos_angle,p2,p3)!=0);
 			return ret;
@@ -251,7 +251,7 @@ namespace MIROZO.OpenNURBS {
 			On3dVector inP2 = null;
 			inP2 = (On3dVector)axis_of_rotation;
 			ON_3dVector *p2 = (ON_3dVector*)inP2.m_cptr;
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnCircle","Rotate");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnCircle","Rotate");
 			
 			bool ret= (UnsafeNativeMethods.ON_Circle_Rotate(m_ptr, angle_in_radians,p2)!=0);
 			return ret;
@@ -261,7 +261,7 @@ namespace MIROZO.OpenNURBS {
 			On3dVector inP2 = null;
 			inP2 = (On3dVector)axis_of_rotation;
 			ON_3dVector *p2 = (ON_3dVector*)inP2.m_cptr;
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnCircle","Rotate");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnCircle","Rotate");
 			
 			bool ret= (UnsafeNativeMethods.ON_Circle_Rotate(m_ptr, sin_angle,cos_angle,p2)!=0);
 			return ret;
@@ -271,14 +271,14 @@ namespace MIROZO.OpenNURBS {
 			On3dVector inP1 = null;
 			inP1 = (On3dVector)delta;
 			ON_3dVector *p1 = (ON_3dVector*)inP1.m_cptr;
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnCircle","Translate");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnCircle","Translate");
 			
 			bool ret= (UnsafeNativeMethods.ON_Circle_Translate(m_ptr, p1)!=0);
 			return ret;
 		}		
 		
 		public unsafe bool Reverse() {
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnCircle","Reverse");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnCircle","Reverse");
 			
 			bool ret= (UnsafeNativeMethods.ON_Circle_Reverse(m_ptr)!=0);
 			return ret;

@@ -47,7 +47,7 @@ namespace MIROZO.OpenNURBS {
 		}
 		public  unsafe  OnPlane plane {
 			get {
-                if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnEllipse","get_plane");
+                if (m_ptr == null) throw new MIROZO.ConstException("OnEllipse","get_plane");
 				
 				OnPlane ret = new OnPlane((ON_Plane*)m_ptr,false,this);
 				return ret;
@@ -61,7 +61,7 @@ namespace MIROZO.OpenNURBS {
 		}
         public  unsafe void set_radius(Int32 i, double arg )
         {
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnEllipse","set_radius");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnEllipse","set_radius");
 			if(i < 0 || i >= 2)
                 throw new System.IndexOutOfRangeException();
             *(double*)((byte*)(m_ptr) + 128 + (i * 8)) = arg;
@@ -71,7 +71,7 @@ namespace MIROZO.OpenNURBS {
 			OnCircle inOnCircle1 = null;
 			inOnCircle1 = (OnCircle)arg0;
 			ON_Circle *p1 = inOnCircle1.m_cptr;
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnEllipse","Create");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnEllipse","Create");
 			
 			bool ret= (UnsafeNativeMethods.ON_Ellipse_Create(m_ptr, p1)!=0);
 			return ret;
@@ -81,7 +81,7 @@ namespace MIROZO.OpenNURBS {
 			OnPlane inPlane1 = null;
 			inPlane1 = (OnPlane)arg0;
 			ON_Plane *p1 = (ON_Plane*)inPlane1.m_cptr;
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnEllipse","Create");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnEllipse","Create");
 			
 			bool ret= (UnsafeNativeMethods.ON_Ellipse_Create(m_ptr, p1,arg1,arg2)!=0);
 			return ret;
@@ -134,7 +134,7 @@ namespace MIROZO.OpenNURBS {
 			ON_3dVector *p2 = (ON_3dVector*)inP2.m_cptr;
 			inP3 = (On3dPoint)arg2;
 			ON_3dPoint *p3 = (ON_3dPoint*)inP3.m_cptr;
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnEllipse","Rotate");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnEllipse","Rotate");
 			
 			bool ret= (UnsafeNativeMethods.ON_Ellipse_Rotate(m_ptr, arg0,p2,p3)!=0);
 			return ret;
@@ -147,7 +147,7 @@ namespace MIROZO.OpenNURBS {
 			ON_3dVector *p3 = (ON_3dVector*)inP3.m_cptr;
 			inP4 = (On3dPoint)arg3;
 			ON_3dPoint *p4 = (ON_3dPoint*)inP4.m_cptr;
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnEllipse","Rotate");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnEllipse","Rotate");
 			
 			bool ret= (UnsafeNativeMethods.ON_Ellipse_Rotate(m_ptr, arg0,arg1,p3,p4)!=0);
 			return ret;
@@ -157,7 +157,7 @@ namespace MIROZO.OpenNURBS {
 			On3dVector inP2 = null;
 			inP2 = (On3dVector)arg1;
 			ON_3dVector *p2 = (ON_3dVector*)inP2.m_cptr;
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnEllipse","Rotate");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnEllipse","Rotate");
 			
 			bool ret= (UnsafeNativeMethods.ON_Ellipse_Rotate(m_ptr, arg0,p2)!=0);
 			return ret;
@@ -167,7 +167,7 @@ namespace MIROZO.OpenNURBS {
 			On3dVector inP3 = null;
 			inP3 = (On3dVector)arg2;
 			ON_3dVector *p3 = (ON_3dVector*)inP3.m_cptr;
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnEllipse","Rotate");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnEllipse","Rotate");
 			
 			bool ret= (UnsafeNativeMethods.ON_Ellipse_Rotate(m_ptr, arg0,arg1,p3)!=0);
 			return ret;
@@ -177,7 +177,7 @@ namespace MIROZO.OpenNURBS {
 			On3dVector inP1 = null;
 			inP1 = (On3dVector)arg0;
 			ON_3dVector *p1 = (ON_3dVector*)inP1.m_cptr;
-			if (m_ptr == null) throw new MIROZO.OpenNURBS.ConstException("OnEllipse","Translate");
+			if (m_ptr == null) throw new MIROZO.ConstException("OnEllipse","Translate");
 			
 			bool ret= (UnsafeNativeMethods.ON_Ellipse_Translate(m_ptr, p1)!=0);
 			return ret;

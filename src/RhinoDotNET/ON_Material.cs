@@ -8,6 +8,23 @@ namespace MIROZO.OpenNURBS
 	/// </summary>
 	public partial class OnMaterial :  OnObject ,IOnMaterial
    {
+      private protected unsafe OnMaterial(ref SubClasser s) : base(ref s)
+      {
+        SetPointers(null, null);
+      }
+
+      internal unsafe OnMaterial(ON_Material* ptr, BaseObject owner) : base((ON_Object*)ptr, owner)
+      {
+        SetPointers(ptr, null);
+        SetOwnerReference(owner);
+      }
+
+      internal unsafe OnMaterial(ON_Material* ptr, bool handleDelete, BaseObject owner) : base((ON_Object*)ptr, handleDelete, owner)
+      {
+        SetPointers(ptr, ptr);
+        SetOwnerReference(owner);
+      }
+
       #region methods
       private protected unsafe void SetPointers(ON_Material * cptr, ON_Material * ptr)
       {

@@ -157,6 +157,7 @@ namespace MIROZO.OpenNURBS
 		[System.Runtime.CompilerServices.IndexerName("m_srf_domain")]
 		IOnInterval this[
 		int i] { get; }
+		IOnInterval get_m_tex_domain(int i);
 
 		IArrayOnColor m_C { get; }
 

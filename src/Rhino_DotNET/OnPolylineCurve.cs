@@ -1,6 +1,23 @@
 using conio=MIROZO.OpenNURBS;
 namespace MIROZO.OpenNURBS {
 public partial class OnPolylineCurve:OnCurve,IOnPolylineCurve {
+private protected unsafe OnPolylineCurve(ref SubClasser s) : base(ref s)
+{
+  SetPointers(null, null);
+}
+
+internal unsafe OnPolylineCurve(ON_PolylineCurve* ptr, BaseObject owner) : base((ON_Curve*)ptr, owner)
+{
+  SetPointers(ptr, null);
+  SetOwnerReference(owner);
+}
+
+internal unsafe OnPolylineCurve(ON_PolylineCurve* ptr, bool handleDelete, BaseObject owner) : base((ON_Curve*)ptr, handleDelete, owner)
+{
+  SetPointers(ptr, ptr);
+  SetOwnerReference(owner);
+}
+
 private protected unsafe void SetPointers(ON_PolylineCurve* cptr,ON_PolylineCurve* ptr) {
 m_cptr=cptr;
 m_ptr=ptr;

@@ -7,6 +7,25 @@ public class OnCurveArray : ArrayOnCurvePtr, IOnCurveArray {
     internal unsafe ON_CurveArray* m_ptr; // a C++ ON_CurveArray*
     internal unsafe ON_CurveArray* m_cptr; // a C++ const ON_CurveArray*
     private protected bool m_bDoDelete;
+    private protected unsafe OnCurveArray(ref SubClasser s) : base(ref s)
+    {
+        SetPointers(null, null);
+    }
+
+    internal unsafe OnCurveArray(ON_CurveArray* ptr, BaseObject owner) : base((au*)ptr, owner)
+    {
+        SetPointers(ptr, null);
+        m_bDoDelete = false;
+        SetOwnerReference(owner);
+    }
+
+    internal unsafe OnCurveArray(ON_CurveArray* ptr, bool handleDelete, BaseObject owner) : base((au*)ptr, handleDelete, owner)
+    {
+        m_bDoDelete = handleDelete;
+        SetPointers(ptr, ptr);
+        SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(ON_CurveArray* cptr, ON_CurveArray* ptr) {
         m_cptr = cptr;
         m_ptr = ptr;

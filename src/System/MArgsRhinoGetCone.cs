@@ -9,6 +9,25 @@ public unsafe partial class MArgsRhinoGetCone: MArgsRhinoGetCircle, IArgsRhinoGe
 	internal unsafe CArgsRhinoGetCone* m_ptr;
 	internal unsafe CArgsRhinoGetCone* m_cptr;
 	private protected bool m_bDoDelete;
+	private protected unsafe MArgsRhinoGetCone(ref SubClasser s) : base(ref s)
+	{
+		SetPointers(null, null);
+	}
+
+	internal unsafe MArgsRhinoGetCone(CArgsRhinoGetCone* ptr, BaseObject owner) : base((CArgsRhinoGetCircle*)ptr, owner)
+	{
+		SetPointers(ptr, null);
+		m_bDoDelete = false;
+		SetOwnerReference(owner);
+	}
+
+	internal unsafe MArgsRhinoGetCone(CArgsRhinoGetCone* ptr, bool handleDelete, BaseObject owner) : base((CArgsRhinoGetCircle*)ptr, handleDelete, owner)
+	{
+		m_bDoDelete = handleDelete;
+		SetPointers(ptr, ptr);
+		SetOwnerReference(owner);
+	}
+
 	private protected unsafe void SetPointers(CArgsRhinoGetCone* cptr, CArgsRhinoGetCone* ptr)
 	{
 		m_cptr = cptr;

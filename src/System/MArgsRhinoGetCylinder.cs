@@ -10,6 +10,25 @@ public unsafe partial class MArgsRhinoGetCylinder: MArgsRhinoGetCircle, IArgsRhi
 	internal unsafe CArgsRhinoGetCylinder* m_ptr;
 	internal unsafe CArgsRhinoGetCylinder* m_cptr;
 	private protected bool m_bDoDelete;
+	private protected unsafe MArgsRhinoGetCylinder(ref SubClasser s) : base(ref s)
+	{
+		SetPointers(null, null);
+	}
+
+	internal unsafe MArgsRhinoGetCylinder(CArgsRhinoGetCylinder* ptr, BaseObject owner) : base((CArgsRhinoGetCircle*)ptr, owner)
+	{
+		SetPointers(ptr, null);
+		m_bDoDelete = false;
+		SetOwnerReference(owner);
+	}
+
+	internal unsafe MArgsRhinoGetCylinder(CArgsRhinoGetCylinder* ptr, bool handleDelete, BaseObject owner) : base((CArgsRhinoGetCircle*)ptr, handleDelete, owner)
+	{
+		m_bDoDelete = handleDelete;
+		SetPointers(ptr, ptr);
+		SetOwnerReference(owner);
+	}
+
 	private protected unsafe void SetPointers(CArgsRhinoGetCylinder* cptr, CArgsRhinoGetCylinder* ptr)
 	{
 		m_cptr = cptr;

@@ -9,6 +9,25 @@ public unsafe partial class MArgsRhinoGetTube: MArgsRhinoGetCylinder, IArgsRhino
 	internal unsafe CArgsRhinoGetTube* m_ptr;
 	internal unsafe CArgsRhinoGetTube* m_cptr;
 	private protected bool m_bDoDelete;
+	private protected unsafe MArgsRhinoGetTube(ref SubClasser s) : base(ref s)
+	{
+		SetPointers(null, null);
+	}
+
+	internal unsafe MArgsRhinoGetTube(CArgsRhinoGetTube* ptr, BaseObject owner) : base((CArgsRhinoGetCylinder*)ptr, owner)
+	{
+		SetPointers(ptr, null);
+		m_bDoDelete = false;
+		SetOwnerReference(owner);
+	}
+
+	internal unsafe MArgsRhinoGetTube(CArgsRhinoGetTube* ptr, bool handleDelete, BaseObject owner) : base((CArgsRhinoGetCylinder*)ptr, handleDelete, owner)
+	{
+		m_bDoDelete = handleDelete;
+		SetPointers(ptr, ptr);
+		SetOwnerReference(owner);
+	}
+
 	private protected unsafe void SetPointers(CArgsRhinoGetTube* cptr, CArgsRhinoGetTube* ptr)
 	{
 		m_cptr = cptr;

@@ -21,6 +21,22 @@ namespace MIROZO.Rhino
 			m_ptr = ptr;
 			m_cptr = m_ptr;
 		}
+		internal unsafe ArrayMRhinoObjRef(ObjRefNativeArray* ptr, BaseObject owner)
+		{
+			m_cptr = ptr;
+			m_ptr = null;
+			m_bDoDelete = false;
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe ArrayMRhinoObjRef(ObjRefNativeArray* ptr, bool handleDelete, BaseObject owner)
+		{
+			m_bDoDelete = handleDelete;
+			m_ptr = ptr;
+			m_cptr = ptr;
+			SetOwnerReference(owner);
+		}
+
 		
 		private protected unsafe void SetPointers(ObjRefNativeArray* cptr, ObjRefNativeArray* ptr)
 		{

@@ -8,6 +8,25 @@ namespace MIROZO.Rhino
 		internal unsafe CRhinoGroupObject* m_ptr;
 		internal unsafe CRhinoGroupObject* m_cptr;
 		private protected bool m_bDoDelete;
+		private protected unsafe MRhinoGroupObject(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe MRhinoGroupObject(CRhinoGroupObject* ptr, BaseObject owner) : base((CRhinoObject*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			m_bDoDelete = false;
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe MRhinoGroupObject(CRhinoGroupObject* ptr, bool handleDelete, BaseObject owner) : base((CRhinoObject*)ptr, handleDelete, owner)
+		{
+			m_bDoDelete = handleDelete;
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		private protected unsafe void SetPointers(CRhinoGroupObject* cptr, CRhinoGroupObject* ptr)
 		{
 			m_cptr = cptr;

@@ -8,6 +8,25 @@ namespace MIROZO.Rhino
 		internal unsafe CRhinoGroupGeometry* m_ptr;
 		internal unsafe CRhinoGroupGeometry* m_cptr;
 		private protected bool m_bDoDelete;
+		private protected unsafe MRhinoGroupGeometry(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe MRhinoGroupGeometry(CRhinoGroupGeometry* ptr, BaseObject owner) : base((ON_Geometry*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			m_bDoDelete = false;
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe MRhinoGroupGeometry(CRhinoGroupGeometry* ptr, bool handleDelete, BaseObject owner) : base((ON_Geometry*)ptr, handleDelete, owner)
+		{
+			m_bDoDelete = handleDelete;
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		private protected unsafe void SetPointers(CRhinoGroupGeometry* cptr, CRhinoGroupGeometry* ptr)
 		{
 			m_cptr = cptr;
@@ -90,7 +109,7 @@ namespace MIROZO.Rhino
 		}
 		
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-		public override bool GetBBox(ref double[] minimum, ref double[] maximum)
+		public bool GetBBox(ref double[] minimum, ref double[] maximum)
 		{
 			System.Boolean a = GetBBox(ref minimum, ref maximum, (System.Boolean) false);
 			

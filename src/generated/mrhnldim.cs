@@ -8,6 +8,25 @@ namespace MIROZO.Rhino
 		internal unsafe CRhinoLinearDimension* m_ptr;
 		internal unsafe CRhinoLinearDimension* m_cptr;
 		private protected bool m_bDoDelete;
+		private protected unsafe MRhinoLinearDimension(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe MRhinoLinearDimension(CRhinoLinearDimension* ptr, BaseObject owner) : base((CRhinoAnnotationObject*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			m_bDoDelete = false;
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe MRhinoLinearDimension(CRhinoLinearDimension* ptr, bool handleDelete, BaseObject owner) : base((CRhinoAnnotationObject*)ptr, handleDelete, owner)
+		{
+			m_bDoDelete = handleDelete;
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		private protected unsafe void SetPointers(CRhinoLinearDimension* cptr, CRhinoLinearDimension* ptr)
 		{
 			m_cptr = cptr;
@@ -54,6 +73,25 @@ namespace MIROZO.Rhino
 		internal unsafe CRhinoRadialDimension* m_ptr;
 		internal unsafe CRhinoRadialDimension* m_cptr;
 		private protected bool m_bDoDelete;
+		private protected unsafe MRhinoRadialDimension(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe MRhinoRadialDimension(CRhinoRadialDimension* ptr, BaseObject owner) : base((CRhinoAnnotationObject*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			m_bDoDelete = false;
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe MRhinoRadialDimension(CRhinoRadialDimension* ptr, bool handleDelete, BaseObject owner) : base((CRhinoAnnotationObject*)ptr, handleDelete, owner)
+		{
+			m_bDoDelete = handleDelete;
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		private protected unsafe void SetPointers(CRhinoRadialDimension* cptr, CRhinoRadialDimension* ptr)
 		{
 			m_cptr = cptr;
@@ -100,6 +138,25 @@ namespace MIROZO.Rhino
 		internal unsafe CRhinoAngularDimension* m_ptr;
 		internal unsafe CRhinoAngularDimension* m_cptr;
 		private protected bool m_bDoDelete;
+		private protected unsafe MRhinoAngularDimension(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe MRhinoAngularDimension(CRhinoAngularDimension* ptr, BaseObject owner) : base((CRhinoAnnotationObject*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			m_bDoDelete = false;
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe MRhinoAngularDimension(CRhinoAngularDimension* ptr, bool handleDelete, BaseObject owner) : base((CRhinoAnnotationObject*)ptr, handleDelete, owner)
+		{
+			m_bDoDelete = handleDelete;
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		private protected unsafe void SetPointers(CRhinoAngularDimension* cptr, CRhinoAngularDimension* ptr)
 		{
 			m_cptr = cptr;

@@ -8,6 +8,25 @@ namespace MIROZO.Rhino
 		internal unsafe CRhinoAnnotationLeader* m_ptr;
 		internal unsafe CRhinoAnnotationLeader* m_cptr;
 		private protected bool m_bDoDelete;
+		private protected unsafe MRhinoAnnotationLeader(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe MRhinoAnnotationLeader(CRhinoAnnotationLeader* ptr, BaseObject owner) : base((CRhinoAnnotationObject*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			m_bDoDelete = false;
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe MRhinoAnnotationLeader(CRhinoAnnotationLeader* ptr, bool handleDelete, BaseObject owner) : base((CRhinoAnnotationObject*)ptr, handleDelete, owner)
+		{
+			m_bDoDelete = handleDelete;
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		private protected unsafe void SetPointers(CRhinoAnnotationLeader* cptr, CRhinoAnnotationLeader* ptr)
 		{
 			m_cptr = cptr;

@@ -51,7 +51,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
          throw new ConstException("ArrayOn2dPoint", "EmergencyDestroy");
       }
-      MIROZO.OpenNURBS.Module.hmp(m_ptr);
+      Module.hmp(m_ptr);
     }
 
     /// <summary>
@@ -59,7 +59,7 @@ namespace MIROZO.OpenNURBS {
     /// </summary>
     ///<returns></returns>
     public virtual unsafe int Count() {
-      int rc = MIROZO.OpenNURBS.Module.hmq(m_cptr);
+      int rc = Module.hmq(m_cptr);
       int rc_out = rc;
       return rc_out;
     }
@@ -70,7 +70,7 @@ namespace MIROZO.OpenNURBS {
     /// </summary>
     ///<returns></returns>
     public virtual unsafe int Capacity() {
-      int rc = MIROZO.OpenNURBS.Module.hmr(m_cptr);
+      int rc = Module.hmr(m_cptr);
       int rc_out = rc;
       return rc_out;
     }
@@ -80,7 +80,7 @@ namespace MIROZO.OpenNURBS {
     /// </summary>
     ///<returns></returns>
     public virtual unsafe uint SizeOfArray() {
-      uint rc = MIROZO.OpenNURBS.Module.hms(m_cptr);
+      uint rc = Module.hms(m_cptr);
       uint rc_out = rc;
       return rc_out;
     }
@@ -89,7 +89,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2dPoint", "First");
       }
-      ON_2dPoint* rc = MIROZO.OpenNURBS.Module.hmt(m_ptr);
+      ON_2dPoint* rc = Module.hmt(m_ptr);
       On2dPoint rc_out = rc==null ? null : new On2dPoint(rc, false, this);
       return rc_out;
     }
@@ -99,7 +99,7 @@ namespace MIROZO.OpenNURBS {
     /// </summary>
     ///<returns></returns>
     public virtual unsafe IOn2dPoint FirstConst() {
-      ON_2dPoint* rc = MIROZO.OpenNURBS.Module.irv(m_cptr);
+      ON_2dPoint* rc = Module.irv(m_cptr);
       On2dPoint rc_out = rc==null ? null : new On2dPoint(rc, this);
       return rc_out;
     }
@@ -108,7 +108,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2dPoint", "At");
       }
-      ON_2dPoint* rc = MIROZO.OpenNURBS.Module.hmu(m_ptr, index);
+      ON_2dPoint* rc = Module.hmu(m_ptr, index);
       On2dPoint rc_out = rc==null ? null : new On2dPoint(rc, false, this);
       return rc_out;
     }
@@ -119,7 +119,7 @@ namespace MIROZO.OpenNURBS {
     ///<param name="index">0 &lt;= i &lt; Count()</param>
     ///<returns></returns>
     public virtual unsafe IOn2dPoint AtConst(int index) {
-      ON_2dPoint* rc = MIROZO.OpenNURBS.Module.irw(m_cptr, index);
+      ON_2dPoint* rc = Module.irw(m_cptr, index);
       On2dPoint rc_out = rc==null ? null : new On2dPoint(rc, this);
       return rc_out;
     }
@@ -128,7 +128,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2dPoint", "Last");
       }
-      ON_2dPoint* rc = MIROZO.OpenNURBS.Module.hmv(m_ptr);
+      ON_2dPoint* rc = Module.hmv(m_ptr);
       On2dPoint rc_out = rc==null ? null : new On2dPoint(rc, false, this);
       return rc_out;
     }
@@ -138,7 +138,7 @@ namespace MIROZO.OpenNURBS {
     /// </summary>
     ///<returns></returns>
     public virtual unsafe IOn2dPoint LastConst() {
-      ON_2dPoint* rc = MIROZO.OpenNURBS.Module.irx(m_cptr);
+      ON_2dPoint* rc = Module.irx(m_cptr);
       On2dPoint rc_out = rc==null ? null : new On2dPoint(rc, this);
       return rc_out;
     }
@@ -151,8 +151,8 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2dPoint", "AppendNew");
       }
-      ON_2dPoint* a = MIROZO.OpenNURBS.Module.hmx(m_ptr);
-      On2dPoint rc_out = new On2dPoint(*MIROZO.OpenNURBS.Module.hmw(a), 0.0);
+      ON_2dPoint* a = Module.hmx(m_ptr);
+      On2dPoint rc_out = new On2dPoint(*Module.hmw(a), 0.0);
       return rc_out;
     }
     
@@ -167,7 +167,7 @@ namespace MIROZO.OpenNURBS {
       }
       aarg0 = (On2dPoint)arg0;
       ON_2dPoint* a = aarg0.m_cptr;
-      MIROZO.OpenNURBS.Module.hmy(m_ptr, a);
+      Module.hmy(m_ptr, a);
     }
     
     /// <summary>
@@ -182,7 +182,7 @@ namespace MIROZO.OpenNURBS {
       }
       aarg1 = (On2dPoint)arg1;
       ON_2dPoint* a = aarg1.m_cptr;
-      MIROZO.OpenNURBS.Module.hmz(m_ptr, index, a);
+      Module.hmz(m_ptr, index, a);
     }
     
     /// <summary>
@@ -192,7 +192,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2dPoint", "Remove");
       }
-      MIROZO.OpenNURBS.Module.hna(m_ptr);
+      Module.hna(m_ptr);
     }
     
     /// <summary>
@@ -202,7 +202,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2dPoint", "Empty");
       }
-      MIROZO.OpenNURBS.Module.hnb(m_ptr);
+      Module.hnb(m_ptr);
     }
     
     /// <summary>
@@ -212,7 +212,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2dPoint", "Reverse");
       }
-      MIROZO.OpenNURBS.Module.hnc(m_ptr);
+      Module.hnc(m_ptr);
     }
     
     /// <summary>
@@ -224,7 +224,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2dPoint", "Swap");
       }
-      MIROZO.OpenNURBS.Module.hnd(m_ptr, arg0, arg1);
+      Module.hnd(m_ptr, arg0, arg1);
     }
     
     /// <summary>
@@ -234,7 +234,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2dPoint", "Zero");
       }
-      MIROZO.OpenNURBS.Module.hne(m_ptr);
+      Module.hne(m_ptr);
     }
     
     /// <summary>
@@ -245,7 +245,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2dPoint", "MemSet");
       }
-      MIROZO.OpenNURBS.Module.hnf(m_ptr, arg0);
+      Module.hnf(m_ptr, arg0);
     }
     
     /// <summary>
@@ -256,7 +256,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2dPoint", "Reserve");
       }
-      MIROZO.OpenNURBS.Module.hng(m_ptr, arg0);
+      Module.hng(m_ptr, arg0);
     }
     
     /// <summary>
@@ -266,7 +266,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2dPoint", "Shrink");
       }
-      MIROZO.OpenNURBS.Module.hnh(m_ptr);
+      Module.hnh(m_ptr);
     }
     
     /// <summary>
@@ -276,7 +276,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2dPoint", "Destroy");
       }
-      MIROZO.OpenNURBS.Module.hni(m_ptr);
+      Module.hni(m_ptr);
     }
     
     /// <summary>
@@ -287,14 +287,14 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2dPoint", "SetCount");
       }
-      MIROZO.OpenNURBS.Module.hnj(m_ptr, arg0);
+      Module.hnj(m_ptr, arg0);
     }
     
     public unsafe void SetCapacity(int arg0) {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2dPoint", "SetCapacity");
       }
-      MIROZO.OpenNURBS.Module.hnk(m_ptr, arg0);
+      Module.hnk(m_ptr, arg0);
     }
     
     public void __dtor() {

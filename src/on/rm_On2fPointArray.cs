@@ -51,7 +51,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
          throw new ConstException("ArrayOn2fPoint", "EmergencyDestroy");
       }
-      MIROZO.OpenNURBS.Module.hol(m_ptr);
+      Module.hol(m_ptr);
     }
 
     /// <summary>
@@ -59,7 +59,7 @@ namespace MIROZO.OpenNURBS {
     /// </summary>
     ///<returns></returns>
     public virtual unsafe int Count() {
-      int rc = MIROZO.OpenNURBS.Module.hom(m_cptr);
+      int rc = Module.hom(m_cptr);
       int rc_out = rc;
       return rc_out;
     }
@@ -70,7 +70,7 @@ namespace MIROZO.OpenNURBS {
     /// </summary>
     ///<returns></returns>
     public virtual unsafe int Capacity() {
-      int rc = MIROZO.OpenNURBS.Module.hon(m_cptr);
+      int rc = Module.hon(m_cptr);
       int rc_out = rc;
       return rc_out;
     }
@@ -80,7 +80,7 @@ namespace MIROZO.OpenNURBS {
     /// </summary>
     ///<returns></returns>
     public virtual unsafe uint SizeOfArray() {
-      uint rc = MIROZO.OpenNURBS.Module.hoo(m_cptr);
+      uint rc = Module.hoo(m_cptr);
       uint rc_out = rc;
       return rc_out;
     }
@@ -89,7 +89,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2fPoint", "First");
       }
-      ON_2fPoint* rc = MIROZO.OpenNURBS.Module.hop(m_ptr);
+      ON_2fPoint* rc = Module.hop(m_ptr);
       On2fPoint rc_out = rc==null ? null : new On2fPoint(rc, false, this);
       return rc_out;
     }
@@ -99,7 +99,7 @@ namespace MIROZO.OpenNURBS {
     /// </summary>
     ///<returns></returns>
     public virtual unsafe IOn2fPoint FirstConst() {
-      ON_2fPoint* rc = MIROZO.OpenNURBS.Module.isb(m_cptr);
+      ON_2fPoint* rc = Module.isb(m_cptr);
       On2fPoint rc_out = rc==null ? null : new On2fPoint(rc, this);
       return rc_out;
     }
@@ -108,7 +108,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2fPoint", "At");
       }
-      ON_2fPoint* rc = MIROZO.OpenNURBS.Module.hoq(m_ptr, index);
+      ON_2fPoint* rc = Module.hoq(m_ptr, index);
       On2fPoint rc_out = rc==null ? null : new On2fPoint(rc, false, this);
       return rc_out;
     }
@@ -119,7 +119,7 @@ namespace MIROZO.OpenNURBS {
     ///<param name="index">0 &lt;= i &lt; Count()</param>
     ///<returns></returns>
     public virtual unsafe IOn2fPoint AtConst(int index) {
-      ON_2fPoint* rc = MIROZO.OpenNURBS.Module.isc(m_cptr, index);
+      ON_2fPoint* rc = Module.isc(m_cptr, index);
       On2fPoint rc_out = rc==null ? null : new On2fPoint(rc, this);
       return rc_out;
     }
@@ -128,7 +128,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2fPoint", "Last");
       }
-      ON_2fPoint* rc = MIROZO.OpenNURBS.Module.hor(m_ptr);
+      ON_2fPoint* rc = Module.hor(m_ptr);
       On2fPoint rc_out = rc==null ? null : new On2fPoint(rc, false, this);
       return rc_out;
     }
@@ -138,7 +138,7 @@ namespace MIROZO.OpenNURBS {
     /// </summary>
     ///<returns></returns>
     public virtual unsafe IOn2fPoint LastConst() {
-      ON_2fPoint* rc = MIROZO.OpenNURBS.Module.isd(m_cptr);
+      ON_2fPoint* rc = Module.isd(m_cptr);
       On2fPoint rc_out = rc==null ? null : new On2fPoint(rc, this);
       return rc_out;
     }
@@ -151,8 +151,8 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2fPoint", "AppendNew");
       }
-      ON_2fPoint* a = MIROZO.OpenNURBS.Module.hot(m_ptr);
-      On2fPoint rc_out = new On2fPoint(*MIROZO.OpenNURBS.Module.hos(a), 0.0f);
+      ON_2fPoint* a = Module.hot(m_ptr);
+      On2fPoint rc_out = new On2fPoint(*Module.hos(a), 0.0f);
       return rc_out;
     }
     
@@ -167,7 +167,7 @@ namespace MIROZO.OpenNURBS {
       }
       aarg0 = (On2fPoint)arg0;
       ON_2fPoint* a = aarg0.m_cptr;
-      MIROZO.OpenNURBS.Module.hou(m_ptr, a);
+      Module.hou(m_ptr, a);
     }
     
     /// <summary>
@@ -182,7 +182,7 @@ namespace MIROZO.OpenNURBS {
       }
       aarg1 = (On2fPoint)arg1;
       ON_2fPoint* a = aarg1.m_cptr;
-      MIROZO.OpenNURBS.Module.hov(m_ptr, index, a);
+      Module.hov(m_ptr, index, a);
     }
     
     /// <summary>
@@ -192,7 +192,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2fPoint", "Remove");
       }
-      MIROZO.OpenNURBS.Module.how(m_ptr);
+      Module.how(m_ptr);
     }
     
     /// <summary>
@@ -202,7 +202,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2fPoint", "Empty");
       }
-      MIROZO.OpenNURBS.Module.hox(m_ptr);
+      Module.hox(m_ptr);
     }
     
     /// <summary>
@@ -212,7 +212,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2fPoint", "Reverse");
       }
-      MIROZO.OpenNURBS.Module.hoy(m_ptr);
+      Module.hoy(m_ptr);
     }
     
     /// <summary>
@@ -224,7 +224,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2fPoint", "Swap");
       }
-      MIROZO.OpenNURBS.Module.hoz(m_ptr, arg0, arg1);
+      Module.hoz(m_ptr, arg0, arg1);
     }
     
     /// <summary>
@@ -234,7 +234,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2fPoint", "Zero");
       }
-      MIROZO.OpenNURBS.Module.hpa(m_ptr);
+      Module.hpa(m_ptr);
     }
     
     /// <summary>
@@ -245,7 +245,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2fPoint", "MemSet");
       }
-      MIROZO.OpenNURBS.Module.hpb(m_ptr, arg0);
+      Module.hpb(m_ptr, arg0);
     }
     
     /// <summary>
@@ -256,7 +256,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2fPoint", "Reserve");
       }
-      MIROZO.OpenNURBS.Module.hpc(m_ptr, arg0);
+      Module.hpc(m_ptr, arg0);
     }
     
     /// <summary>
@@ -266,7 +266,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2fPoint", "Shrink");
       }
-      MIROZO.OpenNURBS.Module.hpd(m_ptr);
+      Module.hpd(m_ptr);
     }
     
     /// <summary>
@@ -276,7 +276,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2fPoint", "Destroy");
       }
-      MIROZO.OpenNURBS.Module.hpe(m_ptr);
+      Module.hpe(m_ptr);
     }
     
     /// <summary>
@@ -287,14 +287,14 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2fPoint", "SetCount");
       }
-      MIROZO.OpenNURBS.Module.hpf(m_ptr, arg0);
+      Module.hpf(m_ptr, arg0);
     }
     
     public unsafe void SetCapacity(int arg0) {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn2fPoint", "SetCapacity");
       }
-      MIROZO.OpenNURBS.Module.hpg(m_ptr, arg0);
+      Module.hpg(m_ptr, arg0);
     }
     
     public void __dtor() {

@@ -51,7 +51,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
          throw new ConstException("ArrayOn3dPoint", "EmergencyDestroy");
       }
-      MIROZO.OpenNURBS.Module.hrz(m_ptr);
+      Module.hrz(m_ptr);
     }
 
     /// <summary>
@@ -59,7 +59,7 @@ namespace MIROZO.OpenNURBS {
     /// </summary>
     ///<returns></returns>
     public virtual unsafe int Count() {
-      int rc = MIROZO.OpenNURBS.Module.hsa(m_cptr);
+      int rc = Module.hsa(m_cptr);
       int rc_out = rc;
       return rc_out;
     }
@@ -70,7 +70,7 @@ namespace MIROZO.OpenNURBS {
     /// </summary>
     ///<returns></returns>
     public virtual unsafe int Capacity() {
-      int rc = MIROZO.OpenNURBS.Module.hsb(m_cptr);
+      int rc = Module.hsb(m_cptr);
       int rc_out = rc;
       return rc_out;
     }
@@ -80,7 +80,7 @@ namespace MIROZO.OpenNURBS {
     /// </summary>
     ///<returns></returns>
     public virtual unsafe uint SizeOfArray() {
-      uint rc = MIROZO.OpenNURBS.Module.hsc(m_cptr);
+      uint rc = Module.hsc(m_cptr);
       uint rc_out = rc;
       return rc_out;
     }
@@ -89,7 +89,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3dPoint", "First");
       }
-      ON_3dPoint* rc = MIROZO.OpenNURBS.Module.hsd(m_ptr);
+      ON_3dPoint* rc = Module.hsd(m_ptr);
       On3dPoint rc_out = rc==null ? null : new On3dPoint(rc, false, this);
       return rc_out;
     }
@@ -99,7 +99,7 @@ namespace MIROZO.OpenNURBS {
     /// </summary>
     ///<returns></returns>
     public virtual unsafe IOn3dPoint FirstConst() {
-      ON_3dPoint* rc = MIROZO.OpenNURBS.Module.isn(m_cptr);
+      ON_3dPoint* rc = Module.isn(m_cptr);
       On3dPoint rc_out = rc==null ? null : new On3dPoint(rc, this);
       return rc_out;
     }
@@ -108,7 +108,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3dPoint", "At");
       }
-      ON_3dPoint* rc = MIROZO.OpenNURBS.Module.hse(m_ptr, index);
+      ON_3dPoint* rc = Module.hse(m_ptr, index);
       On3dPoint rc_out = rc==null ? null : new On3dPoint(rc, false, this);
       return rc_out;
     }
@@ -119,7 +119,7 @@ namespace MIROZO.OpenNURBS {
     ///<param name="index">0 &lt;= i &lt; Count()</param>
     ///<returns></returns>
     public virtual unsafe IOn3dPoint AtConst(int index) {
-      ON_3dPoint* rc = MIROZO.OpenNURBS.Module.isp(m_cptr, index);
+      ON_3dPoint* rc = Module.isp(m_cptr, index);
       On3dPoint rc_out = rc==null ? null : new On3dPoint(rc, this);
       return rc_out;
     }
@@ -128,7 +128,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3dPoint", "Last");
       }
-      ON_3dPoint* rc = MIROZO.OpenNURBS.Module.hsf(m_ptr);
+      ON_3dPoint* rc = Module.hsf(m_ptr);
       On3dPoint rc_out = rc==null ? null : new On3dPoint(rc, false, this);
       return rc_out;
     }
@@ -138,7 +138,7 @@ namespace MIROZO.OpenNURBS {
     /// </summary>
     ///<returns></returns>
     public virtual unsafe IOn3dPoint LastConst() {
-      ON_3dPoint* rc = MIROZO.OpenNURBS.Module.isq(m_cptr);
+      ON_3dPoint* rc = Module.isq(m_cptr);
       On3dPoint rc_out = rc==null ? null : new On3dPoint(rc, this);
       return rc_out;
     }
@@ -151,7 +151,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3dPoint", "AppendNew");
       }
-      ON_3dPoint* rc = MIROZO.OpenNURBS.Module.hsg(m_ptr);
+      ON_3dPoint* rc = Module.hsg(m_ptr);
       On3dPoint rc_out = new On3dPoint(rc, false, this);
       return rc_out;
     }
@@ -167,7 +167,7 @@ namespace MIROZO.OpenNURBS {
       }
       aarg0 = (On3dPoint)arg0;
       ON_3dPoint* a = aarg0.m_cptr;
-      MIROZO.OpenNURBS.Module.hsh(m_ptr, a);
+      Module.hsh(m_ptr, a);
     }
     
     /// <summary>
@@ -182,7 +182,7 @@ namespace MIROZO.OpenNURBS {
       }
       aarg1 = (On3dPoint)arg1;
       ON_3dPoint* a = aarg1.m_cptr;
-      MIROZO.OpenNURBS.Module.hsi(m_ptr, index, a);
+      Module.hsi(m_ptr, index, a);
     }
     
     /// <summary>
@@ -192,7 +192,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3dPoint", "Remove");
       }
-      MIROZO.OpenNURBS.Module.hsj(m_ptr);
+      Module.hsj(m_ptr);
     }
     
     /// <summary>
@@ -202,7 +202,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3dPoint", "Empty");
       }
-      MIROZO.OpenNURBS.Module.hsk(m_ptr);
+      Module.hsk(m_ptr);
     }
     
     /// <summary>
@@ -212,7 +212,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3dPoint", "Reverse");
       }
-      MIROZO.OpenNURBS.Module.hsl(m_ptr);
+      Module.hsl(m_ptr);
     }
     
     /// <summary>
@@ -224,7 +224,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3dPoint", "Swap");
       }
-      MIROZO.OpenNURBS.Module.hsm(m_ptr, arg0, arg1);
+      Module.hsm(m_ptr, arg0, arg1);
     }
     
     /// <summary>
@@ -234,7 +234,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3dPoint", "Zero");
       }
-      MIROZO.OpenNURBS.Module.hsn(m_ptr);
+      Module.hsn(m_ptr);
     }
     
     /// <summary>
@@ -245,7 +245,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3dPoint", "MemSet");
       }
-      MIROZO.OpenNURBS.Module.hso(m_ptr, arg0);
+      Module.hso(m_ptr, arg0);
     }
     
     /// <summary>
@@ -256,7 +256,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3dPoint", "Reserve");
       }
-      MIROZO.OpenNURBS.Module.hsp(m_ptr, arg0);
+      Module.hsp(m_ptr, arg0);
     }
     
     /// <summary>
@@ -266,7 +266,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3dPoint", "Shrink");
       }
-      MIROZO.OpenNURBS.Module.hsq(m_ptr);
+      Module.hsq(m_ptr);
     }
     
     /// <summary>
@@ -276,7 +276,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3dPoint", "Destroy");
       }
-      MIROZO.OpenNURBS.Module.hsr(m_ptr);
+      Module.hsr(m_ptr);
     }
     
     /// <summary>
@@ -287,14 +287,14 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3dPoint", "SetCount");
       }
-      MIROZO.OpenNURBS.Module.hss(m_ptr, arg0);
+      Module.hss(m_ptr, arg0);
     }
     
     public unsafe void SetCapacity(int arg0) {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3dPoint", "SetCapacity");
       }
-      MIROZO.OpenNURBS.Module.hst(m_ptr, arg0);
+      Module.hst(m_ptr, arg0);
     }
     
     public void __dtor() {

@@ -51,7 +51,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
          throw new ConstException("ArrayOn3fPoint", "EmergencyDestroy");
       }
-      MIROZO.OpenNURBS.Module.htt(m_ptr);
+      Module.htt(m_ptr);
     }
 
     /// <summary>
@@ -59,7 +59,7 @@ namespace MIROZO.OpenNURBS {
     /// </summary>
     ///<returns></returns>
     public virtual unsafe int Count() {
-      int rc = MIROZO.OpenNURBS.Module.htu(m_cptr);
+      int rc = Module.htu(m_cptr);
       int rc_out = rc;
       return rc_out;
     }
@@ -70,7 +70,7 @@ namespace MIROZO.OpenNURBS {
     /// </summary>
     ///<returns></returns>
     public virtual unsafe int Capacity() {
-      int rc = MIROZO.OpenNURBS.Module.htv(m_cptr);
+      int rc = Module.htv(m_cptr);
       int rc_out = rc;
       return rc_out;
     }
@@ -80,7 +80,7 @@ namespace MIROZO.OpenNURBS {
     /// </summary>
     ///<returns></returns>
     public virtual unsafe uint SizeOfArray() {
-      uint rc = MIROZO.OpenNURBS.Module.htw(m_cptr);
+      uint rc = Module.htw(m_cptr);
       uint rc_out = rc;
       return rc_out;
     }
@@ -89,7 +89,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3fPoint", "First");
       }
-      ON_3fPoint* rc = MIROZO.OpenNURBS.Module.htx(m_ptr);
+      ON_3fPoint* rc = Module.htx(m_ptr);
       On3fPoint rc_out = rc==null ? null : new On3fPoint(rc, false, this);
       return rc_out;
     }
@@ -99,7 +99,7 @@ namespace MIROZO.OpenNURBS {
     /// </summary>
     ///<returns></returns>
     public virtual unsafe IOn3fPoint FirstConst() {
-      ON_3fPoint* rc = MIROZO.OpenNURBS.Module.isu(m_cptr);
+      ON_3fPoint* rc = Module.isu(m_cptr);
       On3fPoint rc_out = rc==null ? null : new On3fPoint(rc, this);
       return rc_out;
     }
@@ -108,7 +108,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3fPoint", "At");
       }
-      ON_3fPoint* rc = MIROZO.OpenNURBS.Module.hty(m_ptr, index);
+      ON_3fPoint* rc = Module.hty(m_ptr, index);
       On3fPoint rc_out = rc==null ? null : new On3fPoint(rc, false, this);
       return rc_out;
     }
@@ -119,7 +119,7 @@ namespace MIROZO.OpenNURBS {
     ///<param name="index">0 &lt;= i &lt; Count()</param>
     ///<returns></returns>
     public virtual unsafe IOn3fPoint AtConst(int index) {
-      ON_3fPoint* rc = MIROZO.OpenNURBS.Module.isv(m_cptr, index);
+      ON_3fPoint* rc = Module.isv(m_cptr, index);
       On3fPoint rc_out = rc==null ? null : new On3fPoint(rc, this);
       return rc_out;
     }
@@ -128,7 +128,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3fPoint", "Last");
       }
-      ON_3fPoint* rc = MIROZO.OpenNURBS.Module.htz(m_ptr);
+      ON_3fPoint* rc = Module.htz(m_ptr);
       On3fPoint rc_out = rc==null ? null : new On3fPoint(rc, false, this);
       return rc_out;
     }
@@ -138,7 +138,7 @@ namespace MIROZO.OpenNURBS {
     /// </summary>
     ///<returns></returns>
     public virtual unsafe IOn3fPoint LastConst() {
-      ON_3fPoint* rc = MIROZO.OpenNURBS.Module.isw(m_cptr);
+      ON_3fPoint* rc = Module.isw(m_cptr);
       On3fPoint rc_out = rc==null ? null : new On3fPoint(rc, this);
       return rc_out;
     }
@@ -151,7 +151,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3fPoint", "AppendNew");
       }
-      ON_3fPoint* rc = MIROZO.OpenNURBS.Module.hua(m_ptr);
+      ON_3fPoint* rc = Module.hua(m_ptr);
       On3fPoint rc_out = new On3fPoint(rc, false, this);
       return rc_out;
     }
@@ -167,7 +167,7 @@ namespace MIROZO.OpenNURBS {
       }
       aarg0 = (On3fPoint)arg0;
       ON_3fPoint* a = aarg0.m_cptr;
-      MIROZO.OpenNURBS.Module.hub(m_ptr, a);
+      Module.hub(m_ptr, a);
     }
     
     /// <summary>
@@ -182,7 +182,7 @@ namespace MIROZO.OpenNURBS {
       }
       aarg1 = (On3fPoint)arg1;
       ON_3fPoint* a = aarg1.m_cptr;
-      MIROZO.OpenNURBS.Module.huc(m_ptr, index, a);
+      Module.huc(m_ptr, index, a);
     }
     
     /// <summary>
@@ -192,7 +192,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3fPoint", "Remove");
       }
-      MIROZO.OpenNURBS.Module.hud(m_ptr);
+      Module.hud(m_ptr);
     }
     
     /// <summary>
@@ -202,7 +202,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3fPoint", "Empty");
       }
-      MIROZO.OpenNURBS.Module.hue(m_ptr);
+      Module.hue(m_ptr);
     }
     
     /// <summary>
@@ -212,7 +212,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3fPoint", "Reverse");
       }
-      MIROZO.OpenNURBS.Module.huf(m_ptr);
+      Module.huf(m_ptr);
     }
     
     /// <summary>
@@ -224,7 +224,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3fPoint", "Swap");
       }
-      MIROZO.OpenNURBS.Module.hug(m_ptr, arg0, arg1);
+      Module.hug(m_ptr, arg0, arg1);
     }
     
     /// <summary>
@@ -234,7 +234,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3fPoint", "Zero");
       }
-      MIROZO.OpenNURBS.Module.huh(m_ptr);
+      Module.huh(m_ptr);
     }
     
     /// <summary>
@@ -245,7 +245,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3fPoint", "MemSet");
       }
-      MIROZO.OpenNURBS.Module.hui(m_ptr, arg0);
+      Module.hui(m_ptr, arg0);
     }
     
     /// <summary>
@@ -256,7 +256,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3fPoint", "Reserve");
       }
-      MIROZO.OpenNURBS.Module.huj(m_ptr, arg0);
+      Module.huj(m_ptr, arg0);
     }
     
     /// <summary>
@@ -266,7 +266,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3fPoint", "Shrink");
       }
-      MIROZO.OpenNURBS.Module.huk(m_ptr);
+      Module.huk(m_ptr);
     }
     
     /// <summary>
@@ -276,7 +276,7 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3fPoint", "Destroy");
       }
-      MIROZO.OpenNURBS.Module.hul(m_ptr);
+      Module.hul(m_ptr);
     }
     
     /// <summary>
@@ -287,14 +287,14 @@ namespace MIROZO.OpenNURBS {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3fPoint", "SetCount");
       }
-      MIROZO.OpenNURBS.Module.hum(m_ptr, arg0);
+      Module.hum(m_ptr, arg0);
     }
     
     public unsafe void SetCapacity(int arg0) {
       if (m_ptr == null) {
         throw new ConstException("ArrayOn3fPoint", "SetCapacity");
       }
-      MIROZO.OpenNURBS.Module.hun(m_ptr, arg0);
+      Module.hun(m_ptr, arg0);
     }
     
     public void __dtor() {

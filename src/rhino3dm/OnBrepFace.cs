@@ -14,6 +14,23 @@ namespace MIROZO.OpenNURBS
 	//     closed trimming loops.
 	public partial class OnBrepFace : OnSurfaceProxy, IOnBrepFace
 	{
+		private protected unsafe OnBrepFace(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnBrepFace(ON_BrepFace* ptr, BaseObject owner) : base((ON_SurfaceProxy*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnBrepFace(ON_BrepFace* ptr, bool handleDelete, BaseObject owner) : base((ON_SurfaceProxy*)ptr, handleDelete, owner)
+		{
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		unsafe private protected void SetPointers(ON_BrepFace* cptr, ON_BrepFace* ptr)
 		{
 			m_cptr = cptr;
@@ -22,7 +39,7 @@ namespace MIROZO.OpenNURBS
 		}
 
 
-    public override int m_face_user_i
+    public int m_face_user_i
     {
       get
       {
@@ -41,7 +58,7 @@ namespace MIROZO.OpenNURBS
         }
       }
     }
-    public override int m_face_index
+    public int m_face_index
     {
       get
       {
@@ -72,7 +89,7 @@ namespace MIROZO.OpenNURBS
         }
       }
     }
-    public override int m_si
+    public int m_si
     {
       get
       {
@@ -91,7 +108,7 @@ namespace MIROZO.OpenNURBS
         }
       }
     }
-    public override bool m_bRev
+    public bool m_bRev
     {
       [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
       get
@@ -113,7 +130,7 @@ namespace MIROZO.OpenNURBS
         }
       }
     }
-    public override System.Guid m_face_uuid
+    public System.Guid m_face_uuid
     {
       get
       {
@@ -176,7 +193,7 @@ namespace MIROZO.OpenNURBS
 		}
 		// RHC_FUNCTION OnBrepFace_Brep
 		// virtual OnBrep* OnBrepFace::Brep () const Argument
-		public override OnBrep Brep()
+		public OnBrep Brep()
 		{
       unsafe
       {
@@ -189,7 +206,7 @@ namespace MIROZO.OpenNURBS
 		}	
 		// RHC_FUNCTION OnBrepFace_Loop
 		// virtual OnBrepLoop* OnBrepFace::Loop ( int fli ) const Argument
-		public override OnBrepLoop Loop(int fli)
+		public OnBrepLoop Loop(int fli)
 		{
       unsafe
       {
@@ -202,7 +219,7 @@ namespace MIROZO.OpenNURBS
 		}	
 		// RHC_FUNCTION OnBrepFace_LoopCount
 		// virtual int OnBrepFace::LoopCount () Argument
-		public override int LoopCount()
+		public int LoopCount()
 		{
       unsafe
       {
@@ -212,7 +229,7 @@ namespace MIROZO.OpenNURBS
 		}	
 		// RHC_FUNCTION OnBrepFace_OuterLoop
 		// OnBrepLoop* OnBrepFace::OuterLoop () const Argument
-		public override OnBrepLoop OuterLoop()
+		public OnBrepLoop OuterLoop()
 		{
       unsafe
       {
@@ -271,7 +288,7 @@ namespace MIROZO.OpenNURBS
 
 		// RHC_FUNCTION OnBrepFace_MaterialIndex
 		// virtual int OnBrepFace::MaterialIndex () Argument
-		public override int MaterialIndex()
+		public int MaterialIndex()
 		{
       unsafe
       {
@@ -310,7 +327,7 @@ namespace MIROZO.OpenNURBS
 		}	
 		// RHC_FUNCTION OnBrepFace_Mesh
 		// virtual OnMesh* OnBrepFace::Mesh ( ON::mesh_type mesh_type) const
-		public override IOnMesh Mesh(IOn.mesh_type mesh_type)
+		public IOnMesh Mesh(IOn.mesh_type mesh_type)
 		{
 			OnMesh rc = null;
 			unsafe
@@ -369,7 +386,7 @@ namespace MIROZO.OpenNURBS
 		}	
 		// RHC_FUNCTION OnBrepFace_SurfaceIndexOf
 		// virtual int OnBrepFace::SurfaceIndexOf () const Argument
-		public override int SurfaceIndexOf()
+		public int SurfaceIndexOf()
 		{
       unsafe
       {
@@ -379,7 +396,7 @@ namespace MIROZO.OpenNURBS
 		}	
 		// RHC_FUNCTION OnBrepFace_SurfaceOf
 		// virtual const ON_Surface* OnBrepFace::SurfaceOf () const Argument
-		public override IOnSurface SurfaceOf()
+		public IOnSurface SurfaceOf()
 		{
       unsafe
       {

@@ -15,6 +15,23 @@ namespace MIROZO.OpenNURBS
 	//     surface and usually consists of a list of OnBrepTrim curves.
 	public partial class OnBrepLoop : OnObject, IOnBrepLoop
 	{
+		private protected unsafe OnBrepLoop(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnBrepLoop(ON_BrepLoop* ptr, BaseObject owner) : base((ON_Object*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnBrepLoop(ON_BrepLoop* ptr, bool handleDelete, BaseObject owner) : base((ON_Object*)ptr, handleDelete, owner)
+		{
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		unsafe private protected void SetPointers(ON_BrepLoop* cptr, ON_BrepLoop* ptr)
 		{
 			m_cptr = cptr;

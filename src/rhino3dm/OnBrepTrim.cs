@@ -20,6 +20,23 @@ namespace MIROZO.OpenNURBS
 	//     will change in future releases of OpenNURBS.
 	public partial class OnBrepTrim : OnCurveProxy, IOnBrepTrim
 	{
+		private protected unsafe OnBrepTrim(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnBrepTrim(ON_BrepTrim* ptr, BaseObject owner) : base((ON_CurveProxy*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnBrepTrim(ON_BrepTrim* ptr, bool handleDelete, BaseObject owner) : base((ON_CurveProxy*)ptr, handleDelete, owner)
+		{
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		unsafe private protected void SetPointers(ON_BrepTrim* cptr, ON_BrepTrim* ptr)
 		{
 			m_cptr = cptr;
@@ -28,7 +45,7 @@ namespace MIROZO.OpenNURBS
 		}
 
 
-    public override int m_trim_user_i
+    public int m_trim_user_i
     {
       get
       {
@@ -47,7 +64,7 @@ namespace MIROZO.OpenNURBS
         }
       }
     }
-    public override int m_trim_index
+    public int m_trim_index
     {
       get
       {
@@ -66,7 +83,7 @@ namespace MIROZO.OpenNURBS
         }
       }
     }
-    public override int m_c2i
+    public int m_c2i
     {
       get
       {
@@ -85,7 +102,7 @@ namespace MIROZO.OpenNURBS
         }
       }
     }
-    public override int m_ei
+    public int m_ei
     {
       get
       {
@@ -105,7 +122,7 @@ namespace MIROZO.OpenNURBS
       }
     }
 		[System.Runtime.CompilerServices.SpecialName]
-    public override int get_m_vi(int i)
+    public int get_m_vi(int i)
     {
       unsafe
       {
@@ -124,7 +141,7 @@ namespace MIROZO.OpenNURBS
         m_ptr->m_vi[i] = arg;
       }
     }
-    public override bool m_bRev3d
+    public bool m_bRev3d
     {
       [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
       get
@@ -146,7 +163,7 @@ namespace MIROZO.OpenNURBS
         }
       }
     }
-    public override IOnBrepTrim.TYPE m_type
+    public IOnBrepTrim.TYPE m_type
     {
       get
       {
@@ -165,7 +182,7 @@ namespace MIROZO.OpenNURBS
         }
       }
     }
-    public override IOnSurface.ISO m_iso
+    public IOnSurface.ISO m_iso
     {
       get
       {
@@ -184,7 +201,7 @@ namespace MIROZO.OpenNURBS
         }
       }
     }
-    public override int m_li
+    public int m_li
     {
       get
       {
@@ -203,8 +220,9 @@ namespace MIROZO.OpenNURBS
         }
       }
     }
+    double IOnBrepTrim.this[int i] { get { return get_m_tolerance(i); } }
 		[System.Runtime.CompilerServices.SpecialName]
-    public override double get_m_tolerance(int i)
+    public double get_m_tolerance(int i)
     {
       unsafe
       {
@@ -235,7 +253,7 @@ namespace MIROZO.OpenNURBS
         }
       }
     }
-    public override double m__legacy_2d_tol
+    public double m__legacy_2d_tol
     {
       get
       {
@@ -254,7 +272,7 @@ namespace MIROZO.OpenNURBS
         }
       }
     }
-    public override double m__legacy_3d_tol
+    public double m__legacy_3d_tol
     {
       get
       {
@@ -273,7 +291,7 @@ namespace MIROZO.OpenNURBS
         }
       }
     }
-    public override int m__legacy_flags
+    public int m__legacy_flags
     {
       get
       {
@@ -343,7 +361,7 @@ namespace MIROZO.OpenNURBS
 		}
 		// RHC_FUNCTION OnBrepTrim_Brep
 		// virtual OnBrep* OnBrepTrim::Brep () const Argument
-		public override OnBrep Brep()
+		public OnBrep Brep()
 		{
       unsafe
       {
@@ -356,7 +374,7 @@ namespace MIROZO.OpenNURBS
 		}	
 		// RHC_FUNCTION OnBrepTrim_Loop
 		// virtual OnBrepLoop* OnBrepTrim::Loop () const Argument
-		public override OnBrepLoop Loop()
+		public OnBrepLoop Loop()
 		{
       unsafe
       {
@@ -369,7 +387,7 @@ namespace MIROZO.OpenNURBS
 		}	
 		// RHC_FUNCTION OnBrepTrim_Face
 		// virtual OnBrepFace* OnBrepTrim::Face () const Argument
-		public override OnBrepFace Face()
+		public OnBrepFace Face()
 		{
       unsafe
       {
@@ -382,7 +400,7 @@ namespace MIROZO.OpenNURBS
 		}	
 		// RHC_FUNCTION OnBrepTrim_Edge
 		// virtual OnBrepEdge* OnBrepTrim::Edge () const Argument
-		public override OnBrepEdge Edge()
+		public OnBrepEdge Edge()
 		{
       unsafe
       {
@@ -440,7 +458,7 @@ namespace MIROZO.OpenNURBS
 		}	
 		// RHC_FUNCTION OnBrepTrim_TrimCurveOf
 		// virtual const ON_Curve* OnBrepTrim::TrimCurveOf () const Argument
-		public override IOnCurve TrimCurveOf()
+		public IOnCurve TrimCurveOf()
 		{
       unsafe
       {
@@ -453,7 +471,7 @@ namespace MIROZO.OpenNURBS
 		}	
 		// RHC_FUNCTION OnBrepTrim_EdgeCurveOf
 		// virtual const ON_Curve* OnBrepTrim::EdgeCurveOf () const Argument
-		public override IOnCurve EdgeCurveOf()
+		public IOnCurve EdgeCurveOf()
 		{
       unsafe
       {
@@ -466,7 +484,7 @@ namespace MIROZO.OpenNURBS
 		}	
 		// RHC_FUNCTION OnBrepTrim_SurfaceOf
 		// virtual const ON_Surface* OnBrepTrim::SurfaceOf () const Argument
-		public override IOnSurface SurfaceOf()
+		public IOnSurface SurfaceOf()
 		{
       unsafe
       {
@@ -479,7 +497,7 @@ namespace MIROZO.OpenNURBS
 		}	
 		// RHC_FUNCTION OnBrepTrim_TrimCurveIndexOf
 		// virtual int OnBrepTrim::TrimCurveIndexOf () const Argument
-		public override int TrimCurveIndexOf()
+		public int TrimCurveIndexOf()
 		{
       unsafe
       {
@@ -489,7 +507,7 @@ namespace MIROZO.OpenNURBS
 		}	
 		// RHC_FUNCTION OnBrepTrim_EdgeCurveIndexOf
 		// virtual int OnBrepTrim::EdgeCurveIndexOf () const Argument
-		public override int EdgeCurveIndexOf()
+		public int EdgeCurveIndexOf()
 		{
       unsafe
       {
@@ -499,7 +517,7 @@ namespace MIROZO.OpenNURBS
 		}	
 		// RHC_FUNCTION OnBrepTrim_SurfaceIndexOf
 		// virtual int OnBrepTrim::SurfaceIndexOf () const Argument
-		public override int SurfaceIndexOf()
+		public int SurfaceIndexOf()
 		{
       unsafe
       {

@@ -18,6 +18,8 @@ namespace MIROZO.OpenNURBS
     	bool m_bMonotone {[return:MarshalAs(UnmanagedType.U1)] get;}
     	double m_radius {get;}
     	IOnSurfaceTreeNode m_up {get;}
+    	IOnInterval get_m_domain(int i);
+    	IOn3dPoint get_m_quad(int i);
 		[System.Runtime.CompilerServices.IndexerName("m_down")]
     	IOnSurfaceTreeNode this[int i] {get;}
 	}

@@ -6,6 +6,25 @@ public partial class On2dPointArray : ArrayOn2dPoint, IOn2dPointArray {
   #pragma warning disable 0108
   internal unsafe ON_2dPointArray* m_ptr;
   internal unsafe ON_2dPointArray* m_cptr;
+  private protected unsafe On2dPointArray(ref SubClasser s) : base(ref s)
+  {
+    SetPointers(null, null);
+  }
+
+  internal unsafe On2dPointArray(ON_2dPointArray* ptr, BaseObject owner) : base((r*)ptr, owner)
+  {
+    SetPointers(ptr, null);
+    m_bDoDelete = false;
+    SetOwnerReference(owner);
+  }
+
+  internal unsafe On2dPointArray(ON_2dPointArray* ptr, bool handleDelete, BaseObject owner) : base((r*)ptr, handleDelete, owner)
+  {
+    m_bDoDelete = handleDelete;
+    SetPointers(ptr, ptr);
+    SetOwnerReference(owner);
+  }
+
   unsafe private protected void SetPointers(ON_2dPointArray* cptr, ON_2dPointArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;

@@ -6,6 +6,25 @@ public partial class On2dVectorArray : ArrayOn2dVector, IOn2dVectorArray {
   #pragma warning disable 0108
   internal unsafe ON_2dVectorArray* m_ptr;
   internal unsafe ON_2dVectorArray* m_cptr;
+  private protected unsafe On2dVectorArray(ref SubClasser s) : base(ref s)
+  {
+    SetPointers(null, null);
+  }
+
+  internal unsafe On2dVectorArray(ON_2dVectorArray* ptr, BaseObject owner) : base((af*)ptr, owner)
+  {
+    SetPointers(ptr, null);
+    m_bDoDelete = false;
+    SetOwnerReference(owner);
+  }
+
+  internal unsafe On2dVectorArray(ON_2dVectorArray* ptr, bool handleDelete, BaseObject owner) : base((af*)ptr, handleDelete, owner)
+  {
+    m_bDoDelete = handleDelete;
+    SetPointers(ptr, ptr);
+    SetOwnerReference(owner);
+  }
+
   unsafe private protected void SetPointers(ON_2dVectorArray* cptr, ON_2dVectorArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;

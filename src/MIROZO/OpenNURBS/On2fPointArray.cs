@@ -6,6 +6,25 @@ public partial class On2fPointArray : ArrayOn2fPoint, IOn2fPointArray {
   #pragma warning disable 0108
   internal unsafe ON_2fPointArray* m_ptr;
   internal unsafe ON_2fPointArray* m_cptr;
+  private protected unsafe On2fPointArray(ref SubClasser s) : base(ref s)
+  {
+    SetPointers(null, null);
+  }
+
+  internal unsafe On2fPointArray(ON_2fPointArray* ptr, BaseObject owner) : base((aa*)ptr, owner)
+  {
+    SetPointers(ptr, null);
+    m_bDoDelete = false;
+    SetOwnerReference(owner);
+  }
+
+  internal unsafe On2fPointArray(ON_2fPointArray* ptr, bool handleDelete, BaseObject owner) : base((aa*)ptr, handleDelete, owner)
+  {
+    m_bDoDelete = handleDelete;
+    SetPointers(ptr, ptr);
+    SetOwnerReference(owner);
+  }
+
   unsafe private protected void SetPointers(ON_2fPointArray* cptr, ON_2fPointArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;

@@ -6,6 +6,25 @@ public partial class On2fVectorArray : ArrayOn2fVector, IOn2fVectorArray {
   #pragma warning disable 0108
   internal unsafe ON_2fVectorArray* m_ptr;
   internal unsafe ON_2fVectorArray* m_cptr;
+  private protected unsafe On2fVectorArray(ref SubClasser s) : base(ref s)
+  {
+    SetPointers(null, null);
+  }
+
+  internal unsafe On2fVectorArray(ON_2fVectorArray* ptr, BaseObject owner) : base((ag*)ptr, owner)
+  {
+    SetPointers(ptr, null);
+    m_bDoDelete = false;
+    SetOwnerReference(owner);
+  }
+
+  internal unsafe On2fVectorArray(ON_2fVectorArray* ptr, bool handleDelete, BaseObject owner) : base((ag*)ptr, handleDelete, owner)
+  {
+    m_bDoDelete = handleDelete;
+    SetPointers(ptr, ptr);
+    SetOwnerReference(owner);
+  }
+
   unsafe private protected void SetPointers(ON_2fVectorArray* cptr, ON_2fVectorArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;

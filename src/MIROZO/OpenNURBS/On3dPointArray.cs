@@ -6,6 +6,25 @@ public partial class On3dPointArray : ArrayOn3dPoint, IOn3dPointArray {
   #pragma warning disable 0108
   internal unsafe ON_3dPointArray* m_ptr;
   internal unsafe ON_3dPointArray* m_cptr;
+  private protected unsafe On3dPointArray(ref SubClasser s) : base(ref s)
+  {
+    SetPointers(null, null);
+  }
+
+  internal unsafe On3dPointArray(ON_3dPointArray* ptr, BaseObject owner) : base((ab*)ptr, owner)
+  {
+    SetPointers(ptr, null);
+    m_bDoDelete = false;
+    SetOwnerReference(owner);
+  }
+
+  internal unsafe On3dPointArray(ON_3dPointArray* ptr, bool handleDelete, BaseObject owner) : base((ab*)ptr, handleDelete, owner)
+  {
+    m_bDoDelete = handleDelete;
+    SetPointers(ptr, ptr);
+    SetOwnerReference(owner);
+  }
+
   unsafe private protected void SetPointers(ON_3dPointArray* cptr, ON_3dPointArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;

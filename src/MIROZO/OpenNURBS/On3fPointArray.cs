@@ -6,6 +6,25 @@ public partial class On3fPointArray : ArrayOn3fPoint, IOn3fPointArray {
   #pragma warning disable 0108
   internal unsafe ON_3fPointArray* m_ptr;
   internal unsafe ON_3fPointArray* m_cptr;
+  private protected unsafe On3fPointArray(ref SubClasser s) : base(ref s)
+  {
+    SetPointers(null, null);
+  }
+
+  internal unsafe On3fPointArray(ON_3fPointArray* ptr, BaseObject owner) : base((ac*)ptr, owner)
+  {
+    SetPointers(ptr, null);
+    m_bDoDelete = false;
+    SetOwnerReference(owner);
+  }
+
+  internal unsafe On3fPointArray(ON_3fPointArray* ptr, bool handleDelete, BaseObject owner) : base((ac*)ptr, handleDelete, owner)
+  {
+    m_bDoDelete = handleDelete;
+    SetPointers(ptr, ptr);
+    SetOwnerReference(owner);
+  }
+
   unsafe private protected void SetPointers(ON_3fPointArray* cptr, ON_3fPointArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;

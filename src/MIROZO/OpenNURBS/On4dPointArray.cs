@@ -6,6 +6,25 @@ public class On4dPointArray : ArrayOn4dPoint, IOn4dPointArray {
   #pragma warning disable 0108
   internal unsafe ON_4dPointArray* m_ptr;
   internal unsafe ON_4dPointArray* m_cptr;
+  private protected unsafe On4dPointArray(ref SubClasser s) : base(ref s)
+  {
+    SetPointers(null, null);
+  }
+
+  internal unsafe On4dPointArray(ON_4dPointArray* ptr, BaseObject owner) : base((ad*)ptr, owner)
+  {
+    SetPointers(ptr, null);
+    m_bDoDelete = false;
+    SetOwnerReference(owner);
+  }
+
+  internal unsafe On4dPointArray(ON_4dPointArray* ptr, bool handleDelete, BaseObject owner) : base((ad*)ptr, handleDelete, owner)
+  {
+    m_bDoDelete = handleDelete;
+    SetPointers(ptr, ptr);
+    SetOwnerReference(owner);
+  }
+
   unsafe private protected void SetPointers(ON_4dPointArray* cptr, ON_4dPointArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;

@@ -6,6 +6,25 @@ public class On4fPointArray : ArrayOn4fPoint, IOn4fPointArray {
   #pragma warning disable 0108
   internal unsafe ON_4fPointArray* m_ptr;
   internal unsafe ON_4fPointArray* m_cptr;
+  private protected unsafe On4fPointArray(ref SubClasser s) : base(ref s)
+  {
+    SetPointers(null, null);
+  }
+
+  internal unsafe On4fPointArray(ON_4fPointArray* ptr, BaseObject owner) : base((ae*)ptr, owner)
+  {
+    SetPointers(ptr, null);
+    m_bDoDelete = false;
+    SetOwnerReference(owner);
+  }
+
+  internal unsafe On4fPointArray(ON_4fPointArray* ptr, bool handleDelete, BaseObject owner) : base((ae*)ptr, handleDelete, owner)
+  {
+    m_bDoDelete = handleDelete;
+    SetPointers(ptr, ptr);
+    SetOwnerReference(owner);
+  }
+
   unsafe private protected void SetPointers(ON_4fPointArray* cptr, ON_4fPointArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;

@@ -9,6 +9,25 @@ namespace MIROZO.OpenNURBS
   {
     internal unsafe ON_Mesh* m_ptr = null;
     internal unsafe ON_Mesh* m_cptr = null;
+    private protected unsafe OnMesh(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnMesh(ON_Mesh* ptr, BaseObject owner) : base((ON_Geometry*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnMesh(ON_Mesh* ptr, bool handleDelete, BaseObject owner) : base((ON_Geometry*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
 
     private protected unsafe void SetPointers(ON_Mesh* cptr, ON_Mesh* ptr)
     {
@@ -380,7 +399,7 @@ namespace MIROZO.OpenNURBS
     
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public override bool GetBBox(ref double[] minimum, ref double[] maximum)
+    public bool GetBBox(ref double[] minimum, ref double[] maximum)
     {
       bool rc = this.GetBBox (ref minimum, ref maximum, false);
       return rc;
@@ -388,14 +407,14 @@ namespace MIROZO.OpenNURBS
     
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public override bool GetTightBoundingBox(ref OnBoundingBox bbox)
+    public bool GetTightBoundingBox(ref OnBoundingBox bbox)
     {
       bool rc = this.GetTightBoundingBox (ref bbox, false);
       return rc;
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public override bool GetTightBoundingBox(ref OnBoundingBox bbox, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool bGrowBox)
+    public bool GetTightBoundingBox(ref OnBoundingBox bbox, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool bGrowBox)
     {
       bool rc = this.GetTightBoundingBox (ref bbox, bGrowBox, (IOnPlane)null);
       return rc;

@@ -3,8 +3,25 @@ using System;
 
 namespace MIROZO.OpenNURBS
 	{
-	public class OnAnnotationTextDot : OnPoint, IOnAnnotationTextDot
+	public partial class OnAnnotationTextDot : OnPoint, IOnAnnotationTextDot
 		{
+		private protected unsafe OnAnnotationTextDot(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnAnnotationTextDot(ON_AnnotationTextDot* ptr, BaseObject owner) : base((ON_Point*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnAnnotationTextDot(ON_AnnotationTextDot* ptr, bool handleDelete, BaseObject owner) : base((ON_Point*)ptr, handleDelete, owner)
+		{
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		#region methods
 
 		new private protected unsafe void SetPointers(ON_AnnotationTextDot* cptr, ON_AnnotationTextDot* ptr)
@@ -18,7 +35,7 @@ namespace MIROZO.OpenNURBS
 
 		#region properties
 
-		public override unsafe string m_text
+		public unsafe string m_text
 			{
 			get
 				{

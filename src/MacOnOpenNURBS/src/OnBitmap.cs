@@ -2,8 +2,25 @@ using System;
 
 namespace MIROZO.OpenNURBS
 	{
-	public class OnBitmap : OnObject, IOnBitmap
+	public partial class OnBitmap : OnObject, IOnBitmap
 		{
+		private protected unsafe OnBitmap(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnBitmap(ON_Bitmap* ptr, BaseObject owner) : base((ON_Object*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnBitmap(ON_Bitmap* ptr, bool handleDelete, BaseObject owner) : base((ON_Object*)ptr, handleDelete, owner)
+		{
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		#region methods
 
 		new private protected unsafe void SetPointers(ON_Bitmap* cptr, ON_Bitmap* ptr)

@@ -2,8 +2,25 @@ using System;
 
 namespace MIROZO.OpenNURBS
 	{
-	public class OnEmbeddedBitmap : OnBitmap, IOnEmbeddedBitmap
+	public partial class OnEmbeddedBitmap : OnBitmap, IOnEmbeddedBitmap
 		{
+		private protected unsafe OnEmbeddedBitmap(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnEmbeddedBitmap(ON_EmbeddedBitmap* ptr, BaseObject owner) : base((ON_Bitmap*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnEmbeddedBitmap(ON_EmbeddedBitmap* ptr, bool handleDelete, BaseObject owner) : base((ON_Bitmap*)ptr, handleDelete, owner)
+		{
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		#region methods
 
 		new private protected unsafe void SetPointers(ON_EmbeddedBitmap* cptr, ON_EmbeddedBitmap* ptr)
@@ -17,7 +34,7 @@ namespace MIROZO.OpenNURBS
 
 		#region properties
 
-		public override unsafe int m_sizeof_buffer
+		public unsafe int m_sizeof_buffer
 			{
 			get
 				{
@@ -36,7 +53,7 @@ namespace MIROZO.OpenNURBS
 			}
 
 
-		public override unsafe int m_free_buffer
+		public unsafe int m_free_buffer
 			{
 			get
 				{

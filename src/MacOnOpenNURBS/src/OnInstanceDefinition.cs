@@ -2,8 +2,25 @@ using System;
 
 namespace MIROZO.OpenNURBS
 	{
-	public class OnInstanceDefinition : OnGeometry, IOnInstanceDefinition
+	public partial class OnInstanceDefinition : OnGeometry, IOnInstanceDefinition
 		{
+		private protected unsafe OnInstanceDefinition(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnInstanceDefinition(ON_InstanceDefinition* ptr, BaseObject owner) : base((ON_Geometry*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnInstanceDefinition(ON_InstanceDefinition* ptr, bool handleDelete, BaseObject owner) : base((ON_Geometry*)ptr, handleDelete, owner)
+		{
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		#region methods
 
 		new private protected unsafe void SetPointers(ON_InstanceDefinition* cptr, ON_InstanceDefinition* ptr)

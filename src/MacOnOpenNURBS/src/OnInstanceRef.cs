@@ -3,8 +3,25 @@ using System.Runtime.InteropServices;
 
 namespace MIROZO.OpenNURBS
 	{
-	public class OnInstanceRef : OnGeometry, IOnInstanceRef
+	public partial class OnInstanceRef : OnGeometry, IOnInstanceRef
 		{
+		private protected unsafe OnInstanceRef(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnInstanceRef(ON_InstanceRef* ptr, BaseObject owner) : base((ON_Geometry*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnInstanceRef(ON_InstanceRef* ptr, bool handleDelete, BaseObject owner) : base((ON_Geometry*)ptr, handleDelete, owner)
+		{
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		#region methods
 
 		new private protected unsafe void SetPointers(ON_InstanceRef* cptr, ON_InstanceRef* ptr)

@@ -2,8 +2,25 @@ using System;
 
 namespace MIROZO.OpenNURBS
 	{
-	public class OnOpenGLBitmap : OnBitmap, IOnOpenGLBitmap
+	public partial class OnOpenGLBitmap : OnBitmap, IOnOpenGLBitmap
 		{
+		private protected unsafe OnOpenGLBitmap(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnOpenGLBitmap(ON_OpenGLBitmap* ptr, BaseObject owner) : base((ON_Bitmap*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnOpenGLBitmap(ON_OpenGLBitmap* ptr, bool handleDelete, BaseObject owner) : base((ON_Bitmap*)ptr, handleDelete, owner)
+		{
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		#region methods
 
 		new private protected unsafe void SetPointers(ON_OpenGLBitmap* cptr, ON_OpenGLBitmap* ptr)
@@ -150,7 +167,7 @@ namespace MIROZO.OpenNURBS
 			}
 
 
-		public override unsafe int SizeofPixel()
+		public unsafe int SizeofPixel()
 			{
 			int rc = OnOpenGLBitmap.ON_OpenGLBitmap_SizeofPixel(m_cptr);
 			return rc;

@@ -2,8 +2,25 @@ using System;
 
 namespace MIROZO.OpenNURBS
 	{
-	public class OnWindowsBitmap : OnBitmap, IOnWindowsBitmap
+	public partial class OnWindowsBitmap : OnBitmap, IOnWindowsBitmap
 		{
+		private protected unsafe OnWindowsBitmap(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnWindowsBitmap(ON_WindowsBitmap* ptr, BaseObject owner) : base((ON_Bitmap*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnWindowsBitmap(ON_WindowsBitmap* ptr, bool handleDelete, BaseObject owner) : base((ON_Bitmap*)ptr, handleDelete, owner)
+		{
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		#region methods
 
 		new private protected unsafe void SetPointers(ON_WindowsBitmap* cptr, ON_WindowsBitmap* ptr)
@@ -139,7 +156,7 @@ namespace MIROZO.OpenNURBS
 			}
 
 
-		public override unsafe bool WriteCompressed(OnBinaryArchive file)
+		public unsafe bool WriteCompressed(OnBinaryArchive file)
 			{
 			bool rc;
 
@@ -187,7 +204,7 @@ namespace MIROZO.OpenNURBS
 			}
 
 
-		public override unsafe bool WriteUncompressed(OnBinaryArchive file)
+		public unsafe bool WriteUncompressed(OnBinaryArchive file)
 			{
 			bool rc;
 
@@ -234,21 +251,21 @@ namespace MIROZO.OpenNURBS
 			}
 
 
-		public override unsafe int PaletteColorCount()
+		public unsafe int PaletteColorCount()
 			{
 			int rc = OnWindowsBitmap.ON_WindowsBitmap_PaletteColorCount(m_cptr);
 			return rc;
 			}
 
 
-		public override unsafe int SizeofPalette()
+		public unsafe int SizeofPalette()
 			{
 			int rc = OnWindowsBitmap.ON_WindowsBitmap_SizeofPalette(m_cptr);
 			return rc;
 			}
 
 
-		public override unsafe bool IsContiguous()
+		public unsafe bool IsContiguous()
 			{
 			bool rc = OnWindowsBitmap.ON_WindowsBitmap_IsContiguous(m_cptr);
 			return rc;

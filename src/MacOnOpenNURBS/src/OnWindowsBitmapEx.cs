@@ -2,8 +2,25 @@ using System;
 
 namespace MIROZO.OpenNURBS
 	{
-	public class OnWindowsBitmapEx : OnWindowsBitmap, IOnWindowsBitmapEx
+	public partial class OnWindowsBitmapEx : OnWindowsBitmap, IOnWindowsBitmapEx
 		{
+		private protected unsafe OnWindowsBitmapEx(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnWindowsBitmapEx(ON_WindowsBitmapEx* ptr, BaseObject owner) : base((ON_WindowsBitmap*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnWindowsBitmapEx(ON_WindowsBitmapEx* ptr, bool handleDelete, BaseObject owner) : base((ON_WindowsBitmap*)ptr, handleDelete, owner)
+		{
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		#region methods
 
 		new private protected unsafe void SetPointers(ON_WindowsBitmapEx* cptr, ON_WindowsBitmapEx* ptr)

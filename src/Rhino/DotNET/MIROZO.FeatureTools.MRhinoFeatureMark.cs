@@ -10,6 +10,23 @@ namespace MIROZO.FeatureTools
   /// </summary>
   public partial class MRhinoFeatureMark : OnUserData, IRhinoFeatureMark, ICloneable
   {
+    private protected unsafe MRhinoFeatureMark(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoFeatureMark(CRhinoFeatureMark* ptr, BaseObject owner) : base((ON_UserData*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoFeatureMark(CRhinoFeatureMark* ptr, bool handleDelete, BaseObject owner) : base((ON_UserData*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     internal unsafe void SetPointers(CRhinoFeatureMark* cptr, CRhinoFeatureMark* ptr)
     {
       m_cptr = cptr;
@@ -19,7 +36,7 @@ namespace MIROZO.FeatureTools
     /// <summary>
     /// Gets the feature mark ID of this object.
     /// </summary>
-    public override unsafe Guid m_feature_mark_id
+    public unsafe Guid m_feature_mark_id
     {
       get
       {
@@ -36,7 +53,7 @@ namespace MIROZO.FeatureTools
     /// <summary>
     /// instance id of the feature instance that owns this object.
     /// </summary>
-    public override unsafe Guid m_feature_instance_id
+    public unsafe Guid m_feature_instance_id
     {
       get
       {
@@ -52,7 +69,7 @@ namespace MIROZO.FeatureTools
     /// <summary>
     /// ID of the feature definition the mark is a member of.
     /// </summary>
-    public override unsafe Guid m_feature_definition_id
+    public unsafe Guid m_feature_definition_id
     {
       get
       {
@@ -118,6 +135,7 @@ namespace MIROZO.FeatureTools
       CRhinoFeatureMark* ret = Module.CRhinoFeatureMark_Duplicate(m_ptr);
       return ret == null ? null : new MRhinoFeatureMark(ret, true, null);
     }
+    public object Clone() { return Duplicate(); }
     /// <summary>
     /// Finds the feature mark on OnObject
     /// </summary>
@@ -175,7 +193,7 @@ namespace MIROZO.FeatureTools
     /// Gets the previous feature mark in the linked list of feature marks.
     /// </summary>
     /// <returns>A previous feature mark in the linked list of feature marks.</returns>
-    public override unsafe IRhinoFeatureMark PrevFeatureMark()
+    public unsafe IRhinoFeatureMark PrevFeatureMark()
     {
       CRhinoFeatureMark* ret = Module.CRhinoFeatureMark_PrevFeatureMark(m_cptr);
       return ret == null ? null : new MRhinoFeatureMark(ret, this);
@@ -184,7 +202,7 @@ namespace MIROZO.FeatureTools
     /// Gets the next feature mark in the linked list of feature marks.
     /// </summary>
     /// <returns>A feature mark in the linked list of feature marks.</returns>
-    public override unsafe IRhinoFeatureMark NextFeatureMark()
+    public unsafe IRhinoFeatureMark NextFeatureMark()
     {
       CRhinoFeatureMark* ret = Module.CRhinoFeatureMark_NextFeatureMark(m_cptr);
       return ret == null ? null : new MRhinoFeatureMark(ret, this);

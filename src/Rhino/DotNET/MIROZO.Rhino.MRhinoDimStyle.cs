@@ -9,6 +9,23 @@ namespace MIROZO.Rhino
   /// </summary>
   public partial class MRhinoDimStyle : OnDimStyle, IRhinoDimStyle
   {
+    private protected unsafe MRhinoDimStyle(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoDimStyle(CRhinoDimStyle* ptr, BaseObject owner) : base((ON_DimStyle*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoDimStyle(CRhinoDimStyle* ptr, bool handleDelete, BaseObject owner) : base((ON_DimStyle*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(CRhinoDimStyle* cptr, CRhinoDimStyle* ptr)
     {
       m_cptr = cptr;
@@ -60,7 +77,7 @@ namespace MIROZO.Rhino
     /// Gets the dimension style's assigned model index.
     /// </summary>
     /// <returns>The dimension style's assigned model index.</returns>
-    public override int ModelIndex()
+    public int ModelIndex()
     {
       int rc;
       unsafe
@@ -86,7 +103,7 @@ namespace MIROZO.Rhino
     /// </summary>
     /// <returns>true if the dimension style is flagged as being in the document's deleted configuration.</returns>
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool IsDeleted()
+    public bool IsDeleted()
     {
       bool rc;
       unsafe
@@ -100,7 +117,7 @@ namespace MIROZO.Rhino
     /// </summary>
     /// <returns>true if the dimension style is a reference.</returns>
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool IsReference()
+    public bool IsReference()
     {
       bool rc;
       unsafe
@@ -113,7 +130,7 @@ namespace MIROZO.Rhino
     /// Gets the m_DSxExtExtension field.
     /// </summary>
     /// <returns>The m_DSxExtExtension field.</returns>
-    public override double DSxExtExtension()
+    public double DSxExtExtension()
     {
       double rc;
       unsafe
@@ -126,7 +143,7 @@ namespace MIROZO.Rhino
     /// Gets the m_DSxExtOffset field.
     /// </summary>
     /// <returns>The m_DSxExtOffset field.</returns>
-    public override double DSxExtOffset()
+    public double DSxExtOffset()
     {
       double rc;
       unsafe
@@ -139,7 +156,7 @@ namespace MIROZO.Rhino
     /// Gets the m_DSxArrowSize field.
     /// </summary>
     /// <returns>The m_DSxArrowSize field.</returns>
-    public override double DSxArrowSize()
+    public double DSxArrowSize()
     {
       double rc;
       unsafe
@@ -152,7 +169,7 @@ namespace MIROZO.Rhino
     /// Gets the m_DSxCenterMark field.
     /// </summary>
     /// <returns>The m_DSxCenterMark field.</returns>
-    public override double DSxCenterMark()
+    public double DSxCenterMark()
     {
       double rc;
       unsafe
@@ -165,7 +182,7 @@ namespace MIROZO.Rhino
     /// Gets the m_DSxTextGap field.
     /// </summary>
     /// <returns>The m_DSxTextGap field.</returns>
-    public override double DSxTextGap()
+    public double DSxTextGap()
     {
       double rc;
       unsafe
@@ -178,7 +195,7 @@ namespace MIROZO.Rhino
     /// Gets the m_DSxTextHeight field.
     /// </summary>
     /// <returns>The m_DSxTextHeight field.</returns>
-    public override double DSxTextHeight()
+    public double DSxTextHeight()
     {
       double rc;
       unsafe

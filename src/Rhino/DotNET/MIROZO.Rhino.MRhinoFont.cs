@@ -9,6 +9,23 @@ namespace MIROZO.Rhino
   /// </summary>
   public partial class MRhinoFont : OnFont, IRhinoFont
   {
+    private protected unsafe MRhinoFont(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoFont(CRhinoFont* ptr, BaseObject owner) : base((ON_Font*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoFont(CRhinoFont* ptr, bool handleDelete, BaseObject owner) : base((ON_Font*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(CRhinoFont* cptr, CRhinoFont* ptr)
     {
       m_cptr = cptr;
@@ -66,7 +83,7 @@ namespace MIROZO.Rhino
     /// </summary>
     /// <returns>true if the font is bold.</returns>
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool IsBold()
+    public bool IsBold()
     {
       bool rc;
       unsafe
@@ -145,7 +162,7 @@ namespace MIROZO.Rhino
     /// Gets the height adjustment of the font.
     /// </summary>
     /// <returns>The height adjustment.</returns>
-    public override double HeightAdjustment()
+    public double HeightAdjustment()
     {
       double rc;
       unsafe
@@ -176,7 +193,7 @@ namespace MIROZO.Rhino
     /// Gets the ascent (baseline position) as a ratio of the line height.
     /// </summary>
     /// <returns>The ascent ratio.</returns>
-    public override double AscentRatio()
+    public double AscentRatio()
     {
       double rc;
       unsafe
@@ -191,7 +208,7 @@ namespace MIROZO.Rhino
     /// </summary>
     /// <returns>true if the font is flagged as being in the document's deleted configuration.</returns>
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool IsDeleted()
+    public bool IsDeleted()
     {
       bool rc;
       unsafe
@@ -218,7 +235,7 @@ namespace MIROZO.Rhino
     /// Gets the font's assigned model index.
     /// </summary>
     /// <returns>The font's assigned model index.</returns>
-    public override int ModelIndex()
+    public int ModelIndex()
     {
       int rc;
       unsafe
@@ -232,7 +249,7 @@ namespace MIROZO.Rhino
     /// </summary>
     /// <returns>true if the font is a reference.</returns>
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool IsReference()
+    public bool IsReference()
     {
       bool rc;
       unsafe

@@ -9,6 +9,23 @@ namespace MIROZO.Rhino
   /// </summary>
   public partial class MRhinoGroup : OnGroup, IRhinoGroup
   {
+    private protected unsafe MRhinoGroup(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoGroup(CRhinoGroup* ptr, BaseObject owner) : base((ON_Group*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoGroup(CRhinoGroup* ptr, bool handleDelete, BaseObject owner) : base((ON_Group*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(CRhinoGroup* cptr, CRhinoGroup* ptr)
     {
       m_cptr = cptr;
@@ -47,7 +64,7 @@ namespace MIROZO.Rhino
     /// </summary>
     /// <returns>true if the group is flagged as being in the document's deleted configuration.</returns>
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool IsDeleted()
+    public bool IsDeleted()
     {
       bool rc;
       unsafe
@@ -61,7 +78,7 @@ namespace MIROZO.Rhino
     /// </summary>
     /// <returns>true if the group is a reference.</returns>
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool IsReference()
+    public bool IsReference()
     {
       bool rc;
       unsafe

@@ -9,6 +9,23 @@ namespace MIROZO.Rhino
   /// </summary>
   public partial class MRhinoLayer : OnLayer, IRhinoLayer
   {
+    private protected unsafe MRhinoLayer(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoLayer(CRhinoLayer* ptr, BaseObject owner) : base((ON_Layer*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoLayer(CRhinoLayer* ptr, bool handleDelete, BaseObject owner) : base((ON_Layer*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(CRhinoLayer* cptr, CRhinoLayer* ptr)
     {
       m_cptr = cptr;
@@ -19,7 +36,7 @@ namespace MIROZO.Rhino
     /// <summary>
     /// Gets or sets the sort index of the layer.
     /// </summary>
-    public override unsafe int m_sort_index
+    public unsafe int m_sort_index
     {
       get { return *((int*)m_cptr + 11); }
       set
@@ -32,7 +49,7 @@ namespace MIROZO.Rhino
     /// <summary>
     /// Gets or sets the remap index of the layer.
     /// </summary>
-    public override unsafe int m_remap_index
+    public unsafe int m_remap_index
     {
       get { return *((int*)m_cptr + 12); }
       set
@@ -46,7 +63,7 @@ namespace MIROZO.Rhino
     /// Gets the document of this object.
     /// </summary>
     /// <returns>The parent document.</returns>
-    public override unsafe MRhinoDoc Document()
+    public unsafe MRhinoDoc Document()
     {
       CRhinoDoc* ret = Module.CRhinoLayer_Document(m_cptr);
       return new MRhinoDoc(ret, false, this);
@@ -57,7 +74,7 @@ namespace MIROZO.Rhino
     /// </summary>
     /// <returns>true if the layer is flagged as being in the document's deleted configuration.</returns>
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool IsDeleted()
+    public bool IsDeleted()
     {
       bool rc;
       unsafe
@@ -71,7 +88,7 @@ namespace MIROZO.Rhino
     /// </summary>
     /// <returns>true if the layer is a reference.</returns>
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool IsReference()
+    public bool IsReference()
     {
       bool rc;
       unsafe
@@ -85,7 +102,7 @@ namespace MIROZO.Rhino
     /// </summary>
     /// <returns>true if the layer has been modified.</returns>
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool IsModified()
+    public bool IsModified()
     {
       bool rc;
       unsafe
@@ -98,7 +115,7 @@ namespace MIROZO.Rhino
     /// Retrieves the material settings for a Rhino layer.
     /// </summary>
     /// <returns>material settings for a Rhino layer.</returns>
-    public override unsafe IRhinoMaterial LayerMaterial()
+    public unsafe IRhinoMaterial LayerMaterial()
     {
       CRhinoMaterial* ret = Module.CRhinoLayer_LayerMaterial(m_cptr);
       IRhinoMaterial val = new MRhinoMaterial(ret, this);

@@ -9,6 +9,23 @@ namespace MIROZO.Rhino
   /// </summary>
   public partial class MRhinoMaterial : OnMaterial, IRhinoMaterial
   {
+    private protected unsafe MRhinoMaterial(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoMaterial(CRhinoMaterial* ptr, BaseObject owner) : base((ON_Material*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoMaterial(CRhinoMaterial* ptr, bool handleDelete, BaseObject owner) : base((ON_Material*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(CRhinoMaterial* cptr, CRhinoMaterial* ptr)
     {
       m_cptr = cptr;
@@ -47,7 +64,7 @@ namespace MIROZO.Rhino
     /// </summary>
     /// <returns>true if the material is flagged as being in the document's deleted configuration.</returns>
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool IsDeleted()
+    public bool IsDeleted()
     {
       bool rc;
       unsafe
@@ -61,7 +78,7 @@ namespace MIROZO.Rhino
     /// </summary>
     /// <returns>true if the material is a reference.</returns>
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool IsReference()
+    public bool IsReference()
     {
       bool rc;
       unsafe
@@ -75,7 +92,7 @@ namespace MIROZO.Rhino
     /// </summary>
     /// <returns>true if the material is the Rhino default material.</returns>
     [return: MarshalAs(UnmanagedType.U1)]
-    public override bool IsDefaultMaterial()
+    public bool IsDefaultMaterial()
     {
       bool rc;
       unsafe
@@ -88,7 +105,7 @@ namespace MIROZO.Rhino
     /// Gets the texture bitmap.
     /// </summary>
     /// <returns>The texture bitmap.</returns>
-    public override IOnBitmap TextureBitmap()
+    public IOnBitmap TextureBitmap()
     {
       IOnBitmap rc;
       unsafe
@@ -102,7 +119,7 @@ namespace MIROZO.Rhino
     /// Gets the bump bitmap. Similar to Texture()
     /// </summary>
     /// <returns>The bump bitmap.</returns>
-    public override IOnBitmap BumpBitmap()
+    public IOnBitmap BumpBitmap()
     {
       IOnBitmap rc;
       unsafe
@@ -116,7 +133,7 @@ namespace MIROZO.Rhino
     /// Gets the environment map. Similar to Texture()
     /// </summary>
     /// <returns>The environment map.</returns>
-    public override IOnBitmap EmapBitmap()
+    public IOnBitmap EmapBitmap()
     {
       IOnBitmap rc;
       unsafe
@@ -130,7 +147,7 @@ namespace MIROZO.Rhino
     /// Checks if this geometry module references the material.
     /// </summary>
     /// <returns>Number of object using the material.</returns>
-    public override int InUse()
+    public int InUse()
     {
       int rc;
       unsafe

@@ -8,6 +8,23 @@ namespace MIROZO.Rhino
   /// </summary>
   public partial class MRhinoObjectAttributes : On3dmObjectAttributes, IRhinoObjectAttributes
   {
+    private protected unsafe MRhinoObjectAttributes(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoObjectAttributes(CRhinoObjectAttributes* ptr, BaseObject owner) : base((ON_3dmObjectAttributes*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoObjectAttributes(CRhinoObjectAttributes* ptr, bool handleDelete, BaseObject owner) : base((ON_3dmObjectAttributes*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(CRhinoObjectAttributes* cptr, CRhinoObjectAttributes* ptr)
     {
       m_cptr = cptr;

@@ -21,6 +21,25 @@ namespace MIROZO.OpenNURBS
         unsafe internal new ON_Surface* m_cptr; 
 
         private protected bool m_bSurfaceFlag;
+        private protected unsafe OnSurface(ref SubClasser s) : base(ref s)
+        {
+            SetPointers(null, null);
+        }
+
+        internal unsafe OnSurface(ON_Surface* ptr, BaseObject owner) : base((ON_Geometry*)ptr, owner)
+        {
+            SetPointers(ptr, null);
+            m_bSurfaceFlag = false;
+            SetOwnerReference(owner);
+        }
+
+        internal unsafe OnSurface(ON_Surface* ptr, bool handleDelete, BaseObject owner) : base((ON_Geometry*)ptr, handleDelete, owner)
+        {
+            m_bSurfaceFlag = handleDelete;
+            SetPointers(ptr, ptr);
+            SetOwnerReference(owner);
+        }
+
 
         unsafe private protected new void SetPointers(ON_Surface* cptr, ON_Surface* ptr)
         {

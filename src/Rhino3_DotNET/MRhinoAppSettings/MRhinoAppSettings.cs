@@ -5,7 +5,7 @@ using MIROZO.OpenNURBS;
 
 namespace MIROZO.Rhino
 {
-  public class MRhinoAppSettings : BaseObject, IRhinoAppSettings
+  public partial class MRhinoAppSettings : BaseObject, IRhinoAppSettings
   {
     #region pointers
     unsafe internal CRhinoAppSettings* m_ptr;

@@ -17,6 +17,23 @@ namespace MIROZO.OpenNURBS
   ///</summary>
   public partial class OnNurbsCurve : OnCurve, IOnNurbsCurve
   {
+    private protected unsafe OnNurbsCurve(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnNurbsCurve(ON_NurbsCurve* ptr, BaseObject owner) : base((ON_Curve*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnNurbsCurve(ON_NurbsCurve* ptr, bool handleDelete, BaseObject owner) : base((ON_Curve*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
 
     private protected unsafe void SetPointers(ON_NurbsCurve* cptr, ON_NurbsCurve* ptr)
     {

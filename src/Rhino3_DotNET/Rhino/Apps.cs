@@ -8,7 +8,7 @@ namespace MIROZO.Rhino
   using IOnPlane = MIROZO.OpenNURBS.IOnPlane;
   using IOn3dPoint = MIROZO.OpenNURBS.IOn3dPoint;
 
-public unsafe class MArgsRhinoGetPlane : BaseObject, IArgsRhinoGetPlane, ICloneable
+public unsafe partial class MArgsRhinoGetPlane : BaseObject, IArgsRhinoGetPlane, ICloneable
   {
 internal CArgsRhinoGetPlane* m_ptr;
 internal CArgsRhinoGetPlane* m_cptr; // copy of m_ptr
@@ -504,6 +504,25 @@ internal new CArgsRhinoGetBox* m_ptr;
 internal new CArgsRhinoGetBox* m_cptr; // copy of m_ptr
 
 private protected bool m_bDoDelete;
+  private protected unsafe MArgsRhinoGetBox(ref SubClasser s) : base(ref s)
+  {
+    SetPointers(null, null);
+  }
+
+  internal unsafe MArgsRhinoGetBox(CArgsRhinoGetBox* ptr, BaseObject owner) : base((CArgsRhinoGetPlane*)ptr, owner)
+  {
+    SetPointers(ptr, null);
+    m_bDoDelete = false;
+    SetOwnerReference(owner);
+  }
+
+  internal unsafe MArgsRhinoGetBox(CArgsRhinoGetBox* ptr, bool handleDelete, BaseObject owner) : base((CArgsRhinoGetPlane*)ptr, handleDelete, owner)
+  {
+    m_bDoDelete = handleDelete;
+    SetPointers(ptr, ptr);
+    SetOwnerReference(owner);
+  }
+
   private protected void SetPointers(CArgsRhinoGetBox* cptr, CArgsRhinoGetBox* ptr)
 {
   m_cptr = cptr;

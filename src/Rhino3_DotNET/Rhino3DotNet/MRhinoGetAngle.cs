@@ -14,6 +14,25 @@ namespace MIROZO.Rhino
     /// For Internal Use Only
     /// </summary>
     private protected bool m_bDoDelete;
+    private protected unsafe MRhinoGetAngle(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoGetAngle(CRhinoGetAngle* ptr, BaseObject owner) : base((CRhinoGetPoint*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoGetAngle(CRhinoGetAngle* ptr, bool handleDelete, BaseObject owner) : base((CRhinoGetPoint*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
 
     private protected new void SetPointers(CRhinoGetAngle* cptr, CRhinoGetAngle* ptr)
     {

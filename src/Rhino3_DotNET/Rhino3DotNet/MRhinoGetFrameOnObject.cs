@@ -11,6 +11,25 @@ namespace MIROZO.Rhino
     /// For Internal Use Only
     /// </summary>
     private protected bool m_bDoDelete;
+    private protected unsafe MRhinoGetFrameOnObject(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoGetFrameOnObject(CRhinoGetFrameOnObject* ptr, BaseObject owner) : base((CRhinoGetPoint*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoGetFrameOnObject(CRhinoGetFrameOnObject* ptr, bool handleDelete, BaseObject owner) : base((CRhinoGetPoint*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
 
     private protected new void SetPointers(CRhinoGetFrameOnObject* cptr, CRhinoGetFrameOnObject* ptr)
     {

@@ -4,6 +4,23 @@ namespace MIROZO.OpenNURBS
 
     public partial class OnNurbsSurface : OnSurface, IOnNurbsSurface
     {
+        private protected unsafe OnNurbsSurface(ref SubClasser s) : base(ref s)
+        {
+            SetPointers(null, null);
+        }
+
+        internal unsafe OnNurbsSurface(ON_NurbsSurface* ptr, BaseObject owner) : base((ON_Surface*)ptr, owner)
+        {
+            SetPointers(ptr, null);
+            SetOwnerReference(owner);
+        }
+
+        internal unsafe OnNurbsSurface(ON_NurbsSurface* ptr, bool handleDelete, BaseObject owner) : base((ON_Surface*)ptr, handleDelete, owner)
+        {
+            SetPointers(ptr, ptr);
+            SetOwnerReference(owner);
+        }
+
         private protected unsafe void SetPointers(ON_NurbsSurface* cptr, ON_NurbsSurface* ptr)
         {
             m_cptr = cptr;
@@ -71,6 +88,7 @@ namespace MIROZO.OpenNURBS
             unsafe { ON_NurbsSurface* pThis = (ON_NurbsSurface*)m_ptr; if (pThis == null) throw new ConstException("OnNurbsSurface", "set_m_knot_capacity"); if(i<0 || i>=2)throw new IndexOutOfRangeException(); { ON_NurbsSurface_m_knot_capacity_4_set(pThis, i, (arg)); } }
         }
 
+        int IOnNurbsSurface.this[int i] { get { return get_m_cv_stride(i); } }
         public virtual int get_m_cv_stride(int i)
         {
             if (i < 0 || i >= 2)
@@ -218,7 +236,7 @@ namespace MIROZO.OpenNURBS
         {
             return IsValid(null);
         }
-        public override bool GetBBox(ref double[] minimum, ref double[] maximum)
+        public bool GetBBox(ref double[] minimum, ref double[] maximum)
         {
             return GetBBox(ref minimum, ref maximum, false);
         }

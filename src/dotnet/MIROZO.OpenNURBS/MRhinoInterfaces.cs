@@ -12,6 +12,25 @@ namespace MIROZO.Rhino
         internal unsafe CRhinoDump* m_ptr = null; 
         internal unsafe CRhinoDump* m_cptr;
         private protected bool m_bDoDelete;
+        private protected unsafe MRhinoDump(ref SubClasser s) : base(ref s)
+        {
+            SetPointers(null, null);
+        }
+
+        internal unsafe MRhinoDump(CRhinoDump* ptr, BaseObject owner) : base((ON_TextLog*)ptr, owner)
+        {
+            SetPointers(ptr, null);
+            m_bDoDelete = false;
+            SetOwnerReference(owner);
+        }
+
+        internal unsafe MRhinoDump(CRhinoDump* ptr, bool handleDelete, BaseObject owner) : base((ON_TextLog*)ptr, handleDelete, owner)
+        {
+            m_bDoDelete = handleDelete;
+            SetPointers(ptr, ptr);
+            SetOwnerReference(owner);
+        }
+
 
         private protected unsafe void SetPointers(CRhinoDump* cptr, CRhinoDump* ptr)
         {
@@ -171,6 +190,25 @@ namespace MIROZO.Rhino
         internal unsafe CRhinoSpaceMorph* m_ptr = null; 
         internal unsafe CRhinoSpaceMorph* m_cptr;
         private protected bool m_bDoDelete;
+        private protected unsafe MRhinoSpaceMorph(ref SubClasser s) : base(ref s)
+        {
+            SetPointers(null, null);
+        }
+
+        internal unsafe MRhinoSpaceMorph(CRhinoSpaceMorph* ptr, BaseObject owner) : base((ON_SpaceMorph*)ptr, owner)
+        {
+            SetPointers(ptr, null);
+            m_bDoDelete = false;
+            SetOwnerReference(owner);
+        }
+
+        internal unsafe MRhinoSpaceMorph(CRhinoSpaceMorph* ptr, bool handleDelete, BaseObject owner) : base((ON_SpaceMorph*)ptr, handleDelete, owner)
+        {
+            m_bDoDelete = handleDelete;
+            SetPointers(ptr, ptr);
+            SetOwnerReference(owner);
+        }
+
 
         private protected unsafe void SetPointers(CRhinoSpaceMorph* cptr, CRhinoSpaceMorph* ptr)
         {
@@ -202,6 +240,20 @@ namespace MIROZO.Rhino
             m_ptr = ptr;
             m_cptr = m_ptr;
         }
+        internal unsafe ArrayMRhinoMaterial(ON_ClassArray_CRhinoMaterial* ptr, BaseObject owner)
+        {
+            m_cptr = ptr;
+            m_ptr = null;
+            SetOwnerReference(owner);
+        }
+
+        internal unsafe ArrayMRhinoMaterial(ON_ClassArray_CRhinoMaterial* ptr, bool handleDelete, BaseObject owner)
+        {
+            m_ptr = ptr;
+            m_cptr = ptr;
+            SetOwnerReference(owner);
+        }
+
 
         private protected unsafe void SetPointers(ON_ClassArray_CRhinoMaterial* cptr, ON_ClassArray_CRhinoMaterial* ptr)
         {
@@ -402,6 +454,25 @@ namespace MIROZO.Rhino
         internal unsafe CRhinoMaterialTable* m_ptr = null; 
         internal unsafe CRhinoMaterialTable* m_cptr;
         private protected bool m_bDoDelete;
+        private protected unsafe MRhinoMaterialTable(ref SubClasser s) : base(ref s)
+        {
+            SetPointers(null, null);
+        }
+
+        internal unsafe MRhinoMaterialTable(CRhinoMaterialTable* ptr, BaseObject owner) : base((ON_ClassArray_CRhinoMaterial*)ptr, owner)
+        {
+            SetPointers(ptr, null);
+            m_bDoDelete = false;
+            SetOwnerReference(owner);
+        }
+
+        internal unsafe MRhinoMaterialTable(CRhinoMaterialTable* ptr, bool handleDelete, BaseObject owner) : base((ON_ClassArray_CRhinoMaterial*)ptr, handleDelete, owner)
+        {
+            m_bDoDelete = handleDelete;
+            SetPointers(ptr, ptr);
+            SetOwnerReference(owner);
+        }
+
 
         private protected unsafe void SetPointers(CRhinoMaterialTable* cptr, CRhinoMaterialTable* ptr)
         {

@@ -40,13 +40,13 @@ namespace MIROZO.Rhino {
     }
     unsafe public void Register()
     {MIROZO.Rhino.CRhinoEventWatcher* _a;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoEventWatcher","Register");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoEventWatcher","Register");}
       _a = m_ptr;
       Module.fta(_a);   }
     
     unsafe public void UnRegister()
     {MIROZO.Rhino.CRhinoEventWatcher* _a;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoEventWatcher","UnRegister");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoEventWatcher","UnRegister");}
       _a = m_ptr;
       Module.ftb(_a);   }
     
@@ -63,7 +63,7 @@ namespace MIROZO.Rhino {
     
     unsafe public void Enable([MarshalAs(UnmanagedType.U1)] bool b)
     {MIROZO.Rhino.CRhinoEventWatcher* _a; int _t0;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoEventWatcher","Enable");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoEventWatcher","Enable");}
       _a = m_ptr;
       _t0 = (int)(b?1:0);
       Module.ftd(_a, _t0);   }

@@ -4,6 +4,25 @@ namespace MIROZO.Rhino {
     unsafe internal MIROZO.Rhino.CRhinoGetDirection *m_ptr; 
     unsafe internal MIROZO.Rhino.CRhinoGetDirection *m_cptr;  
     new private protected bool m_bDoDelete;
+    private protected unsafe MRhinoGetDirection(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoGetDirection(MIROZO.Rhino.CRhinoGetDirection* ptr, BaseObject owner) : base((MIROZO.Rhino.CRhinoGetPoint*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoGetDirection(MIROZO.Rhino.CRhinoGetDirection* ptr, bool handleDelete, BaseObject owner) : base((MIROZO.Rhino.CRhinoGetPoint*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
    
     unsafe private protected void SetPointers (MIROZO.Rhino.CRhinoGetDirection* cptr, MIROZO.Rhino.CRhinoGetDirection* ptr)
     {
@@ -16,7 +35,7 @@ namespace MIROZO.Rhino {
     unsafe public void SetBase(MIROZO.OpenNURBS.On3dPoint @base)
     {ON_3dPoint* _a; MIROZO.Rhino.CRhinoGetDirection* _t0; MIROZO.Rhino.CRhinoGetDirection* _t1;
       _a = @base.m_ptr;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoGetDirection","SetBase");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoGetDirection","SetBase");}
       _t0 = m_ptr;
       _t1 = _t0;
       Module.gdu(_t1, _a);   
@@ -24,13 +43,13 @@ namespace MIROZO.Rhino {
     
     unsafe public void ClearBase()
     {MIROZO.Rhino.CRhinoGetDirection* _a;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoGetDirection","ClearBase");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoGetDirection","ClearBase");}
       _a = m_ptr;
       Module.gdv(_a);   }
     unsafe public void SetDefault(MIROZO.OpenNURBS.On3dVector d)
     {ON_3dVector* _a; MIROZO.Rhino.CRhinoGetDirection* _t0; MIROZO.Rhino.CRhinoGetDirection* _t1;
       _a = d.m_ptr;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoGetDirection","SetDefault");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoGetDirection","SetDefault");}
       _t0 = m_ptr;
       _t1 = _t0;
       Module.gdw(_t1, _a);   
@@ -38,13 +57,13 @@ namespace MIROZO.Rhino {
     
     unsafe public void ClearDefault()
     {MIROZO.Rhino.CRhinoGetDirection* _a;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoGetDirection","ClearDefault");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoGetDirection","ClearDefault");}
       _a = m_ptr;
       Module.gdx(_a);   }
     unsafe public IRhinoGet.result GetDirection()
     {MIROZO.Rhino.IRhinoGet.result _value;
       MIROZO.Rhino.CRhinoGetDirection* _t0;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoGetDirection","GetDirection");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoGetDirection","GetDirection");}
       _t0 = m_ptr;
       { int _v; _v = Module.gdy(_t0);
 	_value = (MIROZO.Rhino.IRhinoGet.result)(_v); }

@@ -5,6 +5,25 @@ namespace MIROZO.Rhino {
     unsafe internal MIROZO.Rhino.CRhinoGetDistance *m_ptr; 
     unsafe internal MIROZO.Rhino.CRhinoGetDistance *m_cptr;  
     new private protected bool m_bDoDelete;
+    private protected unsafe MRhinoGetDistance(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoGetDistance(MIROZO.Rhino.CRhinoGetDistance* ptr, BaseObject owner) : base((MIROZO.Rhino.CRhinoGetPoint*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoGetDistance(MIROZO.Rhino.CRhinoGetDistance* ptr, bool handleDelete, BaseObject owner) : base((MIROZO.Rhino.CRhinoGetPoint*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
    
     unsafe private protected void SetPointers (MIROZO.Rhino.CRhinoGetDistance* cptr, MIROZO.Rhino.CRhinoGetDistance* ptr)
     {
@@ -18,7 +37,7 @@ namespace MIROZO.Rhino {
     unsafe public void SetBase (MIROZO.OpenNURBS.On3dPoint @base)
     {ON_3dPoint* _a; MIROZO.Rhino.CRhinoGetDistance* _t0; MIROZO.Rhino.CRhinoGetDistance* _t1;
       _a = @base.m_ptr;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoGetDistance","SetBase");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoGetDistance","SetBase");}
       _t0 = m_ptr;
       _t1 = _t0;
       Module.geb(_t1, _a);   
@@ -26,18 +45,18 @@ namespace MIROZO.Rhino {
     
     unsafe public void ClearBase()
     {MIROZO.Rhino.CRhinoGetDistance* _a;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoGetDistance","ClearBase");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoGetDistance","ClearBase");}
       _a = m_ptr;
       Module.gec(_a);   }
     unsafe public void SetDefault(double d)
     {MIROZO.Rhino.CRhinoGetDistance* _a;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoGetDistance","SetDefault");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoGetDistance","SetDefault");}
       _a = m_ptr;
       Module.ged(_a, d);   }
     
     unsafe public void ClearDefault()
     {MIROZO.Rhino.CRhinoGetDistance* _a;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoGetDistance","ClearDefault");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoGetDistance","ClearDefault");}
       _a = m_ptr;
       Module.gee(_a);   }
     
@@ -45,14 +64,14 @@ namespace MIROZO.Rhino {
    
     unsafe public void AllowNegativeDistance([MarshalAs(UnmanagedType.U1)] bool b)
     {MIROZO.Rhino.CRhinoGetDistance* _a;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoGetDistance","AllowNegativeDistance");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoGetDistance","AllowNegativeDistance");}
       _a = m_ptr;
       Module.gef(_a, b);   }
     
     unsafe public IRhinoGet.result GetDistance()
     {MIROZO.Rhino.IRhinoGet.result _value;
       MIROZO.Rhino.CRhinoGetDistance* _t0;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoGetDistance","GetDistance");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoGetDistance","GetDistance");}
       _t0 = m_ptr;
       { int _v; _v = Module.geg(_t0);
 	_value = (MIROZO.Rhino.IRhinoGet.result)(_v); }
@@ -61,7 +80,7 @@ namespace MIROZO.Rhino {
     unsafe public double Distance()
     {double _value;
       MIROZO.Rhino.CRhinoGetDistance* _t0;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoGetDistance","Distance");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoGetDistance","Distance");}
       _t0 = m_ptr;
       _value = (double)Module.geh(_t0);
       return _value;  

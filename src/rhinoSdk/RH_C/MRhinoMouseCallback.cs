@@ -47,7 +47,7 @@ using System.Windows.Forms;
    
     unsafe public void Enable([MarshalAs(UnmanagedType.U1)] bool arg0)
     {MIROZO.Rhino.CRhinoMouseCallback* _a; int _t0;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoMouseCallback","Enable");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoMouseCallback","Enable");}
       _a = m_ptr;
       _t0 = (int)(arg0?1:0);
       Module.gwf(_a, _t0);   }   

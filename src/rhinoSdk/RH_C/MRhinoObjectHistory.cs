@@ -55,13 +55,13 @@ using System.Windows.Forms;
    
     unsafe public void Destroy()
     {MIROZO.Rhino.CRhinoObjectHistory* _a;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoObjectHistory","Destroy");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoObjectHistory","Destroy");}
       _a = m_ptr;
       Module.gzi(_a);   }
     unsafe public void AddPoint (MIROZO.OpenNURBS.IOn3dPoint arg0)
     {MIROZO.OpenNURBS.On3dPoint _a; MIROZO.Rhino.CRhinoObjectHistory* _t0; ON_3dPoint* _t1; MIROZO.Rhino.CRhinoObjectHistory* _t2;
       _a = null;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoObjectHistory","AddPoint");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoObjectHistory","AddPoint");}
       _t0 = m_ptr;
       _a = (MIROZO.OpenNURBS.On3dPoint)arg0;
       _t1 = _a.m_cptr;
@@ -71,7 +71,7 @@ using System.Windows.Forms;
     unsafe public void AddObject (IRhinoObjRef arg0)
     {MRhinoObjRef _a; MIROZO.Rhino.CRhinoObjectHistory* _t0; CRhinoObjRef* _t1; MIROZO.Rhino.CRhinoObjectHistory* _t2;
       _a = null;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoObjectHistory","AddObject");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoObjectHistory","AddObject");}
       _t0 = m_ptr;
       _a = (MRhinoObjRef)arg0;
       _t1 = _a.m_cptr;
@@ -80,7 +80,7 @@ using System.Windows.Forms;
     }
     unsafe public void AddNumber(double arg0)
     {MIROZO.Rhino.CRhinoObjectHistory* _a;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoObjectHistory","AddNumber");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoObjectHistory","AddNumber");}
       _a = m_ptr;
       Module.gzm(_a, arg0);   }
     unsafe public void AddColor(MIROZO.OpenNURBS.IOnColor arg0)
@@ -88,7 +88,7 @@ using System.Windows.Forms;
       _a = null;
       _a = (MIROZO.OpenNURBS.OnColor)arg0;
       _t1 = _a.m_cptr;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoObjectHistory","AddColor");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoObjectHistory","AddColor");}
       _t0 = m_ptr;
       Module.gzn(_t0, *_t1);   
     }
@@ -96,7 +96,7 @@ using System.Windows.Forms;
     {MIROZO.Rhino.MRhinoCommandOption _a; MIROZO.Rhino.CRhinoObjectHistory* _t0; MIROZO.Rhino.CRhinoCommandOption* _t1;
       MIROZO.Rhino.CRhinoObjectHistory* _t2;
       _a = null;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoObjectHistory","AddCommandOption");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoObjectHistory","AddCommandOption");}
       _t0 = m_ptr;
       _a = (MIROZO.Rhino.MRhinoCommandOption)arg0;
       _t1 = _a.m_cptr;

@@ -68,7 +68,7 @@ using System.Windows.Forms;
     public void Redraw() { Redraw(0u);}
     unsafe public void Redraw(uint view_redraw_display_hint)
     {MIROZO.Rhino.CRhinoView* _a;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoView","Redraw");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoView","Redraw");}
       _a = m_ptr;
       Module.hdx(_a, view_redraw_display_hint);
     }
@@ -92,7 +92,7 @@ using System.Windows.Forms;
     unsafe public MIROZO.Rhino.MRhinoDoc GetDocument ()
     {MIROZO.Rhino.MRhinoDoc _value;
       MIROZO.Rhino.CRhinoView* _a;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoView","GetDocument");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoView","GetDocument");}
       _a = m_ptr;
       { MIROZO.Rhino.CRhinoDoc* _v; _v = Module.hea(_a);
 	_value = ((_v == null)?null:new MIROZO.Rhino.MRhinoDoc(_v, false, this)); }
@@ -103,7 +103,7 @@ using System.Windows.Forms;
     unsafe public bool IsMaximized ()
     {bool _value;
       MIROZO.Rhino.CRhinoView* _a;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoView","IsMaximized");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoView","IsMaximized");}
       _a = m_ptr;
       _value = (bool)Module.heb(_a);
       return _value;  }
@@ -119,7 +119,7 @@ using System.Windows.Forms;
     unsafe public void SetProjection (MIROZO.OpenNURBS.IOn3dmView arg0)
     {MIROZO.OpenNURBS.On3dmView _a; MIROZO.Rhino.CRhinoView* _t0; ON_3dmView* _t1; MIROZO.Rhino.CRhinoView* _t2;
       _a = null;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoView","SetProjection");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoView","SetProjection");}
       _t0 = m_ptr;
       _a = (MIROZO.OpenNURBS.On3dmView)arg0;
       _t1 = _a.m_cptr;
@@ -182,7 +182,7 @@ using System.Windows.Forms;
     
     unsafe public void UpdateTitle([MarshalAs(UnmanagedType.U1)] bool arg0)
     {MIROZO.Rhino.CRhinoView* _a; int _t0;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoView","UpdateTitle");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoView","UpdateTitle");}
       _a = m_ptr;
       _t0 = (int)(arg0?1:0);
       Module.hem(_a, _t0);   }
@@ -191,7 +191,7 @@ using System.Windows.Forms;
     
     unsafe public void ShowTitle([MarshalAs(UnmanagedType.U1)] bool arg0)
     {MIROZO.Rhino.CRhinoView* _a; int _t0;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoView","ShowTitle");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoView","ShowTitle");}
       _a = m_ptr;
       _t0 = (int)(arg0?1:0);
       Module.hen(_a, _t0);   }
@@ -207,7 +207,7 @@ using System.Windows.Forms;
     
     unsafe public void MaximizeRestoreView()
     {MIROZO.Rhino.CRhinoView* _a;
-      if (m_ptr == null) { throw new MIROZO.Rhino.ConstException("MRhinoView","MaximizeRestoreView");}
+      if (m_ptr == null) { throw new MIROZO.ConstException("MRhinoView","MaximizeRestoreView");}
       _a = m_ptr;
       Module.hep(_a);   }
   }

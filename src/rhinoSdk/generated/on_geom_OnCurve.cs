@@ -13,11 +13,30 @@ namespace MIROZO.OpenNURBS
 	/// curves, arc curves, NURBS curves, and curves that consist of multiple curves
 	/// joined end to end.
 	/// </summary>
-	public class OnCurve : OnGeometry, IOnCurve
+	public partial class OnCurve : OnGeometry, IOnCurve
 	{
 		internal unsafe ON_Curve* m_ptr;
 		internal unsafe ON_Curve* m_cptr;
 		private protected bool imr;
+		private protected unsafe OnCurve(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnCurve(ON_Curve* ptr, BaseObject owner) : base((ON_Geometry*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			imr = false;
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnCurve(ON_Curve* ptr, bool handleDelete, BaseObject owner) : base((ON_Geometry*)ptr, handleDelete, owner)
+		{
+			imr = handleDelete;
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		private protected unsafe void SetPointers(ON_Curve* cptr, ON_Curve* ptr)
 		{
 			m_cptr = cptr;

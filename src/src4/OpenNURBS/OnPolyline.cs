@@ -20,6 +20,25 @@ namespace MIROZO.OpenNURBS
     internal unsafe ON_Polyline * m_cptr;
 
     private protected bool m_bDoDelete;
+    private protected unsafe OnPolyline(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnPolyline(ON_Polyline* ptr, BaseObject owner) : base((ON_3dPointArray*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnPolyline(ON_Polyline* ptr, bool handleDelete, BaseObject owner) : base((ON_3dPointArray*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
 
     #endregion members
     #region constructors

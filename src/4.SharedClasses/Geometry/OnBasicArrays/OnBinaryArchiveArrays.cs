@@ -16,6 +16,25 @@ namespace MIROZO.OpenNURBS
         unsafe internal new ON_SurfaceArray* m_cptr;
 
         unsafe private protected bool m_bDoDelete;
+        private protected unsafe OnSurfaceArray(ref SubClasser s) : base(ref s)
+        {
+            SetPointers(null, null);
+        }
+
+        internal unsafe OnSurfaceArray(ON_SurfaceArray* ptr, BaseObject owner) : base((av*)ptr, owner)
+        {
+            SetPointers(ptr, null);
+            m_bDoDelete = false;
+            SetOwnerReference(owner);
+        }
+
+        internal unsafe OnSurfaceArray(ON_SurfaceArray* ptr, bool handleDelete, BaseObject owner) : base((av*)ptr, handleDelete, owner)
+        {
+            m_bDoDelete = handleDelete;
+            SetPointers(ptr, ptr);
+            SetOwnerReference(owner);
+        }
+
 
         unsafe private protected new void SetPointers(ON_SurfaceArray* cptr, ON_SurfaceArray* ptr)
         {

@@ -7,6 +7,23 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnTextEntity2 : OnAnnotation2, IOnTextEntity2
   {
+    private protected unsafe OnTextEntity2(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnTextEntity2(ON_TextEntity2* ptr, BaseObject owner) : base((ON_Annotation2*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnTextEntity2(ON_TextEntity2* ptr, bool handleDelete, BaseObject owner) : base((ON_Annotation2*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(ON_TextEntity2* cptr, ON_TextEntity2* ptr)
     {
       m_cptr = cptr; m_ptr = ptr; base.SetPointers(( ON_Annotation2*) cptr, ( ON_Annotation2* ) ptr);
@@ -38,7 +55,7 @@ namespace MIROZO.OpenNURBS
     }
     
     
-    public override unsafe int FontIndex() {
+    public unsafe int FontIndex() {
       int rc = Module.cdy(m_cptr);
       return rc;
     }

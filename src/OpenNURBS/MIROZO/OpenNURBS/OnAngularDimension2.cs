@@ -7,6 +7,23 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnAngularDimension2 : OnAnnotation2, IOnAngularDimension2
   {
+    private protected unsafe OnAngularDimension2(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnAngularDimension2(ON_AngularDimension2* ptr, BaseObject owner) : base((ON_Annotation2*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnAngularDimension2(ON_AngularDimension2* ptr, bool handleDelete, BaseObject owner) : base((ON_Annotation2*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(ON_AngularDimension2* cptr, ON_AngularDimension2* ptr)
     {
       m_cptr = cptr; m_ptr = ptr; base.SetPointers(( ON_Annotation2*) cptr, ( ON_Annotation2* ) ptr);
@@ -74,7 +91,7 @@ namespace MIROZO.OpenNURBS
     /// <summary>
     /// retrieves the angle used to place the text, in radians.
     /// </summary>
-    public override unsafe double Angle() {
+    public unsafe double Angle() {
       double rc = Module.cdn(m_cptr);
       return rc;
     }
@@ -90,12 +107,12 @@ namespace MIROZO.OpenNURBS
     /// <summary>
     /// retrieves the radius used to place the text.
     /// </summary>
-    public override unsafe double Radius() {
+    public unsafe double Radius() {
       double rc = Module.cdp(m_cptr);
       return rc;
     }
     
-    public override unsafe int StyleIndex() {
+    public unsafe int StyleIndex() {
       int rc = Module.cdq(m_cptr);
       return rc;
     }

@@ -7,6 +7,23 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnAnnotation2 : OnGeometry, IOnAnnotation2
   {
+    private protected unsafe OnAnnotation2(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnAnnotation2(ON_Annotation2* ptr, BaseObject owner) : base((ON_Geometry*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnAnnotation2(ON_Annotation2* ptr, bool handleDelete, BaseObject owner) : base((ON_Geometry*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(ON_Annotation2* cptr, ON_Annotation2* ptr)
     {
       m_cptr = cptr; m_ptr = ptr; base.SetPointers(( ON_Geometry*) cptr, ( ON_Geometry* ) ptr);

@@ -28,6 +28,23 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnDimStyle : OnObject, IOnDimStyle
   {
+    private protected unsafe OnDimStyle(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnDimStyle(ON_DimStyle* ptr, BaseObject owner) : base((ON_Object*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnDimStyle(ON_DimStyle* ptr, bool handleDelete, BaseObject owner) : base((ON_Object*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(ON_DimStyle* cptr, ON_DimStyle* ptr)
     {
       m_cptr = cptr; m_ptr = ptr; base.SetPointers(( ON_Object*) cptr, ( ON_Object* ) ptr);

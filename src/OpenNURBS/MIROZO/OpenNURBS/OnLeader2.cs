@@ -8,6 +8,23 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnLeader2 : OnAnnotation2, IOnLeader2
   {
+    private protected unsafe OnLeader2(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnLeader2(ON_Leader2* ptr, BaseObject owner) : base((ON_Annotation2*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnLeader2(ON_Leader2* ptr, bool handleDelete, BaseObject owner) : base((ON_Annotation2*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(ON_Leader2* cptr, ON_Leader2* ptr)
     {
       m_cptr = cptr; m_ptr = ptr; base.SetPointers(( ON_Annotation2*) cptr, ( ON_Annotation2* ) ptr);

@@ -29,6 +29,23 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnLinearDimension2 : OnAnnotation2, IOnLinearDimension2
   {
+    private protected unsafe OnLinearDimension2(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnLinearDimension2(ON_LinearDimension2* ptr, BaseObject owner) : base((ON_Annotation2*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnLinearDimension2(ON_LinearDimension2* ptr, bool handleDelete, BaseObject owner) : base((ON_Annotation2*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(ON_LinearDimension2* cptr, ON_LinearDimension2* ptr)
     {
       m_cptr = cptr; m_ptr = ptr; base.SetPointers(( ON_Annotation2*) cptr, ( ON_Annotation2* ) ptr);
@@ -59,7 +76,7 @@ namespace MIROZO.OpenNURBS
       return new OnLinearDimension2(rc, true, null);
     }
     
-    public override unsafe int StyleIndex() {
+    public unsafe int StyleIndex() {
       int rc = Module.ccv(m_cptr);
       return rc;
     }

@@ -7,6 +7,23 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnRadialDimension2 : OnAnnotation2, IOnRadialDimension2
   {
+    private protected unsafe OnRadialDimension2(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnRadialDimension2(ON_RadialDimension2* ptr, BaseObject owner) : base((ON_Annotation2*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnRadialDimension2(ON_RadialDimension2* ptr, bool handleDelete, BaseObject owner) : base((ON_Annotation2*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(ON_RadialDimension2* cptr, ON_RadialDimension2* ptr)
     {
       m_cptr = cptr; m_ptr = ptr; base.SetPointers(( ON_Annotation2*) cptr, ( ON_Annotation2* ) ptr);
@@ -63,7 +80,7 @@ namespace MIROZO.OpenNURBS
       return rc;
     }
     
-    public override unsafe int StyleIndex() {
+    public unsafe int StyleIndex() {
       int rc = Module.cdd(m_cptr);
       return rc;
     }

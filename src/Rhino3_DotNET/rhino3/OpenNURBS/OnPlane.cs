@@ -3,7 +3,7 @@ namespace MIROZO.OpenNURBS {
   using System.Linq;
   using System.Runtime.InteropServices;
 
-  public class OnPlane : BaseObject, IOnPlane, IDisposable {
+  public partial class OnPlane : BaseObject, IOnPlane, IDisposable {
     internal unsafe ON_Plane* m_ptr;
     internal unsafe ON_Plane* m_cptr;
     private protected bool m_bDoDelete;
@@ -38,7 +38,7 @@ namespace MIROZO.OpenNURBS {
 
       if( m_ptr!=null && m_bDoDelete ) {
         ON_Plane* nativeThis = m_ptr;
-        IOn.ON_Plane_delete(nativeThis);
+        ON_Plane_delete(nativeThis);
       }
 
       #endregion
@@ -59,7 +59,7 @@ namespace MIROZO.OpenNURBS {
       ON_Plane* cptr_arg0 = cs_arg0.m_cptr;
       cs_arg1 = (OnPlane)arg1;
       ON_Plane* cptr_arg1 = cs_arg1.m_cptr;
-      return ( IOn.ON_PlaneequalEq(cptr_arg0, cptr_arg1)!=0 );
+      return ( ON_PlaneequalEq(cptr_arg0, cptr_arg1)!=0 );
     }
 
     [System.Runtime.CompilerServices.SpecialName]
@@ -169,7 +169,7 @@ namespace MIROZO.OpenNURBS {
       ON_3dVector* cptr_arg1 = cs_arg1.m_cptr;
       bool rc;
       if (this.m_ptr == null) { throw new ConstException(nameof(OnPlane), nameof(CreateFromNormal)); }
-      rc = IOn.ON_PlaneCreateFromNormal(this.m_ptr, cptr_arg0, cptr_arg1)!=0;
+      rc = ON_PlaneCreateFromNormal(this.m_ptr, cptr_arg0, cptr_arg1)!=0;
       return rc;
     }
 
@@ -204,7 +204,7 @@ namespace MIROZO.OpenNURBS {
       ON_3dVector* cptr_arg2 = cs_arg2.m_cptr;
       bool rc;
       if (this.m_ptr == null) { throw new ConstException(nameof(OnPlane), nameof(CreateFromFrame)); }
-      rc = IOn.ON_PlaneCreateFromFrame(this.m_ptr, cptr_arg0, cptr_arg1, cptr_arg2)!=0;
+      rc = ON_PlaneCreateFromFrame(this.m_ptr, cptr_arg0, cptr_arg1, cptr_arg2)!=0;
       return rc;
     }
 
@@ -245,7 +245,7 @@ namespace MIROZO.OpenNURBS {
       ON_3dPoint* cptr_arg2 = cs_arg2.m_cptr;
       bool rc;
       if (this.m_ptr == null) { throw new ConstException(nameof(OnPlane), nameof(CreateFromPoints)); }
-      rc = IOn.ON_PlaneCreateFromPoints(this.m_ptr, cptr_arg0, cptr_arg1, cptr_arg2)!=0;
+      rc = ON_PlaneCreateFromPoints(this.m_ptr, cptr_arg0, cptr_arg1, cptr_arg2)!=0;
       return rc;
     }
 
@@ -254,7 +254,7 @@ namespace MIROZO.OpenNURBS {
     /// </returns>
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool IsValid() {
-      bool rc = IOn.ON_PlaneIsValid(m_cptr)!=0;
+      bool rc = ON_PlaneIsValid(m_cptr)!=0;
       return rc;
     }
 
@@ -266,7 +266,7 @@ namespace MIROZO.OpenNURBS {
     /// </returns>
     public virtual unsafe IOn3dPoint Origin() {
       On3dPoint rc = null;
-      ON_3dPoint* ptr = IOn.ON_PlaneOrigin(m_cptr);
+      ON_3dPoint* ptr = ON_PlaneOrigin(m_cptr);
       rc = new On3dPoint(ptr, this);
       rc.SetOwnerReference(this);
       return rc;
@@ -280,7 +280,7 @@ namespace MIROZO.OpenNURBS {
     /// </returns>
     public virtual unsafe IOn3dVector Xaxis() {
       On3dVector rc = null;
-      ON_3dVector* ptr = IOn.ON_PlaneXaxis(m_cptr);
+      ON_3dVector* ptr = ON_PlaneXaxis(m_cptr);
       rc = new On3dVector(ptr, this);
       rc.SetOwnerReference(this);
       return rc;
@@ -294,7 +294,7 @@ namespace MIROZO.OpenNURBS {
     /// </returns>
     public virtual unsafe IOn3dVector Yaxis() {
       On3dVector rc = null;
-      ON_3dVector* ptr = IOn.ON_PlaneYaxis(m_cptr);
+      ON_3dVector* ptr = ON_PlaneYaxis(m_cptr);
       rc = new On3dVector(ptr, this);
       rc.SetOwnerReference(this);
       return rc;
@@ -308,7 +308,7 @@ namespace MIROZO.OpenNURBS {
     /// </returns>
     public virtual unsafe IOn3dVector Normal() {
       On3dVector rc = null;
-      ON_3dVector* ptr = IOn.ON_PlaneNormal(m_cptr);
+      ON_3dVector* ptr = ON_PlaneNormal(m_cptr);
       rc = new On3dVector(ptr, this);
       rc.SetOwnerReference(this);
       return rc;
@@ -319,7 +319,7 @@ namespace MIROZO.OpenNURBS {
       cs_arg0 = (On3dPoint)origin;
       ON_3dPoint* cptr_arg0 = cs_arg0.m_cptr;
       if (this.m_ptr == null) { throw new ConstException(nameof(OnPlane), nameof(SetOrigin)); }
-      IOn.ON_PlaneOrigin(this.m_ptr, cptr_arg0);
+      ON_PlaneOrigin(this.m_ptr, cptr_arg0);
     }
 
     public virtual unsafe double DistanceTo(IOn3dPoint point) {
@@ -327,7 +327,7 @@ namespace MIROZO.OpenNURBS {
       cs_arg0 = (On3dPoint)point;
       double rc;
       ON_3dPoint* cptr_arg0 = cs_arg0.m_cptr;
-      rc = IOn.ON_PlaneDistance_Point(m_cptr, cptr_arg0);
+      rc = ON_PlaneDistance_Point(m_cptr, cptr_arg0);
       return rc;
     }
 
@@ -339,7 +339,7 @@ namespace MIROZO.OpenNURBS {
       cs_arg0 = (On4dPoint)point;
       double rc;
       ON_4dPoint* cptr_arg0 = cs_arg0.m_cptr;
-      rc = IOn.ON_PlaneEquationAt_4dPoint(m_cptr, cptr_arg0);
+      rc = ON_PlaneEquationAt_4dPoint(m_cptr, cptr_arg0);
       return rc;
     }
 
@@ -351,7 +351,7 @@ namespace MIROZO.OpenNURBS {
       cs_arg0 = (On3dPoint)point;
       double rc;
       ON_3dPoint* cptr_arg0 = cs_arg0.m_cptr;
-      rc = IOn.ON_PlaneEquationAt_3dPoint(m_cptr, cptr_arg0);
+      rc = ON_PlaneEquationAt_3dPoint(m_cptr, cptr_arg0);
       return rc;
     }
 
@@ -359,7 +359,7 @@ namespace MIROZO.OpenNURBS {
     public unsafe bool UpdateEquation() {
       bool rc;
       if (this.m_ptr == null) { throw new ConstException(nameof(OnPlane), nameof(UpdateEquation)); }
-      rc = IOn.ON_PlaneUpdateEquation(this.m_ptr)!=0;
+      rc = ON_PlaneUpdateEquation(this.m_ptr)!=0;
       return rc;
     }
 
@@ -373,7 +373,7 @@ namespace MIROZO.OpenNURBS {
       bool rc;
       ON_Xform* cptr_arg0 = cs_arg0.m_cptr;
       if (this.m_ptr == null) { throw new ConstException(nameof(OnPlane), nameof(Transform)); }
-      rc = IOn.ON_PlaneTransform(this.m_ptr, cptr_arg0)!=0;
+      rc = ON_PlaneTransform(this.m_ptr, cptr_arg0)!=0;
       return rc;
     }
 
@@ -384,7 +384,7 @@ namespace MIROZO.OpenNURBS {
     public unsafe bool SwapCoordinates(int i, int j) {
       bool rc;
       if (this.m_ptr == null) { throw new ConstException(nameof(OnPlane), nameof(SwapCoordinates)); }
-      rc = IOn.ON_PlaneSwapCoordinates(this.m_ptr, i, j)!=0;
+      rc = ON_PlaneSwapCoordinates(this.m_ptr, i, j)!=0;
       return rc;
     }
 
@@ -399,7 +399,7 @@ namespace MIROZO.OpenNURBS {
       ON_3dPoint* cptr_arg1 = cs_arg1.m_cptr;
       bool rc;
       if (this.m_ptr == null) { throw new ConstException(nameof(OnPlane), nameof(Rotate)); }
-      rc = IOn.ON_PlaneRotateAxisCenter(this.m_ptr, angle, cptr_arg0, cptr_arg1)!=0;
+      rc = ON_PlaneRotateAxisCenter(this.m_ptr, angle, cptr_arg0, cptr_arg1)!=0;
       return rc;
     }
 
@@ -414,7 +414,7 @@ namespace MIROZO.OpenNURBS {
       ON_3dPoint* cptr_arg2 = cs_arg2.m_cptr;
       bool rc;
       if (this.m_ptr == null) { throw new ConstException(nameof(OnPlane), nameof(Rotate)); }
-      rc = IOn.ON_PlaneRotateAxisCenter_02(this.m_ptr, sin_angle, cos_angle, cptr_arg0, cptr_arg2)!=0;
+      rc = ON_PlaneRotateAxisCenter_02(this.m_ptr, sin_angle, cos_angle, cptr_arg0, cptr_arg2)!=0;
       return rc;
     }
 
@@ -425,7 +425,7 @@ namespace MIROZO.OpenNURBS {
       ON_3dVector* cptr_arg0 = cs_arg0.m_cptr;
       bool rc;
       if (this.m_ptr == null) { throw new ConstException(nameof(OnPlane), nameof(Rotate)); }
-      rc = IOn.ON_PlaneRotateAxisCenter_03(this.m_ptr, angle, cptr_arg0)!=0;
+      rc = ON_PlaneRotateAxisCenter_03(this.m_ptr, angle, cptr_arg0)!=0;
       return rc;
     }
 
@@ -436,7 +436,7 @@ namespace MIROZO.OpenNURBS {
       ON_3dVector* cptr_arg0 = cs_arg0.m_cptr;
       bool rc;
       if (this.m_ptr == null) { throw new ConstException(nameof(OnPlane), nameof(Rotate)); }
-      rc = IOn.ON_PlaneRotateAxisCenter_04(this.m_ptr, sin_angle, cos_angle, cptr_arg0)!=0;
+      rc = ON_PlaneRotateAxisCenter_04(this.m_ptr, sin_angle, cos_angle, cptr_arg0)!=0;
       return rc;
     }
 
@@ -447,7 +447,7 @@ namespace MIROZO.OpenNURBS {
       bool rc;
       ON_3dVector* cptr_arg0 = cs_arg0.m_cptr;
       if (this.m_ptr == null) { throw new ConstException(nameof(OnPlane), nameof(Translate)); }
-      rc = IOn.ON_PlaneTranslate(this.m_ptr, cptr_arg0)!=0;
+      rc = ON_PlaneTranslate(this.m_ptr, cptr_arg0)!=0;
       return rc;
     }
 
@@ -461,7 +461,7 @@ namespace MIROZO.OpenNURBS {
     public unsafe bool Flip() {
       bool rc;
       if (this.m_ptr == null) { throw new ConstException(nameof(OnPlane), nameof(Flip)); }
-      rc = IOn.ON_PlaneFlip(this.m_ptr)!=0;
+      rc = ON_PlaneFlip(this.m_ptr)!=0;
       return rc;
     }
     #endregion

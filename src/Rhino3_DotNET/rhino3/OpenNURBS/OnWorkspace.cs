@@ -8,7 +8,7 @@ namespace MIROZO.OpenNURBS {
   /// deallocation of small temporary blocks of memory.  All memory is
   /// automatically returned to the heap when the ON_Workspace is destroyed.
   /// </summary>
-  public class OnWorkspace : BaseObject, IOnWorkspace, IDisposable {
+  public partial class OnWorkspace : BaseObject, IOnWorkspace, IDisposable {
     internal unsafe ON_Workspace* m_ptr;
     internal unsafe ON_Workspace* m_cptr;
     private protected bool m_bDoDelete;
@@ -43,7 +43,7 @@ namespace MIROZO.OpenNURBS {
 
       if( m_ptr!=null && m_bDoDelete ) {
         ON_Workspace* nativeThis = m_ptr;
-        IOn.ON_Workspace_delete(nativeThis);
+        ON_Workspace_delete(nativeThis);
       }
 
       #endregion
@@ -56,13 +56,13 @@ namespace MIROZO.OpenNURBS {
 
     public unsafe On3dPoint GetPointMemory(int count) {
       if (this.m_ptr == null) { throw new ConstException(nameof(OnWorkspace), nameof(GetPointMemory)); }
-      ON_3dPoint* rc = IOn.GetPointMemory(this.m_ptr, count);
+      ON_3dPoint* rc = GetPointMemory(this.m_ptr, count);
       return rc==null ? null : new On3dPoint(rc, true, null);
     }
 
     public unsafe On3dVector GetVectorMemory(int count) {
       if (this.m_ptr == null) { throw new ConstException(nameof(OnWorkspace), nameof(GetVectorMemory)); }
-      ON_3dVector* rc = IOn.GetVectorMemory(this.m_ptr, count);
+      ON_3dVector* rc = GetVectorMemory(this.m_ptr, count);
       return rc==null ? null : new On3dVector(rc, true, null);
     }
 
@@ -71,7 +71,7 @@ namespace MIROZO.OpenNURBS {
       ON_3dPoint* ptr_arg0 = null;
       if ((object)arg0 != null) { ptr_arg0 = arg0.m_ptr; }
       if (this.m_ptr == null) { throw new ConstException(nameof(OnWorkspace), nameof(GrowPointMemory)); }
-      rc = IOn.GrowPointMemory(this.m_ptr, ptr_arg0, arg1);
+      rc = GrowPointMemory(this.m_ptr, ptr_arg0, arg1);
       return rc==null ? null : new On3dPoint(rc, true, null);
     }
 
@@ -80,7 +80,7 @@ namespace MIROZO.OpenNURBS {
       ON_3dVector* ptr_arg0 = null;
       if ((object)arg0 != null) { ptr_arg0 = arg0.m_ptr; }
       if (this.m_ptr == null) { throw new ConstException(nameof(OnWorkspace), nameof(GrowVectorMemory)); }
-      rc = IOn.GrowVectorMemory(this.m_ptr, ptr_arg0, arg1);
+      rc = GrowVectorMemory(this.m_ptr, ptr_arg0, arg1);
       return rc==null ? null : new On3dVector(rc, true, null);
     }
 
@@ -97,7 +97,7 @@ namespace MIROZO.OpenNURBS {
       _iobuf* cptr_fileptr = null;
       if (fileptr != null) { cptr_fileptr = fileptr.m_ptr; }
       int rc;
-      rc = IOn.KeepFile(this.m_ptr, cptr_fileptr);
+      rc = KeepFile(this.m_ptr, cptr_fileptr);
       return rc;
     }
     #endregion

@@ -5,6 +5,25 @@ namespace MIROZO.OpenNURBS
     internal new unsafe ON_Arc* m_ptr;
     internal new unsafe ON_Arc* m_cptr;
     private protected bool m_bDoDelete;
+    private protected unsafe OnArc(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnArc(ON_Arc* ptr, BaseObject owner) : base((ON_Circle*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnArc(ON_Arc* ptr, bool handleDelete, BaseObject owner) : base((ON_Circle*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
 
     private protected unsafe void SetPointers(ON_Arc* cptr, ON_Arc* ptr)
     {

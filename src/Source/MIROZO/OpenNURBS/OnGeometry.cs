@@ -5,6 +5,25 @@ namespace MIROZO.OpenNURBS
     internal new unsafe ON_Geometry* m_ptr;
     internal new unsafe ON_Geometry* m_cptr;
     private protected new bool m_bDoDelete;
+    private protected unsafe OnGeometry(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnGeometry(ON_Geometry* ptr, BaseObject owner) : base((ON_Object*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnGeometry(ON_Geometry* ptr, bool handleDelete, BaseObject owner) : base((ON_Object*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
 
     private protected unsafe void SetPointers(ON_Geometry* cptr, ON_Geometry* ptr)
     {

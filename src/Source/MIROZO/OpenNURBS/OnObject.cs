@@ -106,6 +106,40 @@ namespace MIROZO.OpenNURBS
       return IsValid((OnTextLog)null);
     }
 
+    public virtual unsafe bool IsValid(OnTextLog text_log)
+    {
+      ON_TextLog* pLog = null;
+      if ((object)text_log != null)
+        pLog = text_log.m_ptr;
+      return Module.ON_Object_IsValid(m_cptr, pLog) != 0;
+    }
+
+    public virtual unsafe IOnClassId ClassId()
+    {
+      ON_ClassId* pId = Module.ON_Object_ClassId(m_cptr);
+      if (pId == null)
+        return null;
+      return new OnClassId(pId, (BaseObject)this);
+    }
+
+    public virtual unsafe OnObject DuplicateObject()
+    {
+      ON_Object* copy = Module.ON_Object_Duplicate(m_cptr);
+      if (copy == null)
+        return null;
+      return new OnObject(copy, true, (BaseObject)null);
+    }
+
+    public virtual unsafe uint SizeOf()
+    {
+      return Module.ON_Object_SizeOf(m_cptr);
+    }
+
+    public virtual unsafe IOn.object_type ObjectType()
+    {
+      return (IOn.object_type)Module.ON_Object_ObjectType(m_cptr);
+    }
+
     public unsafe bool AttachUserData(OnUserData pUserData)
     {
       ON_UserData* pData = null;

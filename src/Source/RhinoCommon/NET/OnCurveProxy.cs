@@ -10,6 +10,23 @@ namespace MIROZO{namespace OpenNURBS
 /// </summary>
 public unsafe partial class OnCurveProxy : OnCurve, IOnCurveProxy
 {
+private protected unsafe OnCurveProxy(ref SubClasser s) : base(ref s)
+{
+  SetPointers(null, null);
+}
+
+internal unsafe OnCurveProxy(ON_CurveProxy* ptr, BaseObject owner) : base((ON_Curve*)ptr, owner)
+{
+  SetPointers(ptr, null);
+  SetOwnerReference(owner);
+}
+
+internal unsafe OnCurveProxy(ON_CurveProxy* ptr, bool handleDelete, BaseObject owner) : base((ON_Curve*)ptr, handleDelete, owner)
+{
+  SetPointers(ptr, ptr);
+  SetOwnerReference(owner);
+}
+
 private protected void SetPointers(ON_CurveProxy* cptr, ON_CurveProxy* ptr)
 {
 m_cptr = cptr;

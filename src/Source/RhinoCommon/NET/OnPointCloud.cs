@@ -8,6 +8,23 @@ namespace MIROZO{namespace OpenNURBS
 /// </summary>
 public unsafe partial class OnPointCloud : OnGeometry, IOnPointCloud
 {
+private protected unsafe OnPointCloud(ref SubClasser s) : base(ref s)
+{
+  SetPointers(null, null);
+}
+
+internal unsafe OnPointCloud(ON_PointCloud* ptr, BaseObject owner) : base((ON_Geometry*)ptr, owner)
+{
+  SetPointers(ptr, null);
+  SetOwnerReference(owner);
+}
+
+internal unsafe OnPointCloud(ON_PointCloud* ptr, bool handleDelete, BaseObject owner) : base((ON_Geometry*)ptr, handleDelete, owner)
+{
+  SetPointers(ptr, ptr);
+  SetOwnerReference(owner);
+}
+
 private protected void SetPointers(ON_PointCloud* cptr, ON_PointCloud* ptr)
 {
 m_cptr = cptr;

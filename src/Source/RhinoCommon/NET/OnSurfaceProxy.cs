@@ -5,6 +5,23 @@ namespace MIROZO{namespace OpenNURBS
 {
 public unsafe partial class OnSurfaceProxy : OnSurface, IOnSurfaceProxy
 {
+private protected unsafe OnSurfaceProxy(ref SubClasser s) : base(ref s)
+{
+  SetPointers(null, null);
+}
+
+internal unsafe OnSurfaceProxy(ON_SurfaceProxy* ptr, BaseObject owner) : base((ON_Surface*)ptr, owner)
+{
+  SetPointers(ptr, null);
+  SetOwnerReference(owner);
+}
+
+internal unsafe OnSurfaceProxy(ON_SurfaceProxy* ptr, bool handleDelete, BaseObject owner) : base((ON_Surface*)ptr, handleDelete, owner)
+{
+  SetPointers(ptr, ptr);
+  SetOwnerReference(owner);
+}
+
 private protected void SetPointers(ON_SurfaceProxy* cptr, ON_SurfaceProxy* ptr)
 {
 m_cptr = cptr;

@@ -13,6 +13,25 @@ namespace MIROZO.OpenNURBS
     internal unsafe ON_BinaryFile* m_cptr = null;
     /// <summary>For internal use only. If true, this object is responsible for freeing the memory pointed to by m_ptr when disposed</summary>
     private protected bool m_bDoDelete = false;
+    private protected unsafe OnBinaryFile(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe OnBinaryFile(ON_BinaryFile* ptr, BaseObject owner) : base((ON_BinaryArchive*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe OnBinaryFile(ON_BinaryFile* ptr, bool handleDelete, BaseObject owner) : base((ON_BinaryArchive*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(ON_BinaryFile* cptr, ON_BinaryFile* ptr) { m_cptr = cptr; m_ptr = ptr; base.SetPointers((ON_BinaryArchive*) cptr, (ON_BinaryArchive*) ptr);}
     /// <summary>
     /// Call this function when you wish to change the current

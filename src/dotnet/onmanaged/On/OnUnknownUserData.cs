@@ -4,13 +4,30 @@ using MIROZO.OpenNURBS;
 namespace MIROZO.OpenNURBS {
 public partial class OnUnknownUserData : OnUserData , IOnUnknownUserData
 {
+  private protected unsafe OnUnknownUserData(ref SubClasser s) : base(ref s)
+  {
+    SetPointers(null, null);
+  }
+
+  internal unsafe OnUnknownUserData(ON_UnknownUserData* ptr, BaseObject owner) : base((ON_UserData*)ptr, owner)
+  {
+    SetPointers(ptr, null);
+    SetOwnerReference(owner);
+  }
+
+  internal unsafe OnUnknownUserData(ON_UnknownUserData* ptr, bool handleDelete, BaseObject owner) : base((ON_UserData*)ptr, handleDelete, owner)
+  {
+    SetPointers(ptr, ptr);
+    SetOwnerReference(owner);
+  }
+
   private protected unsafe void SetPointers(ON_UnknownUserData* cptr, ON_UnknownUserData* ptr)
   {
     m_cptr = cptr;
     m_ptr = ptr;
     base.SetPointers((ON_UserData*)cptr, (ON_UserData*)ptr);
   }
-  public override unsafe System.Guid m_unknownclass_uuid
+  public unsafe System.Guid m_unknownclass_uuid
   {
     get
     {
@@ -20,7 +37,7 @@ public partial class OnUnknownUserData : OnUserData , IOnUnknownUserData
       return rc;
     }
   }
-  public override unsafe Int32 m_sizeof_buffer
+  public unsafe Int32 m_sizeof_buffer
   {
     set
     {
@@ -34,7 +51,7 @@ public partial class OnUnknownUserData : OnUserData , IOnUnknownUserData
       return rc;
     }
   }
-  public override unsafe Int32 m_3dm_version
+  public unsafe Int32 m_3dm_version
   {
     set
     {
@@ -66,7 +83,7 @@ public partial class OnUnknownUserData : OnUserData , IOnUnknownUserData
       return ((null == new_ptr) ? null : new OnUnknownUserData(new_ptr, true, null));
   }        
   public override bool IsValid(){ return IsValid(null); }
-  public override unsafe OnUserData Convert()
+  public unsafe OnUserData Convert()
   {
     OnUserData rc;
     ON_UserData* rcp = OnUnsafeNative.OnUnknownUserData_Convert(m_cptr);

@@ -4,6 +4,23 @@ using MIROZO.OpenNURBS;
 namespace MIROZO.OpenNURBS {
 public partial class OnUserData : OnObject , IOnUserData
 {
+  private protected unsafe OnUserData(ref SubClasser s) : base(ref s)
+  {
+    SetPointers(null, null);
+  }
+
+  internal unsafe OnUserData(ON_UserData* ptr, BaseObject owner) : base((ON_Object*)ptr, owner)
+  {
+    SetPointers(ptr, null);
+    SetOwnerReference(owner);
+  }
+
+  internal unsafe OnUserData(ON_UserData* ptr, bool handleDelete, BaseObject owner) : base((ON_Object*)ptr, handleDelete, owner)
+  {
+    SetPointers(ptr, ptr);
+    SetOwnerReference(owner);
+  }
+
   private protected unsafe void SetPointers(ON_UserData* cptr, ON_UserData* ptr)
   {
     m_cptr = cptr;

@@ -5,7 +5,7 @@ namespace MIROZO.FeatureTools
 {
 #pragma warning disable 1591
 
-  public class MRhinoFeatureParameter : MIROZO.OpenNURBS.BaseObject, IRhinoFeatureParameter
+  public class MRhinoFeatureParameter : MIROZO.BaseObject, IRhinoFeatureParameter
   {
     internal unsafe CRhinoFeatureParameter* m_ptr;
     internal unsafe CRhinoFeatureParameter* m_cptr;
@@ -19,14 +19,14 @@ namespace MIROZO.FeatureTools
         m_cptr = cptr;
         m_ptr = ptr;
     }
-    internal unsafe MRhinoFeatureParameter(CRhinoFeatureParameter* ptr, MIROZO.OpenNURBS.BaseObject owner)
+    internal unsafe MRhinoFeatureParameter(CRhinoFeatureParameter* ptr, MIROZO.BaseObject owner)
     {
         m_bDoDelete = false;
         m_cptr = ptr;
         m_ptr = null;
         SetOwnerReference(owner);
     }
-    internal unsafe MRhinoFeatureParameter(CRhinoFeatureParameter* ptr, [MarshalAs(UnmanagedType.U1)]bool handleDelete, MIROZO.OpenNURBS.BaseObject owner)
+    internal unsafe MRhinoFeatureParameter(CRhinoFeatureParameter* ptr, [MarshalAs(UnmanagedType.U1)]bool handleDelete, MIROZO.BaseObject owner)
     {
         m_bDoDelete = handleDelete;
         m_ptr = ptr;
@@ -74,6 +74,23 @@ namespace MIROZO.FeatureTools
   {
     internal new unsafe CRhinoFeatureParameterTemplate* m_ptr;
     internal new unsafe CRhinoFeatureParameterTemplate* m_cptr;
+    private protected unsafe MRhinoFeatureParameterTemplate(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoFeatureParameterTemplate(CRhinoFeatureParameterTemplate* ptr, BaseObject owner) : base((CRhinoFeatureParameter*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoFeatureParameterTemplate(CRhinoFeatureParameterTemplate* ptr, bool handleDelete, BaseObject owner) : base((CRhinoFeatureParameter*)ptr, handleDelete, owner)
+    {
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     internal unsafe void SetPointers(CRhinoFeatureParameterTemplate* cptr, CRhinoFeatureParameterTemplate* ptr)
     {
       m_cptr = cptr;
@@ -85,7 +102,7 @@ namespace MIROZO.FeatureTools
           int rc = *(int*)((byte*)m_cptr + 12);
           return (IRhinoFeatureParameter.TYPE)rc;
         } set {
-          if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoFeatureParameterTemplate", "set_m_parameter_type");
+          if (null == m_ptr) throw new MIROZO.ConstException("MRhinoFeatureParameterTemplate", "set_m_parameter_type");
           *(int*)((byte*)m_ptr + 12) = (int)value;
         } }
     public virtual unsafe IRhinoFeatureParameterTemplate Next()
@@ -106,7 +123,7 @@ namespace MIROZO.FeatureTools
     #endregion
   }
 
-  public class MRhinoFeatureEditor : MIROZO.OpenNURBS.BaseObject, IRhinoFeatureEditor
+  public class MRhinoFeatureEditor : MIROZO.BaseObject, IRhinoFeatureEditor
   {
     internal unsafe CRhinoFeatureEditor* m_ptr;
     internal unsafe CRhinoFeatureEditor* m_cptr;
@@ -120,14 +137,14 @@ namespace MIROZO.FeatureTools
         m_cptr = cptr;
         m_ptr = ptr;
     }
-    internal unsafe MRhinoFeatureEditor(CRhinoFeatureEditor* ptr, MIROZO.OpenNURBS.BaseObject owner)
+    internal unsafe MRhinoFeatureEditor(CRhinoFeatureEditor* ptr, MIROZO.BaseObject owner)
     {
         m_bDoDelete = false;
         m_cptr = ptr;
         m_ptr = null;
         SetOwnerReference(owner);
     }
-    internal unsafe MRhinoFeatureEditor(CRhinoFeatureEditor* ptr, [MarshalAs(UnmanagedType.U1)]bool handleDelete, MIROZO.OpenNURBS.BaseObject owner)
+    internal unsafe MRhinoFeatureEditor(CRhinoFeatureEditor* ptr, [MarshalAs(UnmanagedType.U1)]bool handleDelete, MIROZO.BaseObject owner)
     {
         m_bDoDelete = handleDelete;
         m_ptr = ptr;
@@ -153,7 +170,7 @@ namespace MIROZO.FeatureTools
     #endregion
   }
 
-  public class MRhinoFeatureDefinition : MIROZO.OpenNURBS.BaseObject, IRhinoFeatureDefinition
+  public class MRhinoFeatureDefinition : MIROZO.BaseObject, IRhinoFeatureDefinition
   {
     internal unsafe CRhinoFeatureDefinition* m_ptr;
     internal unsafe CRhinoFeatureDefinition* m_cptr;
@@ -167,14 +184,14 @@ namespace MIROZO.FeatureTools
         m_cptr = cptr;
         m_ptr = ptr;
     }
-    internal unsafe MRhinoFeatureDefinition(CRhinoFeatureDefinition* ptr, MIROZO.OpenNURBS.BaseObject owner)
+    internal unsafe MRhinoFeatureDefinition(CRhinoFeatureDefinition* ptr, MIROZO.BaseObject owner)
     {
         m_bDoDelete = false;
         m_cptr = ptr;
         m_ptr = null;
         SetOwnerReference(owner);
     }
-    internal unsafe MRhinoFeatureDefinition(CRhinoFeatureDefinition* ptr, [MarshalAs(UnmanagedType.U1)]bool handleDelete, MIROZO.OpenNURBS.BaseObject owner)
+    internal unsafe MRhinoFeatureDefinition(CRhinoFeatureDefinition* ptr, [MarshalAs(UnmanagedType.U1)]bool handleDelete, MIROZO.BaseObject owner)
     {
         m_bDoDelete = handleDelete;
         m_ptr = ptr;
@@ -218,7 +235,7 @@ namespace MIROZO.FeatureTools
     {
         CRhinoCommand* cmd_ptr = null;
         if (cmd != null) cmd_ptr = cmd.m_ptr;
-        if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoFeatureDefinition", "AddFeatureInstance");
+        if (null == m_ptr) throw new MIROZO.ConstException("MRhinoFeatureDefinition", "AddFeatureInstance");
         CRhinoFeatureInstance* rc = RhinoFeatureDefinitionFunctions._RhinoFeatureDefinitionAddFeatureInstance(m_ptr, cmd_ptr);
       MRhinoFeatureInstance rr;
         if (rc == null)
@@ -232,7 +249,7 @@ namespace MIROZO.FeatureTools
     {
         CRhinoFeatureInstance* finst_ptr = null;
         if (finst != null) finst_ptr = finst.m_ptr;
-        if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoFeatureDefinition", "DeleteFeatureInstance");
+        if (null == m_ptr) throw new MIROZO.ConstException("MRhinoFeatureDefinition", "DeleteFeatureInstance");
         bool rc = RhinoFeatureDefinitionFunctions._RhinoFeatureDefinitionDeleteFeatureInstance(m_ptr, finst_ptr);
         return rc;
     }
@@ -258,7 +275,7 @@ namespace MIROZO.FeatureTools
     #endregion
   }
 
-  public class MRhinoFeatureInstance : MIROZO.OpenNURBS.BaseObject, IRhinoFeatureInstance
+  public class MRhinoFeatureInstance : MIROZO.BaseObject, IRhinoFeatureInstance
   {
     internal unsafe CRhinoFeatureInstance* m_ptr;
     internal unsafe CRhinoFeatureInstance* m_cptr;
@@ -272,14 +289,14 @@ namespace MIROZO.FeatureTools
         m_cptr = cptr;
         m_ptr = ptr;
     }
-    internal unsafe MRhinoFeatureInstance(CRhinoFeatureInstance* ptr, MIROZO.OpenNURBS.BaseObject owner)
+    internal unsafe MRhinoFeatureInstance(CRhinoFeatureInstance* ptr, MIROZO.BaseObject owner)
     {
         m_bDoDelete = false;
         m_cptr = ptr;
         m_ptr = null;
         SetOwnerReference(owner);
     }
-    internal unsafe MRhinoFeatureInstance(CRhinoFeatureInstance* ptr, [MarshalAs(UnmanagedType.U1)]bool handleDelete, MIROZO.OpenNURBS.BaseObject owner)
+    internal unsafe MRhinoFeatureInstance(CRhinoFeatureInstance* ptr, [MarshalAs(UnmanagedType.U1)]bool handleDelete, MIROZO.BaseObject owner)
     {
         m_bDoDelete = handleDelete;
         m_ptr = ptr;
@@ -332,7 +349,7 @@ namespace MIROZO.FeatureTools
 
   }
 
-  public partial class MRhinoFeatureTools : MIROZO.OpenNURBS.BaseObject, IRhinoFeatureTools
+  public partial class MRhinoFeatureTools : MIROZO.BaseObject, IRhinoFeatureTools
   {
     internal unsafe CRhinoFeatureTools* m_ptr;
     internal unsafe CRhinoFeatureTools* m_cptr;
@@ -346,14 +363,14 @@ namespace MIROZO.FeatureTools
         m_cptr = cptr;
         m_ptr = ptr;
     }
-    internal unsafe MRhinoFeatureTools(CRhinoFeatureTools* ptr, MIROZO.OpenNURBS.BaseObject owner)
+    internal unsafe MRhinoFeatureTools(CRhinoFeatureTools* ptr, MIROZO.BaseObject owner)
     {
         m_bDoDelete = false;
         m_cptr = ptr;
         m_ptr = null;
         SetOwnerReference(owner);
     }
-    internal unsafe MRhinoFeatureTools(CRhinoFeatureTools* ptr, [MarshalAs(UnmanagedType.U1)]bool handleDelete, MIROZO.OpenNURBS.BaseObject owner)
+    internal unsafe MRhinoFeatureTools(CRhinoFeatureTools* ptr, [MarshalAs(UnmanagedType.U1)]bool handleDelete, MIROZO.BaseObject owner)
     {
         m_bDoDelete = handleDelete;
         m_ptr = ptr;
@@ -384,7 +401,7 @@ namespace MIROZO.FeatureTools
         if ((object)curve != null) curve_ptr = curve.m_ptr;
         CRhinoFeatureInstance* feature_instance_ptr = null;
         if (feature_instance != null) feature_instance_ptr = feature_instance.m_ptr;
-        if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoFeatureTools", "AddFeatureObject");
+        if (null == m_ptr) throw new MIROZO.ConstException("MRhinoFeatureTools", "AddFeatureObject");
         CRhinoCurveObject* rc = RhinoFeatureToolsFunctions._RhinoFeatureToolsAddFeatureObject(m_ptr, curve_ptr, feature_instance_ptr);
       MIROZO.Rhino.MRhinoCurveObject rr;
         if (rc == null)
@@ -399,7 +416,7 @@ namespace MIROZO.FeatureTools
         if ((object)mesh != null) mesh_ptr = mesh.m_ptr;
         CRhinoFeatureInstance* feature_instance_ptr = null;
         if (feature_instance != null) feature_instance_ptr = feature_instance.m_ptr;
-        if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoFeatureTools", "AddFeatureObject");
+        if (null == m_ptr) throw new MIROZO.ConstException("MRhinoFeatureTools", "AddFeatureObject");
         CRhinoMeshObject* rc = RhinoFeatureToolsFunctions._RhinoFeatureToolsAddFeatureObject(m_ptr,
           mesh_ptr, feature_instance_ptr);
       MIROZO.Rhino.MRhinoMeshObject rr;
@@ -415,7 +432,7 @@ namespace MIROZO.FeatureTools
         if ((object)surface != null) surface_ptr = surface.m_ptr;
         CRhinoFeatureInstance* feature_instance_ptr = null;
         if (feature_instance != null) feature_instance_ptr = feature_instance.m_ptr;
-        if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoFeatureTools", "AddFeatureObject");
+        if (null == m_ptr) throw new MIROZO.ConstException("MRhinoFeatureTools", "AddFeatureObject");
         CRhinoBrepObject* rc = RhinoFeatureToolsFunctions._RhinoFeatureToolsAddFeatureObject(m_ptr, surface_ptr, feature_instance_ptr);
       MIROZO.Rhino.MRhinoBrepObject rr;
         if (rc == null)
@@ -430,7 +447,7 @@ namespace MIROZO.FeatureTools
         if ((object)brep != null) brep_ptr = brep.m_ptr;
         CRhinoFeatureInstance* feature_instance_ptr = null;
         if (feature_instance != null) feature_instance_ptr = feature_instance.m_ptr;
-        if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoFeatureTools", "AddFeatureObject");
+        if (null == m_ptr) throw new MIROZO.ConstException("MRhinoFeatureTools", "AddFeatureObject");
         CRhinoBrepObject* rc = RhinoFeatureToolsFunctions._RhinoFeatureToolsAddFeatureObject(m_ptr, brep_ptr, feature_instance_ptr);
       MIROZO.Rhino.MRhinoBrepObject rr;
         if (rc == null)
@@ -477,7 +494,7 @@ namespace MIROZO.FeatureTools
         if (fdef != null) fdef_ptr = fdef.m_ptr;
         CRhinoFeatureEditor* feditor_ptr = null;
         if (feditor != null) feditor_ptr = feditor.m_ptr;
-        if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoFeatureTools", "RegisterFeatureEditor");
+        if (null == m_ptr) throw new MIROZO.ConstException("MRhinoFeatureTools", "RegisterFeatureEditor");
         CRhinoFeatureEditor* rc = RhinoFeatureToolsFunctions._RhinoFeatureToolsRegisterFeatureEditor(m_ptr, fdef_ptr, feditor_ptr);
       MRhinoFeatureEditor rr;
         if (rc == null)
@@ -496,7 +513,7 @@ namespace MIROZO.FeatureTools
     public unsafe bool Read(MIROZO.OpenNURBS.OnBinaryArchive archive)
     {
         ON_BinaryArchive* archive_ptr = archive.m_ptr;
-        if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoFeatureTools", "Read");
+        if (null == m_ptr) throw new MIROZO.ConstException("MRhinoFeatureTools", "Read");
         bool rc = RhinoFeatureToolsFunctions._RhinoFeatureToolsRead(m_ptr, archive_ptr);
         return rc;
     }
@@ -512,6 +529,23 @@ namespace MIROZO.FeatureTools
   {
     internal unsafe CRhinoGetFeatureObject* m_ptr;
     internal unsafe CRhinoGetFeatureObject* m_cptr;
+    private protected unsafe MRhinoGetFeatureObject(ref SubClasser s) : base(ref s)
+    {
+        SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoGetFeatureObject(CRhinoGetFeatureObject* ptr, BaseObject owner) : base((MIROZO.Rhino.CRhinoGetObject*)ptr, owner)
+    {
+        SetPointers(ptr, null);
+        SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoGetFeatureObject(CRhinoGetFeatureObject* ptr, bool handleDelete, BaseObject owner) : base((MIROZO.Rhino.CRhinoGetObject*)ptr, handleDelete, owner)
+    {
+        SetPointers(ptr, ptr);
+        SetOwnerReference(owner);
+    }
+
     private protected unsafe void SetPointers(CRhinoGetFeatureObject* cptr, CRhinoGetFeatureObject* ptr)
     {
         m_cptr = cptr;
@@ -520,14 +554,14 @@ namespace MIROZO.FeatureTools
     }
     public virtual unsafe Guid m_feature_definition_id
     { get {
-          if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoGetFeatureObject", "get_m_feature_definition_id");
+          if (null == m_ptr) throw new MIROZO.ConstException("MRhinoGetFeatureObject", "get_m_feature_definition_id");
           Guid rcc;
           rcc = new Guid((uint)(*(int*)((byte*)m_ptr + 360)), *(ushort*)((byte*)m_ptr + 364), *(ushort*)((byte*)m_ptr + 366), *(byte*)((byte*)m_ptr + 368), *(byte*)((byte*)m_ptr + 369), *(byte*)((byte*)m_ptr + 370), *(byte*)((byte*)m_ptr + 371), *(byte*)((byte*)m_ptr + 372), *(byte*)((byte*)m_ptr + 373), *(byte*)((byte*)m_ptr + 374), *(byte*)((byte*)m_ptr + 375));
           return rcc;
         } }
     public virtual unsafe Guid m_feature_instance_id
     { get {
-          if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoGetFeatureObject", "get_m_feature_instance_id");
+          if (null == m_ptr) throw new MIROZO.ConstException("MRhinoGetFeatureObject", "get_m_feature_instance_id");
           Guid rcc;
           rcc = new Guid(
               *(uint*)((byte*)m_ptr + 376),
@@ -545,7 +579,7 @@ namespace MIROZO.FeatureTools
         } }
     public virtual unsafe Guid m_feature_mark_id
     { get {
-          if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoGetFeatureObject", "get_m_feature_mark_id");
+          if (null == m_ptr) throw new MIROZO.ConstException("MRhinoGetFeatureObject", "get_m_feature_mark_id");
           Guid rcc;
           rcc = new Guid((uint)(*(int*)((byte*)m_ptr + 392)), *(ushort*)((byte*)m_ptr + 396), *(ushort*)((byte*)m_ptr + 398), *(byte*)((byte*)m_ptr + 400), *(byte*)((byte*)m_ptr + 401), *(byte*)((byte*)m_ptr + 402), *(byte*)((byte*)m_ptr + 403), *(byte*)((byte*)m_ptr + 404), *(byte*)((byte*)m_ptr + 405), *(byte*)((byte*)m_ptr + 406), *(byte*)((byte*)m_ptr + 407));
           return rcc;
@@ -559,7 +593,7 @@ namespace MIROZO.FeatureTools
     {
         MIROZO.Rhino.CRhinoHistory* history_ptr = null;
         if (history != null) history_ptr = history.m_ptr;
-        if (null == m_ptr) throw new MIROZO.OpenNURBS.ConstException("MRhinoGetFeatureObject", "GetFeature");
+        if (null == m_ptr) throw new MIROZO.ConstException("MRhinoGetFeatureObject", "GetFeature");
         int rc = RhinoGetFeatureObjectFunctions._RhinoGetFeatureObjectGetFeature(m_ptr, history_ptr);
         return (MIROZO.Rhino.IRhinoGet.result)rc;
     }

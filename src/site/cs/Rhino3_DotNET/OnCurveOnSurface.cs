@@ -2,6 +2,23 @@ namespace MIROZO.OpenNURBS
 {
 public partial class OnCurveOnSurface : OnCurve, IOnCurveOnSurface
 {
+  private protected unsafe OnCurveOnSurface(ref SubClasser s) : base(ref s)
+  {
+    SetPointers(null, null);
+  }
+
+  internal unsafe OnCurveOnSurface(ON_CurveOnSurface* ptr, BaseObject owner) : base((ON_Curve*)ptr, owner)
+  {
+    SetPointers(ptr, null);
+    SetOwnerReference(owner);
+  }
+
+  internal unsafe OnCurveOnSurface(ON_CurveOnSurface* ptr, bool handleDelete, BaseObject owner) : base((ON_Curve*)ptr, handleDelete, owner)
+  {
+    SetPointers(ptr, ptr);
+    SetOwnerReference(owner);
+  }
+
   #region Non-library
   unsafe private protected void SetPointers(ON_CurveOnSurface* cptr, ON_CurveOnSurface* ptr)
   {

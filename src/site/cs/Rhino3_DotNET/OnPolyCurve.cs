@@ -2,6 +2,23 @@ namespace MIROZO.OpenNURBS
 {
 public partial class OnPolyCurve : OnCurve, IOnPolyCurve
 {
+  private protected unsafe OnPolyCurve(ref SubClasser s) : base(ref s)
+  {
+    SetPointers(null, null);
+  }
+
+  internal unsafe OnPolyCurve(ON_PolyCurve* ptr, BaseObject owner) : base((ON_Curve*)ptr, owner)
+  {
+    SetPointers(ptr, null);
+    SetOwnerReference(owner);
+  }
+
+  internal unsafe OnPolyCurve(ON_PolyCurve* ptr, bool handleDelete, BaseObject owner) : base((ON_Curve*)ptr, handleDelete, owner)
+  {
+    SetPointers(ptr, ptr);
+    SetOwnerReference(owner);
+  }
+
   #region Non-library
   unsafe private protected void SetPointers(ON_PolyCurve* cptr, ON_PolyCurve* ptr)
   {

@@ -11,12 +11,26 @@ namespace MIROZO.OpenNURBS
 	Remarks:
 		An edge connects two vertices, given by m_vi[0] and m_vi[1].
 	*/
-	public interface IOnBrepEdge : IOnCurveProxy
-	{
-	}
 	
 	public class OnBrepEdge : OnCurveProxy, IOnBrepEdge
 	{
+		private protected unsafe OnBrepEdge(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnBrepEdge(ON_BrepEdge* ptr, BaseObject owner) : base((ON_CurveProxy*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnBrepEdge(ON_BrepEdge* ptr, bool handleDelete, BaseObject owner) : base((ON_CurveProxy*)ptr, handleDelete, owner)
+		{
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		internal new unsafe void SetPointers(ON_BrepEdge* cptr, ON_BrepEdge* ptr)
 		{
 			m_cptr = cptr;
@@ -24,7 +38,7 @@ namespace MIROZO.OpenNURBS
 			base.SetPointers((ON_CurveProxy*)cptr, (ON_CurveProxy*)ptr);
 		}
 
-		public override unsafe int m_edge_user_i
+		public unsafe int m_edge_user_i
 		{
 			get
 			{
@@ -41,7 +55,7 @@ namespace MIROZO.OpenNURBS
 
 		}
 
-		public override unsafe int m_edge_index
+		public unsafe int m_edge_index
 		{
 			get
 			{
@@ -58,7 +72,7 @@ namespace MIROZO.OpenNURBS
 
 		}
 
-		public override unsafe int m_c3i
+		public unsafe int m_c3i
 		{
 			get
 			{
@@ -82,8 +96,9 @@ namespace MIROZO.OpenNURBS
 	
 	    // m_c3i = index of the 3d curve used by this edge.
 	
+		int IOnBrepEdge.this[int i] { get { return get_m_vi(i); } }
 		[System.Runtime.CompilerServices.SpecialName]
-		public override unsafe int get_m_vi(int i)
+		public unsafe int get_m_vi(int i)
 		{
 			if( i < 0 || i >= 2)
 				throw new IndexOutOfRangeException();
@@ -112,7 +127,7 @@ namespace MIROZO.OpenNURBS
 			}
 		}
 
-		public override unsafe double m_tolerance
+		public unsafe double m_tolerance
 		{
 			get
 			{
@@ -171,7 +186,7 @@ namespace MIROZO.OpenNURBS
 			return new OnBrepEdge(retval,true,null);
 		}
 		
-		public override unsafe OnBrepTrim Trim(int eti)
+		public unsafe OnBrepTrim Trim(int eti)
 		{
 			ON_BrepTrim* retval = Module.csv(m_cptr,eti);
 			if( retval == null )
@@ -179,7 +194,7 @@ namespace MIROZO.OpenNURBS
 			return new OnBrepTrim(retval,true,null);
 		}
 		
-		public override unsafe int TrimCount()
+		public unsafe int TrimCount()
 		{
 			int retval = Module.csw(m_cptr);
 			return retval;
@@ -192,25 +207,25 @@ namespace MIROZO.OpenNURBS
 		}
 		
 		[return:MarshalAs(UnmanagedType.U1)]
-		public override bool IsSmoothManifoldEdge()
+		public bool IsSmoothManifoldEdge()
 		{
 			return IsSmoothManifoldEdge(0.017453292519943295);
 		}
 		
 		[return:MarshalAs(UnmanagedType.U1)]
-		public override unsafe bool IsSmoothManifoldEdge(double angle_tolerance)
+		public unsafe bool IsSmoothManifoldEdge(double angle_tolerance)
 		{
 			bool retval = Module.csx(m_cptr,angle_tolerance);
 			return retval;
 		}
 		
-		public override unsafe int EdgeCurveIndexOf()
+		public unsafe int EdgeCurveIndexOf()
 		{
 			int retval = Module.csy(m_cptr);
 			return retval;
 		}
 
-		public override unsafe IOnCurve EdgeCurveOf()
+		public unsafe IOnCurve EdgeCurveOf()
 		{
 			ON_Curve* retval = Module.csz(m_cptr);
 			if( retval == null )

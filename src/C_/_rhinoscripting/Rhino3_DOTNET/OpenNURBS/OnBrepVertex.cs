@@ -9,12 +9,26 @@ namespace MIROZO.OpenNURBS
 		Class that manages the topological geometry of a brep vertex. This contains an array
 		of brep edges that begin or end at this vertex. 
 	*/
-	public interface IOnBrepVertex : IOnPoint
-	{
-	}
 	
 	public class OnBrepVertex : OnPoint, IOnBrepVertex
 	{
+		private protected unsafe OnBrepVertex(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnBrepVertex(ON_BrepVertex* ptr, BaseObject owner) : base((ON_Point*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnBrepVertex(ON_BrepVertex* ptr, bool handleDelete, BaseObject owner) : base((ON_Point*)ptr, handleDelete, owner)
+		{
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		internal new unsafe void SetPointers(ON_BrepVertex* cptr, ON_BrepVertex* ptr)
 		{
 			m_cptr = cptr;
@@ -22,7 +36,7 @@ namespace MIROZO.OpenNURBS
 			base.SetPointers((ON_Point*)cptr, (ON_Point*)ptr);
 		}
 
-		public override unsafe int m_vertex_user_i
+		public unsafe int m_vertex_user_i
 		{
 			get
 			{
@@ -39,7 +53,7 @@ namespace MIROZO.OpenNURBS
 
 		}
 
-		public override unsafe int m_vertex_index
+		public unsafe int m_vertex_index
 		{
 			get
 			{
@@ -73,7 +87,7 @@ namespace MIROZO.OpenNURBS
 			}
 		}
 
-		public override unsafe double m_tolerance
+		public unsafe double m_tolerance
 		{
 			get
 			{
@@ -151,13 +165,13 @@ namespace MIROZO.OpenNURBS
 			return retval;
 		}
 		
-		public override unsafe double Tolerance()
+		public unsafe double Tolerance()
 		{
 			double retval = Module.csn(m_cptr);
 			return retval;
 		}
 		
-		public override unsafe int EdgeCount()
+		public unsafe int EdgeCount()
 		{
 			int retval = Module.cso(m_cptr);
 			return retval;

@@ -11,15 +11,26 @@ namespace MIROZO.OpenNURBS
 	  profile_start+path_start, profile_start+path_end, profile_end+path_start,
 	  and profile_end+path_end.
     */
-	public interface IOnSumSurface : IOnSurface
-	{
-		IOnCurve this[int i] { get; }
-		IOn3dVector m_basepoint { get; }
-		IOnBoundingBox m_bbox { get; }
-	}
 	
 	public class OnSumSurface: OnSurface, IOnSumSurface
 	{
+		private protected unsafe OnSumSurface(ref SubClasser s) : base(ref s)
+		{
+			SetPointers(null, null);
+		}
+
+		internal unsafe OnSumSurface(ON_SumSurface* ptr, BaseObject owner) : base((ON_Surface*)ptr, owner)
+		{
+			SetPointers(ptr, null);
+			SetOwnerReference(owner);
+		}
+
+		internal unsafe OnSumSurface(ON_SumSurface* ptr, bool handleDelete, BaseObject owner) : base((ON_Surface*)ptr, handleDelete, owner)
+		{
+			SetPointers(ptr, ptr);
+			SetOwnerReference(owner);
+		}
+
 		internal new unsafe void SetPointers(ON_SumSurface* cptr, ON_SumSurface* ptr)
 		{
 			m_cptr = cptr;

@@ -9,6 +9,25 @@ namespace MIROZO.Rhino
     internal CRhinoAnnotationObject* m_ptr;
     internal CRhinoAnnotationObject* m_cptr;
     internal bool m_bDoDelete;
+    private protected unsafe MRhinoAnnotationObject(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoAnnotationObject(CRhinoAnnotationObject* ptr, BaseObject owner) : base((CRhinoObject*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoAnnotationObject(CRhinoAnnotationObject* ptr, bool handleDelete, BaseObject owner) : base((CRhinoObject*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     #region BaseObject protected methods
     new internal void SetPointers(CRhinoAnnotationObject* cptr, CRhinoAnnotationObject* ptr)
     {
@@ -43,7 +62,7 @@ namespace MIROZO.Rhino
     public MRhinoAnnotationObject Duplicate()
     {
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoAnnotationObject","Duplicate");
+        throw new MIROZO.ConstException("MRhinoAnnotationObject","Duplicate");
       CRhinoAnnotationObject* pp = Const.All.eyf(m_ptr);
       if (pp == (void*)0) return null;
       return new MRhinoAnnotationObject(pp,true,null);
@@ -60,7 +79,7 @@ namespace MIROZO.Rhino
     {
       int p_type = (int)type;
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoAnnotationObject","SetType");
+        throw new MIROZO.ConstException("MRhinoAnnotationObject","SetType");
       Const.All.eyh(m_ptr,p_type);
       return;
     }
@@ -77,7 +96,7 @@ namespace MIROZO.Rhino
       p_plane=(MIROZO.OpenNURBS.OnPlane)plane;
       ON_Plane* p_planem_ptr = (ON_Plane*)p_plane.m_cptr;
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoAnnotationObject","SetPlane");
+        throw new MIROZO.ConstException("MRhinoAnnotationObject","SetPlane");
       Const.All.eyj(m_ptr,p_planem_ptr);
       return;
     }
@@ -88,7 +107,7 @@ namespace MIROZO.Rhino
       p_point=(MIROZO.OpenNURBS.On2dPoint)point;
       ON_2dPoint* p_pointm_ptr = (ON_2dPoint*)p_point.m_cptr;
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoAnnotationObject","SetPoint");
+        throw new MIROZO.ConstException("MRhinoAnnotationObject","SetPoint");
       Const.All.eyk(m_ptr,index,p_pointm_ptr);
       return;
     }
@@ -109,7 +128,7 @@ namespace MIROZO.Rhino
     public void SetPointCount(int count)
     {
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoAnnotationObject","SetPointCount");
+        throw new MIROZO.ConstException("MRhinoAnnotationObject","SetPointCount");
       Const.All.eyo(m_ptr,count);
       return;
     }
@@ -150,7 +169,7 @@ namespace MIROZO.Rhino
     {
       int p_displaymode = (int)displaymode;
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoAnnotationObject","SetTextDisplayMode");
+        throw new MIROZO.ConstException("MRhinoAnnotationObject","SetTextDisplayMode");
       Const.All.eyv(m_ptr,p_displaymode);
       return;
     }
@@ -178,7 +197,7 @@ namespace MIROZO.Rhino
     public void DestroyBoundingBox()
     {
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoAnnotationObject","DestroyBoundingBox");
+        throw new MIROZO.ConstException("MRhinoAnnotationObject","DestroyBoundingBox");
       Const.All.eyz(m_ptr);
       return;
     }
@@ -186,7 +205,7 @@ namespace MIROZO.Rhino
     public void InvalidateRegen()
     {
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoAnnotationObject","InvalidateRegen");
+        throw new MIROZO.ConstException("MRhinoAnnotationObject","InvalidateRegen");
       Const.All.eza(m_ptr);
       return;
     }
@@ -205,7 +224,7 @@ namespace MIROZO.Rhino
       p_settings=(MIROZO.OpenNURBS.On3dmAnnotationSettings)settings;
       ON_3dmAnnotationSettings* p_settingsm_ptr = (ON_3dmAnnotationSettings*)p_settings.m_cptr;
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoAnnotationObject","MatchDimStyleIndex");
+        throw new MIROZO.ConstException("MRhinoAnnotationObject","MatchDimStyleIndex");
       rc = Const.All.ezc(m_ptr,p_settingsm_ptr);
       return rc;
     }

@@ -8,6 +8,25 @@ namespace MIROZO.Rhino
     new internal CRhinoAnnotationText* m_ptr;
     new internal CRhinoAnnotationText* m_cptr;
     new internal bool m_bDoDelete;
+    private protected unsafe MRhinoAnnotationText(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoAnnotationText(CRhinoAnnotationText* ptr, BaseObject owner) : base((CRhinoAnnotationObject*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoAnnotationText(CRhinoAnnotationText* ptr, bool handleDelete, BaseObject owner) : base((CRhinoAnnotationObject*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     #region BaseObject protected methods
     new internal void SetPointers(CRhinoAnnotationText* cptr, CRhinoAnnotationText* ptr)
     {
@@ -42,7 +61,7 @@ namespace MIROZO.Rhino
     new public MRhinoAnnotationText Duplicate()
     {
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoAnnotationText","Duplicate");
+        throw new MIROZO.ConstException("MRhinoAnnotationText","Duplicate");
       CRhinoAnnotationText* pp = Const.All.eze(m_ptr);
       if (pp == (void*)0) return null;
       return new MRhinoAnnotationText(pp,true,null);
@@ -51,7 +70,7 @@ namespace MIROZO.Rhino
     public void SetFontIndex(int index)
     {
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoAnnotationText","SetFontIndex");
+        throw new MIROZO.ConstException("MRhinoAnnotationText","SetFontIndex");
       Const.All.ezf(m_ptr,index);
       return;
     }
@@ -66,7 +85,7 @@ namespace MIROZO.Rhino
     public void SetTextHeight(double height)
     {
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoAnnotationText","SetTextHeight");
+        throw new MIROZO.ConstException("MRhinoAnnotationText","SetTextHeight");
       Const.All.ezh(m_ptr,height);
       return;
     }
@@ -83,11 +102,11 @@ namespace MIROZO.Rhino
       p_point=(MIROZO.OpenNURBS.On3dPoint)point;
       ON_3dPoint* p_pointm_ptr = (ON_3dPoint*)p_point.m_cptr;
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoAnnotationText","SetPoint");
+        throw new MIROZO.ConstException("MRhinoAnnotationText","SetPoint");
       Const.All.ezk(m_ptr,p_pointm_ptr);
       return;
     }
-    public override MIROZO.OpenNURBS.IOn3dPoint Point()
+    public MIROZO.OpenNURBS.IOn3dPoint Point()
     {
       ON_3dPoint* pp = Const.All.ezl(m_cptr);
       MIROZO.OpenNURBS.On3dPoint p=new MIROZO.OpenNURBS.On3dPoint(pp,this);

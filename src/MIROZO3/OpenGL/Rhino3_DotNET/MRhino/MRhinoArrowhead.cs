@@ -65,7 +65,7 @@ namespace MIROZO.Rhino
       p_pt=(MIROZO.OpenNURBS.On2dPoint)pt;
       ON_2dPoint* p_ptm_ptr = (ON_2dPoint*)p_pt.m_cptr;
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoArrowhead","SetPoint");
+        throw new MIROZO.ConstException("MRhinoArrowhead","SetPoint");
       Const.All.exi(m_ptr,p_ptm_ptr);
       return;
     }
@@ -75,7 +75,7 @@ namespace MIROZO.Rhino
       p_dir=(MIROZO.OpenNURBS.On2dVector)dir;
       ON_2dVector* p_dirm_ptr = (ON_2dVector*)p_dir.m_cptr;
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoArrowhead","SetDirection");
+        throw new MIROZO.ConstException("MRhinoArrowhead","SetDirection");
       Const.All.exk(m_ptr,p_dirm_ptr);
       return;
     }
@@ -95,7 +95,7 @@ namespace MIROZO.Rhino
         p_pParent = (CRhinoAnnotationObject*)pParent.m_ptr;
       }
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoArrowhead","SetParent");
+        throw new MIROZO.ConstException("MRhinoArrowhead","SetParent");
       Const.All.exn(m_ptr,p_pParent);
       return;
     }

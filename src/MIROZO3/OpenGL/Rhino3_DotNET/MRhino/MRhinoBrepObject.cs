@@ -8,6 +8,25 @@ namespace MIROZO.Rhino
     internal CRhinoBrepObject* m_ptr;
     internal CRhinoBrepObject* m_cptr;
     internal bool m_bDoDelete;
+    private protected unsafe MRhinoBrepObject(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoBrepObject(CRhinoBrepObject* ptr, BaseObject owner) : base((CRhinoObject*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoBrepObject(CRhinoBrepObject* ptr, bool handleDelete, BaseObject owner) : base((CRhinoObject*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     #region BaseObject protected methods
     new internal void SetPointers(CRhinoBrepObject* cptr, CRhinoBrepObject* ptr)
     {
@@ -42,7 +61,7 @@ namespace MIROZO.Rhino
     public MRhinoBrepObject Duplicate()
     {
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoBrepObject","Duplicate");
+        throw new MIROZO.ConstException("MRhinoBrepObject","Duplicate");
       CRhinoBrepObject* pp = Const.All.fmw(m_ptr);
       if (pp == (void*)0) return null;
       return new MRhinoBrepObject(pp,true,null);
@@ -56,7 +75,7 @@ namespace MIROZO.Rhino
         p_brep = brep.m_ptr;
       }
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoBrepObject","SetBrep");
+        throw new MIROZO.ConstException("MRhinoBrepObject","SetBrep");
       Const.All.fmx(m_ptr,p_brep);
       if (brep != null)
         brep.ReleaseOwnership();

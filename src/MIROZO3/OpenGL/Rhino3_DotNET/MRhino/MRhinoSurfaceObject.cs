@@ -6,6 +6,25 @@ namespace MIROZO.Rhino
     new internal CRhinoSurfaceObject* m_ptr;
     new internal CRhinoSurfaceObject* m_cptr;
     new internal bool m_bDoDelete;
+    private protected unsafe MRhinoSurfaceObject(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoSurfaceObject(CRhinoSurfaceObject* ptr, BaseObject owner) : base((CRhinoBrepObject*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoSurfaceObject(CRhinoSurfaceObject* ptr, bool handleDelete, BaseObject owner) : base((CRhinoBrepObject*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     #region BaseObject protected methods
     new internal void SetPointers(CRhinoSurfaceObject* cptr, CRhinoSurfaceObject* ptr)
     {
@@ -40,7 +59,7 @@ namespace MIROZO.Rhino
     new public MRhinoSurfaceObject Duplicate()
     {
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoSurfaceObject","Duplicate");
+        throw new MIROZO.ConstException("MRhinoSurfaceObject","Duplicate");
       CRhinoSurfaceObject* pp = Const.All.fnb(m_ptr);
       if (pp == (void*)0) return null;
       return new MRhinoSurfaceObject(pp,true,null);
@@ -53,7 +72,7 @@ namespace MIROZO.Rhino
         p_surface = (ON_Surface*)arg0.m_ptr;
       }
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoSurfaceObject","SetSurface");
+        throw new MIROZO.ConstException("MRhinoSurfaceObject","SetSurface");
       Const.All.fnc(m_ptr,p_surface);
       if (arg0 != null)
         arg0.ReleaseOwnership();

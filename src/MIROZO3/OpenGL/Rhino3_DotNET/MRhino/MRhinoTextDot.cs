@@ -8,6 +8,25 @@ namespace MIROZO.Rhino
     internal CRhinoTextDot* m_ptr;
     internal CRhinoTextDot* m_cptr;
     internal bool m_bDoDelete;
+    private protected unsafe MRhinoTextDot(ref SubClasser s) : base(ref s)
+    {
+      SetPointers(null, null);
+    }
+
+    internal unsafe MRhinoTextDot(CRhinoTextDot* ptr, BaseObject owner) : base((CRhinoObject*)ptr, owner)
+    {
+      SetPointers(ptr, null);
+      m_bDoDelete = false;
+      SetOwnerReference(owner);
+    }
+
+    internal unsafe MRhinoTextDot(CRhinoTextDot* ptr, bool handleDelete, BaseObject owner) : base((CRhinoObject*)ptr, handleDelete, owner)
+    {
+      m_bDoDelete = handleDelete;
+      SetPointers(ptr, ptr);
+      SetOwnerReference(owner);
+    }
+
     #region BaseObject protected methods
     new internal void SetPointers(CRhinoTextDot* cptr, CRhinoTextDot* ptr)
     {
@@ -42,7 +61,7 @@ namespace MIROZO.Rhino
     public MRhinoTextDot Duplicate()
     {
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoTextDot","Duplicate");
+        throw new MIROZO.ConstException("MRhinoTextDot","Duplicate");
       CRhinoTextDot* pp = Const.All.exs(m_ptr);
       if (pp == (void*)0) return null;
       return new MRhinoTextDot(pp,true,null);
@@ -55,7 +74,7 @@ namespace MIROZO.Rhino
         p_pDot = (ON_TextDot*)pDot.m_ptr;
       }
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoTextDot","SetDot");
+        throw new MIROZO.ConstException("MRhinoTextDot","SetDot");
       Const.All.exu(m_ptr,p_pDot);
       if (pDot != null)
         pDot.ReleaseOwnership();
@@ -67,7 +86,7 @@ namespace MIROZO.Rhino
       p_point=(MIROZO.OpenNURBS.On3dPoint)point;
       ON_3dPoint* p_pointm_ptr = (ON_3dPoint*)p_point.m_cptr;
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoTextDot","SetPoint");
+        throw new MIROZO.ConstException("MRhinoTextDot","SetPoint");
       Const.All.exv(m_ptr,p_pointm_ptr);
       return;
     }
@@ -87,7 +106,7 @@ namespace MIROZO.Rhino
     public void SetTextHeight(int height)
     {
       if (m_ptr == null)
-        throw new MIROZO.OpenNURBS.ConstException("MRhinoTextDot","SetTextHeight");
+        throw new MIROZO.ConstException("MRhinoTextDot","SetTextHeight");
       Const.All.eyb(m_ptr,height);
       return;
     }

@@ -44,7 +44,7 @@ namespace MIROZO.Rhino
     //   It does not test the contents of the underlying classes.
     // 
     [CLSCompliant(false)]
-    unsafe static public bool operator == (IRhinoAdvDisplaySettings arg0, IRhinoAdvDisplaySettings other)
+    unsafe static public bool operator == (MRhinoAdvDisplaySettings arg0, IRhinoAdvDisplaySettings other)
     {
       MRhinoAdvDisplaySettings _other=null, _arg0=null;
       if (((object)arg0 == null) && ((object)other == null))
@@ -56,7 +56,7 @@ namespace MIROZO.Rhino
     }
 
     [CLSCompliant(false)]
-    static public bool operator != (IRhinoAdvDisplaySettings arg0, IRhinoAdvDisplaySettings other) { return !(arg0 == other); }
+    static public bool operator != (MRhinoAdvDisplaySettings arg0, IRhinoAdvDisplaySettings other) { return !(arg0 == other); }
 
 
 
@@ -367,7 +367,7 @@ namespace MIROZO.Rhino
     //   It does not test the contents of the underlying classes.
     // 
     [CLSCompliant(false)]
-    unsafe static public bool operator == (IRhinoOpenGLSettings arg0, IRhinoOpenGLSettings other)
+    unsafe static public bool operator == (MRhinoOpenGLSettings arg0, IRhinoOpenGLSettings other)
     {
       MRhinoOpenGLSettings _other=null, _arg0=null;
       if (((object)arg0 == null) && ((object)other == null))
@@ -379,7 +379,7 @@ namespace MIROZO.Rhino
     }
 
     [CLSCompliant(false)]
-    static public bool operator != (IRhinoOpenGLSettings arg0, IRhinoOpenGLSettings other) { return !(arg0 == other); }
+    static public bool operator != (MRhinoOpenGLSettings arg0, IRhinoOpenGLSettings other) { return !(arg0 == other); }
 
 
 

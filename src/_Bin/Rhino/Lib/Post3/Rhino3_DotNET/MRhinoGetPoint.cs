@@ -7,6 +7,25 @@ namespace MIROZO.Rhino {
                 internal unsafe CRhinoGetPoint* m_ptr;
                 internal unsafe CRhinoGetPoint* m_cptr;
                 private protected bool ins;
+                private protected unsafe MRhinoGetPoint(ref SubClasser s) : base(ref s)
+                {
+                        SetPointers(null, null);
+                }
+
+                internal unsafe MRhinoGetPoint(CRhinoGetPoint* ptr, BaseObject owner) : base((CRhinoGet*)ptr, owner)
+                {
+                        SetPointers(ptr, null);
+                        ins = false;
+                        SetOwnerReference(owner);
+                }
+
+                internal unsafe MRhinoGetPoint(CRhinoGetPoint* ptr, bool handleDelete, BaseObject owner) : base((CRhinoGet*)ptr, handleDelete, owner)
+                {
+                        ins = handleDelete;
+                        SetPointers(ptr, ptr);
+                        SetOwnerReference(owner);
+                }
+
 
                 private protected unsafe void SetPointers(CRhinoGetPoint* cptr, CRhinoGetPoint* ptr)
                 {

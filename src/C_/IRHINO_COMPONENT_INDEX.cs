@@ -1,0 +1,7 @@
+namespace MIROZO.Rhino
+{
+  public interface IRHINO_COMPONENT_INDEX
+  {
+    int index { get; }
+  }
+}

@@ -1,0 +1,6 @@
+namespace MIROZO.FeatureTools
+{
+	public interface IRhinoFeatureEditor
+	{
+	}
+}

@@ -1,0 +1,45 @@
+// Native entry points that MIROZO.FeatureTools.RhinoFeatureToolsFunctions calls, bound to the host library.
+namespace MIROZO.FeatureTools
+{
+  using System;
+  using System.Runtime.InteropServices;
+
+  internal static unsafe partial class RhinoFeatureToolsFunctions
+  {
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoFeatureTools* _RhinoFeatureTools();
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Brep* _RhinoFeatureToolsAddBrepFeature(CRhinoFeatureTools* m_cptr, ON_Geometry* m_cptr1, ON_Geometry* m_cptr2, CRhinoFeatureInstance* feature_instance_ptr, int boolean_operation, double tolerance);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoCurveObject* _RhinoFeatureToolsAddFeatureObject(CRhinoFeatureTools* m_ptr, ON_Curve* curve_ptr, CRhinoFeatureInstance* feature_instance_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoMeshObject* _RhinoFeatureToolsAddFeatureObject(CRhinoFeatureTools* m_ptr, ON_Mesh* mesh_ptr, CRhinoFeatureInstance* feature_instance_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoBrepObject* _RhinoFeatureToolsAddFeatureObject(CRhinoFeatureTools* m_ptr, ON_Surface* surface_ptr, CRhinoFeatureInstance* feature_instance_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoBrepObject* _RhinoFeatureToolsAddFeatureObject(CRhinoFeatureTools* m_ptr, ON_Brep* brep_ptr, CRhinoFeatureInstance* feature_instance_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool _RhinoFeatureToolsAudit(CRhinoFeatureTools* m_cptr, ON_TextLog* text_log_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool _RhinoFeatureToolsRead(CRhinoFeatureTools* m_ptr, ON_BinaryArchive* archive_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoFeatureEditor* _RhinoFeatureToolsRegisterFeatureEditor(CRhinoFeatureTools* m_ptr, CRhinoFeatureDefinition* fdef_ptr, CRhinoFeatureEditor* feditor_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int _RhinoFeatureToolsVersion();
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool _RhinoFeatureToolsWrite(CRhinoFeatureTools* m_cptr, ON_BinaryArchive* m_ptr);
+  }
+}

@@ -1,0 +1,12 @@
+// Native entry points that MIROZO.FeatureTools.RhinoGetFeatureObjectFunctions calls, bound to the host library.
+namespace MIROZO.FeatureTools
+{
+  using System;
+  using System.Runtime.InteropServices;
+
+  internal static unsafe partial class RhinoGetFeatureObjectFunctions
+  {
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int _RhinoGetFeatureObjectGetFeature(CRhinoGetFeatureObject* m_ptr, MIROZO.Rhino.CRhinoHistory* history_ptr);
+  }
+}

@@ -1,0 +1,15 @@
+// Native entry points that MIROZO.OpenNURBS.On3dmGoo calls, bound to the host library.
+namespace MIROZO.OpenNURBS
+{
+  using System;
+  using System.Runtime.InteropServices;
+
+  unsafe partial class On3dmGoo
+  {
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_3dmGoo_Delete(ON_3dmGoo* m_ptr, uint arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_3dmGoo_Dump(ON_3dmGoo* m_cptr, ON_TextLog* a0);
+  }
+}

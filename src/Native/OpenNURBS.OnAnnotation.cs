@@ -1,0 +1,87 @@
+// Native entry points that MIROZO.OpenNURBS.OnAnnotation calls, bound to the host library.
+namespace MIROZO.OpenNURBS
+{
+  using System;
+  using System.Runtime.InteropServices;
+
+  unsafe partial class OnAnnotation
+  {
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dmAnnotationSettings* ON_Annotation_AnnotationSettings();
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Annotation* ON_Annotation_Cast(ON_Object* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Annotation* ON_Annotation_ConstCast(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Annotation_Create(ON_Geometry* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_wString* ON_Annotation_DefaultText(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Annotation_Destroy(ON_Geometry* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Annotation* ON_Annotation_Duplicate(ON_Geometry* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Annotation_EmergencyDestroy(ON_Geometry* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Annotation_GeWCStoECSXform(ON_Geometry* m_cptr, ON_Xform* xform_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Annotation_GetECStoWCSXform(ON_Geometry* m_cptr, ON_Xform* xform_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Annotation_IsDimension(ON_Geometry* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Annotation_IsLeader(ON_Geometry* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Annotation_IsText(ON_Geometry* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Annotation_PointCount(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_2dPointArray* ON_Annotation_Points(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Annotation_SetAnnotationSettings(ON_3dmAnnotationSettings* arg0_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Annotation_SetPlane(ON_Geometry* m_ptr, ON_Plane* n_plane_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Annotation_SetPoint(ON_Geometry* m_ptr, int idx, in ON_3dPoint n_point_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Annotation_SetPoints(ON_Geometry* m_ptr, ON_2dPointArray* n_points_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Annotation_SetTextDisplayMode(ON_Geometry* m_ptr, int n_mode);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Annotation_SetType(ON_Geometry* m_ptr, int n_type);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Annotation_SetUserPositionedText(ON_Geometry* m_ptr, int arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Annotation_TextDisplayMode(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Annotation_Type(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Annotation_UserPositionedText(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_wString* ON_Annotation_UserText(ON_Geometry* m_cptr);
+  }
+}

@@ -1,0 +1,18 @@
+// Native entry points that MIROZO.OpenNURBS.OnAnnotationTextDot calls, bound to the host library.
+namespace MIROZO.OpenNURBS
+{
+  using System;
+  using System.Runtime.InteropServices;
+
+  unsafe partial class OnAnnotationTextDot
+  {
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_AnnotationTextDot* ON_AnnotationTextDot_Duplicate(ON_Geometry* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_AnnotationTextDot* cast_ptr(ON_Object* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_AnnotationTextDot* iptr_cast(ON_Object* m_cptr);
+  }
+}

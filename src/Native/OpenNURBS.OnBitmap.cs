@@ -1,0 +1,18 @@
+// Native entry points that MIROZO.OpenNURBS.OnBitmap calls, bound to the host library.
+namespace MIROZO.OpenNURBS
+{
+  using System;
+  using System.Runtime.InteropServices;
+
+  unsafe partial class OnBitmap
+  {
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Bitmap* ON_Bitmap_Duplicate(ON_Object* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Bitmap* cast_ptr(ON_Object* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Bitmap* iptr_cast(ON_Object* m_cptr);
+  }
+}

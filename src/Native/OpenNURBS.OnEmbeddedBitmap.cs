@@ -1,0 +1,27 @@
+// Native entry points that MIROZO.OpenNURBS.OnEmbeddedBitmap calls, bound to the host library.
+namespace MIROZO.OpenNURBS
+{
+  using System;
+  using System.Runtime.InteropServices;
+
+  unsafe partial class OnEmbeddedBitmap
+  {
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_EmbeddedBitmap_Create(ON_Object* m_ptr, int sizeof_buffer);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_EmbeddedBitmap_Destroy(ON_Object* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_EmbeddedBitmap* ON_EmbeddedBitmap_Duplicate(ON_Object* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_EmbeddedBitmap_EmergencyDestroy(ON_Object* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_EmbeddedBitmap* cast_ptr(ON_Object* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_EmbeddedBitmap* iptr_cast(ON_Object* m_cptr);
+  }
+}

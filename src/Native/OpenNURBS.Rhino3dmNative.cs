@@ -1,0 +1,159 @@
+// Native entry points that MIROZO.OpenNURBS.Rhino3dmNative calls, bound to the host library.
+namespace MIROZO.OpenNURBS
+{
+  using System;
+  using System.Runtime.InteropServices;
+
+  internal static unsafe partial class Rhino3dmNative
+  {
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_4dPointArray_ctor(ON_4dPointArray* arg0, ON_4dPointArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_BezierCurveArray_Append(ON_BezierCurveArray* m_ptr, ON_BezierCurve* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BezierCurve* ON_BezierCurveArray_AppendNew(ON_BezierCurveArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BezierCurve* ON_BezierCurveArray_At(ON_BezierCurveArray* m_ptr, int index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BezierCurve* ON_BezierCurveArray_AtConst(ON_BezierCurveArray* m_cptr, int index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_BezierCurveArray_Capacity(ON_BezierCurveArray* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_BezierCurveArray_Count(ON_BezierCurveArray* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_BezierCurveArray_Destroy(ON_BezierCurveArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_BezierCurveArray_EmergencyDestroy(ON_BezierCurveArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_BezierCurveArray_Empty(ON_BezierCurveArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BezierCurve* ON_BezierCurveArray_First(ON_BezierCurveArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BezierCurve* ON_BezierCurveArray_FirstConst(ON_BezierCurveArray* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_BezierCurveArray_Insert(ON_BezierCurveArray* m_ptr, int index, ON_BezierCurve* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BezierCurve* ON_BezierCurveArray_Last(ON_BezierCurveArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BezierCurve* ON_BezierCurveArray_LastConst(ON_BezierCurveArray* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_BezierCurveArray_Remove(ON_BezierCurveArray* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_BezierCurveArray_Remove_2")]
+    internal static extern void ON_BezierCurveArray_Remove(ON_BezierCurveArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_BezierCurveArray_Reserve(ON_BezierCurveArray* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_BezierCurveArray_Reverse(ON_BezierCurveArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_BezierCurveArray_SetCapacity(ON_BezierCurveArray* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_BezierCurveArray_SetCount(ON_BezierCurveArray* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_BezierCurveArray_Shrink(ON_BezierCurveArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern uint ON_BezierCurveArray_SizeOfArray(ON_BezierCurveArray* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_BezierCurveArray_Swap(ON_BezierCurveArray* m_ptr, int arg0, int arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_BezierCurveArray_Zero(ON_BezierCurveArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_PolynomialCurve_Create(ON_PolynomialCurve* m_ptr, int dim, int arg2, int order);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_PolynomialCurve_Destroy(ON_PolynomialCurve* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Sphere_Create(ON_Sphere* m_ptr, ON_3dPoint* m_cptr, double radius);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Sphere_Diameter(ON_Sphere* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Sphere_GetNurbForm(ON_Sphere* m_cptr, ON_Surface* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Sphere_IsValid(ON_Sphere* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Sphere_Radius(ON_Sphere* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_RevSurface* ON_Sphere_RevSurfaceForm(ON_Sphere* m_cptr, ON_RevSurface* argsrf);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Sphere_Rotate(ON_Sphere* m_ptr, double angle_radians, ON_3dVector* m_cptr, ON_3dPoint* m_cptr3);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Sphere_Rotate_2")]
+    internal static extern int ON_Sphere_Rotate(ON_Sphere* m_ptr, double sin_angle, double cos_angle, ON_3dVector* m_cptr, ON_3dPoint* m_cptr4);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Sphere_Rotate_3")]
+    internal static extern int ON_Sphere_Rotate(ON_Sphere* m_ptr, double angle_radians, ON_3dVector* m_cptr);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Sphere_Rotate_4")]
+    internal static extern int ON_Sphere_Rotate(ON_Sphere* m_ptr, double sin_angle, double cos_angle, ON_3dVector* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Sphere_Translate(ON_Sphere* m_ptr, ON_3dVector* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Torus_Create(ON_Torus* m_ptr, ON_Circle* m_cptr, double minor__radius);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Torus_Create_2")]
+    internal static extern int ON_Torus_Create(ON_Torus* m_ptr, ON_Plane* m_cptr, double major__radius, double minor__radius);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Torus_GetNurbForm(ON_Torus* m_cptr, ON_Surface* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Torus_IsValid(ON_Torus* m_cptr, ON_TextLog* argtext_log);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Torus_MajorRadius(ON_Torus* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Torus_MinorRadius(ON_Torus* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_RevSurface* ON_Torus_RevSurfaceForm(ON_Torus* m_cptr, ON_RevSurface* argsrf);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Torus_Rotate(ON_Torus* m_ptr, double angle_radians, ON_3dVector* m_cptr, ON_3dPoint* m_cptr3);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Torus_Rotate_2")]
+    internal static extern int ON_Torus_Rotate(ON_Torus* m_ptr, double sin_angle, double cos_angle, ON_3dVector* m_cptr, ON_3dPoint* m_cptr4);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Torus_Rotate_3")]
+    internal static extern int ON_Torus_Rotate(ON_Torus* m_ptr, double angle_radians, ON_3dVector* m_cptr);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Torus_Rotate_4")]
+    internal static extern int ON_Torus_Rotate(ON_Torus* m_ptr, double sin_angle, double cos_angle, ON_3dVector* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Torus_Translate(ON_Torus* m_ptr, ON_3dVector* m_cptr);
+  }
+}

@@ -1,0 +1,2038 @@
+// Native entry points that MIROZO.OpenNURBS.UnsafeNativeMethods calls, bound to the host library.
+namespace MIROZO.OpenNURBS
+{
+  using System;
+  using System.Runtime.InteropServices;
+
+  internal static unsafe partial class UnsafeNativeMethods
+  {
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ArrayOnColor_Append(ap* m_ptr, ON_Color* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* ArrayOnColor_AppendNew(ap* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* ArrayOnColor_At(ap* m_ptr, int index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* ArrayOnColor_AtConst(ap* m_cptr, int index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ArrayOnColor_Capacity(ap* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ArrayOnColor_Count(ap* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ArrayOnColor_Destroy(ap* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ArrayOnColor_EmergencyDestroy(ap* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ArrayOnColor_Empty(ap* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* ArrayOnColor_First(ap* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* ArrayOnColor_FirstConst(ap* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ArrayOnColor_Insert(ap* m_ptr, int index, ON_Color* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* ArrayOnColor_Last(ap* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* ArrayOnColor_LastConst(ap* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ArrayOnColor_MemSet(ap* m_ptr, byte arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ArrayOnColor_Remove(ap* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ArrayOnColor_Reserve(ap* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ArrayOnColor_Reverse(ap* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ArrayOnColor_SetCapacity(ap* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ArrayOnColor_SetCount(ap* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ArrayOnColor_Shrink(ap* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern uint ArrayOnColor_SizeOfArray(ap* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ArrayOnColor_Swap(ap* m_ptr, int arg0, int arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ArrayOnColor_Zero(ap* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void Arrayshort_Append(an* m_ptr, short* arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern short* Arrayshort_At(an* m_ptr, int index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int Arrayshort_Capacity(an* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int Arrayshort_Count(an* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void Arrayshort_Destroy(an* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void Arrayshort_EmergencyDestroy(an* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void Arrayshort_Empty(an* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern short* Arrayshort_First(an* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void Arrayshort_Insert(an* m_ptr, int index, short* arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern short* Arrayshort_Last(an* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void Arrayshort_MemSet(an* m_ptr, byte arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void Arrayshort_Remove(an* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void Arrayshort_Reserve(an* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void Arrayshort_Reverse(an* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void Arrayshort_SetCapacity(an* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void Arrayshort_SetCount(an* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void Arrayshort_Shrink(an* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern uint Arrayshort_SizeOfArray(an* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void Arrayshort_Swap(an* m_ptr, int arg0, int arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void Arrayshort_Zero(an* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Material* Const_Dynamic_Cast_OnMaterial(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Viewport* Const_Dynamic_Cast_OnViewport(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Material* Dynamic_Cast_OnMaterial(ON_Object* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Viewport* Dynamic_Cast_OnViewport(ON_Object* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_2fPoint_DistanceTo(ON_2fPoint* m_cptr, ON_2fPoint* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_2fPoint_MaximumCoordinate(ON_2fPoint* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_2fPoint_MaximumCoordinateIndex(ON_2fPoint* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern float ON_2fPoint_Multiply(ON_2fPoint* m_cptr, ON_4fPoint* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern float ON_2fPoint_Multiply(ON_2fPoint* m_cptr, ON_2fVector* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern float ON_2fPoint_Multiply(ON_2fPoint* m_cptr, ON_2fPoint* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_2fPoint_Operator_GreaterThan(ON_2fPoint* m_cptr, ON_2fPoint* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_2fPoint_Operator_GreaterThanOrEqual(ON_2fPoint* m_cptr, ON_2fPoint* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_2fPoint_Operator_Less(ON_2fPoint* m_cptr, ON_2fPoint* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_2fPoint_Operator_Less_Equal(ON_2fPoint* m_cptr, ON_2fPoint* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_2fPoint_Set(ON_2fPoint* m_ptr, float arg0, float arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_2fPoint_Transform(ON_2fPoint* m_ptr, ON_Xform* px);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_2fPoint_Zero(ON_2fPoint* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_2fPoint_delete(ON_2fPoint* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_2fPoint_op_equal(ON_2fPoint* m_cptr, ON_2fPoint* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_2fVector_Equality_explicit(ON_2fVector* arg0_ptr, ON_2fVector* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_2fVector_GreaterThanOrEqual_explicit(ON_2fVector* arg0_ptr, ON_2fVector* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_2fVector_GreaterThan_explicit(ON_2fVector* arg0_ptr, ON_2fVector* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_2fVector_IsTiny(ON_2fVector* m_cptr, double tolerance);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_2fVector_IsZero(ON_2fVector* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_2fVector_Length(ON_2fVector* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_2fVector_LengthSquared(ON_2fVector* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_2fVector_LessThanOrEqual_explicit(ON_2fVector* arg0_ptr, ON_2fVector* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_2fVector_LessThan_explicit(ON_2fVector* arg0_ptr, ON_2fVector* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_2fVector_MaximumCoordinate(ON_2fVector* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_2fVector_MaximumCoordinateIndex(ON_2fVector* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern float ON_2fVector_Multiply_explicit(ON_2fVector* arg0_ptr, ON_4fPoint* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_2fVector_Multiply_explicit2(ON_2fVector* arg0_ptr, ON_2dVector* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern float ON_2fVector_Multiply_explicit3(ON_2fVector* arg0_ptr, ON_2fPoint* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern float ON_2fVector_Multiply_explicit4(ON_2fVector* arg0_ptr, ON_2fVector* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_2fVector_PerpendicularTo(ON_2fVector* m_ptr, ON_2fPoint* pt0_ptr, ON_2fPoint* pt1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_2fVector_PerpendicularTo2(ON_2fVector* m_ptr, ON_2fVector* vec_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_2fVector_Reverse(ON_2fVector* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_2fVector_Set(ON_2fVector* m_ptr, float arg1, float arg2);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_2fVector* ON_2fVector_UnitVector(int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_2fVector_Unitize(ON_2fVector* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_2fVector_Zero(ON_2fVector* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_2fVector_delete(ON_2fVector* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_3dmRenderSettings_Default(ON_3dmRenderSettings* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_3dmRenderSettings_Delete(ON_3dmRenderSettings* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_3dmRenderSettings_Read(ON_3dmRenderSettings* m_ptr, ON_BinaryArchive* ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_3dmRenderSettings_Write(ON_3dmRenderSettings* m_cptr, ON_BinaryArchive* ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_3dmView_Default(ON_3dmView* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_3dmView_Delete(ON_3dmView* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_3dmView_Read(ON_3dmView* m_ptr, ON_BinaryArchive* ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_3dmView_Write(ON_3dmView* m_cptr, ON_BinaryArchive* ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_3fPoint_DistanceTo(ON_3fPoint* m_cptr, ON_3fPoint* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_3fPoint_MaximumCoordinate(ON_3fPoint* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_3fPoint_MaximumCoordinateIndex(ON_3fPoint* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern float ON_3fPoint_Multiply(ON_3fPoint* m_cptr, ON_4fPoint* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern float ON_3fPoint_Multiply(ON_3fPoint* m_cptr, ON_3fVector* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern float ON_3fPoint_Multiply(ON_3fPoint* m_cptr, ON_3fPoint* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_3fPoint_Operator_GreaterThan(ON_3fPoint* m_cptr, ON_3fPoint* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_3fPoint_Operator_GreaterThanOrEqual(ON_3fPoint* m_cptr, ON_3fPoint* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_3fPoint_Operator_Less(ON_3fPoint* m_cptr, ON_3fPoint* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_3fPoint_Operator_Less_Equal(ON_3fPoint* m_cptr, ON_3fPoint* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_3fPoint_Set(ON_3fPoint* m_ptr, float arg1, float arg2, float arg3);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_3fPoint_Transform(ON_3fPoint* m_ptr, ON_Xform* px);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_3fPoint_Zero(ON_3fPoint* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_3fPoint_delete(ON_3fPoint* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_3fPoint_op_equal(ON_3fPoint* m_cptr, ON_3fPoint* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_3fVector_Equality_explicit(ON_3fVector* arg0_ptr, ON_3fVector* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_3fVector_GreaterThanOrEqual_explicit(ON_3fVector* arg0_ptr, ON_3fVector* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_3fVector_GreaterThan_explicit(ON_3fVector* arg0_ptr, ON_3fVector* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_3fVector_IsTiny(ON_3fVector* m_cptr, double tolerance);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_3fVector_IsZero(ON_3fVector* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_3fVector_Length(ON_3fVector* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_3fVector_LengthSquared(ON_3fVector* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_3fVector_LessThanOrEqual_explicit(ON_3fVector* arg0_ptr, ON_3fVector* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_3fVector_LessThan_explicit(ON_3fVector* arg0_ptr, ON_3fVector* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_3fVector_MaximumCoordinate(ON_3fVector* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_3fVector_MaximumCoordinateIndex(ON_3fVector* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern float ON_3fVector_Multiply_explicit(ON_3fVector* arg0_ptr, ON_4fPoint* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_3fVector_Multiply_explicit2(ON_3fVector* arg0_ptr, ON_3dVector* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern float ON_3fVector_Multiply_explicit3(ON_3fVector* arg0_ptr, ON_3fPoint* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern float ON_3fVector_Multiply_explicit4(ON_3fVector* arg0_ptr, ON_3fVector* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_3fVector_Reverse(ON_3fVector* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_3fVector_Set(ON_3fVector* m_ptr, float arg1, float arg2, float arg3);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3fVector* ON_3fVector_UnitVector(int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_3fVector_Unitize(ON_3fVector* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_3fVector_Zero(ON_3fVector* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_3fVector_delete(ON_3fVector* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_4fPoint_MaximumCoordinate(ON_4fPoint* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_4fPoint_MaximumCoordinateIndex(ON_4fPoint* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern float ON_4fPoint_Multiply(ON_4fPoint* m_cptr, ON_4fPoint* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_4fPoint_Normalize(ON_4fPoint* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_4fPoint_Set(ON_4fPoint* m_ptr, float arg1, float arg2, float arg3, float arg4);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_4fPoint_Transform(ON_4fPoint* m_ptr, ON_Xform* px);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_4fPoint_Zero(ON_4fPoint* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_4fPoint_delete(ON_4fPoint* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_4fPoint_op_equal(ON_4fPoint* m_cptr, ON_4fPoint* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* ON_Circle_Center(ON_Circle* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Circle_Circumference(ON_Circle* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Circle_Create(ON_Circle* m_ptr, ON_3dPoint* p1, ON_3dVector* p2, ON_3dPoint* p3);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Circle_Create(ON_Circle* m_ptr, ON_2dPoint* p1, ON_2dVector* p2, ON_2dPoint* p3);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Circle_Create(ON_Circle* m_ptr, ON_3dPoint* p1, ON_3dPoint* p2, ON_3dPoint* p3);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Circle_Create(ON_Circle* m_ptr, ON_2dPoint* p1, ON_2dPoint* p2, ON_2dPoint* p3);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Circle_Create_2")]
+    internal static extern int ON_Circle_Create(ON_Circle* m_ptr, ON_Plane* p1, ON_3dPoint* p2, double radius);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Circle_Create_3")]
+    internal static extern int ON_Circle_Create(ON_Circle* m_ptr, ON_3dPoint* p1, double radius);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Circle_Create_3")]
+    internal static extern int ON_Circle_Create(ON_Circle* m_ptr, ON_Plane* p1, double radius);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Circle_Delete(ON_Circle* m_ptr, uint arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Circle_Diameter(ON_Circle* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Circle_EquationAt(ON_Circle* m_cptr, ON_2dPoint* p1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Circle_GetNurbForm(ON_Circle* m_cptr, ON_NurbsCurve* p1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Circle_IsInPlane(ON_Circle* m_cptr, ON_Plane* p1, double arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Circle_IsValid(ON_Circle* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_Circle_Normal(ON_Circle* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Plane* ON_Circle_Plane(ON_Circle* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Circle_Radius(ON_Circle* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Circle_Reverse(ON_Circle* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Circle_Rotate(ON_Circle* m_ptr, double angle_in_radians, ON_3dVector* p2, ON_3dPoint* p3);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Circle_Rotate_2")]
+    internal static extern int ON_Circle_Rotate(ON_Circle* m_ptr, double sin_angle, double cos_angle, ON_3dVector* p2, ON_3dPoint* p3);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Circle_Rotate_3")]
+    internal static extern int ON_Circle_Rotate(ON_Circle* m_ptr, double angle_in_radians, ON_3dVector* p2);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Circle_Rotate_4")]
+    internal static extern int ON_Circle_Rotate(ON_Circle* m_ptr, double sin_angle, double cos_angle, ON_3dVector* p2);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Circle_Transform(ON_Circle* m_ptr, ON_Xform* p1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Circle_Translate(ON_Circle* m_ptr, ON_3dVector* p1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* ON_Color_NewNonDeletingPointer(ON_Color* rc);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_CurveArray_Destroy(ON_CurveArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_CurveArray_Duplicate(ON_CurveArray* m_cptr, ON_CurveArray* pArg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_CurveArray_Read(ON_CurveArray* m_ptr, ON_BinaryArchive* pArg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_CurveArray_Write(ON_CurveArray* m_cptr, ON_BinaryArchive* pArg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_CurveOnSurface* ON_CurveOnSurface_Cast(ON_Object* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_CurveOnSurface* ON_CurveOnSurface_ConstCast(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_CurveOnSurface* ON_CurveOnSurface_Duplicate(ON_Curve* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* ON_Ellipse_Center(ON_Ellipse* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Ellipse_Create(ON_Ellipse* m_ptr, ON_Circle* p1);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Ellipse_Create_2")]
+    internal static extern int ON_Ellipse_Create(ON_Ellipse* m_ptr, ON_Plane* p1, double arg1, double arg2);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Ellipse_Delete(ON_Ellipse* m_ptr, uint arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Ellipse_EquationAt(ON_Ellipse* m_cptr, ON_2dPoint* p1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Ellipse_GetNurbForm(ON_Ellipse* m_cptr, ON_NurbsCurve* p1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Ellipse_IsCircle(ON_Ellipse* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Ellipse_IsValid(ON_Ellipse* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_Ellipse_Normal(ON_Ellipse* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Plane* ON_Ellipse_Plane(ON_Ellipse* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Ellipse_Radius(ON_Ellipse* m_cptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Ellipse_Rotate(ON_Ellipse* m_ptr, double arg0, ON_3dVector* p2, ON_3dPoint* p3);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Ellipse_Rotate_2")]
+    internal static extern int ON_Ellipse_Rotate(ON_Ellipse* m_ptr, double arg0, double arg1, ON_3dVector* p3, ON_3dPoint* p4);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Ellipse_Rotate_3")]
+    internal static extern int ON_Ellipse_Rotate(ON_Ellipse* m_ptr, double arg0, ON_3dVector* p2);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Ellipse_Rotate_4")]
+    internal static extern int ON_Ellipse_Rotate(ON_Ellipse* m_ptr, double arg0, double arg1, ON_3dVector* p3);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Ellipse_Translate(ON_Ellipse* m_ptr, ON_3dVector* p1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Interval_Compare(ON_Interval* m_cptr, ON_Interval* other_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Interval_Destroy(ON_Interval* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Interval_Equality_explicit(ON_Interval* arg0_ptr, ON_Interval* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Interval_Includes(ON_Interval* m_cptr, ON_Interval* other_ptr, [MarshalAs(UnmanagedType.U1)] bool bProperSubSet);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Interval_Includes_2")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Interval_Includes(ON_Interval* m_cptr, double arg1, [MarshalAs(UnmanagedType.U1)] bool bTestOpenInterval);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Interval_Intersection(ON_Interval* m_ptr, ON_Interval* arg0_ptr, ON_Interval* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Interval_Intersection2(ON_Interval* m_ptr, ON_Interval* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Interval_IsDecreasing(ON_Interval* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Interval_IsEmptySet(ON_Interval* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Interval_IsIncreasing(ON_Interval* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Interval_IsSingleton(ON_Interval* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Interval_Length(ON_Interval* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Interval_MakeIncreasing(ON_Interval* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Interval_Max(ON_Interval* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Interval_Mid(ON_Interval* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Interval_Min(ON_Interval* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Interval_NormalizedParameterAt(ON_Interval* m_cptr, double interval_paramter);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Interval_ParameterAt(ON_Interval* m_cptr, double normalized_paramter);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Interval_Reverse(ON_Interval* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Interval_Set(ON_Interval* m_ptr, double t0, double t1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Interval_Swap(ON_Interval* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Interval_Union(ON_Interval* m_ptr, ON_Interval* arg0_ptr, ON_Interval* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Interval_Union2(ON_Interval* m_ptr, ON_Interval* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Interval_delete(ON_Interval* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_LineStyle_Compare(ON_LineStyle* m_cptr, ON_LineStyle* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_LineStyle_Default(ON_LineStyle* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_LineStyle_Pattern(ON_LineStyle* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_LineStyle_PatternIndex(ON_LineStyle* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_LineStyle_Scale(ON_LineStyle* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_LineStyle_SetPattern(ON_LineStyle* m_ptr, int p0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_LineStyle_SetPatternIndex(ON_LineStyle* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_LineStyle_SetScale(ON_LineStyle* m_ptr, double arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_LineStyle_SetThickness(ON_LineStyle* m_ptr, double arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_LineStyle_Thickness(ON_LineStyle* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_LineStyle_delete(ON_LineStyle* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_LineStyle_op_equal(ON_LineStyle* m_cptr, ON_LineStyle* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_wString* ON_Material_BumpBitmapFileName(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Material_BumpMode(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Material_BumpScale(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Material_Compare(ON_Object* m_cptr, ON_Material* conv_a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Material_Default(ON_Object* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Material* ON_Material_Duplicate(ON_Object* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_wString* ON_Material_EmapBitmapFileName(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Material_EmapMode(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Material_MaterialIndex(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_wString* ON_Material_MaterialLibrary(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_wString* ON_Material_MaterialName(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Material_MaterialPlugInUuid(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Material_MaxShine();
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Material_OperatorEqual(ON_Material* conv_a0, ON_Material* conv_a1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Material_SetAmbient(ON_Object* m_ptr, in ON_Color conv_a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Material_SetBumpMode(ON_Object* m_ptr, int a0i);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Material_SetBumpScale(ON_Object* m_ptr, double a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Material_SetDiffuse(ON_Object* m_ptr, in ON_Color conv_a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Material_SetEmapMode(ON_Object* m_ptr, int a0i);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Material_SetEmission(ON_Object* m_ptr, in ON_Color conv_a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Material_SetMaterialIndex(ON_Object* m_ptr, int a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Material_SetShine(ON_Object* m_ptr, double a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Material_SetSpecular(ON_Object* m_ptr, in ON_Color conv_a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Material_SetTextureMode(ON_Object* m_ptr, int a0i);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Material_SetTransparency(ON_Object* m_ptr, double a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Material_SetWireColor(ON_Object* m_ptr, in ON_Color conv_a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Material_SetWireDensity(ON_Object* m_ptr, int a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Material_SetWireMode(ON_Object* m_ptr, int a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Material_Shine(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_wString* ON_Material_TextureBitmapFileName(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Material_TextureMode(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Material_Transparency(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Material_WireDensity(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Material_WireMode(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Matrix_Add(ON_Matrix* m_ptr, ON_Matrix* arg0, ON_Matrix* arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Matrix_BackSolve(ON_Matrix* m_cptr, double arg0, int arg1, ON_3dPoint* arg2, ON_3dPoint* arg3);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Matrix_ColOp(ON_Matrix* m_ptr, int arg0, double arg1, int arg2);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Matrix_ColScale(ON_Matrix* m_ptr, int arg0, double arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Matrix_Col_Count(ON_Matrix* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Matrix_Create(ON_Matrix* m_ptr, int arg0, int arg1, int arg2, int arg3);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Matrix_Create_2")]
+    internal static extern int ON_Matrix_Create(ON_Matrix* m_ptr, int arg0, int arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Matrix_Destroy(ON_Matrix* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Matrix_EmergencyDestroy(ON_Matrix* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Matrix_Invert(ON_Matrix* m_ptr, double arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Matrix_IsColOrthoNormal(ON_Matrix* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Matrix_IsColOrthoganal(ON_Matrix* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Matrix_IsRowOrthoNormal(ON_Matrix* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Matrix_IsRowOrthoganal(ON_Matrix* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Matrix_IsSquare(ON_Matrix* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Matrix_IsValid(ON_Matrix* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Matrix_Max_Count(ON_Matrix* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Matrix_Min_Count(ON_Matrix* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Matrix_Multiply(ON_Matrix* m_ptr, ON_Matrix* arg0, ON_Matrix* arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Matrix_RowOp(ON_Matrix* m_ptr, int arg0, double arg1, int arg2);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Matrix_RowScale(ON_Matrix* m_ptr, int arg0, double arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Matrix_Row_Count(ON_Matrix* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Matrix_Scale(ON_Matrix* m_ptr, double arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Matrix_SetDiagonal(ON_Matrix* m_ptr, ON_ArrayDouble* arg0);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Matrix_SetDiagonal_2")]
+    internal static extern void ON_Matrix_SetDiagonal(ON_Matrix* m_ptr, int arg0, double* arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Matrix_SetDiagonal(ON_Matrix* m_ptr, double* arg0);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Matrix_SetDiagonal_3")]
+    internal static extern void ON_Matrix_SetDiagonal(ON_Matrix* m_ptr, double arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Matrix_SwapCols(ON_Matrix* m_ptr, int arg0, int arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Matrix_SwapRows(ON_Matrix* m_ptr, int arg0, int arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Matrix_Transpose(ON_Matrix* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Matrix_Zero(ON_Matrix* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_PolyCurve_Append(ON_Curve* m_ptr, ON_Curve* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_PolyCurve_AppendAndMatch(ON_Curve* m_ptr, ON_Curve* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_PolyCurve* ON_PolyCurve_Cast(ON_Object* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_PolyCurve* ON_PolyCurve_ConstCast(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_PolyCurve_Count(ON_Curve* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_PolyCurve_Destroy(ON_Curve* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_PolyCurve* ON_PolyCurve_Duplicate(ON_Curve* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_PolyCurve_EmergencyDestroy(ON_Curve* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Curve* ON_PolyCurve_FirstSegmentCurve(ON_Curve* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Curve* ON_PolyCurve_HarvestSegment(ON_Curve* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_PolyCurve_Insert(ON_Curve* m_ptr, int arg0, ON_Curve* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_PolyCurve_IsShort(ON_Curve* m_cptr, double tolerance, ON_Interval* pSub_domain);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Curve* ON_PolyCurve_LastSegmentCurve(ON_Curve* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_PolyCurve_PolyCurveParameter(ON_Curve* m_cptr, int segment_index, double segmentcurve_parameter);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_PolyCurve_Prepend(ON_Curve* m_ptr, ON_Curve* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_PolyCurve_PrependAndMatch(ON_Curve* m_ptr, ON_Curve* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_PolyCurve_Remove(ON_Curve* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_PolyCurve_RemoveNesting(ON_Curve* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_PolyCurve_RemoveNestingEx(ON_Curve* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_PolyCurve_RemoveSegment_At_Int(ON_Curve* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_PolyCurve_RemoveShortSegments(ON_Curve* m_ptr, double tolerance, [MarshalAs(UnmanagedType.U1)] bool bRemoveShortSegments);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_PolyCurve_Reserve(ON_Curve* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Curve* ON_PolyCurve_SegmentCurve(ON_Curve* m_cptr, int segment_index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_PolyCurve_SegmentCurveParameter(ON_Curve* m_cptr, double polycurve_parameter);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_PolyCurve_SegmentIndex(ON_Curve* m_cptr, double polycurve_parameter);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_PolyCurve_SetSegment(ON_Curve* m_ptr, int index, ON_Curve* crv_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_GUID* ON_SimpleArray_GUID_At(ON_SimpleArray_GUID* m_cptr, int index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_SimpleArray_GUID_Capacity(ON_SimpleArray_GUID* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_SimpleArray_GUID_Count(ON_SimpleArray_GUID* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SimpleArray_GUID_Destroy(ON_SimpleArray_GUID* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SimpleArray_GUID_EmergencyDestroy(ON_SimpleArray_GUID* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SimpleArray_GUID_Empty(ON_SimpleArray_GUID* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_GUID* ON_SimpleArray_GUID_First(ON_SimpleArray_GUID* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_GUID* ON_SimpleArray_GUID_IndexL(ON_SimpleArray_GUID* m_ptr, int index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_GUID* ON_SimpleArray_GUID_Last(ON_SimpleArray_GUID* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SimpleArray_GUID_MemSet(ON_SimpleArray_GUID* m_ptr, byte arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SimpleArray_GUID_Remove(ON_SimpleArray_GUID* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SimpleArray_GUID_Reserve(ON_SimpleArray_GUID* m_ptr, int capacity);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SimpleArray_GUID_Reverse(ON_SimpleArray_GUID* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SimpleArray_GUID_SetCapacity(ON_SimpleArray_GUID* m_ptr, int capacity);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SimpleArray_GUID_SetCount(ON_SimpleArray_GUID* m_ptr, int count);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SimpleArray_GUID_Shrink(ON_SimpleArray_GUID* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern uint ON_SimpleArray_GUID_SizeOfArray(ON_SimpleArray_GUID* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SimpleArray_GUID_Swap(ON_SimpleArray_GUID* m_ptr, int index0, int index1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SimpleArray_GUID_Zero(ON_SimpleArray_GUID* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Surface** ON_SurfaceArray_At(av* m_ptr, int index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Surface** ON_SurfaceArray_AtConst(av* m_cptr, int index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_SurfaceArray_Capacity(av* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_SurfaceArray_Count(av* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SurfaceArray_Destroy(av* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SurfaceArray_EmergencyDestroy(av* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SurfaceArray_Empty(av* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Surface** ON_SurfaceArray_First(av* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Surface** ON_SurfaceArray_FirstConst(av* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Surface** ON_SurfaceArray_Last(av* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Surface** ON_SurfaceArray_LastConst(av* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SurfaceArray_MemSet(av* m_ptr, byte arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SurfaceArray_Remove(av* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SurfaceArray_Reserve(av* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SurfaceArray_Reverse(av* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SurfaceArray_SetCapacity(av* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SurfaceArray_SetCount(av* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SurfaceArray_Shrink(av* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern uint ON_SurfaceArray_SizeOfArray(av* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SurfaceArray_Swap(av* m_ptr, int arg0, int arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_SurfaceArray_Zero(av* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_SurfaceTreeNode* ON_SurfaceTreeNode_EastNode(ON_SurfaceTreeNode* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_SurfaceTreeNode* ON_SurfaceTreeNode_NextLeaf(ON_SurfaceTreeNode* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_SurfaceTreeNode* ON_SurfaceTreeNode_NorthNode(ON_SurfaceTreeNode* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_SurfaceTreeNode* ON_SurfaceTreeNode_PrevLeaf(ON_SurfaceTreeNode* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_SurfaceTreeNode* ON_SurfaceTreeNode_SouthNode(ON_SurfaceTreeNode* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_SurfaceTreeNode_Split(ON_SurfaceTreeNode* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_SurfaceTreeNode* ON_SurfaceTreeNode_WestNode(ON_SurfaceTreeNode* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_SurfaceTreeNode* ON_SurfaceTree_FirstLeaf(ON_SurfaceTree* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_SurfaceTreeNode* ON_SurfaceTree_LastLeaf(ON_SurfaceTree* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_SurfaceTreeNode* ON_SurfaceTree_Root(ON_SurfaceTree* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_TextLog_PopIndent(ON_TextLog* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, ON_Xform* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, ON_3dVector* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, ON_2dVector* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, ON_4dPoint* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, ON_3dPoint* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, ON_2dPoint* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_TextLog_Print_2")]
+    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, double arg0);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_TextLog_Print_3")]
+    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, float arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_TextLog_PrintKnotVector(ON_TextLog* m_ptr, int arg0, int arg1, double* arg2);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_TextLog_PrintRGB(ON_TextLog* m_ptr, ON_Color* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_TextLog_PushIndent(ON_TextLog* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_TextLog* ON_TextLog_lseft_help(ON_TextLog* ptrThis, ON_Xform* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_TextLog* ON_TextLog_lseft_help(ON_TextLog* ptrThis, ON_3dVector* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_TextLog* ON_TextLog_lseft_help(ON_TextLog* ptrThis, ON_2dVector* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_TextLog* ON_TextLog_lseft_help(ON_TextLog* ptrThis, ON_4dPoint* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_TextLog* ON_TextLog_lseft_help(ON_TextLog* ptrThis, ON_3dPoint* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_TextLog* ON_TextLog_lseft_help(ON_TextLog* ptrThis, ON_2dPoint* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_TextLog_lseft_help_2")]
+    internal static extern ON_TextLog* ON_TextLog_lseft_help(ON_TextLog* ptrThis, double arg1);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_TextLog_lseft_help_3")]
+    internal static extern ON_TextLog* ON_TextLog_lseft_help(ON_TextLog* ptrThis, float arg1);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_TextLog_lseft_help_4")]
+    internal static extern ON_TextLog* ON_TextLog_lseft_help(ON_TextLog* ptrThis, int arg1);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_TextLog_lseft_help_5")]
+    internal static extern ON_TextLog* ON_TextLog_lseft_help(ON_TextLog* ptrThis, short arg1);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_TextLog_lseft_help_6")]
+    internal static extern ON_TextLog* ON_TextLog_lseft_help(ON_TextLog* ptrThis, sbyte arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_TextLog_m_indent_size_get(ON_TextLog* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_TextLog_m_indent_size_set(ON_TextLog* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_DollyCamera(ON_Geometry* m_ptr, ON_3dVector* conv_a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_DollyFrustum(ON_Geometry* m_ptr, double dolly_distance);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Viewport* ON_Viewport_Duplicate(ON_Geometry* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_Extents1(ON_Geometry* m_ptr, double half_view_angle, ON_3dPoint* conv_a1, double radius);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_Extents2(ON_Geometry* m_ptr, double half_view_angle, ON_BoundingBox* conv_a1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Viewport_FrustumBottom(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Viewport_FrustumFar(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Viewport_FrustumLeft(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Viewport_FrustumNear(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Viewport_FrustumRight(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Viewport_FrustumTop(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetBoundingBoxDepth(ON_Geometry* m_cptr, ON_BoundingBox* conv_a0, double* arg2, double* arg3, int arg4);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetCameraExtents(ON_Geometry* m_cptr, ON_3dPoint* conv_a0, double a1, ON_BoundingBox* conv_a2, int arg4);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Viewport_GetCameraExtents_2")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetCameraExtents(ON_Geometry* m_cptr, ON_BoundingBox* conv_a0, ON_BoundingBox* conv_a1, int arg3);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetDollyCameraVector(ON_Geometry* m_cptr, int screen_x0, int screen_y0, int screen_x1, int screen_y1, double proj_plane_dist, ON_3dVector* conv_a5);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetFarPlane(ON_Geometry* m_cptr, ON_Plane* conv_a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetFarRect(ON_Geometry* m_cptr, ON_3dPoint* conv_a0, ON_3dPoint* conv_a1, ON_3dPoint* conv_a2, ON_3dPoint* conv_a3);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetFrustumBottomPlane(ON_Geometry* m_cptr, ON_Plane* conv_a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetFrustumLeftPlane(ON_Geometry* m_cptr, ON_Plane* conv_a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetFrustumLine(ON_Geometry* m_cptr, double screenx, double screeny, ON_Line* conv_a2);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetFrustumRightPlane(ON_Geometry* m_cptr, ON_Plane* conv_a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetFrustumTopPlane(ON_Geometry* m_cptr, ON_Plane* conv_a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetNearPlane(ON_Geometry* m_cptr, ON_Plane* conv_a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetNearRect(ON_Geometry* m_cptr, ON_3dPoint* conv_a0, ON_3dPoint* conv_a1, ON_3dPoint* conv_a2, ON_3dPoint* conv_a3);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetPointDepth(ON_Geometry* m_cptr, ON_3dPoint* conv_a0, double* arg2, double* arg3, int arg4);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetSphereDepth(ON_Geometry* m_cptr, ON_Sphere* conv_a0, double* arg2, double* arg3, int arg4);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetXform(ON_Geometry* m_cptr, int a0i, int a1i, ON_Xform* conv_a2);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Viewport_Initialize(ON_Geometry* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_IsValidCamera(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_IsValidFrustum(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Viewport_Projection(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_SetCamera35mmLenseLength(ON_Geometry* m_ptr, double lense_length);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_SetCameraAngle(ON_Geometry* m_ptr, double half_smallest_angle);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_SetCameraDirection(ON_Geometry* m_ptr, ON_3dVector* conv_a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_SetCameraLocation(ON_Geometry* m_ptr, ON_3dPoint* conv_a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_SetCameraUp(ON_Geometry* m_ptr, ON_3dVector* conv_a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_SetFrustum(ON_Geometry* m_ptr, double left, double right, double bottom, double top, double near_dist, double far_dist);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_SetFrustumAspect(ON_Geometry* m_ptr, double a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_SetFrustumNearFar(ON_Geometry* m_ptr, double near_dist, double far_dist, double min_near_dist, double min_near_over_far, double target_dist);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Viewport_SetFrustumNearFar_2")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_SetFrustumNearFar(ON_Geometry* m_ptr, double near_dist, double far_dist);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_SetProjection(ON_Geometry* m_ptr, int a0i);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_SetScreenPort(ON_Geometry* m_ptr, int port_left, int port_right, int port_bottom, int port_top, int port_near, int port_far);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_ZoomToScreenRect(ON_Geometry* m_ptr, int screen_x0, int screen_y0, int screen_x1, int screen_y1);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Xform_CameraToClip(ON_Xform* m_ptr, int arg1, double arg12, double arg2, double arg3, double arg4, double arg5, double arg6);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Xform_CameraToWorld(ON_Xform* m_ptr, ON_3dPoint* arg0, ON_3dVector* arg1, ON_3dVector* arg2, ON_3dVector* arg3);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Xform_ChangeBasis(ON_Xform* m_ptr, ON_3dPoint* P0, ON_3dVector* X0, ON_3dVector* Y0, ON_3dVector* Z0, ON_3dPoint* P1, ON_3dVector* X1, ON_3dVector* Y1, ON_3dVector* Z1);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Xform_ChangeBasis_2")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Xform_ChangeBasis(ON_Xform* m_ptr, ON_3dVector* X0, ON_3dVector* Y0, ON_3dVector* Z0, ON_3dVector* X1, ON_3dVector* Y1, ON_3dVector* Z1);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Xform_ChangeBasis_3")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Xform_ChangeBasis(ON_Xform* m_ptr, ON_Plane* plane0, ON_Plane* plane1);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Xform_ClipToCamera(ON_Xform* m_ptr, int arg0, double arg1, double arg2, double arg3, double arg4, double arg5, double arg6);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Xform_ClipToScreen(ON_Xform* m_ptr, double arg0, double arg1, double arg2, double arg3, double arg4, double arg5);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Xform_Diagonal(ON_Xform* m_ptr, double arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Xform_Identity(ON_Xform* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Xform_IntervalChange(ON_Xform* m_ptr, int dir, in ON_Interval old_interval, in ON_Interval new_interval);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Xform_IsIdentity(ON_Xform* m_cptr, double zero_tolerance);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Xform_IsSimilarity(ON_Xform* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Xform_IsZero(ON_Xform* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Xform_Mirror(ON_Xform* m_ptr, in ON_3dPoint point_on_mirror_plane, in ON_3dVector normal_to_mirror_plane);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Xform_PlanarProjection(ON_Xform* m_ptr, ON_Plane* plane);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Xform_Rotation(ON_Xform* m_ptr, ON_Plane* plane0, ON_Plane* plane1);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Xform_Rotation_2")]
+    internal static extern void ON_Xform_Rotation(ON_Xform* m_ptr, ON_3dPoint* P0, ON_3dVector* X0, ON_3dVector* Y0, ON_3dVector* Z0, ON_3dPoint* P1, ON_3dVector* X1, ON_3dVector* Y1, ON_3dVector* Z1);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Xform_Rotation_3")]
+    internal static extern void ON_Xform_Rotation(ON_Xform* m_ptr, ON_3dVector* X0, ON_3dVector* Y0, ON_3dVector* Z0, ON_3dVector* X1, ON_3dVector* Y1, ON_3dVector* Z1);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Xform_Rotation_4")]
+    internal static extern void ON_Xform_Rotation(ON_Xform* m_ptr, double angle_radians, in ON_3dVector rotation_axis, in ON_3dPoint rotation_center);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Xform_Rotation_5")]
+    internal static extern void ON_Xform_Rotation(ON_Xform* m_ptr, double sin_angle, double cos_angle, in ON_3dVector rotation_axis, in ON_3dPoint rotation_center);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Xform_Scale(ON_Xform* m_ptr, ON_Plane* plane, double x_scale_factor, double y_scale_factor, double z_scale_factor);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Xform_Scale_2")]
+    internal static extern void ON_Xform_Scale(ON_Xform* m_ptr, in ON_3dPoint fixed_point, double scale_factor);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Xform_Scale_3")]
+    internal static extern void ON_Xform_Scale(ON_Xform* m_ptr, ON_3dVector* scale_vector);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Xform_Scale_4")]
+    internal static extern void ON_Xform_Scale(ON_Xform* m_ptr, double x_scale_factor, double y_scale_factor, double z_scale_factor);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Xform_ScreenToClip(ON_Xform* m_ptr, double arg0, double arg1, double arg2, double arg3, double arg4, double arg5);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Xform_Shear(ON_Xform* m_ptr, ON_Plane* plane, ON_3dVector* x1, ON_3dVector* y1, ON_3dVector* z1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Xform_Translation(ON_Xform* m_ptr, double arg0, double arg1, double arg2);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Xform_Translation_2")]
+    internal static extern void ON_Xform_Translation(ON_Xform* m_ptr, ON_3dVector* arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Xform_Transpose(ON_Xform* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Xform_WorldToCamera(ON_Xform* m_ptr, ON_3dPoint* arg0, ON_3dVector* arg1, ON_3dVector* arg2, ON_3dVector* arg3);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Xform_Zero(ON_Xform* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern char* ON_wString_Array(ON_wString* ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern sbyte* OnArrayChar_At(al* m_cptr, int index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern sbyte* OnArrayChar_AtSet(al* m_ptr, int index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OnArrayChar_Capacity(al* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OnArrayChar_Count(al* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayChar_Destroy(al* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayChar_EmergencyDestroy(al* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayChar_Empty(al* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern sbyte* OnArrayChar_First(al* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern sbyte* OnArrayChar_Last(al* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayChar_MemSet(al* m_ptr, byte arg);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayChar_Remove(al* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayChar_Reserve(al* m_ptr, int capacity);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayChar_Reverse(al* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayChar_SetCapacity(al* m_ptr, int capacity);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayChar_SetCount(al* m_ptr, int count);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayChar_Shrink(al* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern uint OnArrayChar_SizeOfArray(al* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayChar_Swap(al* m_ptr, int index0, int index1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayChar_Zero(al* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int* OnArrayint_At(ao* m_cptr, int index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int* OnArrayint_AtSet(ao* m_ptr, int index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OnArrayint_Capacity(ao* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OnArrayint_Count(ao* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayint_Destroy(ao* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayint_EmergencyDestroy(ao* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayint_Empty(ao* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int* OnArrayint_First(ao* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int* OnArrayint_Last(ao* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayint_MemSet(ao* m_ptr, byte arg);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayint_Remove(ao* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayint_Reserve(ao* m_ptr, int capacity);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayint_Reverse(ao* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayint_SetCapacity(ao* m_ptr, int capacity);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayint_SetCount(ao* m_ptr, int count);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayint_Shrink(ao* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern uint OnArrayint_SizeOfArray(ao* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayint_Swap(ao* m_ptr, int index0, int index1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayint_Zero(ao* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double OpenNURBS_ON_Cone_AngleInDegrees(ON_Cone* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double OpenNURBS_ON_Cone_AngleInRadians(ON_Cone* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* OpenNURBS_ON_Cone_ApexPoint(ON_Cone* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* OpenNURBS_ON_Cone_Axis(ON_Cone* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Cone_Create(ON_Cone* m_ptr, ON_Plane* prm0_ref, double height, double radius);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OpenNURBS_ON_Cone_Delete(ON_Cone* ptr_);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Cone_GetNurbForm(ON_Cone* m_cptr, ON_NurbsSurface* prm0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Cone_IsValid(ON_Cone* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_RevSurface* OpenNURBS_ON_Cone_RevSurfaceForm(ON_Cone* m_cptr, ON_RevSurface* prm0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Cone_Rotate1(ON_Cone* m_ptr, double angle_in_radians, ON_3dVector* prm1_ref, ON_3dPoint* prm2_ref);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Cone_Rotate2(ON_Cone* m_ptr, double sin_angle, double cos_angle, ON_3dVector* prm2_ref, ON_3dPoint* prm3_ref);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Cone_Rotate3(ON_Cone* m_ptr, double angle_in_radians, ON_3dVector* prm1_ref);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Cone_Rotate4(ON_Cone* m_ptr, double sin_angle, double cos_angle, ON_3dVector* prm2_ref);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Cone_Translate(ON_Cone* m_ptr, ON_3dVector* prm0_ref);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* OpenNURBS_ON_Cylinder_Axis(ON_Cylinder* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* OpenNURBS_ON_Cylinder_Center(ON_Cylinder* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Cylinder_Create1(ON_Cylinder* m_ptr, ON_Circle* prm0_ref, double arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Cylinder_Create2(ON_Cylinder* m_ptr, ON_Circle* prm0_ref);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OpenNURBS_ON_Cylinder_Delete(ON_Cylinder* ptr_);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Cylinder_GetNurbForm(ON_Cylinder* m_cptr, ON_NurbsSurface* prm0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double OpenNURBS_ON_Cylinder_Height(ON_Cylinder* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Cylinder_IsFinite(ON_Cylinder* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Cylinder_IsValid(ON_Cylinder* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_RevSurface* OpenNURBS_ON_Cylinder_RevSurfaceForm(ON_Cylinder* m_cptr, ON_RevSurface* prm0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Cylinder_Rotate1(ON_Cylinder* m_ptr, double arg0, ON_3dVector* prm1_ref, ON_3dPoint* prm2_ref);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Cylinder_Rotate2(ON_Cylinder* m_ptr, double arg0, double arg1, ON_3dVector* prm2_ref, ON_3dPoint* prm3_ref);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Cylinder_Rotate3(ON_Cylinder* m_ptr, double arg0, ON_3dVector* prm1_ref);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Cylinder_Rotate4(ON_Cylinder* m_ptr, double arg0, double arg1, ON_3dVector* prm2_ref);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Cylinder_Translate(ON_Cylinder* m_ptr, ON_3dVector* prm0_ref);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Line_Create(ON_Line* m_ptr, ON_3dPoint* prm0, ON_3dPoint* prm1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OpenNURBS_ON_Line_Delete(ON_Line* ptr_);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double OpenNURBS_ON_Line_DistanceTo(ON_Line* m_cptr, in ON_3dPoint prm0_ref);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Line_GetBoundingBox(ON_Line* m_cptr, ON_BoundingBox* prm0, int arg2);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Line_InPlane(ON_Line* m_cptr, ON_Plane* prm0, double tolerance);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Line_IsValid(ON_Line* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double OpenNURBS_ON_Line_Length(ON_Line* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OpenNURBS_ON_Line_Reverse(ON_Line* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Line_Rotate1(ON_Line* m_ptr, double angle_in_radians, ON_3dVector* prm1_ref, ON_3dPoint* prm2_ref);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Line_Rotate2(ON_Line* m_ptr, double sin_angle, double cos_angle, ON_3dVector* prm2_ref, ON_3dPoint* prm3_ref);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Line_Transform(ON_Line* m_ptr, ON_Xform* prm0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Line_Translate(ON_Line* m_ptr, ON_3dVector* prm0_ref);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Polyline_Clean(ON_Polyline* m_ptr, double tolerance);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Polyline_CreateCircumscribedPolygon(ON_Polyline* m_ptr, ON_Circle* prm0_ref, int side_count);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Polyline_CreateInscribedPolygon(ON_Polyline* m_ptr, ON_Circle* prm0_ref, int side_count);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Polyline_CreateStarPolygon(ON_Polyline* m_ptr, ON_Circle* prm0_ref, double other_radius, int side_count);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Polyline_IsClosed(ON_Polyline* m_cptr, double tolerance);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Polyline_IsValid(ON_Polyline* m_cptr, double tolerance);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double OpenNURBS_ON_Polyline_Length(ON_Polyline* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Polyline_PointCount(ON_Polyline* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Polyline_SegmentCount(ON_Polyline* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_SurfaceCurvature* RHC_ConstRhinoMeshArrayAt(ON_SimpleArray_SurfaceCurvature* m_cptr, int index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_SurfaceCurvature* RHC_ConstRhinoMeshArrayFirst(ON_SimpleArray_SurfaceCurvature* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_SurfaceCurvature* RHC_ConstRhinoMeshArrayLast(ON_SimpleArray_SurfaceCurvature* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_DeleteObject(ON_Xform* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepEdgeAppend(ON_BrepEdgePtrArray* m_ptr, ON_BrepEdge* arg1_0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BrepEdge* RHC_RhinoArrayOnBrepEdgeAppendNew(ON_BrepEdgePtrArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BrepEdge* RHC_RhinoArrayOnBrepEdgeAt(ON_BrepEdgePtrArray* m_ptr, int index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BrepEdge* RHC_RhinoArrayOnBrepEdgeAtConst(ON_BrepEdgePtrArray* m_cptr, int index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int RHC_RhinoArrayOnBrepEdgeCapacity(ON_BrepEdgePtrArray* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int RHC_RhinoArrayOnBrepEdgeCount(ON_BrepEdgePtrArray* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepEdgeDestroy(ON_BrepEdgePtrArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepEdgeEmergencyDestroy(ON_BrepEdgePtrArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepEdgeEmpty(ON_BrepEdgePtrArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BrepEdge* RHC_RhinoArrayOnBrepEdgeFirst(ON_BrepEdgePtrArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BrepEdge* RHC_RhinoArrayOnBrepEdgeFirstConst(ON_BrepEdgePtrArray* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepEdgeInsert(ON_BrepEdgePtrArray* m_ptr, int index, ON_BrepEdge* arg2_1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BrepEdge* RHC_RhinoArrayOnBrepEdgeLast(ON_BrepEdgePtrArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BrepEdge* RHC_RhinoArrayOnBrepEdgeLastConst(ON_BrepEdgePtrArray* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepEdgeRemove(ON_BrepEdgePtrArray* m_ptr, int arg1);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "RHC_RhinoArrayOnBrepEdgeRemove_2")]
+    internal static extern void RHC_RhinoArrayOnBrepEdgeRemove(ON_BrepEdgePtrArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepEdgeReserve(ON_BrepEdgePtrArray* m_ptr, int arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepEdgeReverse(ON_BrepEdgePtrArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepEdgeSetCapacity(ON_BrepEdgePtrArray* m_ptr, int arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepEdgeSetCount(ON_BrepEdgePtrArray* m_ptr, int arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepEdgeShrink(ON_BrepEdgePtrArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern uint RHC_RhinoArrayOnBrepEdgeSizeOfArray(ON_BrepEdgePtrArray* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepEdgeSwap(ON_BrepEdgePtrArray* m_ptr, int arg1, int arg2);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepEdgeZero(ON_BrepEdgePtrArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepVertexAppend(ON_BrepVertexPtrArray* m_ptr, ON_BrepVertex* arg1_0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BrepVertex* RHC_RhinoArrayOnBrepVertexAppendNew(ON_BrepVertexPtrArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BrepVertex* RHC_RhinoArrayOnBrepVertexAt(ON_BrepVertexPtrArray* m_ptr, int index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BrepVertex* RHC_RhinoArrayOnBrepVertexAtConst(ON_BrepVertexPtrArray* m_cptr, int index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int RHC_RhinoArrayOnBrepVertexCapacity(ON_BrepVertexPtrArray* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int RHC_RhinoArrayOnBrepVertexCount(ON_BrepVertexPtrArray* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepVertexDestroy(ON_BrepVertexPtrArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepVertexEmergencyDestroy(ON_BrepVertexPtrArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepVertexEmpty(ON_BrepVertexPtrArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BrepVertex* RHC_RhinoArrayOnBrepVertexFirst(ON_BrepVertexPtrArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BrepVertex* RHC_RhinoArrayOnBrepVertexFirstConst(ON_BrepVertexPtrArray* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepVertexInsert(ON_BrepVertexPtrArray* m_ptr, int index, ON_BrepVertex* arg2_1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BrepVertex* RHC_RhinoArrayOnBrepVertexLast(ON_BrepVertexPtrArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BrepVertex* RHC_RhinoArrayOnBrepVertexLastConst(ON_BrepVertexPtrArray* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepVertexRemove(ON_BrepVertexPtrArray* m_ptr, int arg1);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "RHC_RhinoArrayOnBrepVertexRemove_2")]
+    internal static extern void RHC_RhinoArrayOnBrepVertexRemove(ON_BrepVertexPtrArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepVertexReserve(ON_BrepVertexPtrArray* m_ptr, int arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepVertexReverse(ON_BrepVertexPtrArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepVertexSetCapacity(ON_BrepVertexPtrArray* m_ptr, int arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepVertexSetCount(ON_BrepVertexPtrArray* m_ptr, int arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepVertexShrink(ON_BrepVertexPtrArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern uint RHC_RhinoArrayOnBrepVertexSizeOfArray(ON_BrepVertexPtrArray* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepVertexSwap(ON_BrepVertexPtrArray* m_ptr, int arg1, int arg2);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoArrayOnBrepVertexZero(ON_BrepVertexPtrArray* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_MeshEdgeRef* RHC_RhinoDuplicateOnMeshEdgeRef(ON_MeshEdgeRef* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_MeshFaceRef* RHC_RhinoDuplicateOnMeshFaceRef(ON_MeshFaceRef* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_MeshVertexRef* RHC_RhinoDuplicateOnMeshVertexRef(ON_MeshVertexRef* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_MeshEdgeRef* RHC_RhinoFromConstOnMeshEdgeRef(ON_Object* instance_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_MeshFaceRef* RHC_RhinoFromConstOnMeshFaceRef(ON_Object* instance_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_MeshVertexRef* RHC_RhinoFromConstOnMeshVertexRef(ON_Object* instance_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_MeshEdgeRef* RHC_RhinoFromOnMeshEdgeRef(ON_Object* instance_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_MeshFaceRef* RHC_RhinoFromOnMeshFaceRef(ON_Object* instance_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_MeshVertexRef* RHC_RhinoFromOnMeshVertexRef(ON_Object* instance_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoMeshArrayAppend(ON_SimpleArray_SurfaceCurvature* m_ptr, ON_SurfaceCurvature* pArg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_SurfaceCurvature* RHC_RhinoMeshArrayAppendNew(ON_SimpleArray_SurfaceCurvature* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_SurfaceCurvature* RHC_RhinoMeshArrayAt(ON_SimpleArray_SurfaceCurvature* m_ptr, int index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int RHC_RhinoMeshArrayCapacity(ON_SimpleArray_SurfaceCurvature* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int RHC_RhinoMeshArrayCount(ON_SimpleArray_SurfaceCurvature* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoMeshArrayDestroy(ON_SimpleArray_SurfaceCurvature* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoMeshArrayEmergencyDestroy(ON_SimpleArray_SurfaceCurvature* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoMeshArrayEmpty(ON_SimpleArray_SurfaceCurvature* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_SurfaceCurvature* RHC_RhinoMeshArrayFirst(ON_SimpleArray_SurfaceCurvature* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoMeshArrayInsert(ON_SimpleArray_SurfaceCurvature* m_ptr, int index, ON_SurfaceCurvature* pArg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_SurfaceCurvature* RHC_RhinoMeshArrayLast(ON_SimpleArray_SurfaceCurvature* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoMeshArrayMemSet(ON_SimpleArray_SurfaceCurvature* m_ptr, byte arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoMeshArrayRemove(ON_SimpleArray_SurfaceCurvature* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoMeshArrayReserve(ON_SimpleArray_SurfaceCurvature* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoMeshArrayReverse(ON_SimpleArray_SurfaceCurvature* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoMeshArraySetCapacity(ON_SimpleArray_SurfaceCurvature* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoMeshArraySetCount(ON_SimpleArray_SurfaceCurvature* m_ptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoMeshArrayShrink(ON_SimpleArray_SurfaceCurvature* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern uint RHC_RhinoMeshArraySizeOfArray(ON_SimpleArray_SurfaceCurvature* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoMeshArraySwap(ON_SimpleArray_SurfaceCurvature* m_ptr, int arg0, int arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void RHC_RhinoMeshArrayZero(ON_SimpleArray_SurfaceCurvature* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_MeshTopology* RHC_RhinoOnMeshEdgeRefMeshTopology(ON_MeshEdgeRef* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_MeshTopologyEdge* RHC_RhinoOnMeshEdgeRefMeshTopologyEdge(ON_MeshEdgeRef* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_MeshFace* RHC_RhinoOnMeshFaceRefMeshFace(ON_MeshFaceRef* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_MeshTopology* RHC_RhinoOnMeshFaceRefMeshTopology(ON_MeshFaceRef* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_MeshTopologyFace* RHC_RhinoOnMeshFaceRefMeshTopologyFace(ON_MeshFaceRef* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_MeshTopology* RHC_RhinoOnMeshVertexRefMeshTopology(ON_MeshVertexRef* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_MeshTopologyVertex* RHC_RhinoOnMeshVertexRefMeshTopologyVertex(ON_MeshVertexRef* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void TL_Delete_ON_SurfaceTree(ON_SurfaceTree* pThis);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void TL_Delete_ON_SurfaceTreeNode(ON_SurfaceTreeNode* pThis);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "rh_delete")]
+    internal static extern void delete(ON_TensorProduct* m_ptr);
+  }
+}

@@ -1,0 +1,6 @@
+namespace MIROZO.OpenNURBS
+{
+	public interface IOn4dPointArray : IArrayOn4dPoint
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace MIROZO.OpenNURBS
+{
+	public interface IOn4fPointArray : IArrayOn4fPoint
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using MIROZO.OpenNURBS;
+
+namespace MIROZO.Rhino
+{
+  public interface IRhinoDump : IOnTextLog
+  {
+  }
+}

@@ -1,0 +1,6 @@
+namespace MIROZO.Rhino
+{
+  public interface IRhinoGetColor : IRhinoGetString
+  {
+  }
+}

@@ -1,0 +1,6 @@
+namespace MIROZO.Rhino
+{
+  public interface IRhinoGetOption : IRhinoGetString
+  {
+  }
+}

@@ -1,0 +1,7 @@
+namespace MIROZO.Rhino
+{
+  public interface IRhinoXformObjectList
+  {
+    IRhinoObject[] m_objects { get; }
+  }
+}

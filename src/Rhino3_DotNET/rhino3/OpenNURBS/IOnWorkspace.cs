@@ -1,0 +1,4 @@
+namespace MIROZO.OpenNURBS {
+  public interface IOnWorkspace {
+  }
+}

@@ -1,0 +1,6 @@
+namespace MIROZO.Rhino
+{
+  public interface IRhinoUtilityPlugIn : IRhinoPlugIn
+  {
+  }
+}
