@@ -69,6 +69,23 @@ public class MRhinoAppAliasList : BaseObject, IRhinoAppAliasList, System.IClonea
       int rcINT = (int)rc;
       return rcINT;
     }
+    public unsafe virtual IRhinoCommandAlias FindAlias(string arg0) {
+      fixed (char* arg0R = arg0) {
+        CRhinoCommandAlias* pRc = Module.CRhinoAppAliasList_FindAlias((CRhinoAppAliasList*)m_cptr, arg0R);
+        MRhinoCommandAlias mRc = (pRc == null)? null : new MRhinoCommandAlias(pRc, this);
+        return mRc;
+      }
+    }
+    public unsafe virtual int AliasIndex(string alias) {
+      fixed (char* aliasR = alias) {
+        int rc = Module.CRhinoAppAliasList_AliasIndex((CRhinoAppAliasList*)m_cptr, aliasR);
+        return rc;
+      }
+    }
+    public unsafe object Clone() {
+      CRhinoAppAliasList* pRc = Module.CRhinoAppAliasList_Duplicate((CRhinoAppAliasList*)m_cptr);
+      return new MRhinoAppAliasList(pRc, true, null);
+    }
     public void __dtor() {
       System.GC.SuppressFinalize(this);
     }

@@ -858,6 +858,15 @@ namespace MIROZO.Rhino
 
 		#endregion SelectedObjectColor
 
+		public virtual MIROZO.OpenNURBS.OnColor SelectedObjectColor(bool bIsReferenceObject)
+		{
+		unsafe
+		{
+			ON_Color* pColor = UnsafeNativeMethods.CRhinoAppAppearanceSettings_SelectedObjectColor(m_cptr, bIsReferenceObject);
+			return (pColor == null) ? null : new MIROZO.OpenNURBS.OnColor(pColor, this);
+		}
+		}
+
 		#region SetSelectedObjectColor
 		public new void SetSelectedObjectColor(MIROZO.OpenNURBS.IOnColor color)
 		{
@@ -881,6 +890,24 @@ namespace MIROZO.Rhino
 		}
 
 		#endregion LockedObjectColor
+
+		public virtual MIROZO.OpenNURBS.OnColor LockedObjectColor(bool bIsReferenceObject)
+		{
+		unsafe
+		{
+			ON_Color* pColor = UnsafeNativeMethods.CRhinoAppAppearanceSettings_LockedObjectColor(m_cptr, bIsReferenceObject);
+			return (pColor == null) ? null : new MIROZO.OpenNURBS.OnColor(pColor, this);
+		}
+		}
+
+		public object Clone()
+		{
+		unsafe
+		{
+			CRhinoAppAppearanceSettings* pRc = UnsafeNativeMethods.CRhinoAppAppearanceSettings_Duplicate(m_cptr);
+			return new MRhinoAppAppearanceSettings(pRc, true, null);
+		}
+		}
 
 		#region SetLockedObjectColor
 		public new void SetLockedObjectColor(MIROZO.OpenNURBS.IOnColor color)

@@ -96,5 +96,23 @@ namespace MIROZO.Rhino
 
 		#endregion Defaults
 
+		public virtual void GetDontRepeatList(ref string list)
+		{
+		unsafe
+		{
+			ushort* pList = UnsafeNativeMethods.CRhinoAppDontRepeatCommandSettings_GetDontRepeatList(m_cptr);
+			list = new string((char*)pList);
+		}
+		}
+
+		public object Clone()
+		{
+		unsafe
+		{
+			CRhinoAppDontRepeatCommandSettings* pRc = UnsafeNativeMethods.CRhinoAppDontRepeatCommandSettings_Duplicate(m_cptr);
+			return new MRhinoAppDontRepeatCommandSettings(pRc, true, null);
+		}
+		}
+
 	}
 }

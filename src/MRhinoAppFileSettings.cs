@@ -243,5 +243,14 @@ namespace MIROZO.Rhino
 
 		#endregion Defaults
 
+		public object Clone()
+		{
+		unsafe
+		{
+			CRhinoAppFileSettings* pRc = UnsafeNativeMethods.CRhinoAppFileSettings_Duplicate(m_cptr);
+			return new MRhinoAppFileSettings(pRc, true, null);
+		}
+		}
+
 	}
 }

@@ -167,6 +167,11 @@ namespace MIROZO.Rhino
       if (null == m_ptr) throw new ConstException("MRhinoAppGridSettings","Defaults");
       Module.fgi(m_ptr);
     }
+    public object Clone()
+    {
+      CRhinoAppGridSettings* a = Module.CRhinoAppGridSettings_Duplicate(m_cptr);
+      return new MRhinoAppGridSettings(a, true, null);
+    }
 
     #region DTOR
     public void __dtor()

@@ -55,6 +55,10 @@ public class MRhinoAppShortcutKeys : BaseObject, IRhinoAppShortcutKeys, System.I
           throw new ConstException("MRhinoAppShortcutKeys", "ClearAllMacros");
       Module.fhb((CRhinoAppShortcutKeys*)m_ptr);
     }
+    public unsafe object Clone() {
+      CRhinoAppShortcutKeys* pRc = Module.CRhinoAppShortcutKeys_Duplicate((CRhinoAppShortcutKeys*)m_cptr);
+      return new MRhinoAppShortcutKeys(pRc, true, null);
+    }
     public void __dtor() {
       System.GC.SuppressFinalize(this);
     }

@@ -43,6 +43,10 @@ public class MRhinoCommandAlias : BaseObject, IRhinoCommandAlias, System.IClonea
         return rcSTR;
       }
     }
+    public unsafe object Clone() {
+      CRhinoCommandAlias* pRc = Module.CRhinoCommandAlias_Duplicate((CRhinoCommandAlias*)m_cptr);
+      return new MRhinoCommandAlias(pRc, true, null);
+    }
     public void __dtor() {
       System.GC.SuppressFinalize(this);
     }

@@ -94,6 +94,19 @@ namespace MIROZO.Rhino {
 			int		r_ = FindLayer(arg0, true);
 			return r_;
 		}
+		public int FindLayer(string arg0, bool arg1) {
+			fixed (char* a0_ = arg0) {
+				int		r_ = Module.CRhinoLayerTable_FindLayer(m_cptr, a0_, (arg1 ? 1 : 0));
+				return r_;
+			}
+		}
+		public virtual void GetUnusedLayerName(ref string result) {
+			GetUnusedLayerNameEx(ref result, false);
+		}
+		public virtual void GetUnusedLayerNameEx(ref string result, bool bIncludeDeleted) {
+			char*		output_ = Module.CRhinoLayerTable_GetUnusedLayerName(m_cptr, (bIncludeDeleted ? 1 : 0));
+			result = (output_ == null) ? string.Empty : new string(output_);
+		}
 		public int AddLayer() {
 			int		r_ = AddLayer(false);
 			return r_;

@@ -144,6 +144,11 @@ namespace MIROZO.OpenNURBS
 				throw new ConstException("ArrayOnCurvePtr", "SetCapacity");
 			Module.idu((au*)this.m_ptr, arg0);
 		}
+		public unsafe object Clone() {
+			 au* result;
+			 result = Module.ArrayOnCurvePtr_Duplicate((au*)this.m_cptr);
+			return result == null ? null : new ArrayOnCurvePtr((au*)result, true, null);
+		}
 	}
 	public class OnCurveTreeNode : BaseObject, IOnCurveTreeNode, IDisposable {
 		internal unsafe ON_CurveTreeNode* m_ptr;
@@ -239,6 +244,16 @@ namespace MIROZO.OpenNURBS
 				throw new ConstException("OnCurveTreeNode", "Split");
 			 bool result;
 			 result = Module.dda((ON_CurveTreeNode*)this.m_ptr)==0 ? false : true;
+			return result;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool Split( double normalized_t, ref OnCurveTreeNode left, ref OnCurveTreeNode right ) {
+			 ON_CurveTreeNode* arg1 = left == null ? null : left.m_ptr;
+			 ON_CurveTreeNode* arg2 = right == null ? null : right.m_ptr;
+			 bool result;
+			 result = Module.ON_CurveTreeNode_Split((ON_CurveTreeNode*)this.m_cptr, normalized_t, &arg1, &arg2);
+			if(result && left == null && arg1 != null) left = new OnCurveTreeNode((ON_CurveTreeNode*)arg1, true, null);
+			if(result && right == null && arg2 != null) right = new OnCurveTreeNode((ON_CurveTreeNode*)arg2, true, null);
 			return result;
 		}
 	}

@@ -349,5 +349,12 @@ namespace MIROZO.OpenNURBS
    bool ret = Module.efz(m_ptr, dir, (ON_Interval)(*arg2), bSynchDomain);
    return ret;
   }
+
+  public unsafe OnInterval Extents(Int32 dir)
+  {
+   ON_Interval * n = Module.ON_PlaneSurface_Extents((ON_PlaneSurface *)m_cptr, dir);
+   OnInterval ret = (((n)==null) ? null : new OnInterval(n, true, null));
+   return ret;
+  }
  }
 }

@@ -68,6 +68,12 @@ namespace MIROZO.Rhino
             Module.hbo(m_ptr, count);
         }
         
+        public virtual unsafe tagPOINT Point(/* sint */int idx)
+        {
+            tagPOINT rc = Module.CRhinoGDIPath_Point(m_cptr, idx);
+            return rc;
+        }
+        
         public virtual unsafe /* uchar */System.Byte Type(/* sint */int idx)
         {
             /* uchar */System.Byte rc = Module.hbq(m_cptr, idx);

@@ -277,6 +277,18 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
       PrintWrappedText(arg0, 60);
     }
 
+    public unsafe void PrintWrappedText(string arg0, int arg1)
+    {
+            if(m_ptr == null)
+            {
+                throw new ConstException("OnTextLog", "PrintWrappedText");
+            }
+      fixed (char* arg0_ptr = arg0)
+      {
+        UnsafeNativeMethods.ON_TextLog_PrintWrappedText(m_ptr, arg0_ptr, arg1);
+      }
+    }
+
     /////<summary>
     /////<para>Print a matrix to the textlog.</para>
     /////</summary>
@@ -291,6 +303,23 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
       Print(arg0, arg1, 0);
     }
 
+    public unsafe void Print(IOnMatrix arg0, string arg1, int arg2)
+    {
+      OnMatrix arg0_val = null;
+      ON_Matrix* arg0_ptr;
+      arg0_val = (OnMatrix)arg0;
+      arg0_ptr = arg0_val.m_cptr;
+
+            if(m_ptr == null)
+            {
+                throw new ConstException("OnTextLog", "Print");
+            }
+      fixed (char* arg1_ptr = arg1)
+      {
+        UnsafeNativeMethods.ON_TextLog_Print(m_ptr, arg0_ptr, arg1_ptr, arg2);
+      }
+    }
+
     /////<summary>
     /////<para>Print the values in an Array Of On3dPoints to the textlog</para>
     /////</summary>
@@ -299,6 +328,23 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     public void Print(IOn3dPointArray arg0)
     {
       Print(arg0, (string)null);
+    }
+
+    public unsafe void Print(IOn3dPointArray arg0, string arg1)
+    {
+      On3dPointArray arg0_val = null;
+      ON_3dPointArray* arg0_ptr;
+      arg0_val = (On3dPointArray)arg0;
+      arg0_ptr = arg0_val.m_cptr;
+
+            if(m_ptr == null)
+            {
+                throw new ConstException("OnTextLog", "Print");
+            }
+      fixed (char* arg1_ptr = arg1)
+      {
+        UnsafeNativeMethods.ON_TextLog_Print(m_ptr, arg0_ptr, arg1_ptr);
+      }
     }
 
     /////<summary>
@@ -461,12 +507,36 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
       PrintPointList(arg0, arg1, arg2, arg3, arg4, (string)null);
     }
 
+    public unsafe void PrintPointList(int arg0, bool arg1, int arg2, int arg3, double* arg4, string arg5)
+    {
+            if(m_ptr == null)
+            {
+                throw new ConstException("OnTextLog", "PrintPointList");
+            }
+      fixed (char* arg5_ptr = arg5)
+      {
+        UnsafeNativeMethods.ON_TextLog_PrintPointList(m_ptr, arg0, arg1, arg2, arg3, arg4, arg5_ptr);
+      }
+    }
+
     /////<summary>
     /////<para>Print a grid of points to the textlog.</para>
     /////</summary>
     public unsafe void PrintPointGrid(int arg0, bool arg1, int arg2, int arg3, int arg4, int arg5, double* arg6)
     {
       PrintPointGrid(arg0, arg1, arg2, arg3, arg4, arg5, arg6, (string)null);
+    }
+
+    public unsafe void PrintPointGrid(int arg0, bool arg1, int arg2, int arg3, int arg4, int arg5, double* arg6, string arg7)
+    {
+            if(m_ptr == null)
+            {
+                throw new ConstException("OnTextLog", "PrintPointGrid");
+            }
+      fixed (char* arg7_ptr = arg7)
+      {
+        UnsafeNativeMethods.ON_TextLog_PrintPointGrid(m_ptr, arg0, arg1, arg2, arg3, arg4, arg5, arg6, arg7_ptr);
+      }
     }
 
     /////<summary>
@@ -479,6 +549,27 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
                 throw new ConstException("OnTextLog", "PrintKnotVector");
             }
       UnsafeNativeMethods.ON_TextLog_PrintKnotVector(m_ptr, arg0, arg1, arg2);
+    }
+
+    public unsafe void GetDoubleFormat(ref string arg0)
+    {
+      char* rc = UnsafeNativeMethods.ON_TextLog_GetDoubleFormat(m_cptr);
+      arg0 = (rc == null) ? string.Empty : new string(rc);
+    }
+
+    public unsafe void GetFloatFormat(ref string arg0)
+    {
+      char* rc = UnsafeNativeMethods.ON_TextLog_GetFloatFormat(m_cptr);
+      arg0 = (rc == null) ? string.Empty : new string(rc);
+    }
+
+    public virtual unsafe void Dispose()
+    {
+      if (m_ptr != null && m_bDoDelete)
+        UnsafeNativeMethods.ON_TextLog_Delete(m_ptr);
+      m_ptr = null;
+      m_cptr = null;
+      System.GC.SuppressFinalize(this);
     }
   }
 
@@ -546,6 +637,13 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
             }
             UnsafeNativeMethods.OnArrayChar_EmergencyDestroy(m_ptr);
     }
+
+    public unsafe object Clone()
+    {
+      al* rc = UnsafeNativeMethods.OnArrayChar_Duplicate(m_cptr);
+      return (rc == null) ? null : new Arraychar(rc, true);
+    }
+
     /////<summary>Returns the number of valid indices that can be accessed through the [] operator</summary>
     /////<returns>The number of valid at items in this array</returns>
         public virtual unsafe int Count()
@@ -848,6 +946,12 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
                 throw new ConstException("Arrayshort", "EmergencyDestroy");
             }
       UnsafeNativeMethods.Arrayshort_EmergencyDestroy(m_ptr);
+    }
+
+    public unsafe object Clone()
+    {
+      an* rc = UnsafeNativeMethods.Arrayshort_Duplicate(m_cptr);
+      return (rc == null) ? null : new Arrayshort(rc, true);
     }
 
     /////<summary>Returns the number of valid indices that can be accessed through the [] operator</summary>
@@ -1169,6 +1273,13 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
             }
             UnsafeNativeMethods.OnArrayint_EmergencyDestroy(m_ptr);
     }
+
+    public unsafe object Clone()
+    {
+      ao* rc = UnsafeNativeMethods.OnArrayint_Duplicate(m_cptr);
+      return (rc == null) ? null : new Arrayint(rc, true);
+    }
+
     /////<summary>Returns the number of valid indices that can be accessed through the [] operator</summary>
     /////<returns>The number of valid at items in this array</returns>
         public virtual unsafe int Count()
@@ -1480,6 +1591,12 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
                 throw new ConstException("ArrayOnColor", "EmergencyDestroy");
             }
       UnsafeNativeMethods.ArrayOnColor_EmergencyDestroy(m_ptr);
+    }
+
+    public unsafe object Clone()
+    {
+      ap* rc = UnsafeNativeMethods.ArrayOnColor_Duplicate(m_cptr);
+      return (rc == null) ? null : new ArrayOnColor(rc, true);
     }
 
     /////<summary>Returns the number of valid indices that can be accessed through the [] operator</summary>

@@ -204,6 +204,20 @@ namespace MIROZO.OpenNURBS
 			return_value = NativeMethods.OnLayer_ModelIndex(m_cptr);
 			return return_value;
 		}
+		public virtual unsafe OnColor Color()
+		{
+			ON_Color* ptr = NativeMethods.ON_Layer_Color(m_cptr);
+			if (ptr == null)
+				return null;
+			return new OnColor(ptr, true, null);
+		}
+		public virtual unsafe OnLineStyle LineStyle()
+		{
+			ON_LineStyle* ptr = NativeMethods.ON_Layer_LineStyle(m_cptr);
+			if (ptr == null)
+				return null;
+			return new OnLineStyle(ptr, true, null);
+		}
 		// The following section is used to call a C++ object's destructor and
 		// should only be called by the C++/CLI wrapper code.
 		public void __dtor()
@@ -299,6 +313,10 @@ namespace MIROZO.OpenNURBS
 			int return_value; // Return Type
 			return_value = NativeMethods.OnGroup_GroupIndex(m_cptr);
 			return return_value;
+		}
+		public void GetGroupName(ref string arg0)
+		{
+			arg0 = GroupName();
 		}
 		// The following section is used to call a C++ object's destructor and
 		// should only be called by the C++/CLI wrapper code.
@@ -417,6 +435,39 @@ namespace MIROZO.OpenNURBS
 			if (m_ptr == null)
 				throw new ConstException("OnFont", "Defaults");
 			NativeMethods.OnFont_Defaults(m_ptr);
+		}
+		public void GetFontName(ref string arg0)
+		{
+			arg0 = FontName();
+		}
+		public void GetFontFaceName(ref string arg0)
+		{
+			arg0 = FontFaceName();
+		}
+		public virtual unsafe string FontFaceName()
+		{
+			ushort* return_value; // Return Type
+			return_value = NativeMethods.ON_Font_FontFaceName(m_cptr);
+			string managed_string = new string((char*) return_value);
+			return managed_string;
+		}
+		public virtual unsafe int FontWeight()
+		{
+			int return_value; // Return Type
+			return_value = NativeMethods.ON_Font_FontWeight(m_cptr);
+			return return_value;
+		}
+		public virtual unsafe bool IsItalic()
+		{
+			bool return_value; // Return Type
+			return_value = NativeMethods.ON_Font_IsItalic(m_cptr) != 0;
+			return return_value;
+		}
+		public unsafe void SetIsItalic(bool arg0)
+		{
+			if (m_ptr == null)
+				throw new ConstException("OnFont", "SetIsItalic");
+			NativeMethods.ON_Font_SetIsItalic(m_ptr, Convert.ToInt32(arg0));
 		}
 		// The following section is used to call a C++ object's destructor and
 		// should only be called by the C++/CLI wrapper code.
@@ -805,6 +856,62 @@ namespace MIROZO.OpenNURBS
 			ON_wString* wstring_cptr = (ON_wString*) NativeMethods.OnLight_LightName(m_cptr);
 			string managed_string = new string((char*) NativeMethods.ON_wString_Array(wstring_cptr));
 			return managed_string;
+		}
+		public virtual unsafe On3dPoint Location()
+		{
+			ON_3dPoint* ptr = NativeMethods.ON_Light_Location(m_cptr);
+			if (ptr == null)
+				return null;
+			return new On3dPoint(ptr, true, null);
+		}
+		public virtual unsafe On3dVector Direction()
+		{
+			ON_3dVector* ptr = NativeMethods.ON_Light_Direction(m_cptr);
+			if (ptr == null)
+				return null;
+			return new On3dVector(ptr, true, null);
+		}
+		public virtual unsafe OnColor Ambient()
+		{
+			ON_Color* ptr = NativeMethods.ON_Light_Ambient(m_cptr);
+			if (ptr == null)
+				return null;
+			return new OnColor(ptr, true, null);
+		}
+		public virtual unsafe OnColor Diffuse()
+		{
+			ON_Color* ptr = NativeMethods.ON_Light_Diffuse(m_cptr);
+			if (ptr == null)
+				return null;
+			return new OnColor(ptr, true, null);
+		}
+		public virtual unsafe OnColor Specular()
+		{
+			ON_Color* ptr = NativeMethods.ON_Light_Specular(m_cptr);
+			if (ptr == null)
+				return null;
+			return new OnColor(ptr, true, null);
+		}
+		public virtual unsafe On3dVector Attenuation()
+		{
+			ON_3dVector* ptr = NativeMethods.ON_Light_Attenuation(m_cptr);
+			if (ptr == null)
+				return null;
+			return new On3dVector(ptr, true, null);
+		}
+		public virtual unsafe On3dVector Length()
+		{
+			ON_3dVector* ptr = NativeMethods.ON_Light_Length(m_cptr);
+			if (ptr == null)
+				return null;
+			return new On3dVector(ptr, true, null);
+		}
+		public virtual unsafe On3dVector Width()
+		{
+			ON_3dVector* ptr = NativeMethods.ON_Light_Width(m_cptr);
+			if (ptr == null)
+				return null;
+			return new On3dVector(ptr, true, null);
 		}
 		// The following section is used to call a C++ object's destructor and
 		// should only be called by the C++/CLI wrapper code.

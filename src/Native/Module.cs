@@ -53,7 +53,46 @@ unsafe partial class Module
   internal static extern int Append(ON_Curve* m_ptr, ON_NurbsCurve* tmp_1);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern au* ArrayOnCurvePtr_Duplicate(au* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Color* CArgsRhinoDimAngular_FeedbackColor(CArgsRhinoDimAngular* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Color* CArgsRhinoDimLinear_FeedbackColor(CArgsRhinoDimLinear* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Color* CArgsRhinoDimRadial_FeedbackColor(CArgsRhinoDimRadial* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern void* CFont_GetHFont(CFont* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3dPoint* CRhinoAnnotationLeader_Point3d(CRhinoAnnotationLeader* m_cptr, int index);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3dVector* CRhinoAnnotationLeader_TextNormal(CRhinoAnnotationLeader* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3dVector* CRhinoAnnotationLeader_TextRight(CRhinoAnnotationLeader* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3dVector* CRhinoAnnotationLeader_TextUp(CRhinoAnnotationLeader* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int CRhinoAppAliasList_AliasIndex(CRhinoAppAliasList* m_cptr, char* aliasR);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern CRhinoAppAliasList* CRhinoAppAliasList_Duplicate(CRhinoAppAliasList* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern CRhinoCommandAlias* CRhinoAppAliasList_FindAlias(CRhinoAppAliasList* m_cptr, char* arg0R);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern CRhinoAppGridSettings* CRhinoAppGridSettings_Duplicate(CRhinoAppGridSettings* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern CRhinoAppShortcutKeys* CRhinoAppShortcutKeys_Duplicate(CRhinoAppShortcutKeys* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void CRhinoAppWarnings_Defaults(CRhinoAppWarnings* m_ptr);
@@ -61,6 +100,9 @@ unsafe partial class Module
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
   internal static extern bool CRhinoAppWarnings_DisplayWarning(CRhinoAppWarnings* m_cptr, int p_id, [MarshalAs(UnmanagedType.U1)] bool bInDialog, HWND__* hWndParent, [MarshalAs(UnmanagedType.U1)] bool bPrint);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern CRhinoAppWarnings* CRhinoAppWarnings_Duplicate(CRhinoAppWarnings* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
@@ -93,6 +135,9 @@ unsafe partial class Module
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
   internal static extern bool CRhinoAppWarnings__opEQ(CRhinoAppWarnings* p_arg0, CRhinoAppWarnings* p_arg1);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern CRhinoCommandAlias* CRhinoCommandAlias_Duplicate(CRhinoCommandAlias* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int CRhinoCommandContext_IsInteractive(CRhinoCommandContext* m_cptr);
@@ -190,7 +235,7 @@ unsafe partial class Module
   internal static extern ushort* CRhinoFileType_FileTypeExtension(CRhinoFileType* m_cptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void CRhinoFileType_SetFileTypePlugInID(CRhinoFileType* m_ptr, _GUID guid);
+  internal static extern void CRhinoFileType_SetFileTypePlugInID(CRhinoFileType* m_ptr, in _GUID guid);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Xform* CRhinoFileWriteOptions_GetTransform(CRhinoFileWriteOptions* m_cptr);
@@ -284,10 +329,19 @@ unsafe partial class Module
   internal static extern int CRhinoFont_SetModelIndex(MIROZO.OpenNURBS.ON_Object* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern tagPOINT CRhinoGDIPath_Point(CRhinoGDIPath* m_cptr, int idx);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern int CRhinoGroup_IsDeleted(MIROZO.OpenNURBS.ON_Object* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int CRhinoGroup_IsReference(MIROZO.OpenNURBS.ON_Object* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int CRhinoLayerTable_FindLayer(CRhinoLayerTable* m_cptr, char* a0_, int arg2);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern char* CRhinoLayerTable_GetUnusedLayerName(CRhinoLayerTable* m_cptr, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern MIROZO.Rhino.CRhinoDoc* CRhinoLayer_Document(MIROZO.OpenNURBS.ON_Object* m_cptr);
@@ -330,6 +384,29 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void CRhinoObjectAttributes_Dump(ON_3dmObjectAttributes* m_cptr, ON_TextLog* ptr0);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoProfileContext_GetNextString(MIROZO.Rhino.CRhinoProfileContext* m_cptr, sbyte* lpszSection, ushort** pKey, ushort** pValue);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoProfileContext_InitializeIterator(MIROZO.Rhino.CRhinoProfileContext* m_cptr, sbyte* lpszSection);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoProfileContext_LoadProfileString(MIROZO.Rhino.CRhinoProfileContext* m_cptr, sbyte* lpszSection, sbyte* lpszEntry, ushort** pValue);
+
+  [DllImport("Rhino3_CWrapper", EntryPoint = "CRhinoProfileContext_LoadProfileString_2")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoProfileContext_LoadProfileString(MIROZO.Rhino.CRhinoProfileContext* m_cptr, sbyte* lpszSection, sbyte* lpszEntry, char* pBuffer, int arg3);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoProfileContext_LoadProfileString(MIROZO.Rhino.CRhinoProfileContext* m_cptr, sbyte* lpszSection, sbyte* lpszEntry, CString* arg2);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void CRhinoProfileContext_SaveProfileString(MIROZO.Rhino.CRhinoProfileContext* m_cptr, sbyte* lpszSection, sbyte* lpszEntry, char* pValue);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern MIROZO.Rhino.CRhinoDoc* CRhinoSdkRender_Document(CRhinoSdkRender* m_ptr);
@@ -651,6 +728,12 @@ unsafe partial class Module
   internal static extern void ON_4dPointArray_Assign(ON_4dPointArray* arg0, ON_4dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_Annotation2_IsRealObject(ON_Geometry* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_2dPoint* ON_Annotation2_Point(ON_Geometry* m_cptr, int arg0);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern double ON_Arc_AngleDegrees(ON_Arc* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
@@ -714,6 +797,9 @@ unsafe partial class Module
   internal static extern int ON_Arc_Trim(ON_Arc* m_ptr, in MIROZO.OpenNURBS.ON_Interval pDomain);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_BoundingBox* ON_BezierCurve_BoundingBox(ON_BezierCurve* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern int ON_BezierCurve_CVCount(ON_BezierCurve* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
@@ -749,10 +835,19 @@ unsafe partial class Module
   internal static extern int ON_BezierCurve_Dimension(ON_BezierCurve* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern MIROZO.OpenNURBS.ON_Interval* ON_BezierCurve_Domain(ON_BezierCurve* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern void ON_BezierCurve_Dump(ON_BezierCurve* m_cptr, ON_TextLog* ptr0);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void ON_BezierCurve_EmergencyDestroy(ON_BezierCurve* m_ptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_BezierCurve_Evaluate(ON_BezierCurve* m_cptr, double arg1, int der_count, int v_stride, double* tmp_v);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_BezierCurve_GetBBox(ON_BezierCurve* m_cptr, double* tmpmin, double* tmpmax, int arg3);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int ON_BezierCurve_GetBoundingBox(ON_BezierCurve* m_cptr, ON_BoundingBox* tmpbbox, int arg2);
@@ -848,6 +943,15 @@ unsafe partial class Module
   internal static extern int ON_BezierCurve_ZeroCVs(ON_BezierCurve* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern MIROZO.OpenNURBS.ON_Interval* ON_BezierSurface_Domain(ON_BezierSurface* m_cptr, int arg0);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_BezierSurface_Evaluate(ON_BezierSurface* m_cptr, double arg0, double arg1, int arg2, int arg3, double* ptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_BezierSurface_GetBBox(ON_BezierSurface* m_cptr, double* ptr, double* ptr2, int arg3);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern double ON_BinomialCoefficient(int arg0, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
@@ -921,6 +1025,9 @@ unsafe partial class Module
   internal static extern int ON_ClassId_Purge(int mark);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern _GUID* ON_ClassId_Uuid(ON_ClassId* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern int ON_Color_Alpha(ON_Color* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
@@ -960,6 +1067,61 @@ unsafe partial class Module
   internal static extern double ON_Color_Value(ON_Color* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern MIROZO.OpenNURBS.ON_Interval* ON_CurveProxy_ProxyCurveDomain(ON_Curve* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_CurveTreeNode_Split(ON_CurveTreeNode* m_cptr, double normalized_t, ON_CurveTreeNode** arg1, ON_CurveTreeNode** arg2);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_DimStyle_AngleFormat(MIROZO.OpenNURBS.ON_Object* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_DimStyle_AngleResolution(MIROZO.OpenNURBS.ON_Object* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_DimStyle_AngularUnits(MIROZO.OpenNURBS.ON_Object* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern double ON_DimStyle_ArrowSize(MIROZO.OpenNURBS.ON_Object* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_DimStyle_ArrowType(MIROZO.OpenNURBS.ON_Object* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern double ON_DimStyle_CenterMark(MIROZO.OpenNURBS.ON_Object* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern double ON_DimStyle_ExtExtension(MIROZO.OpenNURBS.ON_Object* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern double ON_DimStyle_ExtOffset(MIROZO.OpenNURBS.ON_Object* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_DimStyle_FontIndex(MIROZO.OpenNURBS.ON_Object* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_DimStyle_Index(MIROZO.OpenNURBS.ON_Object* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_DimStyle_LengthFormat(MIROZO.OpenNURBS.ON_Object* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_DimStyle_LengthResolution(MIROZO.OpenNURBS.ON_Object* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ushort* ON_DimStyle_Name(MIROZO.OpenNURBS.ON_Object* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_DimStyle_TextAlignment(MIROZO.OpenNURBS.ON_Object* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern double ON_DimStyle_TextGap(MIROZO.OpenNURBS.ON_Object* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern double ON_DimStyle_TextHeight(MIROZO.OpenNURBS.ON_Object* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern double ON_DomainTolerance(double arg0, double arg1);
 
   [DllImport("Rhino3_CWrapper")]
@@ -972,19 +1134,43 @@ unsafe partial class Module
   internal static extern double ON_EvaluateBernsteinBasis(int arg0, int arg1, double arg2);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_BoundingBox* ON_Geometry_BoundingBox(ON_Geometry* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Brep* ON_Geometry_BrepForm(ON_Geometry* m_cptr, ON_Geometry* pBrep);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Geometry* ON_Geometry_Cast(MIROZO.OpenNURBS.ON_Object* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Geometry* ON_Geometry_ConstCast(MIROZO.OpenNURBS.ON_Object* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_Geometry_Dimension(ON_Geometry* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Geometry* ON_Geometry_Duplicate(ON_Geometry* m_ptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_Geometry_GetBBox(ON_Geometry* m_cptr, double* pMin, double* pMax, int arg3);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int ON_Geometry_GetBoundingBox(ON_Geometry* m_cptr, ON_3dPoint* pMin, ON_3dPoint* pMax, int arg3);
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Geometry_GetBoundingBox_2")]
   internal static extern int ON_Geometry_GetBoundingBox(ON_Geometry* m_cptr, ON_BoundingBox* m_ptr, int arg2);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_Geometry_GetTightBoundingBox(ON_Geometry* m_cptr, ON_BoundingBox* m_ptr, int arg2, ON_Plane* pPlane);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_Geometry_HasBrepForm(ON_Geometry* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_Geometry_IsDeformable(ON_Geometry* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_Geometry_IsMorphable(ON_Geometry* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int ON_Geometry_Rotate(ON_Geometry* m_ptr, double rotation_angle, ON_3dVector* pAxis, ON_3dPoint* pCenter);
@@ -1048,6 +1234,21 @@ unsafe partial class Module
   internal static extern ON_Mesh* ON_MeshSurface(ON_Surface* cptr_surface, int mesh_density, ON_Mesh* cptr_mesh);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3dPoint* ON_Mesh_AreaCentroid(ON_Mesh* m_cptr, double* area);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_MeshEdgeRef* ON_Mesh_EdgeRef(ON_Mesh* m_cptr, int tope_index);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_MeshFaceRef* ON_Mesh_FaceRef(ON_Mesh* m_cptr, int face_index);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_MeshVertexRef* ON_Mesh_VertexRef(ON_Mesh* m_cptr, int vertex_index);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3dPoint* ON_Mesh_VolumeCentroid(ON_Mesh* m_cptr, ON_3dPoint* ptr0, double* volume);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern ON_NurbsSurface* ON_NurbsSurfaceQuadrilateral(ON_3dPoint* cptr_P, ON_3dPoint* cptr_Q, ON_3dPoint* cptr_R, ON_3dPoint* cptr_S, ON_NurbsSurface* cptr_nurbs_surface);
 
   [DllImport("Rhino3_CWrapper")]
@@ -1066,7 +1267,13 @@ unsafe partial class Module
   internal static extern void ON_Object_CopyUserData(MIROZO.OpenNURBS.ON_Object* m_ptr, MIROZO.OpenNURBS.ON_Object* pSource);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern void ON_Object_DestroyRuntimeCache(MIROZO.OpenNURBS.ON_Object* m_ptr, int arg1);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern int ON_Object_DetachUserData(MIROZO.OpenNURBS.ON_Object* m_ptr, MIROZO.OpenNURBS.ON_UserData* pData);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void ON_Object_Dump(MIROZO.OpenNURBS.ON_Object* m_cptr, ON_TextLog* pLog);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern MIROZO.OpenNURBS.ON_Object* ON_Object_Duplicate(MIROZO.OpenNURBS.ON_Object* m_ptr);
@@ -1096,6 +1303,16 @@ unsafe partial class Module
   internal static extern void ON_Object_TransformUserData(MIROZO.OpenNURBS.ON_Object* m_ptr, ON_Xform* pXform);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_Object_Write(MIROZO.OpenNURBS.ON_Object* m_cptr, ON_BinaryArchive* pArchive);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern MIROZO.OpenNURBS.ON_Interval* ON_PlaneSurface_Extents(ON_PlaneSurface* m_cptr, int dir);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_PolylineCurve_ParameterSearch(ON_PolylineCurve* m_cptr, double arg1, int* pindex, [MarshalAs(UnmanagedType.U1)] bool bEnableSnap);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern int ON_PolynomialSurface_Create(ON_PolynomialSurface* m_ptr, int arg0, int arg2, int arg23, int arg3);
 
   [DllImport("Rhino3_CWrapper")]
@@ -1103,6 +1320,131 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void ON_PolynomialSurface_Destroy(ON_PolynomialSurface* m_ptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_PolynomialSurface_Evaluate(ON_PolynomialSurface* m_cptr, double arg0, double arg1, int arg2, int arg3, double* arg5);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Mesh* ON_Surface_CreateMesh(ON_Surface* m_cptr, ON_MeshParameters* p1, ON_Mesh* p2);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_Surface_Degree(ON_Surface* m_cptr, int dir);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern MIROZO.OpenNURBS.ON_Interval* ON_Surface_Domain(ON_Surface* m_cptr, int dir);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Surface* ON_Surface_Duplicate(ON_Surface* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Surface_Ev1Der(ON_Surface* m_cptr, double arg1, double arg2, ON_3dPoint* p1, ON_3dVector* p2, ON_3dVector* p3, int quadrant, int* arg7);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Surface_Ev2Der(ON_Surface* m_cptr, double arg1, double arg2, ON_3dPoint* p1, ON_3dVector* p2, ON_3dVector* p3, ON_3dVector* p4, ON_3dVector* p5, ON_3dVector* p6, int quadrant, int* arg10);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Surface_EvNormal(ON_Surface* m_cptr, double arg1, double arg2, ON_3dPoint* p1, ON_3dVector* p2, ON_3dVector* p3, ON_3dVector* p4, int quadrant, int* arg8);
+
+  [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Surface_EvNormal_2")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Surface_EvNormal(ON_Surface* m_cptr, double arg1, double arg2, ON_3dVector* p1, int quadrant, int* arg5);
+
+  [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Surface_EvNormal_3")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Surface_EvNormal(ON_Surface* m_cptr, double arg1, double arg2, ON_3dPoint* p1, ON_3dVector* p2, int quadrant, int* arg6);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Surface_EvPoint(ON_Surface* m_cptr, double arg1, double arg2, ON_3dPoint* p1, int quadrant, int* arg5);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Surface_Evaluate(ON_Surface* m_cptr, double arg1, double arg2, int num_der, int array_stride, double* arg5, int quadrant, int* arg7);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Surface_GetClosestPoint(ON_Surface* m_cptr, in ON_3dPoint p0, double* a1, double* a2, double arg3, MIROZO.OpenNURBS.ON_Interval* p4, MIROZO.OpenNURBS.ON_Interval* p5);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Surface_GetDomain(ON_Surface* m_cptr, int dir, double* a0, double* a1);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Surface_GetLocalClosestPoint(ON_Surface* m_cptr, in ON_3dPoint p0, double arg1, double arg2, double* a3, double* a4, MIROZO.OpenNURBS.ON_Interval* p5, MIROZO.OpenNURBS.ON_Interval* p6);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_Surface_GetNurbForm(ON_Surface* m_cptr, ON_NurbsSurface* p1, double tolerance);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Surface_GetParameterTolerance(ON_Surface* m_cptr, int dir, double arg2, double* a0, double* a1);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Surface_GetSpanVector(ON_Surface* m_cptr, int dir, double* arg2);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Surface_GetSpanVectorIndex(ON_Surface* m_cptr, int dir, double arg2, int side, int* a0, MIROZO.OpenNURBS.ON_Interval* p1);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Surface_GetSurfaceSize(ON_Surface* m_cptr, double* a0, double* a1);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Surface_IsClosed(ON_Surface* m_cptr, int dir);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Surface_IsContinuous(ON_Surface* m_cptr, int arg1, double arg2, double arg3, int* arg4, double point_tolerance, double d1_tolerance, double d2_tolerance, double cos_angle_tolerance, double curvature_tolerance);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_Surface_IsIsoparametric(ON_Surface* m_cptr, ON_BoundingBox* p1);
+
+  [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Surface_IsIsoparametric_2")]
+  internal static extern int ON_Surface_IsIsoparametric(ON_Surface* m_cptr, ON_Curve* p1, MIROZO.OpenNURBS.ON_Interval* p2);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Surface_IsPeriodic(ON_Surface* m_cptr, int dir);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Surface_IsPlanar(ON_Surface* m_cptr, ON_Plane* p1, double tolerance);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Surface_IsSingular(ON_Surface* m_cptr, int side);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Curve* ON_Surface_IsoCurve(ON_Surface* m_cptr, int dir, double arg2);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3dVector* ON_Surface_NormalAt(ON_Surface* m_cptr, double arg1, double arg2);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Surface* ON_Surface_Offset(ON_Surface* m_cptr, double offset_distance, double tolerance, double* a0);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3dPoint* ON_Surface_PointAt(ON_Surface* m_cptr, double arg1, double arg2);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Curve* ON_Surface_Pullback(ON_Surface* m_cptr, ON_Curve* p1, double tolerance, MIROZO.OpenNURBS.ON_Interval* p2, in ON_3dPoint p3, in ON_3dPoint p4);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Curve* ON_Surface_Pushup(ON_Surface* m_cptr, ON_Curve* p1, double tolerance, MIROZO.OpenNURBS.ON_Interval* p2);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_Surface_SpanCount(ON_Surface* m_cptr, int dir);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Surface_Split(ON_Surface* m_cptr, int dir, double arg2, ON_Surface** p1, ON_Surface** p2);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Curve* ON_TrimCurve(ON_Curve* cptr_curve, in MIROZO.OpenNURBS.ON_Interval cptr_trim_parameters);

@@ -286,6 +286,48 @@ namespace MIROZO.OpenNURBS
     internal static extern void ArrayOnBrepTrim_Zero(ON_BrepTrimArray* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ushort* ON_Font_FontFaceName(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Font_FontWeight(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Font_IsItalic(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Font_SetIsItalic(ON_Object* m_ptr, int arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* ON_Layer_Color(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_LineStyle* ON_Layer_LineStyle(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* ON_Light_Ambient(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_Light_Attenuation(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* ON_Light_Diffuse(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_Light_Direction(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_Light_Length(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* ON_Light_Location(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* ON_Light_Specular(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_Light_Width(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern char* ON_wString_Array(ON_wString* wstring_cptr);
 
     [DllImport("Rhino3_CWrapper")]
@@ -475,7 +517,7 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_wString* OnLight_LightName(ON_Geometry* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnLight_LightUuid(ON_Geometry* m_cptr);
+    internal static extern _GUID* OnLight_LightUuid(ON_Geometry* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern double OnLight_PowerCandela(ON_Geometry* m_cptr);

@@ -43,7 +43,16 @@ namespace MIROZO.OpenNURBS
     internal static extern int ON_Annotation_IsLeader(ON_Geometry* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Annotation_IsRealObject(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_Annotation_IsText(ON_Geometry* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Plane* ON_Annotation_Plane(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_2dPoint* ON_Annotation_Point(ON_Geometry* m_cptr, int idx);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_Annotation_PointCount(ON_Geometry* m_cptr);
@@ -83,5 +92,8 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_wString* ON_Annotation_UserText(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern char* ON_wString_Array(ON_wString* rc_cptr);
   }
 }

@@ -14,5 +14,8 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_AnnotationArrow* ON_AnnotationArrow_Duplicate(ON_Geometry* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_AnnotationArrow_Vector(ON_Geometry* m_cptr);
   }
 }

@@ -17,7 +17,13 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_CurveTree* ON_Curve_CurveTree(ON_Curve* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Curve_Degree(ON_Curve* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_Curve_DestroyCurveTree(ON_Curve* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Interval* ON_Curve_Domain(ON_Curve* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_Curve* ON_Curve_Duplicate(ON_Curve* m_ptr);
@@ -38,6 +44,10 @@ namespace MIROZO.OpenNURBS
     internal static extern int ON_Curve_EvTangent(ON_Curve* m_cptr, double arg1, ON_3dPoint* dL0_, ON_3dVector* dL1_, int side, int* hint);
 
     [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Curve_Evaluate(ON_Curve* m_cptr, double arg1, int der_count, int v_stride, double* dL0_, int side, int* dL1_);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_Curve_FrameAt(ON_Curve* m_cptr, double arg1, ON_Plane* dL0_);
 
     [DllImport("Rhino3_CWrapper")]
@@ -45,7 +55,81 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Curve_GetClosestPoint(ON_Curve* m_cptr, ON_3dPoint* dL0_, double* dL1_, double maximum_distance, ON_Interval* dL2_);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Curve_GetCurveParameterFromNurbFormParameter(ON_Curve* m_cptr, double nurbs_t, double* dL0_);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Curve_GetLength(ON_Curve* m_cptr, double* dL0_, double fractional_tolerance, ON_Interval* dL2_);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Curve_GetLocalClosestPoint(ON_Curve* m_cptr, ON_3dPoint* dL0_, double seed_parameter, double* dL1_, ON_Interval* dL2_);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Curve_GetNextDiscontinuity(ON_Curve* m_cptr, int arg1, double t0, double t1, double* dL0_, int* dL1_, int* dL2_, double cos_angle_tolerance, double curvature_tolerance);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Curve_GetNormalizedArcLengthPoint(ON_Curve* m_cptr, double arg1, double* dL0_, double fractional_tolerance, ON_Interval* dL2_);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Curve_GetNormalizedArcLengthPoints(ON_Curve* m_cptr, int count, double* dL0_, double* dL1_, double absolute_tolerance, double fractional_tolerance, ON_Interval* dL2_);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Curve_GetNurbForm(ON_Curve* m_cptr, ON_NurbsCurve* dL0_, double tolerance, ON_Interval* dL2_);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Curve_GetNurbFormParameterFromCurveParameter(ON_Curve* m_cptr, double curve_t, double* dL0_);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Curve_GetParameterTolerance(ON_Curve* m_cptr, double arg1, double* dL0_, double* dL1_);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Curve_GetSpanVector(ON_Curve* m_cptr, double* dL0_);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Curve_IsArc(ON_Curve* m_cptr, ON_Plane* dL0_, ON_Arc* dL1_, double tolerance);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_Curve_IsClosable(ON_Curve* m_cptr, double tolerance, double min_abs_size, double min_rel_size);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Curve_IsClosed(ON_Curve* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Curve_IsContinuous(ON_Curve* m_cptr, int arg1, double arg2, int* dL0_, double point_tolerance, double d1_tolerance, double d2_tolerance, double cos_angle_tolerance, double curvature_tolerance);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Curve_IsInPlane(ON_Curve* m_cptr, ON_Plane* dL0_, double tolerance);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Curve_IsLinear(ON_Curve* m_cptr, double tolerance);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Curve_IsPeriodic(ON_Curve* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Curve_IsPlanar(ON_Curve* m_cptr, ON_Plane* dL0_, double tolerance);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Curve_IsPolyline(ON_Curve* m_cptr, ab* dL0_, ON_Arraydouble* dL1_);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -65,5 +149,12 @@ namespace MIROZO.OpenNURBS
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_Curve_SetDomain(ON_Curve* m_ptr, in ON_Interval dL0_);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Curve_SpanCount(ON_Curve* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Curve_Split(ON_Curve* m_cptr, double arg1, ON_Curve** dL0_, ON_Curve** dL1_);
   }
 }

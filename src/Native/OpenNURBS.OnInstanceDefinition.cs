@@ -42,6 +42,9 @@ namespace MIROZO.OpenNURBS
     internal static extern int ON_InstanceDefinition_UnitSystem(ON_Geometry* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern _GUID* ON_InstanceDefinition_Uuid(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern ON_InstanceDefinition* cast_ptr(ON_Object* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]

@@ -10,7 +10,23 @@ namespace MIROZO.OpenNURBS
     internal static extern double ON_MassProperties_Area(ON_MassProperties* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* ON_MassProperties_Centroid(ON_MassProperties* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern ON_Matrix* ON_MassProperties_CentroidCoordIntertiaMatrix(ON_MassProperties* m_cptr, ON_Matrix* a1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_MassProperties_CentroidCoordMomentsOfInertia(ON_MassProperties* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_MassProperties_CentroidCoordPrincipalMoments(ON_MassProperties* m_cptr, double* a0, ON_3dVector* m_ptr, double* a2, ON_3dVector* m_ptr4, double* a4, ON_3dVector* m_ptr6);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_MassProperties_CentroidCoordRadiiOfGyration(ON_MassProperties* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_MassProperties_CentroidCoordSecondMoments(ON_MassProperties* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_MassProperties_Create(ON_MassProperties* m_ptr);
@@ -32,6 +48,22 @@ namespace MIROZO.OpenNURBS
     internal static extern double ON_MassProperties_Volume(ON_MassProperties* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_MassProperties_WorldCoordFirstMoments(ON_MassProperties* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern ON_Matrix* ON_MassProperties_WorldCoordIntertiaMatrix(ON_MassProperties* m_cptr, ON_Matrix* a1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_MassProperties_WorldCoordMomentsOfInertia(ON_MassProperties* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_MassProperties_WorldCoordPrincipalMoments(ON_MassProperties* m_cptr, double* a0, ON_3dVector* m_ptr, double* a2, ON_3dVector* m_ptr4, double* a4, ON_3dVector* m_ptr6);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_MassProperties_WorldCoordRadiiOfGyration(ON_MassProperties* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_MassProperties_WorldCoordSecondMoments(ON_MassProperties* m_cptr);
   }
 }

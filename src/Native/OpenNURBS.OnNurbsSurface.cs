@@ -47,6 +47,9 @@ namespace MIROZO.OpenNURBS
     internal static extern int ON_NurbsSurface_CreateConeSurface_8(ON_NurbsSurface* pThis, ON_3dPoint* apex_point1, ON_Curve* curve1, ON_Interval* curve_domain1);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_NurbsSurface_CreateRuledSurface(ON_NurbsSurface* pThis, ON_Curve* curveA1, ON_Curve* curveB1, ON_Interval* curveA_domain1, ON_Interval* curveB_domain1);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_NurbsSurface_Destroy(ON_NurbsSurface* pThis);
 
     [DllImport("Rhino3_CWrapper")]
@@ -56,10 +59,16 @@ namespace MIROZO.OpenNURBS
     internal static extern void ON_NurbsSurface_EmergencyDestroy(ON_NurbsSurface* pThis);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_NurbsSurface_GetCV(ON_NurbsSurface* pThis, int arg1, int arg2, int style, double* cv1);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_NurbsSurface_GetCV_1(ON_Surface* m_cptr, int arg1, int arg2, ON_4dPoint* cv1);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_NurbsSurface_GetCV_2(ON_Surface* m_cptr, int arg1, int arg2, ON_3dPoint* cv1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_NurbsSurface_GetGrevilleAbcissae(ON_NurbsSurface* pThis, int dir, double* g1);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern double ON_NurbsSurface_GrevilleAbcissa(ON_NurbsSurface* pThis, int dir, int cv_index);
@@ -192,6 +201,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_NurbsSurface_m_dim_set(ON_NurbsSurface* pThis, int value);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_NurbsSurface_m_is_rat_get(ON_NurbsSurface* pThis, out int arg1);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_NurbsSurface_m_is_rat_set(ON_NurbsSurface* pThis, int arg1);

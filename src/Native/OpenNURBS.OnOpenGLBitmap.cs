@@ -31,6 +31,9 @@ namespace MIROZO.OpenNURBS
     internal static extern void ON_OpenGLBitmap_EmergencyDestroy(ON_Object* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* ON_OpenGLBitmap_Pixel(ON_Object* m_cptr, int column_index, int row_index);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_OpenGLBitmap_SetAlpha(ON_Object* m_ptr, int alpha);
 
     [DllImport("Rhino3_CWrapper")]

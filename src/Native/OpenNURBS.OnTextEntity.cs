@@ -19,6 +19,9 @@ namespace MIROZO.OpenNURBS
     internal static extern void ON_TextEntity_EmergencyDestroy(ON_Geometry* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_wString* ON_TextEntity_FaceName(ON_Geometry* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_TextEntity_FontWeight(ON_Geometry* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]

@@ -19,6 +19,9 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_UnknownUserData* OnUnknownUserData_Duplicate(ON_Object* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern byte OnUserData_Archive(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern ON_UserData* OnUserData_Cast(ON_Object* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
@@ -35,5 +38,8 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_Object* OnUserData_Owner(ON_Object* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern _GUID* OnUserData_UserDataClassUuid(ON_Object* m_cptr);
   }
 }

@@ -23,6 +23,9 @@ namespace MIROZO.OpenNURBS
     internal static extern int ON_WindowsBitmap_PaletteColorCount(ON_Object* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* ON_WindowsBitmap_Pixel(ON_Object* m_cptr, int column_index, int row_index);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_WindowsBitmap_ReadCompressed(ON_Object* m_ptr, ON_BinaryArchive* file_);
 
     [DllImport("Rhino3_CWrapper")]

@@ -31,6 +31,9 @@ namespace MIROZO.OpenNURBS
     internal static extern void ON_BezierCurveArray_Destroy(ON_BezierCurveArray* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BezierCurveArray* ON_BezierCurveArray_Duplicate(ON_BezierCurveArray* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_BezierCurveArray_EmergencyDestroy(ON_BezierCurveArray* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
@@ -86,6 +89,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_PolynomialCurve_Destroy(ON_PolynomialCurve* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_PolynomialCurve_Evaluate(ON_PolynomialCurve* m_cptr, double arg1, int der_count, int v_stride, double* pv);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_Sphere_Create(ON_Sphere* m_ptr, ON_3dPoint* m_cptr, double radius);

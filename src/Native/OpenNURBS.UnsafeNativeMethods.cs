@@ -28,6 +28,9 @@ namespace MIROZO.OpenNURBS
     internal static extern void ArrayOnColor_Destroy(ap* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ap* ArrayOnColor_Duplicate(ap* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern void ArrayOnColor_EmergencyDestroy(ap* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
@@ -92,6 +95,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void Arrayshort_Destroy(an* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern an* Arrayshort_Duplicate(an* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void Arrayshort_EmergencyDestroy(an* m_ptr);
@@ -304,6 +310,21 @@ namespace MIROZO.OpenNURBS
     internal static extern bool ON_3dmView_Read(ON_3dmView* m_ptr, ON_BinaryArchive* ptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_3dmView_Set_CPlane(ON_3dmConstructionPlane* m_cplane, ON_3dmConstructionPlane* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_3dmView_Set_Position(ON_3dmViewPosition* m_position, ON_3dmViewPosition* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_3dmView_Set_TraceImage(ON_3dmViewTraceImage* m_trace_image, ON_3dmViewTraceImage* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_3dmView_Set_VP(ON_Viewport* m_vp, ON_Geometry* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_3dmView_Set_WallpaperImage(ON_3dmWallpaperImage* m_wallpaper_image, ON_3dmWallpaperImage* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_3dmView_Write(ON_3dmView* m_cptr, ON_BinaryArchive* ptr);
 
@@ -456,6 +477,12 @@ namespace MIROZO.OpenNURBS
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_4fPoint_op_equal(ON_4fPoint* m_cptr, ON_4fPoint* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BrepEdgePtrArray* ON_BrepEdgePtrArray_Duplicate(ON_BrepEdgePtrArray* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BrepVertexPtrArray* ON_BrepVertexPtrArray_Duplicate(ON_BrepVertexPtrArray* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_3dPoint* ON_Circle_Center(ON_Circle* m_cptr);
@@ -759,7 +786,7 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_wString* ON_Material_MaterialName(ON_Object* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Material_MaterialPlugInUuid(ON_Object* m_cptr);
+    internal static extern _GUID* ON_Material_MaterialPlugInUuid(ON_Object* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern double ON_Material_MaxShine();
@@ -921,6 +948,12 @@ namespace MIROZO.OpenNURBS
     internal static extern void ON_Matrix_Zero(ON_Matrix* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Line* ON_MeshEdgeRef_Line(ON_MeshEdgeRef* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* ON_MeshVertexRef_Point(ON_MeshVertexRef* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_PolyCurve_Append(ON_Curve* m_ptr, ON_Curve* arg0_ptr);
 
     [DllImport("Rhino3_CWrapper")]
@@ -961,6 +994,10 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_Curve* ON_PolyCurve_LastSegmentCurve(ON_Curve* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_PolyCurve_ParameterSearch(ON_Curve* m_cptr, double arg1, int* pIndex, [MarshalAs(UnmanagedType.U1)] bool bEnableSnap);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern double ON_PolyCurve_PolyCurveParameter(ON_Curve* m_cptr, int segment_index, double segmentcurve_parameter);
 
     [DllImport("Rhino3_CWrapper")]
@@ -996,7 +1033,13 @@ namespace MIROZO.OpenNURBS
     internal static extern double ON_PolyCurve_SegmentCurveParameter(ON_Curve* m_cptr, double polycurve_parameter);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Interval* ON_PolyCurve_SegmentDomain(ON_Curve* m_cptr, int segment_index);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_PolyCurve_SegmentIndex(ON_Curve* m_cptr, double polycurve_parameter);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_PolyCurve_SegmentIndex_2")]
+    internal static extern int ON_PolyCurve_SegmentIndex(ON_Curve* m_cptr, ON_Interval* pSub_domain, int* p0, int* p1);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_PolyCurve_SetSegment(ON_Curve* m_ptr, int index, ON_Curve* crv_ptr);
@@ -1152,37 +1195,70 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_SurfaceTreeNode* ON_SurfaceTree_Root(ON_SurfaceTree* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_TensorProduct_DimensionA(ON_TensorProduct* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_TensorProduct_DimensionB(ON_TensorProduct* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_TensorProduct_DimensionC(ON_TensorProduct* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_TextLog_Delete(ON_TextLog* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern char* ON_TextLog_GetDoubleFormat(ON_TextLog* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern char* ON_TextLog_GetFloatFormat(ON_TextLog* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_TextLog_PopIndent(ON_TextLog* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, ON_Xform* arg0_ptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, ON_3dVector* arg0_ptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, ON_2dVector* arg0_ptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, ON_4dPoint* arg0_ptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, ON_3dPoint* arg0_ptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, ON_2dPoint* arg0_ptr);
+    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, ON_Matrix* arg0_ptr, char* arg1_ptr, int arg2);
 
     [DllImport("Rhino3_CWrapper", EntryPoint = "ON_TextLog_Print_2")]
-    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, double arg0);
+    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, ON_3dPointArray* arg0_ptr, char* arg1_ptr);
 
     [DllImport("Rhino3_CWrapper", EntryPoint = "ON_TextLog_Print_3")]
+    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, ON_Xform* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_TextLog_Print_3")]
+    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, ON_3dVector* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_TextLog_Print_3")]
+    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, ON_2dVector* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_TextLog_Print_3")]
+    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, ON_4dPoint* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_TextLog_Print_3")]
+    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, ON_3dPoint* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_TextLog_Print_3")]
+    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, ON_2dPoint* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_TextLog_Print_4")]
+    internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, double arg0);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_TextLog_Print_5")]
     internal static extern void ON_TextLog_Print(ON_TextLog* m_ptr, float arg0);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_TextLog_PrintKnotVector(ON_TextLog* m_ptr, int arg0, int arg1, double* arg2);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_TextLog_PrintPointGrid(ON_TextLog* m_ptr, int arg0, [MarshalAs(UnmanagedType.U1)] bool arg1, int arg2, int arg3, int arg4, int arg5, double* arg6, char* arg7_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_TextLog_PrintPointList(ON_TextLog* m_ptr, int arg0, [MarshalAs(UnmanagedType.U1)] bool arg1, int arg2, int arg3, double* arg4, char* arg5_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_TextLog_PrintRGB(ON_TextLog* m_ptr, ON_Color* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_TextLog_PrintWrappedText(ON_TextLog* m_ptr, char* arg0_ptr, int arg1);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_TextLog_PushIndent(ON_TextLog* m_ptr);
@@ -1493,7 +1569,7 @@ namespace MIROZO.OpenNURBS
     internal static extern void ON_Xform_Zero(ON_Xform* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern char* ON_wString_Array(ON_wString* ptr);
+    internal static extern char* ON_wString_Array(ON_wString* m_background_bitmap_filename);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern sbyte* OnArrayChar_At(al* m_cptr, int index);
@@ -1509,6 +1585,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void OnArrayChar_Destroy(al* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern al* OnArrayChar_Duplicate(al* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void OnArrayChar_EmergencyDestroy(al* m_ptr);
@@ -1566,6 +1645,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void OnArrayint_Destroy(ao* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ao* OnArrayint_Duplicate(ao* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void OnArrayint_EmergencyDestroy(ao* m_ptr);

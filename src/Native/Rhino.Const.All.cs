@@ -9,6 +9,27 @@ namespace MIROZO.Rhino
     internal static unsafe partial class All
     {
       [DllImport("Rhino3_CWrapper")]
+      internal static extern int CRhinoAnnotationObject_FontIndex(CRhinoAnnotationObject* m_cptr);
+
+      [DllImport("Rhino3_CWrapper")]
+      internal static extern ON_2dPoint* CRhinoAnnotationObject_Point(CRhinoAnnotationObject* m_cptr, int index);
+
+      [DllImport("Rhino3_CWrapper")]
+      internal static extern int CRhinoAnnotationObject_StyleIndex(CRhinoAnnotationObject* m_cptr);
+
+      [DllImport("Rhino3_CWrapper")]
+      internal static extern ON_2dVector* CRhinoArrowhead_Direction(CRhinoArrowhead* m_cptr);
+
+      [DllImport("Rhino3_CWrapper")]
+      internal static extern ON_2dPoint* CRhinoArrowhead_Point(CRhinoArrowhead* m_cptr);
+
+      [DllImport("Rhino3_CWrapper")]
+      internal static extern ON_BoundingBox* CRhinoTextDot_BoundingBox(CRhinoTextDot* m_cptr, CRhinoView* p_arg0);
+
+      [DllImport("Rhino3_CWrapper")]
+      internal static extern ON_3dPoint* CRhinoTextDot_Point(CRhinoTextDot* m_cptr);
+
+      [DllImport("Rhino3_CWrapper")]
       internal static extern void amg(CRhinoArrowhead* arg0, int arg1);
 
       [DllImport("Rhino3_CWrapper")]

@@ -7,6 +7,63 @@ namespace MIROZO.Rhino
   unsafe partial class MRhinoAppSettings
   {
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppSettings_ActiveLayerColor(CRhinoAppSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppSettings_AmbientLightColor(CRhinoAppSettings* m_cptr, CRhinoDoc* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppSettings_BackgroundColor(CRhinoAppSettings* m_cptr, CRhinoDoc* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppSettings_DefaultObjectColor(CRhinoAppSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppSettings_FeedbackColor(CRhinoAppSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppSettings_FrameBackgroundColor(CRhinoAppSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppSettings_GridThickLineColor(CRhinoAppSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppSettings_GridThinLineColor(CRhinoAppSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppSettings_GridXAxisColor(CRhinoAppSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppSettings_GridYAxisColor(CRhinoAppSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppSettings_LockedObjectColor(CRhinoAppSettings* m_cptr, [MarshalAs(UnmanagedType.U1)] bool bIsReferenceObject);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppSettings_SelectedGripColor(CRhinoAppSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppSettings_SelectedObjectColor(CRhinoAppSettings* m_cptr, [MarshalAs(UnmanagedType.U1)] bool bIsReferenceObject);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppSettings_ShowEdgeColor(CRhinoAppSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppSettings_TrackingColor(CRhinoAppSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppSettings_ViewportBackgroundColor(CRhinoAppSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppSettings_WorldCoordIconXAxisColor(CRhinoAppSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppSettings_WorldCoordIconYAxisColor(CRhinoAppSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppSettings_WorldCoordIconZAxisColor(CRhinoAppSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern CRhinoAdvDisplaySettings* RhinoAppSettings_AdvDisplaySettings(CRhinoAppSettings* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]

@@ -16,6 +16,9 @@ namespace MIROZO.Rhino
     internal static extern ON_2dPoint* MRhinoText_BoundingRect(CRhinoText* tthis);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_2dVector* MRhinoText_CenterOffset(CRhinoText* tthis);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int MRhinoText_CharCount(CRhinoText* tthis);
 
     [DllImport("Rhino3_CWrapper")]
@@ -52,6 +55,9 @@ namespace MIROZO.Rhino
     internal static extern double MRhinoText_NormalScale(CRhinoText* tthis);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_2dVector* MRhinoText_Offset(CRhinoText* tthis);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern CRhinoAnnotationObject* MRhinoText_Parent(CRhinoText* tthis);
 
     [DllImport("Rhino3_CWrapper")]
@@ -62,6 +68,9 @@ namespace MIROZO.Rhino
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void MRhinoText_Regen(CRhinoText* tthis);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_2dVector* MRhinoText_Rotation(CRhinoText* tthis);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int MRhinoText_ScreenHeight(CRhinoText* tthis, ON_Viewport* pArg0_1);
@@ -101,5 +110,8 @@ namespace MIROZO.Rhino
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern double MRhinoText_Width(CRhinoText* tthis);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int MRhinoText_WorldToScreenScale(CRhinoText* tthis, ON_Viewport* pArg0_1, double* scale);
   }
 }

@@ -265,6 +265,37 @@ namespace MIROZO.Rhino
     internal static extern ushort* CArgsRhinoGetCylinder_HeightPrompt(CArgsRhinoGetCylinder* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool CRhinoAdvDisplaySettings_LoadScheme(CRhinoAdvDisplaySettings* m_cptr, char* sSchemeName);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern sbyte* CRhinoAdvDisplaySettings_SchemeKey(CRhinoAdvDisplaySettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoAppAppearanceSettings* CRhinoAppAppearanceSettings_Duplicate(CRhinoAppAppearanceSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppAppearanceSettings_LockedObjectColor(CRhinoAppAppearanceSettings* m_cptr, [MarshalAs(UnmanagedType.U1)] bool bIsReferenceObject);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoAppAppearanceSettings_SelectedObjectColor(CRhinoAppAppearanceSettings* m_cptr, [MarshalAs(UnmanagedType.U1)] bool bIsReferenceObject);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoAppDontRepeatCommandSettings* CRhinoAppDontRepeatCommandSettings_Duplicate(CRhinoAppDontRepeatCommandSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ushort* CRhinoAppDontRepeatCommandSettings_GetDontRepeatList(CRhinoAppDontRepeatCommandSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoAppFileSettings* CRhinoAppFileSettings_Duplicate(CRhinoAppFileSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoNamedColor* CRhinoNamedColor_Duplicate(CRhinoNamedColor* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoOpenGLSettings* CRhinoOpenGLSettings_Duplicate(CRhinoOpenGLSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern void MIROZO_Rhino_MRhinoCurvatureAnalysisSettings_Defaults(CRhinoCurvatureAnalysisSettings* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]

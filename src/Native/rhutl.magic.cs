@@ -114,6 +114,30 @@ namespace rhutl
     [DllImport("Rhino3_CWrapper", EntryPoint = "rh_delete")]
     internal static extern void delete(CArgsRhinoDimRadial* self);
 
+    [DllImport("Rhino3_CWrapper", EntryPoint = "rh_memcpy")]
+    internal static extern void memcpy(RHINO_COMPONENT_INDEX* m_a, RHINO_COMPONENT_INDEX* m_a1, uint arg2);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "rh_memcpy")]
+    internal static extern void memcpy(ON_Mesh** m_a, ON_Mesh** m_a1, uint arg2);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "rh_memcpy")]
+    internal static extern void memcpy(MIROZO.Rhino.CRhinoObject** m_a, MIROZO.Rhino.CRhinoObject** m_a1, uint arg2);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "rh_memcpy")]
+    internal static extern void memcpy(MIROZO.Rhino.CRhinoView** m_a, MIROZO.Rhino.CRhinoView** m_a1, uint arg2);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "rh_memmove")]
+    internal static extern void memmove(RHINO_COMPONENT_INDEX* arg0, RHINO_COMPONENT_INDEX* arg1, uint arg2);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "rh_memmove")]
+    internal static extern void memmove(ON_Mesh** arg0, ON_Mesh** arg1, uint arg2);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "rh_memmove")]
+    internal static extern void memmove(MIROZO.Rhino.CRhinoObject** arg0, MIROZO.Rhino.CRhinoObject** arg1, uint arg2);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "rh_memmove")]
+    internal static extern void memmove(MIROZO.Rhino.CRhinoView** arg0, MIROZO.Rhino.CRhinoView** arg1, uint arg2);
+
     [DllImport("Rhino3_CWrapper")]
     internal static extern RHINO_COMPONENT_INDEX* onrealloc(RHINO_COMPONENT_INDEX* mesharr, uint arg1);
 

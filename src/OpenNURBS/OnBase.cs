@@ -257,6 +257,12 @@ namespace MIROZO.OpenNURBS
             Rhino3dmNative.ON_BezierCurveArray_SetCapacity( m_ptr, arg0 );
         }
 
+        public unsafe object Clone()
+        {
+            ON_BezierCurveArray* __ret = Rhino3dmNative.ON_BezierCurveArray_Duplicate(m_cptr);
+            return (__ret == null) ? null : new ArrayOnBezierCurve(__ret, true);
+        }
+
 
     }
 
@@ -435,6 +441,15 @@ namespace MIROZO.OpenNURBS
         {
             if( m_ptr == null ) throw new ConstException("OnPolynomialCurve", "Destroy");
             Rhino3dmNative.ON_PolynomialCurve_Destroy(m_ptr );
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe bool Evaluate(double t, int der_count, int v_stride, ref double v)
+        {
+            bool ret;
+            fixed (double* pv = &v)
+                ret = ((0!= (Rhino3dmNative.ON_PolynomialCurve_Evaluate(m_cptr, t, der_count, v_stride, pv)))  ? true : false);
+            return ret;
         }
 
 

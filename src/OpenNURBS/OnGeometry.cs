@@ -229,6 +229,90 @@ namespace MIROZO.OpenNURBS
           return __result;
         }
 
+        public virtual unsafe OnCircle LatitudeRadians(double latitude_radians)
+        {
+            ON_Circle* __ret = Rhino3dmNative.ON_Sphere_LatitudeRadians(m_cptr, latitude_radians);
+            OnCircle ret = (__ret == null) ? null : new OnCircle(__ret, true, null);
+            return ret;
+        }
+
+        public virtual unsafe OnCircle LatitudeDegrees(double latitude_degrees)
+        {
+            ON_Circle* __ret = Rhino3dmNative.ON_Sphere_LatitudeDegrees(m_cptr, latitude_degrees);
+            OnCircle ret = (__ret == null) ? null : new OnCircle(__ret, true, null);
+            return ret;
+        }
+
+        public virtual unsafe OnCircle LongitudeRadians(double longitude_radians)
+        {
+            ON_Circle* __ret = Rhino3dmNative.ON_Sphere_LongitudeRadians(m_cptr, longitude_radians);
+            OnCircle ret = (__ret == null) ? null : new OnCircle(__ret, true, null);
+            return ret;
+        }
+
+        public virtual unsafe OnCircle LongitudeDegrees(double longitude_degrees)
+        {
+            ON_Circle* __ret = Rhino3dmNative.ON_Sphere_LongitudeDegrees(m_cptr, longitude_degrees);
+            OnCircle ret = (__ret == null) ? null : new OnCircle(__ret, true, null);
+            return ret;
+        }
+
+        public virtual unsafe On3dPoint Center()
+        {
+            ON_3dPoint* __ret = Rhino3dmNative.ON_Sphere_Center(m_cptr);
+            On3dPoint ret = (__ret == null) ? null : new On3dPoint(__ret, true, null);
+            return ret;
+        }
+
+        public virtual unsafe On3dPoint NorthPole()
+        {
+            ON_3dPoint* __ret = Rhino3dmNative.ON_Sphere_NorthPole(m_cptr);
+            On3dPoint ret = (__ret == null) ? null : new On3dPoint(__ret, true, null);
+            return ret;
+        }
+
+        public virtual unsafe On3dPoint SouthPole()
+        {
+            ON_3dPoint* __ret = Rhino3dmNative.ON_Sphere_SouthPole(m_cptr);
+            On3dPoint ret = (__ret == null) ? null : new On3dPoint(__ret, true, null);
+            return ret;
+        }
+
+        public virtual unsafe On3dPoint PointAt(double longitude_radians, double latitude_radians)
+        {
+            ON_3dPoint* __ret = Rhino3dmNative.ON_Sphere_PointAt(m_cptr, longitude_radians, latitude_radians);
+            On3dPoint ret = (__ret == null) ? null : new On3dPoint(__ret, true, null);
+            return ret;
+        }
+
+        public virtual unsafe On3dVector NormalAt(double longitude_radians, double latitude_radians)
+        {
+            ON_3dVector* __ret = Rhino3dmNative.ON_Sphere_NormalAt(m_cptr, longitude_radians, latitude_radians);
+            On3dVector ret = (__ret == null) ? null : new On3dVector(__ret, true, null);
+            return ret;
+        }
+
+        public virtual unsafe On3dPoint ClosestPointTo(IOn3dPoint test_point)
+        {
+            On3dPoint __arg0 = null;
+            __arg0 = (On3dPoint)test_point;
+            ON_3dPoint* __ret = Rhino3dmNative.ON_Sphere_ClosestPointTo(m_cptr, __arg0.m_cptr);
+            On3dPoint ret = (__ret == null) ? null : new On3dPoint(__ret, true, null);
+            return ret;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe bool ClosestPointTo(IOn3dPoint test_point, ref double longitude_radians, ref double latitude_radians)
+        {
+            On3dPoint __arg0 = null;
+            __arg0 = (On3dPoint)test_point;
+            double __arg1 = longitude_radians, __arg2 = latitude_radians;
+            bool ret = ((0!= (Rhino3dmNative.ON_Sphere_ClosestPointTo(m_cptr, __arg0.m_cptr, &__arg1, &__arg2)))  ? true : false);
+            longitude_radians = __arg1;
+            latitude_radians = __arg2;
+            return ret;
+        }
+
 
     }
 
@@ -495,6 +579,83 @@ namespace MIROZO.OpenNURBS
 			__result = srf;
           else __result = new OnRevSurface(__ret, true, null);
           return __result;
+        }
+
+        public virtual unsafe OnCircle MajorCircleRadians(double minor_angle_radians)
+        {
+            ON_Circle* __ret = Rhino3dmNative.ON_Torus_MajorCircleRadians(m_cptr, minor_angle_radians);
+            OnCircle ret = (__ret == null) ? null : new OnCircle(__ret, true, null);
+            return ret;
+        }
+
+        public virtual unsafe OnCircle MajorCircleDegrees(double minor_angle_degrees)
+        {
+            ON_Circle* __ret = Rhino3dmNative.ON_Torus_MajorCircleDegrees(m_cptr, minor_angle_degrees);
+            OnCircle ret = (__ret == null) ? null : new OnCircle(__ret, true, null);
+            return ret;
+        }
+
+        public virtual unsafe OnCircle MinorCircleRadians(double major_angle_radians)
+        {
+            ON_Circle* __ret = Rhino3dmNative.ON_Torus_MinorCircleRadians(m_cptr, major_angle_radians);
+            OnCircle ret = (__ret == null) ? null : new OnCircle(__ret, true, null);
+            return ret;
+        }
+
+        public virtual unsafe OnCircle MinorCircleDegrees(double major_angle_degrees)
+        {
+            ON_Circle* __ret = Rhino3dmNative.ON_Torus_MinorCircleDegrees(m_cptr, major_angle_degrees);
+            OnCircle ret = (__ret == null) ? null : new OnCircle(__ret, true, null);
+            return ret;
+        }
+
+        public virtual unsafe On3dPoint Center()
+        {
+            ON_3dPoint* __ret = Rhino3dmNative.ON_Torus_Center(m_cptr);
+            On3dPoint ret = (__ret == null) ? null : new On3dPoint(__ret, true, null);
+            return ret;
+        }
+
+        public virtual unsafe On3dVector Axis()
+        {
+            ON_3dVector* __ret = Rhino3dmNative.ON_Torus_Axis(m_cptr);
+            On3dVector ret = (__ret == null) ? null : new On3dVector(__ret, true, null);
+            return ret;
+        }
+
+        public virtual unsafe On3dPoint PointAt(double major_angle_radians, double minor_angle_radians)
+        {
+            ON_3dPoint* __ret = Rhino3dmNative.ON_Torus_PointAt(m_cptr, major_angle_radians, minor_angle_radians);
+            On3dPoint ret = (__ret == null) ? null : new On3dPoint(__ret, true, null);
+            return ret;
+        }
+
+        public virtual unsafe On3dVector NormalAt(double major_angle_radians, double minor_angle_radians)
+        {
+            ON_3dVector* __ret = Rhino3dmNative.ON_Torus_NormalAt(m_cptr, major_angle_radians, minor_angle_radians);
+            On3dVector ret = (__ret == null) ? null : new On3dVector(__ret, true, null);
+            return ret;
+        }
+
+        public virtual unsafe On3dPoint ClosestPointTo(IOn3dPoint test_point)
+        {
+            On3dPoint __arg0 = null;
+            __arg0 = (On3dPoint)test_point;
+            ON_3dPoint* __ret = Rhino3dmNative.ON_Torus_ClosestPointTo(m_cptr, __arg0.m_cptr);
+            On3dPoint ret = (__ret == null) ? null : new On3dPoint(__ret, true, null);
+            return ret;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe bool ClosestPointTo(IOn3dPoint test_point, ref double major_angle_radians, ref double minor_angle_radians)
+        {
+            On3dPoint __arg0 = null;
+            __arg0 = (On3dPoint)test_point;
+            double __arg1 = major_angle_radians, __arg2 = minor_angle_radians;
+            bool ret = ((0!= (Rhino3dmNative.ON_Torus_ClosestPointTo(m_cptr, __arg0.m_cptr, &__arg1, &__arg2)))  ? true : false);
+            major_angle_radians = __arg1;
+            minor_angle_radians = __arg2;
+            return ret;
         }
 
 

@@ -153,6 +153,13 @@ namespace MIROZO.OpenNURBS
       return rc;
     }
 
+    public virtual unsafe On3dPoint Point()
+    {
+      ON_3dPoint* ptr = UnsafeNativeMethods.ON_MeshVertexRef_Point(m_cptr);
+      On3dPoint rc = ptr == null ? null : new On3dPoint(ptr, true, null);
+      return rc;
+    }
+
     // IOnGeometry methods
 
     /// <summary>
@@ -179,6 +186,15 @@ namespace MIROZO.OpenNURBS
     {
       var rc = GetBBox(ref minimum, ref maximum, false);
       return rc;
+    }
+
+    [return:MarshalAsAttribute(UnmanagedType.U1)]
+    public bool GetBBox(
+      ref double[] minimum,
+      ref double[] maximum,
+      [MarshalAsAttribute(UnmanagedType.U1)] bool bGrowBox )
+    {
+      return GetBBox(minimum, maximum, bGrowBox);
     }
 
     public void __dtor()  {
@@ -323,6 +339,13 @@ namespace MIROZO.OpenNURBS
       return rc;
     }
 
+    public virtual unsafe OnLine Line()
+    {
+      ON_Line* ptr = UnsafeNativeMethods.ON_MeshEdgeRef_Line(m_cptr);
+      OnLine rc = ptr == null ? null : new OnLine(ptr, true, null);
+      return rc;
+    }
+
     // IOnGeometry methods
 
     /// <summary>
@@ -349,6 +372,15 @@ namespace MIROZO.OpenNURBS
     {
       var rc = GetBBox(ref minimum, ref maximum, false);
       return rc;
+    }
+
+    [return:MarshalAsAttribute(UnmanagedType.U1)]
+    public bool GetBBox(
+      ref double[] minimum,
+      ref double[] maximum,
+      [MarshalAsAttribute(UnmanagedType.U1)] bool bGrowBox )
+    {
+      return GetBBox(minimum, maximum, bGrowBox);
     }
 
     public void __dtor()  {
@@ -536,6 +568,15 @@ namespace MIROZO.OpenNURBS
       return rc;
     }
 
+    [return:MarshalAsAttribute(UnmanagedType.U1)]
+    public bool GetBBox(
+      ref double[] minimum,
+      ref double[] maximum,
+      [MarshalAsAttribute(UnmanagedType.U1)] bool bGrowBox )
+    {
+      return GetBBox(minimum, maximum, bGrowBox);
+    }
+
     public void __dtor()  {
       GC.SuppressFinalize(this);
     }
@@ -602,6 +643,24 @@ namespace MIROZO.OpenNURBS
       GC.SuppressFinalize(this);
     }
 
+    public virtual unsafe int DimensionA()
+    {
+      int rc = UnsafeNativeMethods.ON_TensorProduct_DimensionA(m_cptr);
+      return rc;
+    }
+
+    public virtual unsafe int DimensionB()
+    {
+      int rc = UnsafeNativeMethods.ON_TensorProduct_DimensionB(m_cptr);
+      return rc;
+    }
+
+    public virtual unsafe int DimensionC()
+    {
+      int rc = UnsafeNativeMethods.ON_TensorProduct_DimensionC(m_cptr);
+      return rc;
+    }
+
     public void __dtor()  {
       GC.SuppressFinalize(this);
     }
@@ -663,6 +722,13 @@ namespace MIROZO.OpenNURBS
     {
       if( m_ptr == null) throw new ConstException("ArrayOnBrepVertex", "EmergencyDestroy");
   UnsafeNativeMethods.RHC_RhinoArrayOnBrepVertexEmergencyDestroy(m_ptr);
+    }
+
+    public unsafe object Clone()
+    {
+      ON_BrepVertexPtrArray* ptr = UnsafeNativeMethods.ON_BrepVertexPtrArray_Duplicate(m_cptr);
+      ArrayOnBrepVertex rc = ptr == null ? null : new ArrayOnBrepVertex(ptr, true, null);
+      return rc;
     }
 
     // IArrayOnBrepVertex methods
@@ -1003,6 +1069,13 @@ namespace MIROZO.OpenNURBS
     {
       if( m_ptr == null) throw new ConstException("ArrayOnBrepEdge", "EmergencyDestroy");
   UnsafeNativeMethods.RHC_RhinoArrayOnBrepEdgeEmergencyDestroy(m_ptr);
+    }
+
+    public unsafe object Clone()
+    {
+      ON_BrepEdgePtrArray* ptr = UnsafeNativeMethods.ON_BrepEdgePtrArray_Duplicate(m_cptr);
+      ArrayOnBrepEdge rc = ptr == null ? null : new ArrayOnBrepEdge(ptr, true, null);
+      return rc;
     }
 
     // IArrayOnBrepEdge methods

@@ -451,6 +451,64 @@ namespace MIROZO.Rhino
             return rc;
         }
 
+        public virtual unsafe void SaveProfileString(sbyte* lpszSection, sbyte* lpszEntry, string arg2)
+        {
+            fixed (char* pValue = arg2)
+            {
+                Module.CRhinoProfileContext_SaveProfileString(m_cptr, lpszSection, lpszEntry, pValue);
+            }
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe bool LoadProfileString(sbyte* lpszSection, sbyte* lpszEntry, ref string arg2)
+        {
+            ushort* pValue = null;
+            bool rc = Module.CRhinoProfileContext_LoadProfileString(m_cptr, lpszSection, lpszEntry, &pValue);
+            if (rc && pValue != null)
+            {
+                arg2 = new string((char*)pValue);
+            }
+            return rc;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe bool LoadProfileString(sbyte* lpszSection, sbyte* lpszEntry, string arg2, int arg3)
+        {
+            fixed (char* pBuffer = arg2)
+            {
+                bool rc = Module.CRhinoProfileContext_LoadProfileString(m_cptr, lpszSection, lpszEntry, pBuffer, arg3);
+                return rc;
+            }
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe bool LoadProfileString(sbyte* lpszSection, sbyte* lpszEntry, CString* arg2)
+        {
+            bool rc = Module.CRhinoProfileContext_LoadProfileString(m_cptr, lpszSection, lpszEntry, arg2);
+            return rc;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe bool InitializeIterator(sbyte* lpszSection)
+        {
+            bool rc = Module.CRhinoProfileContext_InitializeIterator(m_cptr, lpszSection);
+            return rc;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual unsafe bool GetNextString(sbyte* lpszSection, ref string wKey, ref string wValue)
+        {
+            ushort* pKey = null;
+            ushort* pValue = null;
+            bool rc = Module.CRhinoProfileContext_GetNextString(m_cptr, lpszSection, &pKey, &pValue);
+            if (rc)
+            {
+                wKey = (pKey == null) ? null : new string((char*)pKey);
+                wValue = (pValue == null) ? null : new string((char*)pValue);
+            }
+            return rc;
+        }
+
         public void __dtor()
         {
             GC.SuppressFinalize(this);

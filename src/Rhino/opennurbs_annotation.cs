@@ -149,6 +149,20 @@ namespace MIROZO.OpenNURBS
       return rc;
     }
 
+    public On3dVector Vector()
+    {
+      unsafe
+      {
+        ON_3dVector* rc = ON_AnnotationArrow_Vector(m_cptr);
+        if( rc==null ) return null;
+        return new On3dVector(rc,true,null);
+      }
+    }
+
+    public On3dPoint Head() { return (On3dPoint)((IOnAnnotationArrow)this).m_head; }
+
+    public On3dPoint Tail() { return (On3dPoint)((IOnAnnotationArrow)this).m_tail; }
+
     public void __dtor()
     {
       GC.SuppressFinalize(this);
@@ -477,6 +491,36 @@ namespace MIROZO.OpenNURBS
       {
         OnXform n_xform = xform; ON_Xform* xform_cptr = n_xform.m_ptr;
         bool rc = (0!=ON_Annotation_GeWCStoECSXform(m_cptr, xform_cptr));	return rc;
+      }
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual bool IsRealObject()
+    {
+      unsafe
+      {
+        bool rc = (0!=ON_Annotation_IsRealObject(m_cptr));	return rc;
+      }
+    }
+
+    public virtual OnPlane Plane()
+    {
+      OnPlane rc = null;
+      unsafe
+      {
+        ON_Plane* rc_cptr = ON_Annotation_Plane(m_cptr);
+        rc = new OnPlane(rc_cptr, this);
+        rc.SetOwnerReference(this);        return rc;
+      }
+    }
+
+    public virtual On2dPoint Point(int idx)
+    {
+      unsafe
+      {
+        ON_2dPoint* rc = ON_Annotation_Point(m_cptr, idx);
+        if( rc==null ) return null;
+        return new On2dPoint(rc,true,null);
       }
     }
     #endregion
@@ -907,6 +951,16 @@ namespace MIROZO.OpenNURBS
       unsafe
       {
         double rc = ON_TextEntity_Height(m_cptr);
+        return rc;
+      }
+    }
+
+    public string FaceName()
+    {
+      unsafe
+      {
+        ON_wString* rc_cptr = ON_TextEntity_FaceName(m_cptr);
+        string rc = new string((char*)NativeMethods.ON_wString_Array(rc_cptr));
         return rc;
       }
     }

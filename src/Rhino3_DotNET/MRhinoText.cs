@@ -211,6 +211,33 @@ namespace MIROZO.Rhino
 			MRhinoText_SetOffset(tthis, arg0);
 		}
 
+		public virtual unsafe MIROZO.OpenNURBS.On2dVector Offset()
+		{
+			CRhinoText* tthis = m_cptr;
+			ON_2dVector* arg0 = MRhinoText_Offset(tthis);
+			MIROZO.OpenNURBS.On2dVector rc;
+			if( null == arg0 ) rc = null; else rc = new MIROZO.OpenNURBS.On2dVector(arg0, this);
+			return rc;
+		}
+
+		public virtual unsafe MIROZO.OpenNURBS.On2dVector Rotation()
+		{
+			CRhinoText* tthis = m_cptr;
+			ON_2dVector* arg0 = MRhinoText_Rotation(tthis);
+			MIROZO.OpenNURBS.On2dVector rc;
+			if( null == arg0 ) rc = null; else rc = new MIROZO.OpenNURBS.On2dVector(arg0, this);
+			return rc;
+		}
+
+		public virtual unsafe MIROZO.OpenNURBS.On2dVector CenterOffset()
+		{
+			CRhinoText* tthis = m_cptr;
+			ON_2dVector* arg0 = MRhinoText_CenterOffset(tthis);
+			MIROZO.OpenNURBS.On2dVector rc;
+			if( null == arg0 ) rc = null; else rc = new MIROZO.OpenNURBS.On2dVector(arg0, this);
+			return rc;
+		}
+
 		public unsafe void SetRotation(OpenNURBS.IOn2dVector v)
 		{
 			OpenNURBS.On2dVector pV = null;
@@ -339,6 +366,21 @@ namespace MIROZO.Rhino
 			ON_Viewport* pArg0_1 = pArg0.m_cptr;
 
 			rc = MRhinoText_ScreenHeight(tthis, pArg0_1);
+			return rc;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool WorldToScreenScale(MIROZO.OpenNURBS.IOnViewport arg0, ref double arg1)
+		{
+			MIROZO.OpenNURBS.OnViewport pArg0 = null;
+			pArg0 = (MIROZO.OpenNURBS.OnViewport)arg0;
+			CRhinoText* tthis = m_cptr;
+			ON_Viewport* pArg0_1 = (ON_Viewport*)pArg0.m_cptr;
+			double scale = arg1;
+			bool rc;
+			int result = MRhinoText_WorldToScreenScale(tthis, pArg0_1, &scale);
+			arg1 = scale;
+			if( result==0 ) rc = false; else rc = true;
 			return rc;
 		}
 

@@ -288,5 +288,56 @@ namespace MIROZO.OpenNURBS {
 			int ret = UnsafeNativeMethods.ON_Circle_GetNurbForm(m_cptr, p1);
 			return ret;
 		}
+		public virtual unsafe OnBoundingBox BoundingBox() {
+			ON_BoundingBox *ret0 = UnsafeNativeMethods.ON_Circle_BoundingBox(m_cptr);
+			return ret0 == null ? null : new OnBoundingBox(ret0,true,null);
+		}
+		public virtual unsafe On3dPoint PointAt( double arg0 ) {
+			ON_3dPoint *ret0 = UnsafeNativeMethods.ON_Circle_PointAt(m_cptr, arg0);
+			return ret0 == null ? null : new On3dPoint(ret0,true,null);
+		}
+		public virtual unsafe On3dVector DerivativeAt( int arg0,  double arg1 ) {
+			ON_3dVector *ret0 = UnsafeNativeMethods.ON_Circle_DerivativeAt(m_cptr, arg0,arg1);
+			return ret0 == null ? null : new On3dVector(ret0,true,null);
+		}
+		public virtual unsafe On3dVector TangentAt( double arg0 ) {
+			ON_3dVector *ret0 = UnsafeNativeMethods.ON_Circle_TangentAt(m_cptr, arg0);
+			return ret0 == null ? null : new On3dVector(ret0,true,null);
+		}
+		public virtual unsafe On3dPoint ClosestPointTo( IOn3dPoint point ) {
+			On3dPoint inP1 = null;
+			inP1 = (On3dPoint)point;
+			ON_3dPoint *p1 = (ON_3dPoint*)inP1.m_cptr;
+			ON_3dPoint *ret0 = UnsafeNativeMethods.ON_Circle_ClosestPointTo(m_cptr, p1);
+			return ret0 == null ? null : new On3dPoint(ret0,true,null);
+		}
+		public virtual unsafe bool ClosestPointTo( IOn3dPoint point,  ref double t ) {
+			On3dPoint inP1 = null;
+			inP1 = (On3dPoint)point;
+			ON_3dPoint *p1 = (ON_3dPoint*)inP1.m_cptr;
+			bool ret;
+			fixed (double *p2 = &t)
+				ret= (UnsafeNativeMethods.ON_Circle_ClosestPointTo(m_cptr, p1,p2)!=0);
+			return ret;
+		}
+		public virtual unsafe On2dVector GradientAt( IOn2dPoint plane_point ) {
+			On2dPoint inP1 = null;
+			inP1 = (On2dPoint)plane_point;
+			ON_2dPoint *p1 = (ON_2dPoint*)inP1.m_cptr;
+			ON_2dVector *ret0 = UnsafeNativeMethods.ON_Circle_GradientAt(m_cptr, p1);
+			return ret0 == null ? null : new On2dVector(ret0,true,null);
+		}
+		public virtual unsafe bool GetRadianFromNurbFormParameter( double nurbs_parameter,  ref double circle_radians_parameter ) {
+			bool ret;
+			fixed (double *p2 = &circle_radians_parameter)
+				ret= (UnsafeNativeMethods.ON_Circle_GetRadianFromNurbFormParameter(m_cptr, nurbs_parameter,p2)!=0);
+			return ret;
+		}
+		public virtual unsafe bool GetNurbFormParameterFromRadian( double circle_radians_parameter,  ref double nurbs_parameter ) {
+			bool ret;
+			fixed (double *p2 = &nurbs_parameter)
+				ret= (UnsafeNativeMethods.ON_Circle_GetNurbFormParameterFromRadian(m_cptr, circle_radians_parameter,p2)!=0);
+			return ret;
+		}
 	}	  
 }	  

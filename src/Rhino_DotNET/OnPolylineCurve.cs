@@ -135,6 +135,12 @@ int rc=Module.eok((ON_PolylineCurve*)m_cptr);
 return rc;
 }
 
+public virtual unsafe bool ParameterSearch(double t,ref int index,bool bEnableSnap) {
+bool rc;
+fixed (int* pindex=&index) rc=Module.ON_PolylineCurve_ParameterSearch((ON_PolylineCurve*)m_cptr,t,pindex,bEnableSnap);
+return rc;
+}
+
 public void __dtor() {
 System.GC.SuppressFinalize(this);
 }

@@ -161,6 +161,30 @@ namespace MIROZO.OpenNURBS
 
   	return retval;
   	}
+  	public virtual unsafe bool GetBBox( double[] box_min, double[] box_max, bool bGrowBox )
+  	{
+  	 bool retval;
+  	 fixed (double* __tmpmin = box_min, __tmpmax = box_max)
+  	  retval = Module.ON_BezierCurve_GetBBox(m_cptr, __tmpmin, __tmpmax, bGrowBox ? 1 : 0) != 0;
+  	 return retval;
+  	}
+    public virtual unsafe OnBoundingBox BoundingBox()
+    {
+      ON_BoundingBox* retval = Module.ON_BezierCurve_BoundingBox(m_cptr);
+      return retval == null ? null : new OnBoundingBox(retval, true, null);
+    }
+    public virtual unsafe OnInterval Domain()
+    {
+      ON_Interval* retval = Module.ON_BezierCurve_Domain(m_cptr);
+      return retval == null ? null : new OnInterval(retval, true, null);
+    }
+    public virtual unsafe bool Evaluate(double t, int der_count, int v_stride, ref double v)
+    {
+      bool retval;
+      fixed (double* tmp_v = &v)
+        retval = Module.ON_BezierCurve_Evaluate(m_cptr, t, der_count, v_stride, tmp_v) != 0;
+      return retval;
+    }
 
     public unsafe bool Transform(IOnXform xform)
     {

@@ -127,6 +127,15 @@ namespace MIROZO.OpenNURBS
       Module.ON_PolynomialSurface_Destroy(m_ptr);
     }
 
+    public virtual unsafe bool Evaluate(double arg0, double arg1, int arg2, int arg3, ref double arg4)
+    {
+      fixed (double* p = &arg4)
+      {
+        bool retval = Module.ON_PolynomialSurface_Evaluate(m_cptr, arg0, arg1, arg2, arg3, p) != 0;
+        return retval;
+      }
+    }
+
     // destructor
     public void __dtor() { GC.SuppressFinalize(this); Dispose(); }
 

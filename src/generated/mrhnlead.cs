@@ -210,5 +210,29 @@ namespace MIROZO.Rhino
 			rc.SetOwnerReference(this);
 			return rc;
 		}
+		
+		public virtual unsafe On3dPoint Point3d(int index)
+		{
+			ON_3dPoint* pt = Module.CRhinoAnnotationLeader_Point3d(m_cptr, index);
+			return (pt == null) ? null : new On3dPoint(pt, true, null);
+		}
+		
+		public virtual unsafe On3dVector TextUp()
+		{
+			ON_3dVector* v = Module.CRhinoAnnotationLeader_TextUp(m_cptr);
+			return (v == null) ? null : new On3dVector(v, true, null);
+		}
+		
+		public virtual unsafe On3dVector TextRight()
+		{
+			ON_3dVector* v = Module.CRhinoAnnotationLeader_TextRight(m_cptr);
+			return (v == null) ? null : new On3dVector(v, true, null);
+		}
+		
+		public virtual unsafe On3dVector TextNormal()
+		{
+			ON_3dVector* v = Module.CRhinoAnnotationLeader_TextNormal(m_cptr);
+			return (v == null) ? null : new On3dVector(v, true, null);
+		}
 	}
 }

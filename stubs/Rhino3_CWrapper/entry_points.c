@@ -123,6 +123,7 @@ RH_EXPORT void* ArrayOnColor_AtConst(void* a0, int a1) { return 0; }
 RH_EXPORT int ArrayOnColor_Capacity(void* a0) { return 0; }
 RH_EXPORT int ArrayOnColor_Count(void* a0) { return 0; }
 RH_EXPORT void ArrayOnColor_Destroy(void* a0) { }
+RH_EXPORT void* ArrayOnColor_Duplicate(void* a0) { return 0; }
 RH_EXPORT void ArrayOnColor_EmergencyDestroy(void* a0) { }
 RH_EXPORT void ArrayOnColor_Empty(void* a0) { }
 RH_EXPORT void* ArrayOnColor_First(void* a0) { return 0; }
@@ -140,6 +141,7 @@ RH_EXPORT void ArrayOnColor_Shrink(void* a0) { }
 RH_EXPORT unsigned int ArrayOnColor_SizeOfArray(void* a0) { return 0; }
 RH_EXPORT void ArrayOnColor_Swap(void* a0, int a1, int a2) { }
 RH_EXPORT void ArrayOnColor_Zero(void* a0) { }
+RH_EXPORT void* ArrayOnCurvePtr_Duplicate(void* a0) { return 0; }
 RH_EXPORT void* Array_nonconst_operator_index_int__to_type_refAref(void* a0, int a1) { return 0; }
 RH_EXPORT void* Arraydouble_At(void* a0, int a1) { return 0; }
 RH_EXPORT int Arraydouble_Capacity(void* a0) { return 0; }
@@ -164,6 +166,7 @@ RH_EXPORT void* Arrayshort_At(void* a0, int a1) { return 0; }
 RH_EXPORT int Arrayshort_Capacity(void* a0) { return 0; }
 RH_EXPORT int Arrayshort_Count(void* a0) { return 0; }
 RH_EXPORT void Arrayshort_Destroy(void* a0) { }
+RH_EXPORT void* Arrayshort_Duplicate(void* a0) { return 0; }
 RH_EXPORT void Arrayshort_EmergencyDestroy(void* a0) { }
 RH_EXPORT void Arrayshort_Empty(void* a0) { }
 RH_EXPORT void* Arrayshort_First(void* a0) { return 0; }
@@ -183,6 +186,12 @@ RH_EXPORT void* At(void* a0, int a1) { return 0; }
 RH_EXPORT void* AtConst(void* a0, int a1) { return 0; }
 RH_EXPORT void BrepArrayMove(void* a0, int a1, int a2, int a3) { }
 RH_EXPORT void BrepArraySetCapacity(void* a0, int a1) { }
+RH_EXPORT void CArgsRhinoDimAngular_Dispose(void* a0) { }
+RH_EXPORT void* CArgsRhinoDimAngular_FeedbackColor(void* a0) { return 0; }
+RH_EXPORT void CArgsRhinoDimLinear_Dispose(void* a0) { }
+RH_EXPORT void* CArgsRhinoDimLinear_FeedbackColor(void* a0) { return 0; }
+RH_EXPORT void CArgsRhinoDimRadial_Dispose(void* a0) { }
+RH_EXPORT void* CArgsRhinoDimRadial_FeedbackColor(void* a0) { return 0; }
 RH_EXPORT int CArgsRhinoGetArc_AcceptNumber(void* a0) { return 0; }
 RH_EXPORT int CArgsRhinoGetArc_AllowDeformable(void* a0) { return 0; }
 RH_EXPORT double CArgsRhinoGetArc_Angle(void* a0) { return 0; }
@@ -193,6 +202,7 @@ RH_EXPORT int CArgsRhinoGetArc_Deformable(void* a0) { return 0; }
 RH_EXPORT int CArgsRhinoGetArc_Degree(void* a0) { return 0; }
 RH_EXPORT int CArgsRhinoGetArc_Dir(void* a0) { return 0; }
 RH_EXPORT void* CArgsRhinoGetArc_DirectionPrompt(void* a0) { return 0; }
+RH_EXPORT void CArgsRhinoGetArc_Dispose(void* a0) { }
 RH_EXPORT void* CArgsRhinoGetArc_EndAnglePrompt(void* a0) { return 0; }
 RH_EXPORT void* CArgsRhinoGetArc_EndPrompt(void* a0) { return 0; }
 RH_EXPORT void* CArgsRhinoGetArc_Normal(void* a0) { return 0; }
@@ -227,6 +237,7 @@ RH_EXPORT double CArgsRhinoGetCircle_DefaultSize(void* a0) { return 0; }
 RH_EXPORT int CArgsRhinoGetCircle_Deformable(void* a0) { return 0; }
 RH_EXPORT int CArgsRhinoGetCircle_Degree(void* a0) { return 0; }
 RH_EXPORT void* CArgsRhinoGetCircle_DiameterPrompt(void* a0) { return 0; }
+RH_EXPORT void CArgsRhinoGetCircle_Dispose(void* a0) { }
 RH_EXPORT int CArgsRhinoGetCircle_DynamicDrawSphere(void* a0) { return 0; }
 RH_EXPORT void CArgsRhinoGetCircle_EnableDynamicDrawSphere(void* a0, int a1) { }
 RH_EXPORT void CArgsRhinoGetCircle_EnableVerticalCircleOption(void* a0, int a1) { }
@@ -278,8 +289,60 @@ RH_EXPORT void CArgsRhinoGetSubCurve_CArgsRhinoGetSubCurve(void* a0) { }
 RH_EXPORT void CArgsRhinoLoft_CArgsRhinoLoft(void* a0) { }
 RH_EXPORT void CArgsRhinoText_CArgsRhinoText(void* a0) { }
 RH_EXPORT void* CFont_GetHFont(void* a0) { return 0; }
+RH_EXPORT void CRhinoAdvDisplaySettings_Dispose(void* a0) { }
+RH_EXPORT unsigned char CRhinoAdvDisplaySettings_LoadScheme(void* a0, void* a1) { return 0; }
+RH_EXPORT void* CRhinoAdvDisplaySettings_SchemeKey(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAnnotationLeader_Point3d(void* a0, int a1) { return 0; }
+RH_EXPORT void* CRhinoAnnotationLeader_TextNormal(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAnnotationLeader_TextRight(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAnnotationLeader_TextUp(void* a0) { return 0; }
+RH_EXPORT int CRhinoAnnotationObject_FontIndex(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAnnotationObject_Point(void* a0, int a1) { return 0; }
+RH_EXPORT int CRhinoAnnotationObject_StyleIndex(void* a0) { return 0; }
+RH_EXPORT int CRhinoAppAliasList_AliasIndex(void* a0, void* a1) { return 0; }
+RH_EXPORT void CRhinoAppAliasList_Dispose(void* a0) { }
+RH_EXPORT void* CRhinoAppAliasList_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppAliasList_FindAlias(void* a0, void* a1) { return 0; }
+RH_EXPORT void CRhinoAppAppearanceSettings_Dispose(void* a0) { }
+RH_EXPORT void* CRhinoAppAppearanceSettings_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppAppearanceSettings_LockedObjectColor(void* a0, unsigned char a1) { return 0; }
+RH_EXPORT void* CRhinoAppAppearanceSettings_SelectedObjectColor(void* a0, unsigned char a1) { return 0; }
+RH_EXPORT void CRhinoAppDontRepeatCommandSettings_Dispose(void* a0) { }
+RH_EXPORT void* CRhinoAppDontRepeatCommandSettings_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppDontRepeatCommandSettings_GetDontRepeatList(void* a0) { return 0; }
+RH_EXPORT void CRhinoAppFileSettings_Dispose(void* a0) { }
+RH_EXPORT void* CRhinoAppFileSettings_Duplicate(void* a0) { return 0; }
+RH_EXPORT void CRhinoAppFonts_Dispose(void* a0) { }
+RH_EXPORT void CRhinoAppGeneralSettings_Dispose(void* a0) { }
+RH_EXPORT void CRhinoAppGridSettings_Dispose(void* a0) { }
+RH_EXPORT void* CRhinoAppGridSettings_Duplicate(void* a0) { return 0; }
+RH_EXPORT void CRhinoAppMouseSettings_Dispose(void* a0) { }
+RH_EXPORT void CRhinoAppRenderMeshSettings_Dispose(void* a0) { }
+RH_EXPORT void* CRhinoAppSettings_ActiveLayerColor(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppSettings_AmbientLightColor(void* a0, void* a1) { return 0; }
+RH_EXPORT void* CRhinoAppSettings_BackgroundColor(void* a0, void* a1) { return 0; }
+RH_EXPORT void* CRhinoAppSettings_DefaultObjectColor(void* a0) { return 0; }
+RH_EXPORT void CRhinoAppSettings_Dispose(void* a0) { }
+RH_EXPORT void* CRhinoAppSettings_FeedbackColor(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppSettings_FrameBackgroundColor(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppSettings_GridThickLineColor(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppSettings_GridThinLineColor(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppSettings_GridXAxisColor(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppSettings_GridYAxisColor(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppSettings_LockedObjectColor(void* a0, unsigned char a1) { return 0; }
+RH_EXPORT void* CRhinoAppSettings_SelectedGripColor(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppSettings_SelectedObjectColor(void* a0, unsigned char a1) { return 0; }
+RH_EXPORT void* CRhinoAppSettings_ShowEdgeColor(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppSettings_TrackingColor(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppSettings_ViewportBackgroundColor(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppSettings_WorldCoordIconXAxisColor(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppSettings_WorldCoordIconYAxisColor(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppSettings_WorldCoordIconZAxisColor(void* a0) { return 0; }
+RH_EXPORT void CRhinoAppShortcutKeys_Dispose(void* a0) { }
+RH_EXPORT void* CRhinoAppShortcutKeys_Duplicate(void* a0) { return 0; }
 RH_EXPORT void CRhinoAppWarnings_Defaults(void* a0) { }
 RH_EXPORT unsigned char CRhinoAppWarnings_DisplayWarning(void* a0, int a1, unsigned char a2, void* a3, unsigned char a4) { return 0; }
+RH_EXPORT void* CRhinoAppWarnings_Duplicate(void* a0) { return 0; }
 RH_EXPORT unsigned char CRhinoAppWarnings_EnableWarning(void* a0, int a1, unsigned char a2) { return 0; }
 RH_EXPORT void CRhinoAppWarnings_LoadProfile(void* a0, void* a1) { }
 RH_EXPORT unsigned char CRhinoAppWarnings_PrintWarning(void* a0, int a1) { return 0; }
@@ -289,10 +352,16 @@ RH_EXPORT void* CRhinoAppWarnings_Warning(void* a0, int a1, unsigned char a2) { 
 RH_EXPORT unsigned char CRhinoAppWarnings_WarningDialog(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT unsigned char CRhinoAppWarnings_WarningEnabled(void* a0, int a1) { return 0; }
 RH_EXPORT unsigned char CRhinoAppWarnings__opEQ(void* a0, void* a1) { return 0; }
+RH_EXPORT void* CRhinoArrowhead_Direction(void* a0) { return 0; }
+RH_EXPORT void* CRhinoArrowhead_Point(void* a0) { return 0; }
+RH_EXPORT void CRhinoCommandAlias_Dispose(void* a0) { }
+RH_EXPORT void* CRhinoCommandAlias_Duplicate(void* a0) { return 0; }
 RH_EXPORT int CRhinoCommandContext_IsInteractive(void* a0) { return 0; }
 RH_EXPORT void CRhinoCommandOption_Clear(void* a0) { }
+RH_EXPORT void CRhinoCommandOption_Dispose(void* a0) { }
 RH_EXPORT void CRhinoCommandOption_SetDisplayString(void* a0, int a1) { }
 RH_EXPORT unsigned char CRhinoCommandOption_ValidNumber(void* a0, double a1) { return 0; }
+RH_EXPORT void CRhinoCurvatureAnalysisSettings_Dispose(void* a0) { }
 RH_EXPORT void CRhinoCurvatureGraphSettings_Defaults(void* a0) { }
 RH_EXPORT void CRhinoCurvatureGraphSettings_LoadProfile(void* a0, void* a1) { }
 RH_EXPORT void* CRhinoCurvatureGraphSettings_ProfileKey(void* a0) { return 0; }
@@ -310,17 +379,23 @@ RH_EXPORT int CRhinoDimStyle_IsDeleted(void* a0) { return 0; }
 RH_EXPORT int CRhinoDimStyle_IsReference(void* a0) { return 0; }
 RH_EXPORT int CRhinoDimStyle_ModelIndex(void* a0) { return 0; }
 RH_EXPORT int CRhinoDimStyle_SetModelIndex(void* a0, int a1) { return 0; }
+RH_EXPORT void CRhinoDirectoryManager_Dispose(void* a0) { }
+RH_EXPORT void CRhinoDraftAngleAnalysisSettings_Dispose(void* a0) { }
+RH_EXPORT void CRhinoEmapAnalysisSettings_Dispose(void* a0) { }
 RH_EXPORT void* CRhinoFeatureMark_Cast(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFeatureMark_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFeatureMark_Duplicate(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFeatureMark_FirstFeatureMark(void) { return 0; }
 RH_EXPORT void* CRhinoFeatureMark_NextFeatureMark(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFeatureMark_PrevFeatureMark(void* a0) { return 0; }
+RH_EXPORT void CRhinoFileReadOptions_Dispose(void* a0) { }
 RH_EXPORT int CRhinoFileReadOptions_Mode(void* a0, int a1) { return 0; }
 RH_EXPORT void CRhinoFileReadOptions_SetMode(void* a0, int a1, int a2) { }
+RH_EXPORT void CRhinoFileType_Dispose(void* a0) { }
 RH_EXPORT void* CRhinoFileType_FileTypeDescription(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFileType_FileTypeExtension(void* a0, int a1) { return 0; }
 RH_EXPORT void CRhinoFileType_SetFileTypePlugInID(void* a0, void* a1) { }
+RH_EXPORT void CRhinoFileWriteOptions_Dispose(void* a0) { }
 RH_EXPORT void* CRhinoFileWriteOptions_GetTransform(void* a0) { return 0; }
 RH_EXPORT unsigned char CRhinoFileWriteOptions_Mode(void* a0, int a1) { return 0; }
 RH_EXPORT void CRhinoFileWriteOptions_SetMode(void* a0, int a1, int a2) { }
@@ -352,8 +427,13 @@ RH_EXPORT double CRhinoFont_NormalLinefeed(void) { return 0; }
 RH_EXPORT void CRhinoFont_SetBold(void* a0, int a1) { }
 RH_EXPORT int CRhinoFont_SetModelIndex(void* a0, int a1) { return 0; }
 RH_EXPORT void CRhinoGDIPath_CRhinoGDIPath(void* a0) { }
+RH_EXPORT RhStructtagPOINT CRhinoGDIPath_Point(void* a0, int a1) { RhStructtagPOINT v; memset(&v, 0, sizeof v); return v; }
+RH_EXPORT void CRhinoGetPoint_DynamicDraw(void* a0, void* a1, void* a2, void* a3) { }
 RH_EXPORT int CRhinoGroup_IsDeleted(void* a0) { return 0; }
 RH_EXPORT int CRhinoGroup_IsReference(void* a0) { return 0; }
+RH_EXPORT void CRhinoHistory_Dispose(void* a0) { }
+RH_EXPORT int CRhinoLayerTable_FindLayer(void* a0, void* a1, int a2) { return 0; }
+RH_EXPORT void* CRhinoLayerTable_GetUnusedLayerName(void* a0, int a1) { return 0; }
 RH_EXPORT void* CRhinoLayer_Document(void* a0) { return 0; }
 RH_EXPORT unsigned char CRhinoLayer_IsDeleted(void* a0) { return 0; }
 RH_EXPORT unsigned char CRhinoLayer_IsModified(void* a0) { return 0; }
@@ -367,9 +447,12 @@ RH_EXPORT int CRhinoMaterial_IsDefaultMaterial(void* a0) { return 0; }
 RH_EXPORT int CRhinoMaterial_IsDeleted(void* a0) { return 0; }
 RH_EXPORT int CRhinoMaterial_IsReference(void* a0) { return 0; }
 RH_EXPORT void* CRhinoMaterial_TextureBitmap(void* a0) { return 0; }
+RH_EXPORT void CRhinoNamedColor_Dispose(void* a0) { }
+RH_EXPORT void* CRhinoNamedColor_Duplicate(void* a0) { return 0; }
 RH_EXPORT void CRhinoObjRef_CRhinoObjRef(void* a0) { }
 RH_EXPORT void CRhinoObjectAttributes_Dump(void* a0, void* a1) { }
 RH_EXPORT void CRhinoObjectHistory_CRhinoObjectHistory(void* a0) { }
+RH_EXPORT void CRhinoObjectIterator_Dispose(void* a0) { }
 RH_EXPORT void CRhinoObjectIterator_EnableSelectedFilter_bool(void* a0, int a1) { }
 RH_EXPORT void CRhinoObjectIterator_EnableVisibleFilter_bool(void* a0, int a1) { }
 RH_EXPORT void* CRhinoObjectIterator_First(void* a0) { return 0; }
@@ -379,8 +462,18 @@ RH_EXPORT void* CRhinoObjectIterator_Next(void* a0) { return 0; }
 RH_EXPORT void CRhinoObjectIterator_SetLayerFilter_int(void* a0, int a1) { }
 RH_EXPORT void CRhinoObjectIterator_SetObjectFilter_unsigned_int(void* a0, unsigned int a1) { }
 RH_EXPORT void CRhinoObjectMesh_CRhinoObjectMesh(void* a0) { }
+RH_EXPORT void CRhinoOpenGLSettings_Dispose(void* a0) { }
+RH_EXPORT void* CRhinoOpenGLSettings_Duplicate(void* a0) { return 0; }
+RH_EXPORT unsigned char CRhinoProfileContext_GetNextString(void* a0, void* a1, void* a2, void* a3) { return 0; }
+RH_EXPORT unsigned char CRhinoProfileContext_InitializeIterator(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char CRhinoProfileContext_LoadProfileString(void* a0, void* a1, void* a2, void* a3) { return 0; }
+RH_EXPORT unsigned char CRhinoProfileContext_LoadProfileString_2(void* a0, void* a1, void* a2, void* a3, int a4) { return 0; }
+RH_EXPORT void CRhinoProfileContext_SaveProfileString(void* a0, void* a1, void* a2, void* a3) { }
 RH_EXPORT void CRhinoSdkRender_CRhinoSdkRender(void* a0) { }
 RH_EXPORT void* CRhinoSdkRender_Document(void* a0) { return 0; }
+RH_EXPORT void* CRhinoTextDot_BoundingBox(void* a0, void* a1) { return 0; }
+RH_EXPORT void* CRhinoTextDot_Point(void* a0) { return 0; }
+RH_EXPORT void CRhinoTextLine_Dispose(void* a0) { }
 RH_EXPORT void CRhinoText_CRhinoText(void* a0) { }
 RH_EXPORT void CRhinoViewportTitle_Delete(void* a0) { }
 RH_EXPORT void* CRhinoViewportTitle_Title(void* a0) { return 0; }
@@ -407,6 +500,7 @@ RH_EXPORT void* Cast_to_const_ON_NurbsCurve(void* a0) { return 0; }
 RH_EXPORT unsigned char ChooseOneQuestion(void* a0) { return 0; }
 RH_EXPORT int ClampEnd(void* a0, int a1) { return 0; }
 RH_EXPORT void ClearObjects(void* a0) { }
+RH_EXPORT void ComponentIndexArray_Reserve(void* a0, int a1) { }
 RH_EXPORT void* ConstCastToAngularDimension(void* a0) { return 0; }
 RH_EXPORT void* ConstCastToAnnotationLeader(void* a0) { return 0; }
 RH_EXPORT void* ConstCastToGroupGeometry(void* a0) { return 0; }
@@ -428,6 +522,9 @@ RH_EXPORT int CurrentDimStyleIndex(void* a0) { return 0; }
 RH_EXPORT int CurrentMaterialIndex(void* a0) { return 0; }
 RH_EXPORT int CurrentMaterialSource(void* a0) { return 0; }
 RH_EXPORT int CurrentMode__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; }
+RH_EXPORT int CurvePtrArray_Count(void* a0) { return 0; }
+RH_EXPORT void CurvePtrArray_Insert(void* a0, int a1, void* a2) { }
+RH_EXPORT void CurvePtrArray_Reserve(void* a0, int a1) { }
 RH_EXPORT void DLL_AcceptNothing__RhinoApp_IArgsRhinoGetPlane_s(void* a0, unsigned char a1) { }
 RH_EXPORT void* DLL_HeightPrompt__RhinoApp_IArgsRhinoGetBox_s_static(void* a0) { return 0; }
 RH_EXPORT void DLL_SetAllow3Point__RhinoApp_IArgsRhinoGetPlane_s_bool(void* a0, int a1) { }
@@ -662,6 +759,7 @@ RH_EXPORT void MRhinoPointObject_SetPoint4(void* a0, void* a1) { }
 RH_EXPORT void* MRhinoText_BoundingBox(void* a0) { return 0; }
 RH_EXPORT int MRhinoText_BoundingRect(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT void* MRhinoText_BoundingRect_2(void* a0) { return 0; }
+RH_EXPORT void* MRhinoText_CenterOffset(void* a0) { return 0; }
 RH_EXPORT int MRhinoText_CharCount(void* a0) { return 0; }
 RH_EXPORT double MRhinoText_DefaultHeight(void) { return 0; }
 RH_EXPORT int MRhinoText_EtoWmatrix(void* a0, void* a1) { return 0; }
@@ -674,10 +772,12 @@ RH_EXPORT int MRhinoText_IsBold(void* a0) { return 0; }
 RH_EXPORT int MRhinoText_IsItalic(void* a0) { return 0; }
 RH_EXPORT double MRhinoText_Linefeed(void* a0) { return 0; }
 RH_EXPORT double MRhinoText_NormalScale(void* a0) { return 0; }
+RH_EXPORT void* MRhinoText_Offset(void* a0) { return 0; }
 RH_EXPORT void* MRhinoText_Parent(void* a0) { return 0; }
 RH_EXPORT int MRhinoText_ParseTextLines(void* a0) { return 0; }
 RH_EXPORT void* MRhinoText_Path(void* a0) { return 0; }
 RH_EXPORT void MRhinoText_Regen(void* a0) { }
+RH_EXPORT void* MRhinoText_Rotation(void* a0) { return 0; }
 RH_EXPORT int MRhinoText_ScreenHeight(void* a0, void* a1) { return 0; }
 RH_EXPORT void MRhinoText_SetBold(void* a0, int a1) { }
 RH_EXPORT int MRhinoText_SetHeight(void* a0, double a1) { return 0; }
@@ -691,6 +791,7 @@ RH_EXPORT int MRhinoText_WCSBasePoint(void* a0, void* a1) { return 0; }
 RH_EXPORT int MRhinoText_WCSXDir(void* a0, void* a1) { return 0; }
 RH_EXPORT int MRhinoText_WCSYDir(void* a0, void* a1) { return 0; }
 RH_EXPORT double MRhinoText_Width(void* a0) { return 0; }
+RH_EXPORT int MRhinoText_WorldToScreenScale(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int MakeClampedUniformKnotVector(void* a0, double a1) { return 0; }
 RH_EXPORT int MakeNonRational(void* a0) { return 0; }
 RH_EXPORT int MakePeriodicUniformKnotVector(void* a0, double a1) { return 0; }
@@ -698,6 +799,7 @@ RH_EXPORT unsigned char MakePiecewiseBezier(void* a0, unsigned char a1) { return
 RH_EXPORT int MakeRational(void* a0) { return 0; }
 RH_EXPORT int MarkFocus(void* a0) { return 0; }
 RH_EXPORT int MaterialCount(void* a0) { return 0; }
+RH_EXPORT void MeshPtrArray_Reserve(void* a0, int a1) { }
 RH_EXPORT unsigned char ModifyDimStyle(void* a0, void* a1, int a2, unsigned char a3) { return 0; }
 RH_EXPORT unsigned char ModifyGroup(void* a0, void* a1, int a2, unsigned char a3) { return 0; }
 RH_EXPORT unsigned char ModifyMaterial(void* a0, void* a1, int a2, unsigned char a3) { return 0; }
@@ -795,13 +897,49 @@ RH_EXPORT unsigned char ON_3dVectorArray_SwapCoordinates(void* a0, int a1, int a
 RH_EXPORT unsigned char ON_3dVectorArray_Transform(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_3dmGoo_Delete(void* a0, unsigned int a1) { }
 RH_EXPORT void ON_3dmGoo_Dump(void* a0, void* a1) { }
+RH_EXPORT void ON_3dmObjectAttributes_AddToGroup(void* a0, int a1) { }
+RH_EXPORT int ON_3dmObjectAttributes_ColorSource(void* a0) { return 0; }
+RH_EXPORT void ON_3dmObjectAttributes_Default(void* a0) { }
+RH_EXPORT int ON_3dmObjectAttributes_DisplayMode(void* a0) { return 0; }
+RH_EXPORT void ON_3dmObjectAttributes_Dump(void* a0, void* a1) { }
+RH_EXPORT int ON_3dmObjectAttributes_GetGroupList(void* a0, void* a1) { return 0; }
+RH_EXPORT int ON_3dmObjectAttributes_GroupCount(void* a0) { return 0; }
+RH_EXPORT void* ON_3dmObjectAttributes_GroupList(void* a0) { return 0; }
+RH_EXPORT int ON_3dmObjectAttributes_IsInGroup(void* a0, int a1) { return 0; }
+RH_EXPORT int ON_3dmObjectAttributes_IsInGroups(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char ON_3dmObjectAttributes_IsVisible(void* a0) { return 0; }
+RH_EXPORT int ON_3dmObjectAttributes_LineStyleSource(void* a0) { return 0; }
+RH_EXPORT int ON_3dmObjectAttributes_MaterialSource(void* a0) { return 0; }
+RH_EXPORT int ON_3dmObjectAttributes_Mode(void* a0) { return 0; }
+RH_EXPORT unsigned char ON_3dmObjectAttributes_Read(void* a0, void* a1) { return 0; }
+RH_EXPORT void ON_3dmObjectAttributes_RemoveFromAllGroups(void* a0) { }
+RH_EXPORT void ON_3dmObjectAttributes_RemoveFromGroup(void* a0, int a1) { }
+RH_EXPORT void ON_3dmObjectAttributes_RemoveFromTopGroup(void* a0) { }
+RH_EXPORT void ON_3dmObjectAttributes_SetColorSource(void* a0, int a1) { }
+RH_EXPORT void ON_3dmObjectAttributes_SetDisplayMode(void* a0, int a1) { }
+RH_EXPORT void ON_3dmObjectAttributes_SetLineStyleSource(void* a0, int a1) { }
+RH_EXPORT void ON_3dmObjectAttributes_SetMaterialSource(void* a0, int a1) { }
+RH_EXPORT void ON_3dmObjectAttributes_SetMode(void* a0, int a1) { }
+RH_EXPORT void ON_3dmObjectAttributes_SetVisible(void* a0, unsigned char a1) { }
+RH_EXPORT int ON_3dmObjectAttributes_TopGroup(void* a0) { return 0; }
+RH_EXPORT unsigned char ON_3dmObjectAttributes_Write(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char ON_3dmObjectAttributes_opEQ(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_3dmRenderSettings_Default(void* a0) { }
 RH_EXPORT void ON_3dmRenderSettings_Delete(void* a0) { }
 RH_EXPORT unsigned char ON_3dmRenderSettings_Read(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_3dmRenderSettings_Write(void* a0, void* a1) { return 0; }
+RH_EXPORT void ON_3dmSettings_Default(void* a0) { }
+RH_EXPORT void ON_3dmSettings_Dump(void* a0, void* a1) { }
+RH_EXPORT unsigned char ON_3dmSettings_Read(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char ON_3dmSettings_Write(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_3dmView_Default(void* a0) { }
 RH_EXPORT void ON_3dmView_Delete(void* a0) { }
 RH_EXPORT unsigned char ON_3dmView_Read(void* a0, void* a1) { return 0; }
+RH_EXPORT void ON_3dmView_Set_CPlane(void* a0, void* a1) { }
+RH_EXPORT void ON_3dmView_Set_Position(void* a0, void* a1) { }
+RH_EXPORT void ON_3dmView_Set_TraceImage(void* a0, void* a1) { }
+RH_EXPORT void ON_3dmView_Set_VP(void* a0, void* a1) { }
+RH_EXPORT void ON_3dmView_Set_WallpaperImage(void* a0, void* a1) { }
 RH_EXPORT unsigned char ON_3dmView_Write(void* a0, void* a1) { return 0; }
 RH_EXPORT double ON_3fPoint_DistanceTo(void* a0, void* a1) { return 0; }
 RH_EXPORT double ON_3fPoint_MaximumCoordinate(void* a0) { return 0; }
@@ -858,9 +996,12 @@ RH_EXPORT void ON_AngularDimension_EmergencyDestroy(void* a0) { }
 RH_EXPORT double ON_AngularDimension_Radius(void* a0) { return 0; }
 RH_EXPORT void ON_AngularDimension_SetAngle(void* a0, double a1) { }
 RH_EXPORT void ON_AngularDimension_SetRadius(void* a0, double a1) { }
+RH_EXPORT int ON_Annotation2_IsRealObject(void* a0) { return 0; }
+RH_EXPORT void* ON_Annotation2_Point(void* a0, int a1) { return 0; }
 RH_EXPORT void* ON_AnnotationArrow_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_AnnotationArrow_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ON_AnnotationArrow_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_AnnotationArrow_Vector(void* a0) { return 0; }
 RH_EXPORT void* ON_AnnotationTextDot_Duplicate(void* a0) { return 0; }
 RH_EXPORT void* ON_Annotation_AnnotationSettings(void) { return 0; }
 RH_EXPORT void* ON_Annotation_Cast(void* a0) { return 0; }
@@ -874,7 +1015,10 @@ RH_EXPORT int ON_Annotation_GeWCStoECSXform(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Annotation_GetECStoWCSXform(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Annotation_IsDimension(void* a0) { return 0; }
 RH_EXPORT int ON_Annotation_IsLeader(void* a0) { return 0; }
+RH_EXPORT int ON_Annotation_IsRealObject(void* a0) { return 0; }
 RH_EXPORT int ON_Annotation_IsText(void* a0) { return 0; }
+RH_EXPORT void* ON_Annotation_Plane(void* a0) { return 0; }
+RH_EXPORT void* ON_Annotation_Point(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_Annotation_PointCount(void* a0) { return 0; }
 RH_EXPORT void* ON_Annotation_Points(void* a0) { return 0; }
 RH_EXPORT void ON_Annotation_SetAnnotationSettings(void* a0) { }
@@ -912,6 +1056,7 @@ RH_EXPORT void* ON_BezierCurveArray_AtConst(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_BezierCurveArray_Capacity(void* a0) { return 0; }
 RH_EXPORT int ON_BezierCurveArray_Count(void* a0) { return 0; }
 RH_EXPORT void ON_BezierCurveArray_Destroy(void* a0) { }
+RH_EXPORT void* ON_BezierCurveArray_Duplicate(void* a0) { return 0; }
 RH_EXPORT void ON_BezierCurveArray_EmergencyDestroy(void* a0) { }
 RH_EXPORT void ON_BezierCurveArray_Empty(void* a0) { }
 RH_EXPORT void* ON_BezierCurveArray_First(void* a0) { return 0; }
@@ -929,6 +1074,7 @@ RH_EXPORT void ON_BezierCurveArray_Shrink(void* a0) { }
 RH_EXPORT unsigned int ON_BezierCurveArray_SizeOfArray(void* a0) { return 0; }
 RH_EXPORT void ON_BezierCurveArray_Swap(void* a0, int a1, int a2) { }
 RH_EXPORT void ON_BezierCurveArray_Zero(void* a0) { }
+RH_EXPORT void* ON_BezierCurve_BoundingBox(void* a0) { return 0; }
 RH_EXPORT int ON_BezierCurve_CVCount(void* a0) { return 0; }
 RH_EXPORT int ON_BezierCurve_CVSize(void* a0) { return 0; }
 RH_EXPORT int ON_BezierCurve_CVStyle(void* a0) { return 0; }
@@ -940,8 +1086,11 @@ RH_EXPORT int ON_BezierCurve_Degree(void* a0) { return 0; }
 RH_EXPORT void ON_BezierCurve_Delete(void* a0, unsigned int a1) { }
 RH_EXPORT void ON_BezierCurve_Destroy(void* a0) { }
 RH_EXPORT int ON_BezierCurve_Dimension(void* a0) { return 0; }
+RH_EXPORT void* ON_BezierCurve_Domain(void* a0) { return 0; }
 RH_EXPORT void ON_BezierCurve_Dump(void* a0, void* a1) { }
 RH_EXPORT void ON_BezierCurve_EmergencyDestroy(void* a0) { }
+RH_EXPORT int ON_BezierCurve_Evaluate(void* a0, double a1, int a2, int a3, void* a4) { return 0; }
+RH_EXPORT int ON_BezierCurve_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
 RH_EXPORT int ON_BezierCurve_GetBoundingBox(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT int ON_BezierCurve_GetCV(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT int ON_BezierCurve_GetCVArray(void* a0, int a1, int a2, void* a3) { return 0; }
@@ -970,10 +1119,18 @@ RH_EXPORT int ON_BezierCurve_Translate(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_BezierCurve_Trim(void* a0, void* a1) { return 0; }
 RH_EXPORT double ON_BezierCurve_Weight(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_BezierCurve_ZeroCVs(void* a0) { return 0; }
+RH_EXPORT void* ON_BezierSurface_Domain(void* a0, int a1) { return 0; }
+RH_EXPORT int ON_BezierSurface_Evaluate(void* a0, double a1, double a2, int a3, int a4, void* a5) { return 0; }
+RH_EXPORT int ON_BezierSurface_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
 RH_EXPORT void ON_BinaryFile_EnableMemoryBuffer(void* a0, int a1) { }
 RH_EXPORT int ON_BinaryFile_SeekFromEnd(void* a0, int a1) { return 0; }
 RH_EXPORT double ON_BinomialCoefficient(int a0, int a1) { return 0; }
+RH_EXPORT int ON_Bitmap_BitsPerPixel(void* a0) { return 0; }
 RH_EXPORT void* ON_Bitmap_Duplicate(void* a0) { return 0; }
+RH_EXPORT int ON_Bitmap_Height(void* a0) { return 0; }
+RH_EXPORT int ON_Bitmap_SizeofImage(void* a0) { return 0; }
+RH_EXPORT int ON_Bitmap_SizeofScan(void* a0) { return 0; }
+RH_EXPORT int ON_Bitmap_Width(void* a0) { return 0; }
 RH_EXPORT double ON_BoundingBox_Area(void* a0) { return 0; }
 RH_EXPORT void ON_BoundingBox_Delete(void* a0) { }
 RH_EXPORT void ON_BoundingBox_Destroy(void* a0) { }
@@ -999,6 +1156,7 @@ RH_EXPORT int ON_BrepConeEdge(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT int ON_BrepConeFace(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT unsigned char ON_BrepConeLoop(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT void* ON_BrepCylinder(void* a0, int a1, int a2, void* a3) { return 0; }
+RH_EXPORT void* ON_BrepEdgePtrArray_Duplicate(void* a0) { return 0; }
 RH_EXPORT int ON_BrepExtrudeEdge(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT int ON_BrepExtrudeFace(void* a0, int a1, void* a2, int a3) { return 0; }
 RH_EXPORT int ON_BrepExtrudeLoop(void* a0, int a1, void* a2, int a3) { return 0; }
@@ -1008,6 +1166,7 @@ RH_EXPORT void* ON_BrepSphere(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_BrepTorus(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_BrepTrimmedPlane(void* a0, void* a1, int a2, void* a3) { return 0; }
 RH_EXPORT void* ON_BrepTrimmedPlane_2(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT void* ON_BrepVertexPtrArray_Duplicate(void* a0) { return 0; }
 RH_EXPORT void* ON_Circle_Center(void* a0) { return 0; }
 RH_EXPORT double ON_Circle_Circumference(void* a0) { return 0; }
 RH_EXPORT int ON_Circle_Create(void* a0, void* a1, void* a2, void* a3) { return 0; }
@@ -1033,11 +1192,13 @@ RH_EXPORT void* ON_ClassId_BaseClass(void* a0) { return 0; }
 RH_EXPORT void* ON_ClassId_BaseClassName(void* a0) { return 0; }
 RH_EXPORT void* ON_ClassId_ClassName(void* a0) { return 0; }
 RH_EXPORT void* ON_ClassId_Create(void* a0) { return 0; }
+RH_EXPORT void ON_ClassId_Dispose(void* a0) { }
 RH_EXPORT void ON_ClassId_Dump(void* a0) { }
 RH_EXPORT int ON_ClassId_IncrementMark(void) { return 0; }
 RH_EXPORT int ON_ClassId_IsDerivedFrom(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_ClassId_Mark(void* a0) { return 0; }
 RH_EXPORT int ON_ClassId_Purge(int a0) { return 0; }
+RH_EXPORT void* ON_ClassId_Uuid(void* a0) { return 0; }
 RH_EXPORT int ON_Color_Alpha(void* a0) { return 0; }
 RH_EXPORT int ON_Color_Blue(void* a0) { return 0; }
 RH_EXPORT int ON_Color_Compare(void* a0, void* a1) { return 0; }
@@ -1059,24 +1220,66 @@ RH_EXPORT int ON_CurveArray_Write(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_CurveOnSurface_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_CurveOnSurface_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ON_CurveOnSurface_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_CurveProxy_ProxyCurveDomain(void* a0) { return 0; }
+RH_EXPORT unsigned char ON_CurveTreeNode_Split(void* a0, double a1, void* a2, void* a3) { return 0; }
 RH_EXPORT unsigned char ON_Curve_AreaMassProperties(void* a0, void* a1, void* a2, void* a3, unsigned char a4, unsigned char a5, unsigned char a6, unsigned char a7, double a8, double a9) { return 0; }
 RH_EXPORT void* ON_Curve_ConstFromObject(void* a0) { return 0; }
 RH_EXPORT void* ON_Curve_CurveTree(void* a0) { return 0; }
+RH_EXPORT int ON_Curve_Degree(void* a0) { return 0; }
 RH_EXPORT void ON_Curve_DestroyCurveTree(void* a0) { }
+RH_EXPORT void* ON_Curve_Domain(void* a0) { return 0; }
 RH_EXPORT void* ON_Curve_Duplicate(void* a0) { return 0; }
 RH_EXPORT int ON_Curve_Ev1Der(void* a0, double a1, void* a2, void* a3, int a4, void* a5) { return 0; }
 RH_EXPORT int ON_Curve_Ev2Der(void* a0, double a1, void* a2, void* a3, void* a4, int a5, void* a6) { return 0; }
 RH_EXPORT int ON_Curve_EvCurvature(void* a0, double a1, void* a2, void* a3, void* a4, int a5, void* a6) { return 0; }
 RH_EXPORT int ON_Curve_EvPoint(void* a0, double a1, void* a2, int a3, void* a4) { return 0; }
 RH_EXPORT int ON_Curve_EvTangent(void* a0, double a1, void* a2, void* a3, int a4, void* a5) { return 0; }
+RH_EXPORT unsigned char ON_Curve_Evaluate(void* a0, double a1, int a2, int a3, void* a4, int a5, void* a6) { return 0; }
 RH_EXPORT int ON_Curve_FrameAt(void* a0, double a1, void* a2) { return 0; }
 RH_EXPORT void* ON_Curve_FromObject(void* a0) { return 0; }
+RH_EXPORT unsigned char ON_Curve_GetClosestPoint(void* a0, void* a1, void* a2, double a3, void* a4) { return 0; }
+RH_EXPORT unsigned char ON_Curve_GetCurveParameterFromNurbFormParameter(void* a0, double a1, void* a2) { return 0; }
+RH_EXPORT unsigned char ON_Curve_GetLength(void* a0, void* a1, double a2, void* a3) { return 0; }
+RH_EXPORT unsigned char ON_Curve_GetLocalClosestPoint(void* a0, void* a1, double a2, void* a3, void* a4) { return 0; }
+RH_EXPORT unsigned char ON_Curve_GetNextDiscontinuity(void* a0, int a1, double a2, double a3, void* a4, void* a5, void* a6, double a7, double a8) { return 0; }
+RH_EXPORT unsigned char ON_Curve_GetNormalizedArcLengthPoint(void* a0, double a1, void* a2, double a3, void* a4) { return 0; }
+RH_EXPORT unsigned char ON_Curve_GetNormalizedArcLengthPoints(void* a0, int a1, void* a2, void* a3, double a4, double a5, void* a6) { return 0; }
+RH_EXPORT int ON_Curve_GetNurbForm(void* a0, void* a1, double a2, void* a3) { return 0; }
+RH_EXPORT unsigned char ON_Curve_GetNurbFormParameterFromCurveParameter(void* a0, double a1, void* a2) { return 0; }
+RH_EXPORT unsigned char ON_Curve_GetParameterTolerance(void* a0, double a1, void* a2, void* a3) { return 0; }
+RH_EXPORT unsigned char ON_Curve_GetSpanVector(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char ON_Curve_IsArc(void* a0, void* a1, void* a2, double a3) { return 0; }
 RH_EXPORT unsigned char ON_Curve_IsClosable(void* a0, double a1, double a2, double a3) { return 0; }
+RH_EXPORT unsigned char ON_Curve_IsClosed(void* a0) { return 0; }
+RH_EXPORT unsigned char ON_Curve_IsContinuous(void* a0, int a1, double a2, void* a3, double a4, double a5, double a6, double a7, double a8) { return 0; }
+RH_EXPORT unsigned char ON_Curve_IsInPlane(void* a0, void* a1, double a2) { return 0; }
+RH_EXPORT unsigned char ON_Curve_IsLinear(void* a0, double a1) { return 0; }
+RH_EXPORT unsigned char ON_Curve_IsPeriodic(void* a0) { return 0; }
+RH_EXPORT unsigned char ON_Curve_IsPlanar(void* a0, void* a1, double a2) { return 0; }
+RH_EXPORT int ON_Curve_IsPolyline(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT unsigned char ON_Curve_IsShort(void* a0, double a1, void* a2) { return 0; }
 RH_EXPORT unsigned char ON_Curve_LengthMassProperties(void* a0, void* a1, unsigned char a2, unsigned char a3, unsigned char a4, unsigned char a5, double a6, double a7) { return 0; }
 RH_EXPORT void* ON_Curve_NurbsCurveEx(void* a0, void* a1, double a2, void* a3) { return 0; }
 RH_EXPORT unsigned char ON_Curve_RemoveShortSegments(void* a0, double a1, unsigned char a2) { return 0; }
 RH_EXPORT unsigned char ON_Curve_SetDomain(void* a0, void* a1) { return 0; }
+RH_EXPORT int ON_Curve_SpanCount(void* a0) { return 0; }
+RH_EXPORT unsigned char ON_Curve_Split(void* a0, double a1, void* a2, void* a3) { return 0; }
+RH_EXPORT int ON_DimStyle_AngleFormat(void* a0) { return 0; }
+RH_EXPORT int ON_DimStyle_AngleResolution(void* a0) { return 0; }
+RH_EXPORT int ON_DimStyle_AngularUnits(void* a0) { return 0; }
+RH_EXPORT double ON_DimStyle_ArrowSize(void* a0) { return 0; }
+RH_EXPORT int ON_DimStyle_ArrowType(void* a0) { return 0; }
+RH_EXPORT double ON_DimStyle_CenterMark(void* a0) { return 0; }
+RH_EXPORT double ON_DimStyle_ExtExtension(void* a0) { return 0; }
+RH_EXPORT double ON_DimStyle_ExtOffset(void* a0) { return 0; }
+RH_EXPORT int ON_DimStyle_FontIndex(void* a0) { return 0; }
+RH_EXPORT int ON_DimStyle_Index(void* a0) { return 0; }
+RH_EXPORT int ON_DimStyle_LengthFormat(void* a0) { return 0; }
+RH_EXPORT int ON_DimStyle_LengthResolution(void* a0) { return 0; }
+RH_EXPORT void* ON_DimStyle_Name(void* a0) { return 0; }
+RH_EXPORT int ON_DimStyle_TextAlignment(void* a0) { return 0; }
+RH_EXPORT double ON_DimStyle_TextGap(void* a0) { return 0; }
+RH_EXPORT double ON_DimStyle_TextHeight(void* a0) { return 0; }
 RH_EXPORT double ON_DomainTolerance(double a0, double a1) { return 0; }
 RH_EXPORT double ON_DotProduct(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_Ellipse_Center(void* a0) { return 0; }
@@ -1100,11 +1303,23 @@ RH_EXPORT void ON_EmbeddedBitmap_Destroy(void* a0) { }
 RH_EXPORT void* ON_EmbeddedBitmap_Duplicate(void* a0) { return 0; }
 RH_EXPORT void ON_EmbeddedBitmap_EmergencyDestroy(void* a0) { }
 RH_EXPORT double ON_EvaluateBernsteinBasis(int a0, int a1, double a2) { return 0; }
+RH_EXPORT void* ON_Font_FontFaceName(void* a0) { return 0; }
+RH_EXPORT int ON_Font_FontWeight(void* a0) { return 0; }
+RH_EXPORT int ON_Font_IsItalic(void* a0) { return 0; }
+RH_EXPORT void ON_Font_SetIsItalic(void* a0, int a1) { }
+RH_EXPORT void* ON_Geometry_BoundingBox(void* a0) { return 0; }
+RH_EXPORT void* ON_Geometry_BrepForm(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_Geometry_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_Geometry_ConstCast(void* a0) { return 0; }
+RH_EXPORT int ON_Geometry_Dimension(void* a0) { return 0; }
 RH_EXPORT void* ON_Geometry_Duplicate(void* a0) { return 0; }
+RH_EXPORT int ON_Geometry_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
 RH_EXPORT int ON_Geometry_GetBoundingBox(void* a0, void* a1, void* a2, int a3) { return 0; }
 RH_EXPORT int ON_Geometry_GetBoundingBox_2(void* a0, void* a1, int a2) { return 0; }
+RH_EXPORT int ON_Geometry_GetTightBoundingBox(void* a0, void* a1, int a2, void* a3) { return 0; }
+RH_EXPORT int ON_Geometry_HasBrepForm(void* a0) { return 0; }
+RH_EXPORT int ON_Geometry_IsDeformable(void* a0) { return 0; }
+RH_EXPORT int ON_Geometry_IsMorphable(void* a0) { return 0; }
 RH_EXPORT int ON_Geometry_Rotate(void* a0, double a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int ON_Geometry_Rotate_2(void* a0, double a1, double a2, void* a3, void* a4) { return 0; }
 RH_EXPORT int ON_Geometry_Scale(void* a0, double a1) { return 0; }
@@ -1120,6 +1335,7 @@ RH_EXPORT unsigned char ON_InstanceDefinition_SourceArchiveIsLinked(void* a0) { 
 RH_EXPORT void* ON_InstanceDefinition_URL(void* a0) { return 0; }
 RH_EXPORT void* ON_InstanceDefinition_URL_Tag(void* a0) { return 0; }
 RH_EXPORT int ON_InstanceDefinition_UnitSystem(void* a0) { return 0; }
+RH_EXPORT void* ON_InstanceDefinition_Uuid(void* a0) { return 0; }
 RH_EXPORT void* ON_InstanceRef_Duplicate(void* a0) { return 0; }
 RH_EXPORT int ON_Intersect(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int ON_Intersect_2(void* a0, void* a1, void* a2) { return 0; }
@@ -1155,10 +1371,20 @@ RH_EXPORT unsigned char ON_IsRightHandFrame(void* a0, void* a1, void* a2) { retu
 RH_EXPORT unsigned char ON_IsRightHandFrame_2(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_IsValid(double a0) { return 0; }
 RH_EXPORT int ON_KnotCount(int a0, int a1) { return 0; }
+RH_EXPORT void* ON_Layer_Color(void* a0) { return 0; }
+RH_EXPORT void* ON_Layer_LineStyle(void* a0) { return 0; }
 RH_EXPORT void* ON_Leader_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_Leader_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ON_Leader_Duplicate(void* a0) { return 0; }
 RH_EXPORT void ON_Leader_EmergencyDestroy(void* a0) { }
+RH_EXPORT void* ON_Light_Ambient(void* a0) { return 0; }
+RH_EXPORT void* ON_Light_Attenuation(void* a0) { return 0; }
+RH_EXPORT void* ON_Light_Diffuse(void* a0) { return 0; }
+RH_EXPORT void* ON_Light_Direction(void* a0) { return 0; }
+RH_EXPORT void* ON_Light_Length(void* a0) { return 0; }
+RH_EXPORT void* ON_Light_Location(void* a0) { return 0; }
+RH_EXPORT void* ON_Light_Specular(void* a0) { return 0; }
+RH_EXPORT void* ON_Light_Width(void* a0) { return 0; }
 RH_EXPORT int ON_LineStyle_Compare(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_LineStyle_Default(void* a0) { }
 RH_EXPORT int ON_LineStyle_Pattern(void* a0) { return 0; }
@@ -1176,14 +1402,24 @@ RH_EXPORT void* ON_LinearDimension_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ON_LinearDimension_Duplicate(void* a0) { return 0; }
 RH_EXPORT void ON_LinearDimension_EmergencyDestroy(void* a0) { }
 RH_EXPORT double ON_MassProperties_Area(void* a0) { return 0; }
+RH_EXPORT void* ON_MassProperties_Centroid(void* a0) { return 0; }
 RH_EXPORT void* ON_MassProperties_CentroidCoordIntertiaMatrix(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_MassProperties_CentroidCoordMomentsOfInertia(void* a0) { return 0; }
+RH_EXPORT unsigned char ON_MassProperties_CentroidCoordPrincipalMoments(void* a0, void* a1, void* a2, void* a3, void* a4, void* a5, void* a6) { return 0; }
+RH_EXPORT void* ON_MassProperties_CentroidCoordRadiiOfGyration(void* a0) { return 0; }
+RH_EXPORT void* ON_MassProperties_CentroidCoordSecondMoments(void* a0) { return 0; }
 RH_EXPORT void ON_MassProperties_Create(void* a0) { }
 RH_EXPORT void ON_MassProperties_Delete(void* a0, unsigned int a1) { }
 RH_EXPORT void ON_MassProperties_Dump(void* a0, void* a1) { }
 RH_EXPORT double ON_MassProperties_Length(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_MassProperties_Sum(void* a0, int a1, void* a2, unsigned char a3) { return 0; }
 RH_EXPORT double ON_MassProperties_Volume(void* a0) { return 0; }
+RH_EXPORT void* ON_MassProperties_WorldCoordFirstMoments(void* a0) { return 0; }
 RH_EXPORT void* ON_MassProperties_WorldCoordIntertiaMatrix(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_MassProperties_WorldCoordMomentsOfInertia(void* a0) { return 0; }
+RH_EXPORT unsigned char ON_MassProperties_WorldCoordPrincipalMoments(void* a0, void* a1, void* a2, void* a3, void* a4, void* a5, void* a6) { return 0; }
+RH_EXPORT void* ON_MassProperties_WorldCoordRadiiOfGyration(void* a0) { return 0; }
+RH_EXPORT void* ON_MassProperties_WorldCoordSecondMoments(void* a0) { return 0; }
 RH_EXPORT void* ON_Material_BumpBitmapFileName(void* a0) { return 0; }
 RH_EXPORT int ON_Material_BumpMode(void* a0) { return 0; }
 RH_EXPORT double ON_Material_BumpScale(void* a0) { return 0; }
@@ -1195,7 +1431,7 @@ RH_EXPORT int ON_Material_EmapMode(void* a0) { return 0; }
 RH_EXPORT int ON_Material_MaterialIndex(void* a0) { return 0; }
 RH_EXPORT void* ON_Material_MaterialLibrary(void* a0) { return 0; }
 RH_EXPORT void* ON_Material_MaterialName(void* a0) { return 0; }
-RH_EXPORT int ON_Material_MaterialPlugInUuid(void* a0) { return 0; }
+RH_EXPORT void* ON_Material_MaterialPlugInUuid(void* a0) { return 0; }
 RH_EXPORT double ON_Material_MaxShine(void) { return 0; }
 RH_EXPORT int ON_Material_OperatorEqual(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_Material_SetAmbient(void* a0, void* a1) { }
@@ -1248,7 +1484,17 @@ RH_EXPORT int ON_Matrix_SwapCols(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT int ON_Matrix_SwapRows(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT int ON_Matrix_Transpose(void* a0) { return 0; }
 RH_EXPORT void ON_Matrix_Zero(void* a0) { }
+RH_EXPORT void ON_MeshCurvatureStats_Dispose(void* a0) { }
+RH_EXPORT void* ON_MeshEdgeRef_Line(void* a0) { return 0; }
+RH_EXPORT void ON_MeshPartition_Dispose(void* a0) { }
 RH_EXPORT void* ON_MeshSurface(void* a0, int a1, void* a2) { return 0; }
+RH_EXPORT void ON_MeshTopology_Dispose(void* a0) { }
+RH_EXPORT void* ON_MeshVertexRef_Point(void* a0) { return 0; }
+RH_EXPORT void* ON_Mesh_AreaCentroid(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_Mesh_EdgeRef(void* a0, int a1) { return 0; }
+RH_EXPORT void* ON_Mesh_FaceRef(void* a0, int a1) { return 0; }
+RH_EXPORT void* ON_Mesh_VertexRef(void* a0, int a1) { return 0; }
+RH_EXPORT void* ON_Mesh_VolumeCentroid(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT void* ON_NurbsSurfaceQuadrilateral(void* a0, void* a1, void* a2, void* a3, void* a4) { return 0; }
 RH_EXPORT int ON_NurbsSurface_CVCount_2(void* a0) { return 0; }
 RH_EXPORT int ON_NurbsSurface_CVCount_3(void* a0, int a1) { return 0; }
@@ -1263,11 +1509,14 @@ RH_EXPORT double ON_NurbsSurface_ControlPolygonLength(void* a0, int a1) { return
 RH_EXPORT int ON_NurbsSurface_ConvertSpanToBezier(void* a0, int a1, int a2, void* a3) { return 0; }
 RH_EXPORT int ON_NurbsSurface_Create(void* a0, int a1, int a2, int a3, int a4, int a5, int a6) { return 0; }
 RH_EXPORT int ON_NurbsSurface_CreateConeSurface_8(void* a0, void* a1, void* a2, void* a3) { return 0; }
+RH_EXPORT int ON_NurbsSurface_CreateRuledSurface(void* a0, void* a1, void* a2, void* a3, void* a4) { return 0; }
 RH_EXPORT void ON_NurbsSurface_Destroy(void* a0) { }
 RH_EXPORT void* ON_NurbsSurface_Duplicate(void* a0) { return 0; }
 RH_EXPORT void ON_NurbsSurface_EmergencyDestroy(void* a0) { }
+RH_EXPORT int ON_NurbsSurface_GetCV(void* a0, int a1, int a2, int a3, void* a4) { return 0; }
 RH_EXPORT int ON_NurbsSurface_GetCV_1(void* a0, int a1, int a2, void* a3) { return 0; }
 RH_EXPORT int ON_NurbsSurface_GetCV_2(void* a0, int a1, int a2, void* a3) { return 0; }
+RH_EXPORT int ON_NurbsSurface_GetGrevilleAbcissae(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT double ON_NurbsSurface_GrevilleAbcissa(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT int ON_NurbsSurface_IncreaseDegree(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT void ON_NurbsSurface_Initialize(void* a0) { }
@@ -1311,6 +1560,7 @@ RH_EXPORT void ON_NurbsSurface_m_cv_stride_4_get(void* a0, int a1, void* a2) { }
 RH_EXPORT void ON_NurbsSurface_m_cv_stride_4_set(void* a0, int a1, int a2) { }
 RH_EXPORT void ON_NurbsSurface_m_dim_get(void* a0, void* a1) { }
 RH_EXPORT void ON_NurbsSurface_m_dim_set(void* a0, int a1) { }
+RH_EXPORT void ON_NurbsSurface_m_is_rat_get(void* a0, void* a1) { }
 RH_EXPORT void ON_NurbsSurface_m_is_rat_set(void* a0, int a1) { }
 RH_EXPORT void ON_NurbsSurface_m_knot_capacity_4_get(void* a0, int a1, void* a2) { }
 RH_EXPORT void ON_NurbsSurface_m_knot_capacity_4_set(void* a0, int a1, int a2) { }
@@ -1321,7 +1571,9 @@ RH_EXPORT void* ON_Object_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_Object_ClassId(void* a0) { return 0; }
 RH_EXPORT void* ON_Object_ConstCast(void* a0) { return 0; }
 RH_EXPORT void ON_Object_CopyUserData(void* a0, void* a1) { }
+RH_EXPORT void ON_Object_DestroyRuntimeCache(void* a0, int a1) { }
 RH_EXPORT int ON_Object_DetachUserData(void* a0, void* a1) { return 0; }
+RH_EXPORT void ON_Object_Dump(void* a0, void* a1) { }
 RH_EXPORT void* ON_Object_Duplicate(void* a0) { return 0; }
 RH_EXPORT void* ON_Object_FirstUserData(void* a0) { return 0; }
 RH_EXPORT int ON_Object_IsKindOf(void* a0, void* a1) { return 0; }
@@ -1331,6 +1583,7 @@ RH_EXPORT int ON_Object_ObjectType(void* a0) { return 0; }
 RH_EXPORT void ON_Object_PurgeUserData(void* a0) { }
 RH_EXPORT unsigned int ON_Object_SizeOf(void* a0) { return 0; }
 RH_EXPORT void ON_Object_TransformUserData(void* a0, void* a1) { }
+RH_EXPORT int ON_Object_Write(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_OpenGLBitmap_Convert(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT int ON_OpenGLBitmap_ConvertToRGB(void* a0) { return 0; }
 RH_EXPORT int ON_OpenGLBitmap_ConvertToRGBA(void* a0) { return 0; }
@@ -1339,6 +1592,7 @@ RH_EXPORT int ON_OpenGLBitmap_Create(void* a0, int a1, int a2, int a3) { return 
 RH_EXPORT void ON_OpenGLBitmap_Destroy(void* a0) { }
 RH_EXPORT void* ON_OpenGLBitmap_Duplicate(void* a0) { return 0; }
 RH_EXPORT void ON_OpenGLBitmap_EmergencyDestroy(void* a0) { }
+RH_EXPORT void* ON_OpenGLBitmap_Pixel(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT int ON_OpenGLBitmap_SetAlpha(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_OpenGLBitmap_SetColor(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_OpenGLBitmap_SizeofPixel(void* a0) { return 0; }
@@ -1358,6 +1612,7 @@ RH_EXPORT int ON_PlaneRotateAxisCenter(void* a0, double a1, void* a2, void* a3) 
 RH_EXPORT int ON_PlaneRotateAxisCenter_02(void* a0, double a1, double a2, void* a3, void* a4) { return 0; }
 RH_EXPORT int ON_PlaneRotateAxisCenter_03(void* a0, double a1, void* a2) { return 0; }
 RH_EXPORT int ON_PlaneRotateAxisCenter_04(void* a0, double a1, double a2, void* a3) { return 0; }
+RH_EXPORT void* ON_PlaneSurface_Extents(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_PlaneSwapCoordinates(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT int ON_PlaneTransform(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_PlaneTranslate(void* a0, void* a1) { return 0; }
@@ -1379,6 +1634,7 @@ RH_EXPORT void* ON_PolyCurve_HarvestSegment(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_PolyCurve_Insert(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT unsigned char ON_PolyCurve_IsShort(void* a0, double a1, void* a2) { return 0; }
 RH_EXPORT void* ON_PolyCurve_LastSegmentCurve(void* a0) { return 0; }
+RH_EXPORT unsigned char ON_PolyCurve_ParameterSearch(void* a0, double a1, void* a2, unsigned char a3) { return 0; }
 RH_EXPORT double ON_PolyCurve_PolyCurveParameter(void* a0, int a1, double a2) { return 0; }
 RH_EXPORT int ON_PolyCurve_Prepend(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_PolyCurve_PrependAndMatch(void* a0, void* a1) { return 0; }
@@ -1390,13 +1646,18 @@ RH_EXPORT unsigned char ON_PolyCurve_RemoveShortSegments(void* a0, double a1, un
 RH_EXPORT void ON_PolyCurve_Reserve(void* a0, int a1) { }
 RH_EXPORT void* ON_PolyCurve_SegmentCurve(void* a0, int a1) { return 0; }
 RH_EXPORT double ON_PolyCurve_SegmentCurveParameter(void* a0, double a1) { return 0; }
+RH_EXPORT void* ON_PolyCurve_SegmentDomain(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_PolyCurve_SegmentIndex(void* a0, double a1) { return 0; }
+RH_EXPORT int ON_PolyCurve_SegmentIndex_2(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT void ON_PolyCurve_SetSegment(void* a0, int a1, void* a2) { }
+RH_EXPORT unsigned char ON_PolylineCurve_ParameterSearch(void* a0, double a1, void* a2, unsigned char a3) { return 0; }
 RH_EXPORT int ON_PolynomialCurve_Create(void* a0, int a1, int a2, int a3) { return 0; }
 RH_EXPORT void ON_PolynomialCurve_Destroy(void* a0) { }
+RH_EXPORT int ON_PolynomialCurve_Evaluate(void* a0, double a1, int a2, int a3, void* a4) { return 0; }
 RH_EXPORT int ON_PolynomialSurface_Create(void* a0, int a1, int a2, int a3, int a4) { return 0; }
 RH_EXPORT void ON_PolynomialSurface_Delete(void* a0, unsigned int a1) { }
 RH_EXPORT void ON_PolynomialSurface_Destroy(void* a0) { }
+RH_EXPORT int ON_PolynomialSurface_Evaluate(void* a0, double a1, double a2, int a3, int a4, void* a5) { return 0; }
 RH_EXPORT void* ON_RadialDimension_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_RadialDimension_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ON_RadialDimension_Duplicate(void* a0) { return 0; }
@@ -1462,6 +1723,43 @@ RH_EXPORT void* ON_SurfaceTreeNode_WestNode(void* a0) { return 0; }
 RH_EXPORT void* ON_SurfaceTree_FirstLeaf(void* a0) { return 0; }
 RH_EXPORT void* ON_SurfaceTree_LastLeaf(void* a0) { return 0; }
 RH_EXPORT void* ON_SurfaceTree_Root(void* a0) { return 0; }
+RH_EXPORT void* ON_Surface_CreateMesh(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT int ON_Surface_Degree(void* a0, int a1) { return 0; }
+RH_EXPORT void* ON_Surface_Domain(void* a0, int a1) { return 0; }
+RH_EXPORT void* ON_Surface_Duplicate(void* a0) { return 0; }
+RH_EXPORT unsigned char ON_Surface_Ev1Der(void* a0, double a1, double a2, void* a3, void* a4, void* a5, int a6, void* a7) { return 0; }
+RH_EXPORT unsigned char ON_Surface_Ev2Der(void* a0, double a1, double a2, void* a3, void* a4, void* a5, void* a6, void* a7, void* a8, int a9, void* a10) { return 0; }
+RH_EXPORT unsigned char ON_Surface_EvNormal(void* a0, double a1, double a2, void* a3, void* a4, void* a5, void* a6, int a7, void* a8) { return 0; }
+RH_EXPORT unsigned char ON_Surface_EvNormal_2(void* a0, double a1, double a2, void* a3, int a4, void* a5) { return 0; }
+RH_EXPORT unsigned char ON_Surface_EvNormal_3(void* a0, double a1, double a2, void* a3, void* a4, int a5, void* a6) { return 0; }
+RH_EXPORT unsigned char ON_Surface_EvPoint(void* a0, double a1, double a2, void* a3, int a4, void* a5) { return 0; }
+RH_EXPORT unsigned char ON_Surface_Evaluate(void* a0, double a1, double a2, int a3, int a4, void* a5, int a6, void* a7) { return 0; }
+RH_EXPORT unsigned char ON_Surface_GetClosestPoint(void* a0, void* a1, void* a2, void* a3, double a4, void* a5, void* a6) { return 0; }
+RH_EXPORT unsigned char ON_Surface_GetDomain(void* a0, int a1, void* a2, void* a3) { return 0; }
+RH_EXPORT unsigned char ON_Surface_GetLocalClosestPoint(void* a0, void* a1, double a2, double a3, void* a4, void* a5, void* a6, void* a7) { return 0; }
+RH_EXPORT int ON_Surface_GetNurbForm(void* a0, void* a1, double a2) { return 0; }
+RH_EXPORT unsigned char ON_Surface_GetParameterTolerance(void* a0, int a1, double a2, void* a3, void* a4) { return 0; }
+RH_EXPORT unsigned char ON_Surface_GetSpanVector(void* a0, int a1, void* a2) { return 0; }
+RH_EXPORT unsigned char ON_Surface_GetSpanVectorIndex(void* a0, int a1, double a2, int a3, void* a4, void* a5) { return 0; }
+RH_EXPORT unsigned char ON_Surface_GetSurfaceSize(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT unsigned char ON_Surface_IsClosed(void* a0, int a1) { return 0; }
+RH_EXPORT unsigned char ON_Surface_IsContinuous(void* a0, int a1, double a2, double a3, void* a4, double a5, double a6, double a7, double a8, double a9) { return 0; }
+RH_EXPORT int ON_Surface_IsIsoparametric(void* a0, void* a1) { return 0; }
+RH_EXPORT int ON_Surface_IsIsoparametric_2(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT unsigned char ON_Surface_IsPeriodic(void* a0, int a1) { return 0; }
+RH_EXPORT unsigned char ON_Surface_IsPlanar(void* a0, void* a1, double a2) { return 0; }
+RH_EXPORT unsigned char ON_Surface_IsSingular(void* a0, int a1) { return 0; }
+RH_EXPORT void* ON_Surface_IsoCurve(void* a0, int a1, double a2) { return 0; }
+RH_EXPORT void* ON_Surface_NormalAt(void* a0, double a1, double a2) { return 0; }
+RH_EXPORT void* ON_Surface_Offset(void* a0, double a1, double a2, void* a3) { return 0; }
+RH_EXPORT void* ON_Surface_PointAt(void* a0, double a1, double a2) { return 0; }
+RH_EXPORT void* ON_Surface_Pullback(void* a0, void* a1, double a2, void* a3, void* a4, void* a5) { return 0; }
+RH_EXPORT void* ON_Surface_Pushup(void* a0, void* a1, double a2, void* a3) { return 0; }
+RH_EXPORT int ON_Surface_SpanCount(void* a0, int a1) { return 0; }
+RH_EXPORT unsigned char ON_Surface_Split(void* a0, int a1, double a2, void* a3, void* a4) { return 0; }
+RH_EXPORT int ON_TensorProduct_DimensionA(void* a0) { return 0; }
+RH_EXPORT int ON_TensorProduct_DimensionB(void* a0) { return 0; }
+RH_EXPORT int ON_TensorProduct_DimensionC(void* a0) { return 0; }
 RH_EXPORT void* ON_TextDot_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_TextDot_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ON_TextDot_Duplicate(void* a0) { return 0; }
@@ -1476,16 +1774,25 @@ RH_EXPORT void* ON_TextEntity_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_TextEntity_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ON_TextEntity_Duplicate(void* a0) { return 0; }
 RH_EXPORT void ON_TextEntity_EmergencyDestroy(void* a0) { }
+RH_EXPORT void* ON_TextEntity_FaceName(void* a0) { return 0; }
 RH_EXPORT int ON_TextEntity_FontWeight(void* a0) { return 0; }
 RH_EXPORT double ON_TextEntity_Height(void* a0) { return 0; }
 RH_EXPORT void ON_TextEntity_SetFontWeight(void* a0, int a1) { }
 RH_EXPORT void ON_TextEntity_SetHeight(void* a0, double a1) { }
+RH_EXPORT void ON_TextLog_Delete(void* a0) { }
+RH_EXPORT void* ON_TextLog_GetDoubleFormat(void* a0) { return 0; }
+RH_EXPORT void* ON_TextLog_GetFloatFormat(void* a0) { return 0; }
 RH_EXPORT void ON_TextLog_PopIndent(void* a0) { }
-RH_EXPORT void ON_TextLog_Print(void* a0, void* a1) { }
+RH_EXPORT void ON_TextLog_Print(void* a0, void* a1, void* a2, int a3) { }
 RH_EXPORT void ON_TextLog_PrintKnotVector(void* a0, int a1, int a2, void* a3) { }
+RH_EXPORT void ON_TextLog_PrintPointGrid(void* a0, int a1, unsigned char a2, int a3, int a4, int a5, int a6, void* a7, void* a8) { }
+RH_EXPORT void ON_TextLog_PrintPointList(void* a0, int a1, unsigned char a2, int a3, int a4, void* a5, void* a6) { }
 RH_EXPORT void ON_TextLog_PrintRGB(void* a0, void* a1) { }
-RH_EXPORT void ON_TextLog_Print_2(void* a0, double a1) { }
-RH_EXPORT void ON_TextLog_Print_3(void* a0, float a1) { }
+RH_EXPORT void ON_TextLog_PrintWrappedText(void* a0, void* a1, int a2) { }
+RH_EXPORT void ON_TextLog_Print_2(void* a0, void* a1, void* a2) { }
+RH_EXPORT void ON_TextLog_Print_3(void* a0, void* a1) { }
+RH_EXPORT void ON_TextLog_Print_4(void* a0, double a1) { }
+RH_EXPORT void ON_TextLog_Print_5(void* a0, float a1) { }
 RH_EXPORT void ON_TextLog_PushIndent(void* a0) { }
 RH_EXPORT void* ON_TextLog_lseft_help(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_TextLog_lseft_help_2(void* a0, double a1) { return 0; }
@@ -1558,6 +1865,7 @@ RH_EXPORT void ON_WindowsBitmap_Destroy(void* a0) { }
 RH_EXPORT void* ON_WindowsBitmap_Duplicate(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_WindowsBitmap_IsContiguous(void* a0) { return 0; }
 RH_EXPORT int ON_WindowsBitmap_PaletteColorCount(void* a0) { return 0; }
+RH_EXPORT void* ON_WindowsBitmap_Pixel(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT int ON_WindowsBitmap_ReadCompressed(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_WindowsBitmap_ReadUncompressed(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_WindowsBitmap_SizeofPalette(void* a0) { return 0; }
@@ -1620,6 +1928,7 @@ RH_EXPORT void ON_wString_Array_Zero(void* a0) { }
 RH_EXPORT void* ON_wString_ConstArray(void* a0) { return 0; }
 RH_EXPORT void* ON_wString_ConstPointer(void* a0) { return 0; }
 RH_EXPORT void* ON_wString_DataPointer(void* a0) { return 0; }
+RH_EXPORT void ON_wString_Dispose(void* a0) { }
 RH_EXPORT void* ON_wString_volatile_ptr(void* a0) { return 0; }
 RH_EXPORT void ObjRefArrayAppend(void* a0, void* a1) { }
 RH_EXPORT void* ObjRefArrayAppendNew(void* a0) { return 0; }
@@ -1646,12 +1955,16 @@ RH_EXPORT unsigned int ObjRefArraySizeOfArray(void* a0) { return 0; }
 RH_EXPORT void ObjRefArraySwap(void* a0, int a1, int a2) { }
 RH_EXPORT void ObjRefArrayZero(void* a0) { }
 RH_EXPORT int ObjectCount(void* a0) { return 0; }
+RH_EXPORT int ObjectPtrArray_Count(void* a0) { return 0; }
+RH_EXPORT void ObjectPtrArray_Insert(void* a0, int a1, void* a2) { }
+RH_EXPORT void ObjectPtrArray_Reserve(void* a0, int a1) { }
 RH_EXPORT unsigned char ObjectsWerePreSelected(void* a0) { return 0; }
 RH_EXPORT void* OnArrayChar_At(void* a0, int a1) { return 0; }
 RH_EXPORT void* OnArrayChar_AtSet(void* a0, int a1) { return 0; }
 RH_EXPORT int OnArrayChar_Capacity(void* a0) { return 0; }
 RH_EXPORT int OnArrayChar_Count(void* a0) { return 0; }
 RH_EXPORT void OnArrayChar_Destroy(void* a0) { }
+RH_EXPORT void* OnArrayChar_Duplicate(void* a0) { return 0; }
 RH_EXPORT void OnArrayChar_EmergencyDestroy(void* a0) { }
 RH_EXPORT void OnArrayChar_Empty(void* a0) { }
 RH_EXPORT void* OnArrayChar_First(void* a0) { return 0; }
@@ -1671,6 +1984,7 @@ RH_EXPORT void* OnArrayint_AtSet(void* a0, int a1) { return 0; }
 RH_EXPORT int OnArrayint_Capacity(void* a0) { return 0; }
 RH_EXPORT int OnArrayint_Count(void* a0) { return 0; }
 RH_EXPORT void OnArrayint_Destroy(void* a0) { }
+RH_EXPORT void* OnArrayint_Duplicate(void* a0) { return 0; }
 RH_EXPORT void OnArrayint_EmergencyDestroy(void* a0) { }
 RH_EXPORT void OnArrayint_Empty(void* a0) { }
 RH_EXPORT void* OnArrayint_First(void* a0) { return 0; }
@@ -1744,7 +2058,7 @@ RH_EXPORT int OnLight_IsRectangularLight(void* a0) { return 0; }
 RH_EXPORT int OnLight_IsSpotLight(void* a0) { return 0; }
 RH_EXPORT int OnLight_LightIndex(void* a0) { return 0; }
 RH_EXPORT void* OnLight_LightName(void* a0) { return 0; }
-RH_EXPORT int OnLight_LightUuid(void* a0) { return 0; }
+RH_EXPORT void* OnLight_LightUuid(void* a0) { return 0; }
 RH_EXPORT double OnLight_PowerCandela(void* a0) { return 0; }
 RH_EXPORT double OnLight_PowerLumens(void* a0) { return 0; }
 RH_EXPORT double OnLight_PowerWatts(void* a0) { return 0; }
@@ -1780,12 +2094,14 @@ RH_EXPORT void* OnUnknownUserData_Cast(void* a0) { return 0; }
 RH_EXPORT void* OnUnknownUserData_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* OnUnknownUserData_Convert(void* a0) { return 0; }
 RH_EXPORT void* OnUnknownUserData_Duplicate(void* a0) { return 0; }
+RH_EXPORT unsigned char OnUserData_Archive(void* a0) { return 0; }
 RH_EXPORT void* OnUserData_Cast(void* a0) { return 0; }
 RH_EXPORT void* OnUserData_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* OnUserData_Duplicate(void* a0) { return 0; }
 RH_EXPORT unsigned char OnUserData_IsUnknownUserData(void* a0) { return 0; }
 RH_EXPORT void* OnUserData_Next(void* a0) { return 0; }
 RH_EXPORT void* OnUserData_Owner(void* a0) { return 0; }
+RH_EXPORT void* OnUserData_UserDataClassUuid(void* a0) { return 0; }
 RH_EXPORT unsigned char OneByOnePostSelect(void* a0) { return 0; }
 RH_EXPORT double OpenNURBS_ON_Cone_AngleInDegrees(void* a0) { return 0; }
 RH_EXPORT double OpenNURBS_ON_Cone_AngleInRadians(void* a0) { return 0; }
@@ -2157,6 +2473,7 @@ RH_EXPORT unsigned char UndeleteMaterial(void* a0, int a1) { return 0; }
 RH_EXPORT void Unmanage(void* a0) { }
 RH_EXPORT int VertexMode(void* a0) { return 0; }
 RH_EXPORT void* VertexPrompt(void* a0) { return 0; }
+RH_EXPORT void ViewPtrArray_Reserve(void* a0, int a1) { }
 RH_EXPORT double Weight(void* a0, int a1) { return 0; }
 RH_EXPORT unsigned char Write(void* a0, void* a1) { return 0; }
 RH_EXPORT void Zero(void* a0) { }

@@ -224,6 +224,34 @@ namespace MIROZO.OpenNURBS
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool GetBBox(double[] minimum, double[] maximum, [MarshalAs(UnmanagedType.U1)] bool grow)
+		{
+			bool result;
+			fixed (double* ptr = minimum, ptr2 = maximum)
+			{
+				result = Module.ON_BezierSurface_GetBBox(m_cptr, ptr, ptr2, grow ? 1 : 0) != 0;
+			}
+			return result;
+		}
+
+		public virtual unsafe OnInterval Domain(int arg0)
+		{
+			ON_Interval* ptr = Module.ON_BezierSurface_Domain(m_cptr, arg0);
+			return (ptr == null) ? null : new OnInterval(ptr, true, null);
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool Evaluate(double arg0, double arg1, int arg2, int arg3, ref double arg4)
+		{
+			bool result;
+			fixed (double* ptr = &arg4)
+			{
+				result = Module.ON_BezierSurface_Evaluate(m_cptr, arg0, arg1, arg2, arg3, ptr) != 0;
+			}
+			return result;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
 		public unsafe bool Transform(IOnXform arg0)
 		{
 			OnXform onXform = null;

@@ -55,7 +55,7 @@ namespace MIROZO.OpenNURBS
         Module.blm((ON_3fPointArray*)(((IntPtr)m_ptr) + 8), value.m_ptr);
       }
     }
-    unsafe IArrayOnMeshFace IOnMesh.m_F {get{ return new ArrayOnMeshFace ((ON_SimpleArray<ON_MeshFace>*)(((IntPtr)m_cptr) + 24));}}
+    unsafe IArrayOnMeshFace IOnMesh.m_F {get{ return new ArrayOnMeshFace ((aw*)(((IntPtr)m_cptr) + 24));}}
     /// <summary>
     //  //Summary:
     //  //  3d face table of vertex indices.  This information
@@ -68,7 +68,7 @@ namespace MIROZO.OpenNURBS
       get
       {
         if(m_ptr == null) throw new ConstException("OnMesh", "get_m_F");
-        ArrayOnMeshFace rc = new ArrayOnMeshFace ((ON_SimpleArray<ON_MeshFace>*)(((IntPtr)m_ptr) + 24), false, this);
+        ArrayOnMeshFace rc = new ArrayOnMeshFace ((aw*)(((IntPtr)m_ptr) + 24), false, this);
         return rc;
       }
     }
@@ -286,7 +286,7 @@ namespace MIROZO.OpenNURBS
       }
       *((double*)(((IntPtr)m_ptr) + 160 + i*8)) = arg;
     }
-    unsafe IArrayOnColor IOnMesh.m_C {get{ return new ArrayOnColor ((ON_SimpleArray<ON_Color>*)(((IntPtr)m_cptr) + 192));}}
+    unsafe IArrayOnColor IOnMesh.m_C {get{ return new ArrayOnColor ((ap*)(((IntPtr)m_cptr) + 192));}}
     /// <summary>
     //  //Summary:
     //  //  If this OnMesh was created by Meshing a surface or
@@ -304,7 +304,7 @@ namespace MIROZO.OpenNURBS
       get
       {
         if(m_ptr == null) throw new ConstException("OnMesh", "get_m_C");
-        ArrayOnColor rc = new ArrayOnColor ((ON_SimpleArray<ON_Color>*)(((IntPtr)m_ptr) + 192), false, this);
+        ArrayOnColor rc = new ArrayOnColor ((ap*)(((IntPtr)m_ptr) + 192), false, this);
         return rc;
       }
     }
@@ -404,6 +404,12 @@ namespace MIROZO.OpenNURBS
       bool rc = this.GetBBox (ref minimum, ref maximum, false);
       return rc;
     }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public bool GetBBox(ref double[] minimum, ref double[] maximum, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool bGrowBox)
+    {
+      return GetBBox(minimum, maximum, bGrowBox);
+    }
     
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -418,6 +424,12 @@ namespace MIROZO.OpenNURBS
     {
       bool rc = this.GetTightBoundingBox (ref bbox, bGrowBox, (IOnPlane)null);
       return rc;
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public bool GetTightBoundingBox(ref OnBoundingBox bbox, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool bGrowBox, IOnPlane onb)
+    {
+      return GetTightBoundingBox(bbox, bGrowBox, onb);
     }
     
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -1172,6 +1184,13 @@ namespace MIROZO.OpenNURBS
       On3dPoint rc = this.AreaCentroid ( null);
       return rc;
     }
+
+    public virtual unsafe On3dPoint AreaCentroid(double* area)
+    {
+      ON_3dPoint* rc0 = Module.ON_Mesh_AreaCentroid(m_cptr, area);
+      On3dPoint rc = (rc0 == null) ? null : new On3dPoint(rc0, true, null);
+      return rc;
+    }
     /// <summary>
     // // Parameters:
     // //  mp - [out] area properties are filled in here
@@ -1283,6 +1302,17 @@ namespace MIROZO.OpenNURBS
     public virtual unsafe On3dPoint VolumeCentroid(IOn3dPoint base_point)
     {
       On3dPoint rc = this.VolumeCentroid ( base_point, null);
+      return rc;
+    }
+
+    public virtual unsafe On3dPoint VolumeCentroid(IOn3dPoint base_point, double* volume)
+    {
+      On3dPoint clientbase_point = null;
+      clientbase_point = (On3dPoint)base_point;
+
+      ON_3dPoint* ptr0 = clientbase_point.m_cptr;
+      ON_3dPoint* rc0 = Module.ON_Mesh_VolumeCentroid(m_cptr, ptr0, volume);
+      On3dPoint rc = (rc0 == null) ? null : new On3dPoint(rc0, true, null);
       return rc;
     }
     /// <summary>
@@ -1423,6 +1453,27 @@ namespace MIROZO.OpenNURBS
       bool rc = rc0;
       return rc;
     }
+    public virtual unsafe OnMeshVertexRef VertexRef(int vertex_index)
+    {
+      ON_MeshVertexRef* rc0 = Module.ON_Mesh_VertexRef(m_cptr, vertex_index);
+      OnMeshVertexRef rc = (rc0 == null) ? null : new OnMeshVertexRef(rc0, true, this);
+      return rc;
+    }
+
+    public virtual unsafe OnMeshEdgeRef EdgeRef(int tope_index)
+    {
+      ON_MeshEdgeRef* rc0 = Module.ON_Mesh_EdgeRef(m_cptr, tope_index);
+      OnMeshEdgeRef rc = (rc0 == null) ? null : new OnMeshEdgeRef(rc0, true, this);
+      return rc;
+    }
+
+    public virtual unsafe OnMeshFaceRef FaceRef(int face_index)
+    {
+      ON_MeshFaceRef* rc0 = Module.ON_Mesh_FaceRef(m_cptr, face_index);
+      OnMeshFaceRef rc = (rc0 == null) ? null : new OnMeshFaceRef(rc0, true, this);
+      return rc;
+    }
+
     /// <summary>
     /// Summary:
     //  //Summary:

@@ -131,6 +131,41 @@ namespace MIROZO.OpenNURBS
 			return rc;
 			}
 
+
+		public unsafe int Width()
+			{
+			int rc = OnBitmap.ON_Bitmap_Width(m_cptr);
+			return rc;
+			}
+
+
+		public unsafe int Height()
+			{
+			int rc = OnBitmap.ON_Bitmap_Height(m_cptr);
+			return rc;
+			}
+
+
+		public unsafe int BitsPerPixel()
+			{
+			int rc = OnBitmap.ON_Bitmap_BitsPerPixel(m_cptr);
+			return rc;
+			}
+
+
+		public unsafe int SizeofScan()
+			{
+			int rc = OnBitmap.ON_Bitmap_SizeofScan(m_cptr);
+			return rc;
+			}
+
+
+		public unsafe int SizeofImage()
+			{
+			int rc = OnBitmap.ON_Bitmap_SizeofImage(m_cptr);
+			return rc;
+			}
+
 		public void __dtor()
 			{
 			GC.SuppressFinalize(this);

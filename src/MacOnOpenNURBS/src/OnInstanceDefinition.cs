@@ -207,6 +207,16 @@ namespace MIROZO.OpenNURBS
 			}
 
 
+		public virtual unsafe Guid Uuid()
+			{
+			_GUID*
+			ptr = OnInstanceDefinition.ON_InstanceDefinition_Uuid(m_cptr);
+
+			Guid rc = (ptr == null) ? Guid.Empty : *((Guid*) ptr);
+			return rc;
+			}
+
+
 		public virtual unsafe string SourceArchive()
 			{
 			ushort*

@@ -349,6 +349,20 @@ namespace MIROZO.OpenNURBS
 			return rc;
 			}
 
+		public unsafe OnColor Pixel(int column_index, int row_index)
+			{
+			ON_Color*
+			tempptr = OnOpenGLBitmap.ON_OpenGLBitmap_Pixel(m_cptr, column_index, row_index);
+
+			if (tempptr == null)
+				{
+				return null;
+				}
+
+			OnColor rc = new OnColor(tempptr, true, null);
+			return rc;
+			}
+
 		public void __dtor()
 			{
 			GC.SuppressFinalize(this);

@@ -618,6 +618,364 @@ namespace MIROZO.OpenNURBS
             return _retb;
         }
 
+        unsafe public virtual OnSurface DuplicateSurface()
+        {
+            ON_Surface* p = Module.ON_Surface_Duplicate(m_cptr);
+            return p==null?null:new OnSurface(p, true, null);
+        }
+
+        unsafe public virtual OnMesh CreateMesh(IOnMeshParameters mp, OnMesh mesh)
+        {
+            OnMeshParameters a0 = (OnMeshParameters)mp;
+            ON_MeshParameters* p1 = a0.m_cptr;
+            ON_Mesh* p2 = mesh==null?null:mesh.m_ptr;
+            ON_Mesh* p0 = Module.ON_Surface_CreateMesh(m_cptr, p1, p2);
+            return p0==null?null:(mesh!=null?mesh:new OnMesh(p0, true, null));
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool GetDomain(int dir, ref double t0, ref double t1)
+        {
+            double a0 = t0, a1 = t1;
+            bool ret = Module.ON_Surface_GetDomain(m_cptr, dir, &a0, &a1);
+            t0 = a0; t1 = a1;
+            return ret;
+        }
+
+        unsafe public virtual OnInterval Domain(int dir)
+        {
+            ON_Interval* p = Module.ON_Surface_Domain(m_cptr, dir);
+            return p==null?null:new OnInterval(p, true, null);
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool GetSurfaceSize(ref double width, ref double height)
+        {
+            double a0 = width, a1 = height;
+            bool ret = Module.ON_Surface_GetSurfaceSize(m_cptr, &a0, &a1);
+            width = a0; height = a1;
+            return ret;
+        }
+
+        unsafe public virtual int SpanCount(int dir)
+        {
+            int ret = Module.ON_Surface_SpanCount(m_cptr, dir);
+            return ret;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool GetSpanVector(int dir, double[] span_vector)
+        {
+            fixed (double* p = span_vector)
+            {
+                bool ret = Module.ON_Surface_GetSpanVector(m_cptr, dir, p);
+                return ret;
+            }
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool GetSpanVectorIndex(int dir, double t, int side, ref int span_vector_index, OnInterval span_interval)
+        {
+            int a0 = span_vector_index;
+            ON_Interval* p1 = span_interval==null?null:span_interval.m_ptr;
+            bool ret = Module.ON_Surface_GetSpanVectorIndex(m_cptr, dir, t, side, &a0, p1);
+            span_vector_index = a0;
+            return ret;
+        }
+
+        unsafe public virtual int Degree(int dir)
+        {
+            int ret = Module.ON_Surface_Degree(m_cptr, dir);
+            return ret;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool GetParameterTolerance(int dir, double t, ref double tminus, ref double tplus)
+        {
+            double a0 = tminus, a1 = tplus;
+            bool ret = Module.ON_Surface_GetParameterTolerance(m_cptr, dir, t, &a0, &a1);
+            tminus = a0; tplus = a1;
+            return ret;
+        }
+
+        unsafe public virtual IOnSurface.ISO IsIsoparametric(IOnBoundingBox bbox)
+        {
+            OnBoundingBox a0 = (OnBoundingBox)bbox;
+            ON_BoundingBox* p1 = a0.m_cptr;
+            int ret = Module.ON_Surface_IsIsoparametric(m_cptr, p1);
+            return (IOnSurface.ISO)ret;
+        }
+
+        unsafe public virtual IOnSurface.ISO IsIsoparametric(IOnCurve curve, IOnInterval curve_domain)
+        {
+            OnCurve a0 = (OnCurve)curve;
+            ON_Curve* p1 = a0.m_cptr;
+            ON_Interval* p2 = null;
+            if (curve_domain != null)
+                p2 = ((OnInterval)curve_domain).m_cptr;
+            int ret = Module.ON_Surface_IsIsoparametric(m_cptr, p1, p2);
+            return (IOnSurface.ISO)ret;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool IsPlanar(OnPlane plane, double tolerance)
+        {
+            ON_Plane* p1 = plane==null?null:plane.m_ptr;
+            bool ret = Module.ON_Surface_IsPlanar(m_cptr, p1, tolerance);
+            return ret;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool IsClosed(int dir)
+        {
+            bool ret = Module.ON_Surface_IsClosed(m_cptr, dir);
+            return ret;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool IsPeriodic(int dir)
+        {
+            bool ret = Module.ON_Surface_IsPeriodic(m_cptr, dir);
+            return ret;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool IsSingular(int side)
+        {
+            bool ret = Module.ON_Surface_IsSingular(m_cptr, side);
+            return ret;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool IsContinuous(IOn.continuity c, double s, double t, int[] hint, double point_tolerance, double d1_tolerance, double d2_tolerance, double cos_angle_tolerance, double curvature_tolerance)
+        {
+            fixed (int* p = hint)
+            {
+                bool ret = Module.ON_Surface_IsContinuous(m_cptr, (int)c, s, t, p, point_tolerance, d1_tolerance, d2_tolerance, cos_angle_tolerance, curvature_tolerance);
+                return ret;
+            }
+        }
+
+        unsafe public virtual On3dPoint PointAt(double u, double v)
+        {
+            ON_3dPoint* p = Module.ON_Surface_PointAt(m_cptr, u, v);
+            return p==null?null:new On3dPoint(p, true, null);
+        }
+
+        unsafe public virtual On3dVector NormalAt(double u, double v)
+        {
+            ON_3dVector* p = Module.ON_Surface_NormalAt(m_cptr, u, v);
+            return p==null?null:new On3dVector(p, true, null);
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool EvPoint(double u, double v, On3dPoint point, int quadrant, int[] hint)
+        {
+            ON_3dPoint* p1 = point.m_ptr;
+            fixed (int* p = hint)
+            {
+                bool ret = Module.ON_Surface_EvPoint(m_cptr, u, v, p1, quadrant, p);
+                return ret;
+            }
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool Ev1Der(double u, double v, On3dPoint point, On3dVector du, On3dVector dv, int quadrant, int[] hint)
+        {
+            ON_3dPoint* p1 = point.m_ptr;
+            ON_3dVector* p2 = du.m_ptr;
+            ON_3dVector* p3 = dv.m_ptr;
+            fixed (int* p = hint)
+            {
+                bool ret = Module.ON_Surface_Ev1Der(m_cptr, u, v, p1, p2, p3, quadrant, p);
+                return ret;
+            }
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool Ev2Der(double u, double v, On3dPoint point, On3dVector du, On3dVector dv, On3dVector duu, On3dVector duv, On3dVector dvv, int quadrant, int[] hint)
+        {
+            ON_3dPoint* p1 = point.m_ptr;
+            ON_3dVector* p2 = du.m_ptr;
+            ON_3dVector* p3 = dv.m_ptr;
+            ON_3dVector* p4 = duu.m_ptr;
+            ON_3dVector* p5 = duv.m_ptr;
+            ON_3dVector* p6 = dvv.m_ptr;
+            fixed (int* p = hint)
+            {
+                bool ret = Module.ON_Surface_Ev2Der(m_cptr, u, v, p1, p2, p3, p4, p5, p6, quadrant, p);
+                return ret;
+            }
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool EvNormal(double u, double v, On3dPoint point, On3dVector du, On3dVector dv, On3dVector normal, int quadrant, int[] hint)
+        {
+            ON_3dPoint* p1 = point.m_ptr;
+            ON_3dVector* p2 = du.m_ptr;
+            ON_3dVector* p3 = dv.m_ptr;
+            ON_3dVector* p4 = normal.m_ptr;
+            fixed (int* p = hint)
+            {
+                bool ret = Module.ON_Surface_EvNormal(m_cptr, u, v, p1, p2, p3, p4, quadrant, p);
+                return ret;
+            }
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool EvNormal(double u, double v, On3dVector normal, int quadrant, int[] hint)
+        {
+            ON_3dVector* p1 = normal.m_ptr;
+            fixed (int* p = hint)
+            {
+                bool ret = Module.ON_Surface_EvNormal(m_cptr, u, v, p1, quadrant, p);
+                return ret;
+            }
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool EvNormal(double u, double v, On3dPoint point, On3dVector normal, int quadrant, int[] hint)
+        {
+            ON_3dPoint* p1 = point.m_ptr;
+            ON_3dVector* p2 = normal.m_ptr;
+            fixed (int* p = hint)
+            {
+                bool ret = Module.ON_Surface_EvNormal(m_cptr, u, v, p1, p2, quadrant, p);
+                return ret;
+            }
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool Evaluate(double u, double v, int num_der, int array_stride, ref double der_array, int quadrant)
+        {
+            fixed (double* p = &der_array)
+            {
+                bool ret = Module.ON_Surface_Evaluate(m_cptr, u, v, num_der, array_stride, p, quadrant, (int*)null);
+                return ret;
+            }
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool Evaluate(double u, double v, int num_der, int array_stride, ref double der_array, int quadrant, ref int hint)
+        {
+            fixed (double* p = &der_array)
+            fixed (int* h = &hint)
+            {
+                bool ret = Module.ON_Surface_Evaluate(m_cptr, u, v, num_der, array_stride, p, quadrant, h);
+                return ret;
+            }
+        }
+
+        unsafe public virtual OnCurve IsoCurve(int dir, double c)
+        {
+            ON_Curve* p = Module.ON_Surface_IsoCurve(m_cptr, dir, c);
+            return p==null?null:new OnCurve(p, true, null);
+        }
+
+        unsafe public virtual OnCurve Pushup(IOnCurve curve_2d, double tolerance, IOnInterval curve_2d_subdomain)
+        {
+            OnCurve a0 = (OnCurve)curve_2d;
+            ON_Curve* p1 = a0.m_cptr;
+            ON_Interval* p2 = null;
+            if (curve_2d_subdomain != null)
+                p2 = ((OnInterval)curve_2d_subdomain).m_cptr;
+            ON_Curve* p = Module.ON_Surface_Pushup(m_cptr, p1, tolerance, p2);
+            return p==null?null:new OnCurve(p, true, null);
+        }
+
+        unsafe public virtual OnCurve Pullback(IOnCurve curve_3d, double tolerance, IOnInterval curve_3d_subdomain, IOn3dPoint start_uv, IOn3dPoint end_uv)
+        {
+            OnCurve a0 = (OnCurve)curve_3d;
+            ON_Curve* p1 = a0.m_cptr;
+            ON_Interval* p2 = null;
+            if (curve_3d_subdomain != null)
+                p2 = ((OnInterval)curve_3d_subdomain).m_cptr;
+            ON_3dPoint* p3 = ((On3dPoint)start_uv).m_cptr;
+            ON_3dPoint* p4 = ((On3dPoint)end_uv).m_cptr;
+            ON_Curve* p = Module.ON_Surface_Pullback(m_cptr, p1, tolerance, p2, *p3, *p4);
+            return p==null?null:new OnCurve(p, true, null);
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool Split(int dir, double c, ref OnSurface west_or_south_side, ref OnSurface east_or_north_side)
+        {
+            ON_Surface* p1 = west_or_south_side==null?null:west_or_south_side.m_ptr;
+            ON_Surface* p2 = east_or_north_side==null?null:east_or_north_side.m_ptr;
+            bool ret = Module.ON_Surface_Split(m_cptr, dir, c, &p1, &p2);
+            if (west_or_south_side == null && p1 != null)
+                west_or_south_side = new OnSurface(p1, true, null);
+            if (east_or_north_side == null && p2 != null)
+                east_or_north_side = new OnSurface(p2, true, null);
+            return ret;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool GetClosestPoint(IOn3dPoint arg0, ref double arg1, ref double arg2, double arg3, IOnInterval arg4, IOnInterval arg5)
+        {
+            ON_3dPoint* p0 = ((On3dPoint)arg0).m_cptr;
+            ON_Interval* p4 = null;
+            if (arg4 != null)
+                p4 = ((OnInterval)arg4).m_cptr;
+            ON_Interval* p5 = null;
+            if (arg5 != null)
+                p5 = ((OnInterval)arg5).m_cptr;
+            double a1 = arg1, a2 = arg2;
+            bool ret = Module.ON_Surface_GetClosestPoint(m_cptr, *p0, &a1, &a2, arg3, p4, p5);
+            arg1 = a1; arg2 = a2;
+            return ret;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        unsafe public virtual bool GetLocalClosestPoint(IOn3dPoint arg0, double arg1, double arg2, ref double arg3, ref double arg4, IOnInterval arg5, IOnInterval arg6)
+        {
+            ON_3dPoint* p0 = ((On3dPoint)arg0).m_cptr;
+            ON_Interval* p5 = null;
+            if (arg5 != null)
+                p5 = ((OnInterval)arg5).m_cptr;
+            ON_Interval* p6 = null;
+            if (arg6 != null)
+                p6 = ((OnInterval)arg6).m_cptr;
+            double a3 = arg3, a4 = arg4;
+            bool ret = Module.ON_Surface_GetLocalClosestPoint(m_cptr, *p0, arg1, arg2, &a3, &a4, p5, p6);
+            arg3 = a3; arg4 = a4;
+            return ret;
+        }
+
+        public virtual OnSurface Offset(double offset_distance, double tolerance)
+        {
+            double max_deviation = 0.0;
+            return Offset(offset_distance, tolerance, ref max_deviation);
+        }
+
+        unsafe public virtual OnSurface Offset(double offset_distance, double tolerance, ref double max_deviation)
+        {
+            double a0 = max_deviation;
+            ON_Surface* p = Module.ON_Surface_Offset(m_cptr, offset_distance, tolerance, &a0);
+            max_deviation = a0;
+            return p==null?null:new OnSurface(p, true, null);
+        }
+
+        unsafe public virtual int GetNurbForm(OnNurbsSurface nurbs_surface, double tolerance)
+        {
+            ON_NurbsSurface* p1 = nurbs_surface.m_ptr;
+            int ret = Module.ON_Surface_GetNurbForm(m_cptr, p1, tolerance);
+            return ret;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual   bool VolumeMassProperties(OnMassProperties mp,
+            [MarshalAs(UnmanagedType.U1)]
+              bool bVolume,
+            [MarshalAs(UnmanagedType.U1)]
+              bool bFirstMoments,
+            [MarshalAs(UnmanagedType.U1)]
+              bool bSecondMoments,
+            [MarshalAs(UnmanagedType.U1)]
+              bool bProductMoments)
+        {
+            return VolumeMassProperties(mp, bVolume, bFirstMoments, bSecondMoments, bProductMoments, OnUtil.ON_UNSET_POINT);
+        }
+
     }
     #endregion
 }

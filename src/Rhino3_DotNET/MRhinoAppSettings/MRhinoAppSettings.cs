@@ -835,6 +835,122 @@ namespace MIROZO.Rhino
       if (m_ptr == null) throw new ConstException("MRhinoAppSettings", "LocalizeColorList");
       RhinoAppSettings_LocalizeColorList(m_ptr);
     }
+
+    public unsafe virtual OnColor GridThinLineColor()
+    {
+      ON_Color* rc = CRhinoAppSettings_GridThinLineColor(m_cptr);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
+
+    public unsafe virtual OnColor GridThickLineColor()
+    {
+      ON_Color* rc = CRhinoAppSettings_GridThickLineColor(m_cptr);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
+
+    public unsafe virtual OnColor GridXAxisColor()
+    {
+      ON_Color* rc = CRhinoAppSettings_GridXAxisColor(m_cptr);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
+
+    public unsafe virtual OnColor GridYAxisColor()
+    {
+      ON_Color* rc = CRhinoAppSettings_GridYAxisColor(m_cptr);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
+
+    public unsafe virtual OnColor WorldCoordIconXAxisColor()
+    {
+      ON_Color* rc = CRhinoAppSettings_WorldCoordIconXAxisColor(m_cptr);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
+
+    public unsafe virtual OnColor WorldCoordIconYAxisColor()
+    {
+      ON_Color* rc = CRhinoAppSettings_WorldCoordIconYAxisColor(m_cptr);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
+
+    public unsafe virtual OnColor WorldCoordIconZAxisColor()
+    {
+      ON_Color* rc = CRhinoAppSettings_WorldCoordIconZAxisColor(m_cptr);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
+
+    public unsafe virtual OnColor ViewportBackgroundColor()
+    {
+      ON_Color* rc = CRhinoAppSettings_ViewportBackgroundColor(m_cptr);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
+
+    public unsafe virtual OnColor FrameBackgroundColor()
+    {
+      ON_Color* rc = CRhinoAppSettings_FrameBackgroundColor(m_cptr);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
+
+    public unsafe virtual OnColor SelectedGripColor()
+    {
+      ON_Color* rc = CRhinoAppSettings_SelectedGripColor(m_cptr);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
+
+    public unsafe virtual OnColor ActiveLayerColor()
+    {
+      ON_Color* rc = CRhinoAppSettings_ActiveLayerColor(m_cptr);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
+
+    public unsafe virtual OnColor FeedbackColor()
+    {
+      ON_Color* rc = CRhinoAppSettings_FeedbackColor(m_cptr);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
+
+    public unsafe virtual OnColor TrackingColor()
+    {
+      ON_Color* rc = CRhinoAppSettings_TrackingColor(m_cptr);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
+
+    public unsafe virtual OnColor ShowEdgeColor()
+    {
+      ON_Color* rc = CRhinoAppSettings_ShowEdgeColor(m_cptr);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
+
+    public unsafe virtual OnColor DefaultObjectColor()
+    {
+      ON_Color* rc = CRhinoAppSettings_DefaultObjectColor(m_cptr);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
+
+    public unsafe virtual OnColor SelectedObjectColor([MarshalAs(UnmanagedType.U1)] bool bIsReferenceObject)
+    {
+      ON_Color* rc = CRhinoAppSettings_SelectedObjectColor(m_cptr, bIsReferenceObject);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
+
+    public unsafe virtual OnColor LockedObjectColor([MarshalAs(UnmanagedType.U1)] bool bIsReferenceObject)
+    {
+      ON_Color* rc = CRhinoAppSettings_LockedObjectColor(m_cptr, bIsReferenceObject);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
+
+    public unsafe virtual OnColor AmbientLightColor(IRhinoDoc arg0)
+    {
+      MRhinoDoc temp0 = (MRhinoDoc)arg0;
+      ON_Color* rc = CRhinoAppSettings_AmbientLightColor(m_cptr, temp0.m_cptr);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
+
+    public unsafe virtual OnColor BackgroundColor(IRhinoDoc arg0)
+    {
+      MRhinoDoc temp0 = (MRhinoDoc)arg0;
+      ON_Color* rc = CRhinoAppSettings_BackgroundColor(m_cptr, temp0.m_cptr);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
     #endregion
 
     public void __dtor()

@@ -73,6 +73,11 @@ namespace MIROZO.Rhino
       if (m_ptr == null) { throw( new ConstException( "MArgsRhinoDimAngular", "SetFeedbackColor" ) ); }
       Module.gca(m_ptr, Module.gbz(arg0.m_ptr));
     }
+    public virtual OnColor FeedbackColor()
+    {
+      ON_Color* rc = Module.CArgsRhinoDimAngular_FeedbackColor(m_cptr);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
 
     public virtual IOnLine FirstLine()
     {

@@ -73,6 +73,11 @@ namespace MIROZO.Rhino
       if (m_ptr == null) { throw( new ConstException( "MArgsRhinoDimLinear", "SetFeedbackColor" ) ); }
       Module.gcs(m_ptr, Module.gbz(arg0.m_ptr));
     }
+    public virtual OnColor FeedbackColor()
+    {
+      ON_Color* rc = Module.CArgsRhinoDimLinear_FeedbackColor(m_cptr);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
 
     public virtual IOn3dPoint FirstPoint()
     {

@@ -77,6 +77,11 @@ namespace MIROZO.Rhino
       if (m_ptr == null) { throw( new ConstException( "MArgsRhinoDimRadial", "SetFeedbackColor" ) ); }
       Module.gdo(m_ptr, Module.gbz(arg0.m_ptr));
     }
+    public virtual OnColor FeedbackColor()
+    {
+      ON_Color* rc = Module.CArgsRhinoDimRadial_FeedbackColor(m_cptr);
+      return (rc == null) ? null : new OnColor(rc, this);
+    }
 
     public virtual IOnCurve Curve()
     {

@@ -160,6 +160,11 @@ namespace MIROZO.Rhino
       string rn_ = new string((char*)rc_);
       return rn_;
     }
+    public unsafe object Clone()
+    {
+      CRhinoAppWarnings* rc_ = Module.CRhinoAppWarnings_Duplicate(m_cptr);
+      return new MRhinoAppWarnings(rc_, true, null);
+    }
 #endregion
   }
 }

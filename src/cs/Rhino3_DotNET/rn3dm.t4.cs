@@ -1,6 +1,7 @@
 namespace MIROZO.OpenNURBS
 {
     using System;
+    using ON_BOOL32 = System.Int32;
 
     public partial class OnNurbsSurface : OnSurface, IOnNurbsSurface
     {
@@ -202,6 +203,11 @@ namespace MIROZO.OpenNURBS
             return CreateRuledSurface(curveA, curveB, curveA_domain, null);
         }
 
+        public virtual int CreateRuledSurface(IOnCurve curveA, IOnCurve curveB, IOnInterval curveA_domain, IOnInterval curveB_domain)
+        {
+            unsafe { ON_Curve* curveA1 = null; { OnCurve tmp = (OnCurve)curveA; curveA1 = tmp.m_cptr; }; ON_Curve* curveB1 = null; { OnCurve tmp = (OnCurve)curveB; curveB1 = tmp.m_cptr; }; ON_Interval* curveA_domain1 = (ON_Interval*)0; if (null != curveA_domain) { OnInterval tmp = (OnInterval)curveA_domain; curveA_domain1 = tmp.m_cptr; }; ON_Interval* curveB_domain1 = (ON_Interval*)0; if (null != curveB_domain) { OnInterval tmp = (OnInterval)curveB_domain; curveB_domain1 = tmp.m_cptr; }; ON_NurbsSurface* pThis = (ON_NurbsSurface*)m_ptr; if (pThis == null) throw new ConstException("OnNurbsSurface", "CreateRuledSurface"); { return ON_NurbsSurface_CreateRuledSurface(pThis, curveA1, curveB1, curveA_domain1, curveB_domain1); } }
+        }
+
         public int CreateConeSurface(IOn3dPoint apex_point, IOnCurve curve)
         {
             return CreateConeSurface(apex_point, curve, null);
@@ -239,6 +245,14 @@ namespace MIROZO.OpenNURBS
         public bool GetBBox(ref double[] minimum, ref double[] maximum)
         {
             return GetBBox(ref minimum, ref maximum, false);
+        }
+        public bool GetBBox(ref double[] minimum, ref double[] maximum, bool grow_box)
+        {
+            return GetBBox(minimum, maximum, grow_box);
+        }
+        bool IOnNurbsSurface.GetSpanVector(int dir, ref double[] span_vector)
+        {
+            return GetSpanVector(dir, span_vector);
         }
         public override OnMesh CreateMesh(IOnMeshParameters mp)
         {
@@ -373,6 +387,11 @@ namespace MIROZO.OpenNURBS
             unsafe { ON_3dPoint* cv1 = cv.m_ptr; { return (0 != ON_NurbsSurface_GetCV_2(m_cptr, i, j, cv1)); } }
         }
 
+        public virtual bool GetCV(int i, int j, IOn.point_style style, ref double[] cv)
+        {
+            unsafe { ON_NurbsSurface* pThis = (ON_NurbsSurface*)m_cptr; fixed (double* cv1 = cv) { return (0 != ON_NurbsSurface_GetCV(pThis, i, j, (int)style, cv1)); } }
+        }
+
         public int SetKnot(int dir, int knot_index, double knot_value)
         {
             unsafe { ON_NurbsSurface* pThis = (ON_NurbsSurface*)m_ptr; if (pThis == null) throw new ConstException("OnNurbsSurface", "SetKnot"); { return ON_NurbsSurface_SetKnot(pThis, dir, knot_index, knot_value); } }
@@ -426,6 +445,11 @@ namespace MIROZO.OpenNURBS
         public virtual double GrevilleAbcissa(int dir, int cv_index)
         {
             unsafe { ON_NurbsSurface* pThis = (ON_NurbsSurface*)m_cptr; { return ON_NurbsSurface_GrevilleAbcissa(pThis, dir, cv_index); } }
+        }
+
+        public virtual bool GetGrevilleAbcissae(int dir, ref double[] g)
+        {
+            unsafe { ON_NurbsSurface* pThis = (ON_NurbsSurface*)m_cptr; fixed (double* g1 = g) { return (0 != ON_NurbsSurface_GetGrevilleAbcissae(pThis, dir, g1)); } }
         }
 
         public unsafe bool SetClampedGrevilleKnotVector(int dir, int g_stride, double* g)

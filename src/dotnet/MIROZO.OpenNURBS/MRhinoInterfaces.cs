@@ -443,6 +443,13 @@ namespace MIROZO.Rhino
             if (m_ptr == null) { throw new ConstException("ArrayMRhinoMaterial", "SetCapacity"); }
             OpenNURBS_.SetCapacity(*m_ptr, arg0);
         }
+
+        public unsafe object Clone()
+        {
+            ON_ClassArray_CRhinoMaterial* outPtr = OpenNURBS_.ON_ClassArray_CRhinoMaterial_Duplicate(m_cptr);
+            if (outPtr == null) return null;
+            return new ArrayMRhinoMaterial(outPtr, true, null);
+        }
     }
     #endregion
 
@@ -502,6 +509,15 @@ namespace MIROZO.Rhino
             outVal = FindMaterial(material_name, true);
             int _FindMaterial = outVal;
             return _FindMaterial;
+        }
+
+        public virtual unsafe int FindMaterial(string material_name, bool bIgnoreDeleted)
+        {
+            fixed (char* pArg0 = material_name)
+            {
+                int outVal = CRhinoMaterialTable_.CRhinoMaterialTable_FindMaterial(*m_cptr, pArg0, bIgnoreDeleted);
+                return outVal;
+            }
         }
         
         public virtual int FindMaterial(MIROZO.OpenNURBS.IOnMaterial arg0)
@@ -687,6 +703,15 @@ namespace MIROZO.Rhino
             int _FindGroup = outVal;
             return _FindGroup;
         }
+
+        public virtual unsafe int FindGroup(string group_name, bool bIgnoreDeletedGroups)
+        {
+            fixed (char* pArg0 = group_name)
+            {
+                int outVal = CRhinoGroupTable_.CRhinoGroupTable_FindGroup(*m_cptr, pArg0, bIgnoreDeletedGroups);
+                return outVal;
+            }
+        }
         public int AddGroup(MIROZO.OpenNURBS.IOnGroup group)
         {
             int outVal = default(int);
@@ -849,6 +874,21 @@ namespace MIROZO.Rhino
             outVal = FindDimStyle(name, true);
             int _FindDimStyle = outVal;
             return _FindDimStyle;
+        }
+
+        public virtual unsafe int FindDimStyle(string name, bool bIgnoreDeletedStyles)
+        {
+            fixed (char* pArg0 = name)
+            {
+                int outVal = CRhinoDimStyleTable_.CRhinoDimStyleTable_FindDimStyle(*m_cptr, pArg0, bIgnoreDeletedStyles);
+                return outVal;
+            }
+        }
+
+        public virtual unsafe void GetUnusedDimStyleName(ref string result)
+        {
+            char* outPtr = CRhinoDimStyleTable_.CRhinoDimStyleTable_GetUnusedDimStyleName(*m_cptr);
+            result = (outPtr == null) ? string.Empty : new string(outPtr);
         }
         
         public unsafe int AddDimStyle(MIROZO.OpenNURBS.IOnDimStyle style, bool bReference)

@@ -343,6 +343,27 @@ namespace MIROZO.OpenNURBS
       return result;
     }
 
+    public virtual unsafe OnMeshVertexRef VertexRef(int topv_index)
+    {
+      ON_MeshVertexRef* arg1 = Module.ON_MeshTopology_VertexRef(m_cptr, topv_index);
+      OnMeshVertexRef ret = (arg1 == null) ? null : new OnMeshVertexRef(arg1, true, this);
+      return ret;
+    }
+
+    public virtual unsafe OnMeshEdgeRef EdgeRef(int tope_index)
+    {
+      ON_MeshEdgeRef* arg1 = Module.ON_MeshTopology_EdgeRef(m_cptr, tope_index);
+      OnMeshEdgeRef ret = (arg1 == null) ? null : new OnMeshEdgeRef(arg1, true, this);
+      return ret;
+    }
+
+    public virtual unsafe OnMeshFaceRef FaceRef(int topf_index)
+    {
+      ON_MeshFaceRef* arg1 = Module.ON_MeshTopology_FaceRef(m_cptr, topf_index);
+      OnMeshFaceRef ret = (arg1 == null) ? null : new OnMeshFaceRef(arg1, true, this);
+      return ret;
+    }
+
     public virtual unsafe IOn3fPoint TopVertexPoint(int arg0)
     {
       On3fPoint ret = null;
@@ -357,6 +378,19 @@ namespace MIROZO.OpenNURBS
       int num = Module.dwt(m_cptr, arg0, arg1);
       int result = num;
       return result;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetTopFaceVertices(int fi, ref int[] topvi)
+    {
+      if (topvi == null || topvi.Length < 4)
+        topvi = new int[4];
+      fixed (int* arg1 = topvi)
+      {
+        bool num = Module.ON_MeshTopology_GetTopFaceVertices(m_cptr, fi, arg1);
+        bool result = num;
+        return result;
+      }
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool SortVertexEdges()

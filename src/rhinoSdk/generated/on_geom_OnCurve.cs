@@ -600,6 +600,234 @@ namespace MIROZO.OpenNURBS
 			rc = ON_Curve_AreaMassProperties(m_cptr, *dL0_, *dL1_, dL2_, bArea, bFirstMoments, bSecondMoments, bProductMoments, rel_tol, abs_tol);
 			return rc;
 		}
+		public virtual unsafe OnCurve DuplicateCurve()
+		{
+			ON_Curve* rc_ptr = ON_Curve_Duplicate(m_cptr);
+			if (rc_ptr == null) return null;
+			return new OnCurve(rc_ptr, true, null);
+		}
+		public virtual unsafe OnInterval Domain()
+		{
+			ON_Interval* rc_ptr = ON_Curve_Domain(m_cptr);
+			if (rc_ptr == null) return null;
+			return new OnInterval(rc_ptr, true, null);
+		}
+		public virtual unsafe int SpanCount()
+		{
+			int rc = ON_Curve_SpanCount(m_cptr);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool GetSpanVector(double[] span_vector)
+		{
+			bool rc;
+			fixed (double* dL0_ = span_vector)
+				rc = ON_Curve_GetSpanVector(m_cptr, dL0_);
+			return rc;
+		}
+		public virtual unsafe int Degree()
+		{
+			int rc = ON_Curve_Degree(m_cptr);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool GetParameterTolerance(double t, ref double tminus, ref double tplus)
+		{
+			bool rc;
+			fixed (double* dL0_ = &tminus, dL1_ = &tplus)
+				rc = ON_Curve_GetParameterTolerance(m_cptr, t, dL0_, dL1_);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool IsLinear(double tolerance)
+		{
+			bool rc = ON_Curve_IsLinear(m_cptr, tolerance);
+			return rc;
+		}
+		public virtual unsafe int IsPolyline(ArrayOn3dPoint pline_points, Arraydouble pline_t)
+		{
+			ab* dL0_ = null;
+			ON_Arraydouble* dL1_ = null;
+			if (pline_points != null) dL0_ = pline_points.m_ptr;
+			if (pline_t != null) dL1_ = pline_t.m_ptr;
+			int rc = ON_Curve_IsPolyline(m_cptr, dL0_, dL1_);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool IsArc(IOnPlane plane, OnArc arc, double tolerance)
+		{
+			ON_Plane* dL0_ = null;
+			ON_Arc* dL1_ = null;
+			if (plane != null) dL0_ = ((OnPlane)plane).m_cptr;
+			if (arc != null) dL1_ = arc.m_ptr;
+			bool rc = ON_Curve_IsArc(m_cptr, dL0_, dL1_, tolerance);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool IsPlanar(OnPlane plane, double tolerance)
+		{
+			ON_Plane* dL0_ = null;
+			if (plane != null) dL0_ = plane.m_ptr;
+			bool rc = ON_Curve_IsPlanar(m_cptr, dL0_, tolerance);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool IsInPlane(IOnPlane test_plane, double tolerance)
+		{
+			OnPlane tl = (OnPlane) test_plane;
+			var dL0_ = tl.m_cptr;
+			bool rc = ON_Curve_IsInPlane(m_cptr, dL0_, tolerance);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool IsClosed()
+		{
+			bool rc = ON_Curve_IsClosed(m_cptr);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool IsPeriodic()
+		{
+			bool rc = ON_Curve_IsPeriodic(m_cptr);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool GetNextDiscontinuity(IOn.continuity c, double t0, double t1, ref double t)
+		{
+			int hint = 0;
+			var rc = GetNextDiscontinuity(c, t0, t1, ref t, ref hint);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool GetNextDiscontinuity(IOn.continuity c, double t0, double t1, ref double t, ref int hint)
+		{
+			int dtype = 0;
+			var rc = GetNextDiscontinuity(c, t0, t1, ref t, ref hint, ref dtype);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool GetNextDiscontinuity(IOn.continuity c, double t0, double t1, ref double t, ref int hint, ref int dtype, double cos_angle_tolerance, double curvature_tolerance)
+		{
+			bool rc;
+			fixed (double* dL0_ = &t)
+			fixed (int* dL1_ = &hint, dL2_ = &dtype)
+				rc = ON_Curve_GetNextDiscontinuity(m_cptr, (int)c, t0, t1, dL0_, dL1_, dL2_, cos_angle_tolerance, curvature_tolerance);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool IsContinuous(IOn.continuity c, double t, int[] hint, double point_tolerance, double d1_tolerance, double d2_tolerance, double cos_angle_tolerance, double curvature_tolerance)
+		{
+			bool rc;
+			fixed (int* dL0_ = hint)
+				rc = ON_Curve_IsContinuous(m_cptr, (int)c, t, dL0_, point_tolerance, d1_tolerance, d2_tolerance, cos_angle_tolerance, curvature_tolerance);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual bool Evaluate(double t, int der_count, int v_stride, ref double v, int side)
+		{
+			int hint = 0;
+			var rc = Evaluate(t, der_count, v_stride, ref v, side, ref hint);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool Evaluate(double t, int der_count, int v_stride, ref double v, int side, ref int hint)
+		{
+			bool rc;
+			fixed (double* dL0_ = &v)
+			fixed (int* dL1_ = &hint)
+				rc = ON_Curve_Evaluate(m_cptr, t, der_count, v_stride, dL0_, side, dL1_);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool GetClosestPoint(IOn3dPoint arg0, ref double t, double maximum_distance, IOnInterval sub_domain)
+		{
+			bool rc;
+			ON_Interval* dL2_ = null;
+			On3dPoint tl = (On3dPoint) arg0;
+			var dL0_ = tl.m_cptr;
+			if (sub_domain != null) dL2_ = ((OnInterval)sub_domain).m_cptr;
+			fixed (double* dL1_ = &t)
+				rc = ON_Curve_GetClosestPoint(m_cptr, dL0_, dL1_, maximum_distance, dL2_);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool GetLocalClosestPoint(IOn3dPoint arg0, double seed_parameter, ref double t, IOnInterval sub_domain)
+		{
+			bool rc;
+			ON_Interval* dL2_ = null;
+			On3dPoint tl = (On3dPoint) arg0;
+			var dL0_ = tl.m_cptr;
+			if (sub_domain != null) dL2_ = ((OnInterval)sub_domain).m_cptr;
+			fixed (double* dL1_ = &t)
+				rc = ON_Curve_GetLocalClosestPoint(m_cptr, dL0_, seed_parameter, dL1_, dL2_);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool GetLength(ref double length, double fractional_tolerance, IOnInterval sub_domain)
+		{
+			bool rc;
+			ON_Interval* dL2_ = null;
+			if (sub_domain != null) dL2_ = ((OnInterval)sub_domain).m_cptr;
+			fixed (double* dL0_ = &length)
+				rc = ON_Curve_GetLength(m_cptr, dL0_, fractional_tolerance, dL2_);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool GetNormalizedArcLengthPoint(double s, ref double t, double fractional_tolerance, IOnInterval sub_domain)
+		{
+			bool rc;
+			ON_Interval* dL2_ = null;
+			if (sub_domain != null) dL2_ = ((OnInterval)sub_domain).m_cptr;
+			fixed (double* dL0_ = &t)
+				rc = ON_Curve_GetNormalizedArcLengthPoint(m_cptr, s, dL0_, fractional_tolerance, dL2_);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool GetNormalizedArcLengthPoints(int count, double[] s, double[] t, double absolute_tolerance, double fractional_tolerance, IOnInterval sub_domain)
+		{
+			bool rc;
+			ON_Interval* dL2_ = null;
+			if (sub_domain != null) dL2_ = ((OnInterval)sub_domain).m_cptr;
+			fixed (double* dL0_ = s, dL1_ = t)
+				rc = ON_Curve_GetNormalizedArcLengthPoints(m_cptr, count, dL0_, dL1_, absolute_tolerance, fractional_tolerance, dL2_);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool Split(double t, ref OnCurve left_side, ref OnCurve right_side)
+		{
+			ON_Curve* dL0_ = null;
+			ON_Curve* dL1_ = null;
+			if (left_side != null) dL0_ = left_side.m_ptr;
+			if (right_side != null) dL1_ = right_side.m_ptr;
+			bool rc = ON_Curve_Split(m_cptr, t, &dL0_, &dL1_);
+			if (rc && left_side == null && dL0_ != null) left_side = new OnCurve(dL0_, true, null);
+			if (rc && right_side == null && dL1_ != null) right_side = new OnCurve(dL1_, true, null);
+			return rc;
+		}
+		public virtual unsafe int GetNurbForm(OnNurbsCurve nurbs_curve, double tolerance, IOnInterval subdomain)
+		{
+			ON_Interval* dL2_ = null;
+			var dL0_ = (ON_NurbsCurve*)nurbs_curve.m_ptr;
+			if (subdomain != null) dL2_ = ((OnInterval)subdomain).m_cptr;
+			int rc = ON_Curve_GetNurbForm(m_cptr, dL0_, tolerance, dL2_);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool GetCurveParamterFromNurbFormParameter(double nurbs_t, ref double curve_t)
+		{
+			bool rc;
+			fixed (double* dL0_ = &curve_t)
+				rc = ON_Curve_GetCurveParameterFromNurbFormParameter(m_cptr, nurbs_t, dL0_);
+			return rc;
+		}
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool GetNurbFormParameterFromCurveParamter(double curve_t, ref double nurbs_t)
+		{
+			bool rc;
+			fixed (double* dL0_ = &nurbs_t)
+				rc = ON_Curve_GetNurbFormParameterFromCurveParameter(m_cptr, curve_t, dL0_);
+			return rc;
+		}
 		public void __dtor()
 		{
 			System.GC.SuppressFinalize(this);

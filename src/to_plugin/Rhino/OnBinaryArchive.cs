@@ -47,6 +47,30 @@ namespace MIROZO.OpenNURBS
 			m_ptr = ptr;
 		}
 
+		public virtual unsafe void Dispose()
+		{
+			if (m_ptr != null && imm)
+				Module.ON_BinaryArchive_Delete(m_ptr);
+			m_ptr = null;
+			m_cptr = null;
+			GC.SuppressFinalize(this);
+		}
+
+		public virtual unsafe int CurrentPosition()
+		{
+			// Checking object pointer is not needed 
+			int rc = Module.ON_BinaryArchive_CurrentPosition(m_cptr);
+			return rc;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool AtEnd()
+		{
+			// Checking object pointer is not needed 
+			bool rc = Module.ON_BinaryArchive_AtEnd(m_cptr);
+			return rc;
+		}
+
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual unsafe bool ReadMode()
 		{
@@ -1959,6 +1983,20 @@ namespace MIROZO.OpenNURBS
 		public int Read3dmObject(ref OnObject arg0, On3dmObjectAttributes arg1)
 		{
 			int rc = Read3dmObject(ref arg0, arg1, 0u);
+			return rc;
+		}
+
+		public unsafe int Read3dmObject(ref OnObject arg0, On3dmObjectAttributes arg1, uint arg2)
+		{
+			ON_Object* a0 = null;
+			ON_3dmObjectAttributes* a1 = (arg1 == null) ? null : arg1.m_ptr;
+
+			// Check object pointers
+			if (m_ptr == null)
+				throw new ConstException("OnBinaryArchive", "Read3dmObject");
+
+			int rc = Module.ON_BinaryArchive_Read3dmObject(m_ptr, &a0, a1, arg2);
+			arg0 = (a0 == null) ? null : new OnObject(a0, true, null);
 			return rc;
 		}
 

@@ -194,6 +194,17 @@ namespace MIROZO.OpenNURBS
       if (m_ptr == null) throw new ConstException("OnAnnotation2", "SetPoint");
       Module.ccg(m_ptr, arg0, n_arg1);
     }
+    public virtual unsafe On2dPoint Point(int arg0) {
+      ON_2dPoint* rc = Module.ON_Annotation2_Point(m_cptr, arg0);
+      if (null==rc) return null;
+      return new On2dPoint(rc, true, null);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool IsRealObject() {
+      bool rc = 0 != Module.ON_Annotation2_IsRealObject(m_cptr);
+      return rc;
+    }
 
     public virtual unsafe String UserText() {
       unsafe

@@ -82,5 +82,72 @@ namespace MIROZO.OpenNURBS
     public override bool IsValid() {
       return IsValid((OnTextLog)null);
     }
+    public void GetName(ref string arg0) {
+      arg0 = Name();
+    }
+    public virtual unsafe string Name() {
+      ushort* rc = Module.ON_DimStyle_Name(m_cptr);
+      return new string((char*)rc);
+    }
+    public virtual unsafe int Index() {
+      int rc = Module.ON_DimStyle_Index(m_cptr);
+      return rc;
+    }
+    public virtual unsafe double ExtExtension() {
+      double rc = Module.ON_DimStyle_ExtExtension(m_cptr);
+      return rc;
+    }
+    public virtual unsafe double ExtOffset() {
+      double rc = Module.ON_DimStyle_ExtOffset(m_cptr);
+      return rc;
+    }
+    public virtual unsafe double ArrowSize() {
+      double rc = Module.ON_DimStyle_ArrowSize(m_cptr);
+      return rc;
+    }
+    public virtual unsafe double CenterMark() {
+      double rc = Module.ON_DimStyle_CenterMark(m_cptr);
+      return rc;
+    }
+    public virtual unsafe int TextAlignment() {
+      int rc = Module.ON_DimStyle_TextAlignment(m_cptr);
+      return rc;
+    }
+    public virtual unsafe int ArrowType() {
+      int rc = Module.ON_DimStyle_ArrowType(m_cptr);
+      return rc;
+    }
+    public virtual unsafe double TextGap() {
+      double rc = Module.ON_DimStyle_TextGap(m_cptr);
+      return rc;
+    }
+    public virtual unsafe double TextHeight() {
+      double rc = Module.ON_DimStyle_TextHeight(m_cptr);
+      return rc;
+    }
+    public virtual unsafe int AngularUnits() {
+      int rc = Module.ON_DimStyle_AngularUnits(m_cptr);
+      return rc;
+    }
+    public virtual unsafe int LengthFormat() {
+      int rc = Module.ON_DimStyle_LengthFormat(m_cptr);
+      return rc;
+    }
+    public virtual unsafe int AngleFormat() {
+      int rc = Module.ON_DimStyle_AngleFormat(m_cptr);
+      return rc;
+    }
+    public virtual unsafe int LengthResolution() {
+      int rc = Module.ON_DimStyle_LengthResolution(m_cptr);
+      return rc;
+    }
+    public virtual unsafe int AngleResolution() {
+      int rc = Module.ON_DimStyle_AngleResolution(m_cptr);
+      return rc;
+    }
+    public virtual unsafe int FontIndex() {
+      int rc = Module.ON_DimStyle_FontIndex(m_cptr);
+      return rc;
+    }
   }
 }

@@ -90,5 +90,13 @@ namespace MIROZO.OpenNURBS
     {
       return Module.ON_ClassId_Mark(m_cptr);
     }
+
+    public virtual unsafe System.Guid Uuid()
+    {
+      _GUID* pUuid = Module.ON_ClassId_Uuid(m_cptr);
+      if (pUuid == null)
+        return System.Guid.Empty;
+      return *(System.Guid*)pUuid;
+    }
   }
 };

@@ -141,5 +141,60 @@ namespace MIROZO.OpenNURBS
     {
       return BrepForm((OnBrep)null);
     }
+
+    public virtual unsafe OnBrep BrepForm(OnBrep brep)
+    {
+      ON_Geometry* pBrep = null;
+      if ((object)brep != null)
+        pBrep = brep.m_ptr;
+      ON_Brep* pResult = Module.ON_Geometry_BrepForm(m_cptr, pBrep);
+      if (pResult == null)
+        return null;
+      if ((object)brep != null)
+        return brep;
+      return new OnBrep(pResult, true, (BaseObject)null);
+    }
+
+    public virtual unsafe OnBoundingBox BoundingBox()
+    {
+      ON_BoundingBox* pBox = Module.ON_Geometry_BoundingBox(m_cptr);
+      if (pBox == null)
+        return null;
+      return new OnBoundingBox(pBox, true, (BaseObject)null);
+    }
+
+    public virtual unsafe bool GetTightBoundingBox(OnBoundingBox bbox, bool bGrowBox, IOnPlane onb)
+    {
+      ON_Plane* pPlane = null;
+      if (onb != null)
+        pPlane = ((OnPlane)onb).m_cptr;
+      return Module.ON_Geometry_GetTightBoundingBox(m_cptr, bbox.m_ptr, bGrowBox ? 1 : 0, pPlane) != 0;
+    }
+
+    public virtual unsafe int Dimension()
+    {
+      return Module.ON_Geometry_Dimension(m_cptr);
+    }
+
+    public virtual unsafe bool GetBBox(double[] boxmin, double[] boxmax, bool bGrowBox)
+    {
+      fixed (double* pMin = boxmin, pMax = boxmax)
+        return Module.ON_Geometry_GetBBox(m_cptr, pMin, pMax, bGrowBox ? 1 : 0) != 0;
+    }
+
+    public virtual unsafe bool IsDeformable()
+    {
+      return Module.ON_Geometry_IsDeformable(m_cptr) != 0;
+    }
+
+    public virtual unsafe bool IsMorphable()
+    {
+      return Module.ON_Geometry_IsMorphable(m_cptr) != 0;
+    }
+
+    public virtual unsafe bool HasBrepForm()
+    {
+      return Module.ON_Geometry_HasBrepForm(m_cptr) != 0;
+    }
   }
 };

@@ -203,5 +203,24 @@ namespace MIROZO.OpenNURBS
     {
       DestroyRuntimeCache(true);
     }
+
+    public virtual unsafe void DestroyRuntimeCache(bool bDelete)
+    {
+      if (m_ptr == null)
+        throw new ConstException("OnObject", "DestroyRuntimeCache");
+      Module.ON_Object_DestroyRuntimeCache(m_ptr, bDelete ? 1 : 0);
+    }
+
+    public virtual unsafe void Dump(OnTextLog arg0)
+    {
+      ON_TextLog* pLog = arg0.m_ptr;
+      Module.ON_Object_Dump(m_cptr, pLog);
+    }
+
+    public virtual unsafe bool Write(OnBinaryArchive arg0)
+    {
+      ON_BinaryArchive* pArchive = arg0.m_ptr;
+      return Module.ON_Object_Write(m_cptr, pArchive) != 0;
+    }
   }
 };

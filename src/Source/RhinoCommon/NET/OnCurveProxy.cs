@@ -96,6 +96,7 @@ public override void DestroyRuntimeCache() {this.DestroyRuntimeCache(true); }
 public void SetProxyCurve(IOnCurve real_curve, IOnInterval real_curve_subdomain){ON_Curve* real_curve_cptr; OnCurve real_curve_ = null; OnInterval real_curve_subdomain_ = null; real_curve_cptr=null;if(real_curve!=null){real_curve_=(OnCurve)real_curve; real_curve_cptr = real_curve_.m_cptr;} real_curve_subdomain_ = (OnInterval)real_curve_subdomain; ON_Interval* real_curve_subdomain_ptr = real_curve_subdomain_.m_cptr; if (m_ptr == null) throw new ConstException("OnCurveProxy", "SetProxyCurve");;Module.deu(m_ptr, real_curve_cptr, *real_curve_subdomain_ptr);}
 public void SetProxyCurve(IOnCurve real_curve){ON_Curve* real_curve_cptr; OnCurve real_curve_ = null; real_curve_cptr=null;if(real_curve!=null){real_curve_=(OnCurve)real_curve; real_curve_cptr = real_curve_.m_cptr;} if (m_ptr == null) throw new ConstException("OnCurveProxy", "SetProxyCurve");;Module.deu(m_ptr, real_curve_cptr);}
 public virtual IOnCurve ProxyCurve() {ON_Curve* ptr = Module.dev(m_cptr); return (ptr == null) ? null : new OnCurve(ptr, this); }
+public virtual OnInterval ProxyCurveDomain() {ON_Interval* ptr = Module.ON_CurveProxy_ProxyCurveDomain(m_cptr); return (ptr == null) ? null : new OnInterval(ptr, true, null); }
 /// <summary>
 /// Set the domain for curve portion defined by the proxy.
 /// </summary>

@@ -320,6 +320,72 @@ namespace MIROZO.OpenNURBS
       OnMatrix rval_ = (rc==null)?null:(matrix!=null)?matrix:new OnMatrix(rc, true, null);
       return rval_;
     }
+    public virtual unsafe On3dPoint Centroid()
+    {
+      ON_3dPoint* rc = ON_MassProperties_Centroid(m_cptr);
+      On3dPoint rval_ = (rc==null)?null:new On3dPoint(rc, true, null);
+      return rval_;
+    }
+    public virtual unsafe On3dVector WorldCoordFirstMoments()
+    {
+      ON_3dVector* rc = ON_MassProperties_WorldCoordFirstMoments(m_cptr);
+      On3dVector rval_ = (rc==null)?null:new On3dVector(rc, true, null);
+      return rval_;
+    }
+    public virtual unsafe On3dVector WorldCoordSecondMoments()
+    {
+      ON_3dVector* rc = ON_MassProperties_WorldCoordSecondMoments(m_cptr);
+      On3dVector rval_ = (rc==null)?null:new On3dVector(rc, true, null);
+      return rval_;
+    }
+    public virtual unsafe On3dVector WorldCoordMomentsOfInertia()
+    {
+      ON_3dVector* rc = ON_MassProperties_WorldCoordMomentsOfInertia(m_cptr);
+      On3dVector rval_ = (rc==null)?null:new On3dVector(rc, true, null);
+      return rval_;
+    }
+    public virtual unsafe On3dVector WorldCoordRadiiOfGyration()
+    {
+      ON_3dVector* rc = ON_MassProperties_WorldCoordRadiiOfGyration(m_cptr);
+      On3dVector rval_ = (rc==null)?null:new On3dVector(rc, true, null);
+      return rval_;
+    }
+    public virtual unsafe On3dVector CentroidCoordSecondMoments()
+    {
+      ON_3dVector* rc = ON_MassProperties_CentroidCoordSecondMoments(m_cptr);
+      On3dVector rval_ = (rc==null)?null:new On3dVector(rc, true, null);
+      return rval_;
+    }
+    public virtual unsafe On3dVector CentroidCoordMomentsOfInertia()
+    {
+      ON_3dVector* rc = ON_MassProperties_CentroidCoordMomentsOfInertia(m_cptr);
+      On3dVector rval_ = (rc==null)?null:new On3dVector(rc, true, null);
+      return rval_;
+    }
+    public virtual unsafe On3dVector CentroidCoordRadiiOfGyration()
+    {
+      ON_3dVector* rc = ON_MassProperties_CentroidCoordRadiiOfGyration(m_cptr);
+      On3dVector rval_ = (rc==null)?null:new On3dVector(rc, true, null);
+      return rval_;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool WorldCoordPrincipalMoments(ref double pxx, On3dVector Ax, ref double pyy, On3dVector Ay, ref double pzz, On3dVector Az)
+    {
+      fixed (double* a0 = &pxx, a2 = &pyy, a4 = &pzz)
+      {
+        bool rc = ON_MassProperties_WorldCoordPrincipalMoments(m_cptr, a0, Ax.m_ptr, a2, Ay.m_ptr, a4, Az.m_ptr);
+        return rc;
+      }
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool CentroidCoordPrincipalMoments(ref double pxx, On3dVector Ax, ref double pyy, On3dVector Ay, ref double pzz, On3dVector Az)
+    {
+      fixed (double* a0 = &pxx, a2 = &pyy, a4 = &pzz)
+      {
+        bool rc = ON_MassProperties_CentroidCoordPrincipalMoments(m_cptr, a0, Ax.m_ptr, a2, Ay.m_ptr, a4, Az.m_ptr);
+        return rc;
+      }
+    }
     public void __dtor() { GC.SuppressFinalize(this); Dispose(); }
   }
 }

@@ -106,5 +106,16 @@ public partial class OnUserData : OnObject , IOnUserData
     bool rc = OnUnsafeNative.OnUserData_IsUnknownUserData(m_cptr) != ((byte) (0));
     return rc;
   }
+  public virtual unsafe System.Guid UserDataClassUuid()
+  {
+    _GUID* p = OnUnsafeNative.OnUserData_UserDataClassUuid(m_cptr);
+    return (p == null) ? System.Guid.Empty : *(System.Guid*)p;
+  }
+  [return: MarshalAs(UnmanagedType.U1)]
+  public virtual unsafe bool Archive()
+  {
+    bool rc = OnUnsafeNative.OnUserData_Archive(m_cptr) != ((byte) (0));
+    return rc;
+  }
 }
 }

@@ -344,6 +344,34 @@ public partial class OnPolyCurve : OnCurve, IOnPolyCurve
     }
   }
 
+  public virtual OnInterval SegmentDomain(int segment_index) {
+    unsafe {
+      ON_Interval* ptr = UnsafeNativeMethods.ON_PolyCurve_SegmentDomain(m_cptr, segment_index);
+      if( ptr==null)
+        return null;
+      return new OnInterval(ptr, true, null);
+    }
+  }
+
+  public virtual int SegmentIndex(IOnInterval sub_domain, ref int segment_index0, ref int segment_index1) {
+    unsafe {
+      ON_Interval* pSub_domain = ((OnInterval)sub_domain).m_cptr;
+      fixed (int* p0 = &segment_index0, p1 = &segment_index1) {
+        int rc = UnsafeNativeMethods.ON_PolyCurve_SegmentIndex(m_cptr, pSub_domain, p0, p1);
+        return rc;
+      }
+    }
+  }
+
+  public virtual bool ParameterSearch(double t, ref int index, bool bEnableSnap) {
+    unsafe {
+      fixed (int* pIndex = &index) {
+        bool rc = UnsafeNativeMethods.ON_PolyCurve_ParameterSearch(m_cptr, t, pIndex, bEnableSnap);
+        return rc;
+      }
+    }
+  }
+
   public virtual OnCurve FirstSegmentCurve() {
     unsafe {
       ON_Curve* ptr = UnsafeNativeMethods.ON_PolyCurve_FirstSegmentCurve(m_cptr);

@@ -131,7 +131,7 @@ namespace MIROZO.OpenNURBS
 		{
 			get
 			{
-				double _retval = m_cptr->m_tolerance;
+				double _retval = m_cptr->m_tolerance[0];
 				return _retval;
 			}
 
@@ -139,7 +139,7 @@ namespace MIROZO.OpenNURBS
 			{
 				if( m_ptr == null )
 					throw new ConstException("OnBrepEdge","set_m_tolerance");
-				m_ptr->m_tolerance = value;
+				m_ptr->m_tolerance[0] = value;
 			}
 
 		}

@@ -228,6 +228,24 @@ namespace MIROZO.Rhino
       rc = Const.All.ezc(m_ptr,p_settingsm_ptr);
       return rc;
     }
+    public virtual MIROZO.OpenNURBS.On2dPoint Point(int index)
+    {
+      ON_2dPoint* pp = Const.All.CRhinoAnnotationObject_Point(m_cptr,index);
+      if (pp == (void*)0) return null;
+      return new MIROZO.OpenNURBS.On2dPoint(pp,true,null);
+    }
+    public virtual int StyleIndex()
+    {
+      int rc;
+      rc = Const.All.CRhinoAnnotationObject_StyleIndex(m_cptr);
+      return rc;
+    }
+    public virtual int FontIndex()
+    {
+      int rc;
+      rc = Const.All.CRhinoAnnotationObject_FontIndex(m_cptr);
+      return rc;
+    }
     #endregion
   }
 }

@@ -79,6 +79,18 @@ namespace MIROZO.Rhino
       Const.All.exk(m_ptr,p_dirm_ptr);
       return;
     }
+    public virtual MIROZO.OpenNURBS.On2dPoint Point()
+    {
+      ON_2dPoint* pp = Const.All.CRhinoArrowhead_Point(m_cptr);
+      if (pp == (void*)0) return null;
+      return new MIROZO.OpenNURBS.On2dPoint(pp,true,null);
+    }
+    public virtual MIROZO.OpenNURBS.On2dVector Direction()
+    {
+      ON_2dVector* pp = Const.All.CRhinoArrowhead_Direction(m_cptr);
+      if (pp == (void*)0) return null;
+      return new MIROZO.OpenNURBS.On2dVector(pp,true,null);
+    }
     /// <summary>Gets the annotation object which owns this arrowhead.</summary>
     public virtual IRhinoAnnotationObject Parent()
     {

@@ -126,6 +126,25 @@ namespace MIROZO.Rhino
       rc = Const.All.eyd(m_cptr,p_rectm_ptr)!=0?true:false;
       return rc;
     }
+    public virtual MIROZO.OpenNURBS.On3dPoint Point()
+    {
+      ON_3dPoint* pp = Const.All.CRhinoTextDot_Point(m_cptr);
+      if (pp == (void*)0) return null;
+      MIROZO.OpenNURBS.On3dPoint p=new MIROZO.OpenNURBS.On3dPoint(pp,this);
+      p.SetOwnerReference(this);
+      return p;
+    }
+    public virtual MIROZO.OpenNURBS.OnBoundingBox BoundingBox(IRhinoView arg0)
+    {
+      CRhinoView* p_arg0 = null;
+      if (arg0 != null)
+      {
+        p_arg0 = (CRhinoView*)((MRhinoView)arg0).m_cptr;
+      }
+      ON_BoundingBox* pp = Const.All.CRhinoTextDot_BoundingBox(m_cptr,p_arg0);
+      if (pp == (void*)0) return null;
+      return new MIROZO.OpenNURBS.OnBoundingBox(pp,true,null);
+    }
     #endregion
   }
 }

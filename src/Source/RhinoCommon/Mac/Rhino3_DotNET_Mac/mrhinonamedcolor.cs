@@ -53,7 +53,13 @@ namespace MIROZO.Rhino {
         return rc;
       }
     }
+    IOnColor IRhinoNamedColor.m_color { get { return m_color; } }
 #endregion
+
+    public unsafe object Clone() {
+      CRhinoNamedColor* rc = UnsafeNativeMethods.CRhinoNamedColor_Duplicate(m_cptr);
+      return new MRhinoNamedColor(rc, true, null);
+    }
 
     public new void __dtor() { GC.SuppressFinalize(this); }
   }

@@ -323,6 +323,22 @@ namespace MIROZO.Rhino
       bool rc = UnsafeNativeMethods.MRhinoAdvDisplaySettings_LoadScheme(m_cptr);
       return rc;
     }
+    [CLSCompliant(false)]
+    virtual public unsafe string SchemeKey() 
+    { 
+      sbyte* cptr = UnsafeNativeMethods.CRhinoAdvDisplaySettings_SchemeKey(m_cptr);
+      string sSchemeKey = new string(cptr);
+      return sSchemeKey;
+    }
+    [CLSCompliant(false)]
+    virtual unsafe public bool LoadScheme(string sSchemeName) 
+    {
+      fixed (char* _sSchemeName = sSchemeName)
+      {
+        bool rc = UnsafeNativeMethods.CRhinoAdvDisplaySettings_LoadScheme(m_cptr, _sSchemeName);
+        return rc;
+      }
+    }
 
   }
 
@@ -472,6 +488,11 @@ namespace MIROZO.Rhino
     {
       if (m_ptr == null) throw new ConstException("MRhinoOpenGLSettings", "Validate");
       UnsafeNativeMethods.MRhinoOpenGLSettings_Validate(m_ptr);
+    }
+    public unsafe object Clone()
+    {
+      CRhinoOpenGLSettings* ptr = UnsafeNativeMethods.CRhinoOpenGLSettings_Duplicate(m_cptr);
+      return new MRhinoOpenGLSettings(ptr, true, null);
     }
 
   }
