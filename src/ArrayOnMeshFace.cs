@@ -55,6 +55,13 @@ namespace MIROZO.OpenNURBS
 			Module.idy(m_ptr);
 		}
 
+		public unsafe object Clone()
+		{
+			aw* ptr = Module.ArrayOnMeshFace_Duplicate(m_cptr);
+			ArrayOnMeshFace result = (ptr == null) ? null : new ArrayOnMeshFace(ptr, true);
+			return result;
+		}
+
 		public unsafe virtual int Count()
 		{
 			int num = Module.idz(m_cptr);

@@ -299,6 +299,105 @@ public sealed class MRhinoApp : BaseObject, IRhinoApp
         throw new ConstException("MRhinoApp", "Wait");
     Module.fbw(m_ptr, dwMilliseconds);
   }
+  public unsafe void GetApplicationName(ref string app_name)
+  {
+    ushort* rc=Module.CRhinoApp_GetApplicationName(m_cptr);
+    app_name=(null==rc)?null:new string((char*)rc);
+  }
+  [return: MarshalAs(UnmanagedType.U1)]
+  public unsafe bool GetRhinoRegistryKey(ref string result)
+  {
+    ushort* rc=Module.CRhinoApp_GetRhinoRegistryKey(m_cptr);
+    result=(null==rc)?null:new string((char*)rc);
+    return null!=rc;
+  }
+  public unsafe Guid Rhino2_UUID()
+  {
+    Guid rc=Module.CRhinoApp_Rhino2_UUID(m_cptr);
+    return rc;
+  }
+  public unsafe Guid Rhino3_UUID()
+  {
+    Guid rc=Module.CRhinoApp_Rhino3_UUID(m_cptr);
+    return rc;
+  }
+  [return: MarshalAs(UnmanagedType.U1)]
+  public unsafe bool IsRhinoUUID(ref Guid id)
+  {
+    bool rc=Module.CRhinoApp_IsRhinoUUID(m_cptr, ref id);
+    return rc;
+  }
+  [return: MarshalAs(UnmanagedType.U1)]
+  public unsafe bool IsRhino2UUID(ref Guid id)
+  {
+    bool rc=Module.CRhinoApp_IsRhino2UUID(m_cptr, ref id);
+    return rc;
+  }
+  [return: MarshalAs(UnmanagedType.U1)]
+  public unsafe bool IsRhino3UUID(ref Guid id)
+  {
+    bool rc=Module.CRhinoApp_IsRhino3UUID(m_cptr, ref id);
+    return rc;
+  }
+  [return: MarshalAs(UnmanagedType.U1)]
+  public unsafe bool ExecutableFolder(ref string result)
+  {
+    ushort* rc=Module.CRhinoApp_ExecutableFolder(m_cptr);
+    result=(null==rc)?null:new string((char*)rc);
+    return null!=rc;
+  }
+  public unsafe void Print(string message)
+  {
+    Module.CRhinoApp_Print(m_cptr, message);
+  }
+  [return: MarshalAs(UnmanagedType.U1)]
+  public unsafe bool GetBuildDate(ref string wBuildDate)
+  {
+    ushort* rc=Module.CRhinoApp_GetBuildDate(m_cptr);
+    wBuildDate=(null==rc)?null:new string((char*)rc);
+    return null!=rc;
+  }
+  [return: MarshalAs(UnmanagedType.U1)]
+  public unsafe bool GetBuildDate(ref int nYear, ref int nMonth, ref int nDate)
+  {
+    bool rc=Module.CRhinoApp_GetBuildDate(m_cptr, ref nYear, ref nMonth, ref nDate);
+    return rc;
+  }
+  [return: MarshalAs(UnmanagedType.U1)]
+  public bool GetBuildDate(ref string wYear, ref string wMonth, ref string wDate)
+  {
+    int nYear=0, nMonth=0, nDate=0;
+    bool rc=GetBuildDate(ref nYear, ref nMonth, ref nDate);
+    wYear=nYear.ToString(); wMonth=nMonth.ToString(); wDate=nDate.ToString();
+    return rc;
+  }
+  public unsafe Guid GetDefaultRenderApp()
+  {
+    Guid rc=Module.CRhinoApp_GetDefaultRenderApp(m_cptr);
+    return rc;
+  }
+  [return: MarshalAs(UnmanagedType.U1)]
+  public unsafe bool RunScript(string script, int echo_mode)
+  {
+    if (m_ptr == null)
+        throw new ConstException("MRhinoApp", "RunScript");
+    bool rc=Module.CRhinoApp_RunScript(m_ptr, script, echo_mode);
+    return rc;
+  }
+  public unsafe void SetCommandPrompt(string prompt, string prompt_default)
+  {
+    if (m_ptr == null)
+        throw new ConstException("MRhinoApp", "SetCommandPrompt");
+    Module.CRhinoApp_SetCommandPrompt(m_ptr, prompt, prompt_default);
+  }
+  [return: MarshalAs(UnmanagedType.U1)]
+  public unsafe bool AutoSave(string lpsCommandName, [MarshalAs(UnmanagedType.U1)]bool bCaptureThumbnail)
+  {
+    if (m_ptr == null)
+        throw new ConstException("MRhinoApp", "AutoSave");
+    bool rc=Module.CRhinoApp_AutoSave(m_ptr, lpsCommandName, bCaptureThumbnail);
+    return rc;
+  }
   #endregion Methods
   public void __dtor() {
     GC.SuppressFinalize(this);

@@ -101,6 +101,12 @@ namespace MIROZO.Rhino {
 		public void SetDefaultNumber(double default_number) {
 			SetDefaultNumber(default_number, null);
 		}
+		public void SetDefaultNumber(double default_number, string sDefaultNumberString) {
+			if (m_ptr == null)
+				throw new ConstException("MRhinoGet", "SetDefaultNumber");
+			fixed (char* a1_0_ = sDefaultNumberString)
+				Module.CRhinoGet_SetDefaultNumber(m_ptr, default_number, a1_0_);
+		}
 		public void SetDefaultInteger(int default_integer) {
 			if (m_ptr == null)
 				throw new ConstException("MRhinoGet", "SetDefaultInteger");
@@ -265,6 +271,24 @@ namespace MIROZO.Rhino {
 			string		r_ = new string(output_);
 			return r_;
 		}
+		public virtual On3dPoint Point() {
+			ON_3dPoint*		output_ = Module.CRhinoGet_Point(m_cptr);
+			On3dPoint		r_;
+			if (output_ == null)
+				r_ = null;
+			else
+				r_ = new On3dPoint(output_, this);
+			return r_;
+		}
+		public virtual OnColor Color() {
+			ON_Color*		output_ = Module.CRhinoGet_Color(m_cptr);
+			OnColor		r_;
+			if (output_ == null)
+				r_ = null;
+			else
+				r_ = new OnColor(output_, this);
+			return r_;
+		}
 		public virtual MRhinoView View() {
 			CRhinoView*		output_ = Module.fwr(m_cptr);
 			MRhinoView		r_;
@@ -287,6 +311,12 @@ namespace MIROZO.Rhino {
 		}
 		public void AddHiddenCommandOptionAlias(int option_index, string alias1, string alias2, string alias3) {
 			AddHiddenCommandOptionAlias(option_index, alias1, alias2, alias3, null);
+		}
+		public void AddHiddenCommandOptionAlias(int option_index, string alias1, string alias2, string alias3, string alias4) {
+			if (m_ptr == null)
+				throw new ConstException("MRhinoGet", "AddHiddenCommandOptionAlias");
+			fixed (char* a1_0_ = alias1, a2_0_ = alias2, a3_0_ = alias3, a4_0_ = alias4)
+				Module.CRhinoGet_AddHiddenCommandOptionAlias(m_ptr, option_index, a1_0_, a2_0_, a3_0_, a4_0_);
 		}
 		public bool In2dGet() {
 			bool		output_ = Module.fwu(m_cptr);

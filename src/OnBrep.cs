@@ -46,6 +46,11 @@ does not support writing</exception>*/
 		NativeMethods.ArrayOnBrepTrim_EmergencyDestroy(m_ptr);
 	  }
 
+	  public unsafe object Clone() {
+		ON_BrepTrimArray* ptr = NativeMethods.ON_BrepTrimArray_Duplicate(m_cptr);
+		return (ptr == null) ? null : new ArrayOnBrepTrim(ptr, true, null);
+	  }
+
 /**
 <summary>Returns the number of elements in the array.</summary>
 <remarks>
@@ -369,6 +374,11 @@ does not support writing</exception>*/
 			throw new ConstException("ArrayOnBrepLoop", "EmergencyDestroy");
 		  }
 		NativeMethods.ArrayOnBrepLoop_EmergencyDestroy(m_ptr);
+	  }
+
+	  public unsafe object Clone() {
+		ON_BrepLoopArray* ptr = NativeMethods.ON_BrepLoopArray_Duplicate(m_cptr);
+		return (ptr == null) ? null : new ArrayOnBrepLoop(ptr, true, null);
 	  }
 
 /**
@@ -696,6 +706,11 @@ does not support writing</exception>*/
 		NativeMethods.ArrayOnBrepFace_EmergencyDestroy(m_ptr);
 	  }
 
+	  public unsafe object Clone() {
+		ON_BrepFaceArray* ptr = NativeMethods.ON_BrepFaceArray_Duplicate(m_cptr);
+		return (ptr == null) ? null : new ArrayOnBrepFace(ptr, true, null);
+	  }
+
 /**
 <summary>Returns the number of elements in the array.</summary>
 <remarks>
@@ -1012,6 +1027,11 @@ does not support writing</exception>*/
 			throw new ConstException("ArrayOnBrepPtr", "EmergencyDestroy");
 		  }
 		NativeMethods.ArrayOnBrepPtr_EmergencyDestroy(m_ptr);
+	  }
+
+	  public unsafe object Clone() {
+		ON_SimpleArray_ON_BREP_* ptr = NativeMethods.ON_SimpleArray_ON_BREP_Duplicate(m_cptr);
+		return (ptr == null) ? null : new ArrayOnBrepPtr(ptr, true, null);
 	  }
 
 /**

@@ -204,6 +204,13 @@ namespace MIROZO.OpenNURBS
 			Module.dvx(m_ptr);
 		}
 
+		public unsafe object Clone()
+		{
+			ON_MeshCurvatureStats* ptr = Module.ON_MeshCurvatureStats_Duplicate(m_cptr);
+			OnMeshCurvatureStats result = (ptr == null) ? null : new OnMeshCurvatureStats(ptr, true, null);
+			return result;
+		}
+
 		[return: MarshalAs(UnmanagedType.U1)]
 		public bool Set(IOn.curvature_style kappa_style, int Kcount, IOnSurfaceCurvature K, IOn3fVector N)
 		{

@@ -74,6 +74,20 @@ namespace MIROZO.OpenNURBS
 			}
 		}
 
+		public virtual unsafe int[] m_topfi
+		{
+			get
+			{
+				int* p = *(int**)((IntPtr)m_cptr + 12);
+				int[] result = new int[(p == null) ? 0 : m_topf_count];
+				for (int i = 0; i < result.Length; i++)
+				{
+					result[i] = p[i];
+				}
+				return result;
+			}
+		}
+
 		public void __dtor()
 		{
 			GC.SuppressFinalize(this);

@@ -61,6 +61,20 @@ namespace MIROZO.OpenNURBS
 			}
 		}
 
+		public virtual unsafe int[] m_topei
+		{
+			get
+			{
+				int* p = *(int**)((IntPtr)m_cptr + 4);
+				int[] result = new int[(p == null) ? 0 : m_tope_count];
+				for (int i = 0; i < result.Length; i++)
+				{
+					result[i] = p[i];
+				}
+				return result;
+			}
+		}
+
 		public virtual unsafe int m_v_count
 		{
 			get
@@ -75,6 +89,20 @@ namespace MIROZO.OpenNURBS
 					throw new ConstException("OnMeshTopologyVertex", "set_m_v_count");
 				}
 				*(int*)((IntPtr)m_ptr + 8) = value;
+			}
+		}
+
+		public virtual unsafe int[] m_vi
+		{
+			get
+			{
+				int* p = *(int**)((IntPtr)m_cptr + 12);
+				int[] result = new int[(p == null) ? 0 : m_v_count];
+				for (int i = 0; i < result.Length; i++)
+				{
+					result[i] = p[i];
+				}
+				return result;
 			}
 		}
 

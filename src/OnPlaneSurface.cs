@@ -5,6 +5,8 @@ namespace MIROZO.OpenNURBS
 {
  public partial class OnPlaneSurface : OnSurface, IOnPlaneSurface
  {
+  internal unsafe ON_PlaneSurface * m_ptr;
+  internal unsafe ON_PlaneSurface * m_cptr;
   private protected unsafe OnPlaneSurface(ref SubClasser s) : base(ref s)
   {
    SetPointers(null, null);

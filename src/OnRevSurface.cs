@@ -4,6 +4,8 @@ namespace MIROZO.OpenNURBS
 {
  public partial class OnRevSurface : OnSurface, IOnRevSurface
  {
+  internal unsafe ON_RevSurface * m_ptr;
+  internal unsafe ON_RevSurface * m_cptr;
   private protected unsafe OnRevSurface(ref SubClasser s) : base(ref s)
   {
    SetPointers(null, null);

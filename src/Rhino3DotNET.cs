@@ -300,6 +300,14 @@ namespace MIROZO.Rhino
       }
       MIROZO.Rhino.UnsafeNativeMethods.RhinoDotNET_MArgsRhinoLoft_SetRefitTolerance(m_ptr, tol);
     }
+    public virtual unsafe MIROZO.OpenNURBS.On3dPoint StartPoint() {
+      MIROZO.OpenNURBS.On3dPoint on3dPoint__retval = new MIROZO.OpenNURBS.On3dPoint((ON_3dPoint*)(&(m_cptr->m_startpoint)), this);
+      return on3dPoint__retval;
+    }
+    public virtual unsafe MIROZO.OpenNURBS.On3dPoint EndPoint() {
+      MIROZO.OpenNURBS.On3dPoint on3dPoint__retval = new MIROZO.OpenNURBS.On3dPoint((ON_3dPoint*)(&(m_cptr->m_endpoint)), this);
+      return on3dPoint__retval;
+    }
     public void __dtor()
     {
       GC.SuppressFinalize(this);
@@ -441,6 +449,10 @@ namespace MIROZO.Rhino
       }
       m_ptr->m_Second_Radius = value;
     } }
+    public new unsafe object Clone() {
+      CArgsRhinoGetTorus* rc = MIROZO.Rhino.UnsafeNativeMethods.CArgsRhinoGetTorus_Duplicate(m_cptr);
+      return new MArgsRhinoGetTorus(rc, true, null);
+    }
     public void __dtor()
     {
       GC.SuppressFinalize(this);
@@ -502,6 +514,7 @@ namespace MIROZO.Rhino
       MRhinoObject[] arrMRhinoObject___retval = arroutMRhinoObject___retval;
       return arrMRhinoObject___retval;
     } }
+    IRhinoObject[] IRhinoXformObjectList.m_objects { get { return m_objects; } }
 
     public unsafe void Empty() {
       if (m_ptr == null)
@@ -601,6 +614,19 @@ namespace MIROZO.Rhino
       IRhinoGet.result _imret = GetXform(null);
       return (IRhinoGet.result)(_imret);
     }
+    public unsafe IRhinoGet.result GetXform(MRhinoHistory history) {
+      CRhinoHistory* InMRhinoHistory1_ptr = (CRhinoHistory*)0;
+      if (history != null)
+      {
+        InMRhinoHistory1_ptr = history.m_ptr;
+      }
+      if (m_ptr == null)
+      {
+        throw new ConstException("MRhinoGetXform", "GetXform");
+      }
+      int rc = MIROZO.Rhino.UnsafeNativeMethods.CRhinoGetXform_GetXform(m_ptr, InMRhinoHistory1_ptr);
+      return (IRhinoGet.result)rc;
+    }
     public void SetBasePoint(MIROZO.OpenNURBS.IOn3dPoint base_point) {
       SetBasePoint((MIROZO.OpenNURBS.IOn3dPoint)(base_point), false);
     }
@@ -633,6 +659,33 @@ namespace MIROZO.Rhino
     public static unsafe IRhinoCommand.result GetDirectory(ref string wDir, [MarshalAs(UnmanagedType.U1)]bool bShowDialog) {
       IRhinoCommand.result _imret = GetDirectory(ref wDir, bShowDialog, null);
       return (IRhinoCommand.result)(_imret);
+    }
+    [return:MarshalAs(UnmanagedType.U1)]
+    public static unsafe bool MakeFullPath(ref string result, string lpsDirectory, string lpsFileName, string lpsExtension) {
+      ushort* pResult = null;
+      bool rc;
+      fixed (char* pDirectory = lpsDirectory, pFileName = lpsFileName, pExtension = lpsExtension)
+      {
+        rc = MIROZO.Rhino.UnsafeNativeMethods.CRhinoFileUtilities_MakeFullPath(&pResult, pDirectory, pFileName, pExtension);
+      }
+      if (rc && pResult != null)
+      {
+        result = new string((char*)pResult);
+      }
+      return rc;
+    }
+    public static unsafe IRhinoCommand.result GetDirectory(ref string wDir, [MarshalAs(UnmanagedType.U1)]bool bShowDialog, string lpsTitle) {
+      ushort* pDir = null;
+      int rc;
+      fixed (char* pCurrent = wDir, pTitle = lpsTitle)
+      {
+        rc = MIROZO.Rhino.UnsafeNativeMethods.CRhinoFileUtilities_GetDirectory(pCurrent, &pDir, bShowDialog, pTitle);
+      }
+      if (pDir != null)
+      {
+        wDir = new string((char*)pDir);
+      }
+      return (IRhinoCommand.result)rc;
     }
   }
   public class MRhinoDirectoryManager : BaseObject,

@@ -50,6 +50,18 @@ namespace MIROZO.OpenNURBS
       return rc;
     }
     [return: MarshalAs(UnmanagedType.U1)]
+    unsafe public virtual bool GetBBox(ref double[] minimum, ref double[] maximum,  [MarshalAs(UnmanagedType.U1)]bool bGrowBox)
+      {
+      if (minimum == null || minimum.Length < 3) { minimum = new double[3]; }
+      if (maximum == null || maximum.Length < 3) { maximum = new double[3]; }
+      bool rc;
+      fixed (double* pminimum = minimum, pmaximum = maximum)
+        {
+        rc = dlldir.ON_3dVectorArray_GetBBox(m_cptr,pminimum,pmaximum,(bGrowBox ? 1 : 0));
+        }
+      return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
     unsafe public bool Transform(IOnXform xform)
       {
       OnXform xformConcrete = null;
@@ -112,6 +124,18 @@ namespace MIROZO.OpenNURBS
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool GetBBox(ref float[] minimum, ref float[] maximum) {
       bool rc =  GetBBox(ref minimum, ref maximum, false);
+      return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    unsafe public virtual bool GetBBox(ref float[] minimum, ref float[] maximum,  [MarshalAs(UnmanagedType.U1)]bool bGrowBox)
+      {
+      if (minimum == null || minimum.Length < 3) { minimum = new float[3]; }
+      if (maximum == null || maximum.Length < 3) { maximum = new float[3]; }
+      bool rc;
+      fixed (float* pminimum = minimum, pmaximum = maximum)
+        {
+        rc = dlldir.ON_3fVectorArray_GetBBox(m_cptr,pminimum,pmaximum,(bGrowBox ? 1 : 0));
+        }
       return rc;
     }
     [return: MarshalAs(UnmanagedType.U1)]
@@ -332,6 +356,17 @@ namespace MIROZO.OpenNURBS
       return rc;
     }
     [return: MarshalAs(UnmanagedType.U1)]
+    unsafe public bool Set(int dim,  [MarshalAs(UnmanagedType.U1)]bool is_rat, int count, int stride, ref double point_array,  [MarshalAs(UnmanagedType.U1)]bool bGrowBox)
+      {
+      bool rc;
+      if (m_ptr == null) { throw new ConstException("OnBoundingBox","Set"); }
+      fixed (double* ppoint_array = &point_array)
+        {
+        rc = dlldir.ON_BoundingBox_Set(m_ptr,dim,(is_rat ? 1 : 0),count,stride,ppoint_array,(bGrowBox ? 1 : 0));
+        }
+      return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
     virtual public bool IsPointIn(IOn3dPoint test_point) {
       bool rc =  IsPointIn(test_point, false);
       return rc;
@@ -475,6 +510,93 @@ namespace MIROZO.OpenNURBS
       bool rc = dlldir.ON_BoundingBox_SwapCoordinates(m_ptr,arg0,arg1);
       return rc;
     }
+
+    public On3dPoint Min() => (On3dPoint)((IOnBoundingBox)this).m_min;
+
+    public On3dPoint Max() => (On3dPoint)((IOnBoundingBox)this).m_max;
+
+    virtual unsafe public On3dVector Diagonal()
+      {
+      ON_3dVector* prc = dlldir.ON_BoundingBox_Diagonal(m_cptr);
+      On3dVector rc = (prc == null) ? null : new On3dVector(prc, true, null);
+      return rc;
+    }
+
+    virtual unsafe public On3dPoint Center()
+      {
+      ON_3dPoint* prc = dlldir.ON_BoundingBox_Center(m_cptr);
+      On3dPoint rc = (prc == null) ? null : new On3dPoint(prc, true, null);
+      return rc;
+    }
+
+    virtual unsafe public On3dPoint Corner(int arg0, int arg1, int arg2)
+      {
+      ON_3dPoint* prc = dlldir.ON_BoundingBox_Corner(m_cptr,arg0,arg1,arg2);
+      On3dPoint rc = (prc == null) ? null : new On3dPoint(prc, true, null);
+      return rc;
+    }
+
+    virtual unsafe public On3dPoint ClosestPoint(IOn3dPoint test_point)
+      {
+      On3dPoint test_pointConcrete = null;
+      test_pointConcrete = (On3dPoint)test_point;
+      ON_3dPoint* ptest_point = test_pointConcrete.m_cptr;
+      ON_3dPoint* prc = dlldir.ON_BoundingBox_ClosestPoint(m_cptr,ptest_point);
+      On3dPoint rc = (prc == null) ? null : new On3dPoint(prc, true, null);
+      return rc;
+    }
+
+    virtual unsafe public int GetClosestPoint(IOnLine arg0, On3dPoint arg1, ref double arg2, ref double arg3)
+      {
+      OnLine P0 = null;
+      P0 = (OnLine)arg0;
+      ON_Line* parg0 = P0.m_cptr;
+      ON_3dPoint* parg1 = arg1.m_ptr;
+      double t0 = arg2;
+      double t1 = arg3;
+      int rc = dlldir.ON_BoundingBox_GetClosestPoint(m_cptr,parg0,parg1,&t0,&t1);
+      arg2 = t0;
+      arg3 = t1;
+      return rc;
+    }
+
+    virtual unsafe public On3dPoint FarPoint(IOn3dPoint arg0)
+      {
+      On3dPoint P0 = null;
+      P0 = (On3dPoint)arg0;
+      ON_3dPoint* parg0 = P0.m_cptr;
+      ON_3dPoint* prc = dlldir.ON_BoundingBox_FarPoint(m_cptr,parg0);
+      On3dPoint rc = (prc == null) ? null : new On3dPoint(prc, true, null);
+      return rc;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    virtual public bool Intersection(IOnLine arg0) {
+      double t0 = 0.0;
+      bool rc =  Intersection(arg0, ref t0);
+      return rc;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    virtual public bool Intersection(IOnLine arg0, ref double arg1) {
+      double t1 = 0.0;
+      bool rc =  Intersection(arg0, ref arg1, ref t1);
+      return rc;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    virtual unsafe public bool Intersection(IOnLine arg0, ref double arg1, ref double arg2)
+      {
+      OnLine P0 = null;
+      P0 = (OnLine)arg0;
+      ON_Line* parg0 = P0.m_cptr;
+      double t0 = arg1;
+      double t1 = arg2;
+      bool rc = dlldir.ON_BoundingBox_Intersection(m_cptr,parg0,&t0,&t1);
+      arg1 = t0;
+      arg2 = t1;
+      return rc;
+    }
   }
 }
 
@@ -519,6 +641,11 @@ namespace MIROZO.OpenNURBS
       
       if (m_ptr == null) { throw new ConstException("Array##_type##","EmergencyDestroy"); }
       dlldir.Arraydouble_EmergencyDestroy(m_ptr);
+    }
+
+    public unsafe object Clone() {
+      ON_Arraydouble* ptr = dlldir.Arraydouble_Duplicate(m_cptr);
+      return (ptr == null) ? null : new Arraydouble(ptr, true);
     }
 
     virtual unsafe public int Count()

@@ -495,6 +495,12 @@ namespace MIROZO.Rhino
         
         
         
+        public unsafe object Clone()
+        {
+            CArgsRhinoGetEllipse* rc = Module.CArgsRhinoGetEllipse_Duplicate(m_cptr);
+            return new MArgsRhinoGetEllipse(rc, true, null);
+        }
+        
         public void __dtor()
         {
             System.GC.SuppressFinalize(this);

@@ -132,6 +132,12 @@ namespace MIROZO.Rhino
         }
         
         
+        public unsafe object Clone()
+        {
+            CArgsRhinoGetSubCurve* rc = Module.CArgsRhinoGetSubCurve_Duplicate(m_cptr);
+            return new MArgsRhinoGetSubCurve(rc, true, null);
+        }
+        
         public void __dtor()
         {
             System.GC.SuppressFinalize(this);

@@ -321,6 +321,44 @@ namespace MIROZO.Rhino {
 	return retBool;
 		}
 
+	unsafe public virtual IOn3dPoint VertexPoint()
+		{
+	ON_3dPoint*  retVal = NI_MArgsRhinoGetParabola.CArgsRhinoGetParabola_VertexPoint(m_cptr);
+	On3dPoint retObj = (retVal == null) ? null : new On3dPoint(retVal, this);
+	return retObj;
+		}
+
+
+	unsafe public virtual IOn3dPoint FocusPoint()
+		{
+	ON_3dPoint*  retVal = NI_MArgsRhinoGetParabola.CArgsRhinoGetParabola_FocusPoint(m_cptr);
+	On3dPoint retObj = (retVal == null) ? null : new On3dPoint(retVal, this);
+	return retObj;
+		}
+
+
+	unsafe public virtual IOn3dVector Direction()
+		{
+	ON_3dVector*  retVal = NI_MArgsRhinoGetParabola.CArgsRhinoGetParabola_Direction(m_cptr);
+	On3dVector retObj = (retVal == null) ? null : new On3dVector(retVal, this);
+	return retObj;
+		}
+
+
+	unsafe public virtual IOn3dPoint EndPoint()
+		{
+	ON_3dPoint*  retVal = NI_MArgsRhinoGetParabola.CArgsRhinoGetParabola_EndPoint(m_cptr);
+	On3dPoint retObj = (retVal == null) ? null : new On3dPoint(retVal, this);
+	return retObj;
+		}
+
+
+	unsafe public object Clone()
+		{
+	CArgsRhinoGetParabola*  retVal = NI_MArgsRhinoGetParabola.CArgsRhinoGetParabola_Duplicate(m_cptr);
+	return new MArgsRhinoGetParabola(retVal, true, null);
+		}
+
 	public void __dtor()
 		{
 		System.GC.SuppressFinalize(this);

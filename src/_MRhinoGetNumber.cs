@@ -127,6 +127,12 @@ namespace MIROZO.Rhino {
 	return (IRhinoGet.result)i;
 		}
 
+	unsafe public object Clone()
+		{
+	CRhinoGetNumber*  retVal = NI_MRhinoGetNumber.CRhinoGetNumber_Duplicate(m_cptr);
+	return new MRhinoGetNumber(retVal, true, null);
+		}
+
 	public void __dtor()
 		{
 		System.GC.SuppressFinalize(this);

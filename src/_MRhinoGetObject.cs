@@ -449,6 +449,13 @@ namespace MIROZO.Rhino {
 		}
 
 
+	unsafe public virtual MRhinoObjRef Object(int arg0)
+		{
+	CRhinoObjRef*  retVal = NI_MRhinoGetObject.CRhinoGetObject_Object(m_cptr, arg0);
+	MRhinoObjRef retRef = (retVal == null) ? null : new MRhinoObjRef(retVal, this);
+	return retRef;
+		}
+
 	public void __dtor()
 		{
 		System.GC.SuppressFinalize(this);

@@ -346,6 +346,14 @@ namespace MIROZO.OpenNURBS
 			rc = ((m_cptr->IsInGroups(__arg0)!= 0)? true: false);
 			return rc;
 		}
+		[return: MarshalAsAttribute(UnmanagedType.U1)]
+		public virtual Boolean IsInGroups(int[] group_list) {
+			if (group_list != null)
+				foreach (int group_index in group_list)
+					if (IsInGroup(group_index))
+						return true;
+			return false;
+		}
 		/// <summary>
 		/// AddToGroup(arg0);
 		/// </summary>

@@ -177,8 +177,27 @@ namespace MIROZO.Rhino {
         MIROZO.Rhino.RhUtil.RhinoFormatPoint(point, ref @string, (string)null);
     }
 
+    public static void RhinoFormatPoint(MIROZO.OpenNURBS.IOn3dPoint point, ref string @string, string number_format) {
+      unsafe {
+        MIROZO.OpenNURBS.On3dPoint tmpa; tmpa = (MIROZO.OpenNURBS.On3dPoint)point;
+        ushort* r = null;
+        fixed (char* f = number_format) {
+          UnsafeNativeMethods.RhinoFormatPoint(tmpa.m_cptr, &r, f);
+        }
+        @string = r == null ? null : new string((char*)r);
+      }
+    }
+
     public static void RhinoFormatNumber(double x, ref string @string, MIROZO.OpenNURBS.IOn.distance_display_mode display_mode, int prec_denom) {
         MIROZO.Rhino.RhUtil.RhinoFormatNumber(x, ref @string, display_mode, prec_denom, MIROZO.OpenNURBS.IOn.unit_system.no_unit_system);
+    }
+
+    public static void RhinoFormatNumber(double x, ref string @string, MIROZO.OpenNURBS.IOn.distance_display_mode display_mode, int prec_denom, MIROZO.OpenNURBS.IOn.unit_system units) {
+      unsafe {
+        ushort* r = null;
+        UnsafeNativeMethods.RhinoFormatNumber(x, &r, (int)display_mode, prec_denom, (int)units);
+        @string = r == null ? null : new string((char*)r);
+      }
     }
 
     public static void RhinoFormatNumber(double x, ref string @string) {
@@ -187,6 +206,16 @@ namespace MIROZO.Rhino {
 
     public static void RhinoFormatNumber(double x, ref string @string, string number_format) {
         MIROZO.Rhino.RhUtil.RhinoFormatNumber(x, ref @string, number_format, MIROZO.OpenNURBS.IOn.unit_system.no_unit_system);
+    }
+
+    public static void RhinoFormatNumber(double x, ref string @string, string number_format, MIROZO.OpenNURBS.IOn.unit_system units) {
+      unsafe {
+        ushort* r = null;
+        fixed (char* f = number_format) {
+          UnsafeNativeMethods.RhinoFormatNumber(x, &r, f, (int)units);
+        }
+        @string = r == null ? null : new string((char*)r);
+      }
     }
 
     public static int RhinoYesNoMessageBox(string text) {
@@ -201,6 +230,10 @@ namespace MIROZO.Rhino {
         return MIROZO.Rhino.RhUtil.RhinoYesNoMessageBox(text, caption, nIncludeButtons, 32u);
     }
 
+    public static int RhinoYesNoMessageBox(string text, string caption, int nIncludeButtons, uint uType) {
+        return MIROZO.Rhino.RhUtil.RhinoYesNoMessageBox((System.Windows.Forms.IWin32Window)null, text, caption, nIncludeButtons, uType);
+    }
+
     public static int RhinoYesNoMessageBox(System.Windows.Forms.IWin32Window parent, string text) {
         return MIROZO.Rhino.RhUtil.RhinoYesNoMessageBox(parent, text, (string)null);
     }
@@ -213,8 +246,28 @@ namespace MIROZO.Rhino {
         return MIROZO.Rhino.RhUtil.RhinoYesNoMessageBox(parent, text, caption, nIncludeButtons, 32u);
     }
 
+    public static int RhinoYesNoMessageBox(System.Windows.Forms.IWin32Window parent, string text, string caption, int nIncludeButtons, uint uType) {
+      unsafe {
+        fixed (char* t = text, c = caption) {
+          return UnsafeNativeMethods.RhinoYesNoMessageBox(parent != null ? parent.Handle : IntPtr.Zero, t, c, nIncludeButtons, uType);
+        }
+      }
+    }
+
     public static MIROZO.OpenNURBS.OnBrep RhinoCreate1FaceBrepFromPoints(MIROZO.OpenNURBS.IOn3dPoint[] corners) {
         return MIROZO.Rhino.RhUtil.RhinoCreate1FaceBrepFromPoints(corners, 0);
+    }
+
+    public static MIROZO.OpenNURBS.OnBrep RhinoCreate1FaceBrepFromPoints(MIROZO.OpenNURBS.IOn3dPoint[] corners, double tolerance) {
+      unsafe {
+        ON_3dPoint*[] pts = new ON_3dPoint*[corners.Length];
+        for (int i = 0; i < corners.Length; i++)
+          pts[i] = ((MIROZO.OpenNURBS.On3dPoint)corners[i]).m_cptr;
+        fixed (ON_3dPoint** p = pts) {
+          ON_Brep* r = UnsafeNativeMethods.RhinoCreate1FaceBrepFromPoints(p, pts.Length, tolerance);
+          return r == null ? null : new MIROZO.OpenNURBS.OnBrep(r, true, null);
+        }
+      }
     }
 
     public static MIROZO.OpenNURBS.OnNurbsSurface RhinoCreateSurfaceFromCorners(MIROZO.OpenNURBS.IOn3dPoint a, MIROZO.OpenNURBS.IOn3dPoint b, MIROZO.OpenNURBS.On3dPoint c, MIROZO.OpenNURBS.On3dPoint d) {
@@ -247,6 +300,26 @@ namespace MIROZO.Rhino {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static bool RhinoMergeCurves(MIROZO.OpenNURBS.IOnCurve[] input_curves, ref MIROZO.OpenNURBS.OnCurve[] output, double join_tol) {
         return MIROZO.Rhino.RhUtil.RhinoMergeCurves(input_curves, ref output, join_tol, false);
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool RhinoMergeCurves(MIROZO.OpenNURBS.IOnCurve[] input_curves, ref MIROZO.OpenNURBS.OnCurve[] output, double join_tol, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    bool bPreserveDirection) {
+      unsafe {
+        ON_Curve*[] crvs = new ON_Curve*[input_curves.Length];
+        for (int i = 0; i < input_curves.Length; i++)
+          crvs[i] = ((MIROZO.OpenNURBS.OnCurve)input_curves[i]).m_cptr;
+        ON_Curve** r = null;
+        int count = 0;
+        bool rc;
+        fixed (ON_Curve** p = crvs) {
+          rc = UnsafeNativeMethods.RhinoMergeCurves(p, crvs.Length, &r, &count, join_tol, bPreserveDirection);
+        }
+        output = new MIROZO.OpenNURBS.OnCurve[count];
+        for (int i = 0; i < count; i++)
+          output[i] = new MIROZO.OpenNURBS.OnCurve(r[i], true, null);
+        return rc;
+      }
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -418,6 +491,20 @@ namespace MIROZO.Rhino {
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool RhinoGetTightBoundingBox(IRhinoObject[] geom, ref MIROZO.OpenNURBS.OnBoundingBox box, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    bool Grow, MIROZO.OpenNURBS.OnPlane onb, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    bool arg4) {
+      unsafe {
+        CRhinoObject*[] objs = new CRhinoObject*[geom.Length];
+        for (int i = 0; i < geom.Length; i++)
+          objs[i] = ((MIROZO.Rhino.MRhinoObject)geom[i]).m_cptr;
+        fixed (CRhinoObject** p = objs) {
+          return UnsafeNativeMethods.RhinoGetTightBoundingBox(p, objs.Length, box.m_ptr, Grow, onb != null ? onb.m_cptr : null, arg4);
+        }
+      }
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static bool RhinoRepairMesh(MIROZO.OpenNURBS.OnMesh pMesh, double repair_tolerance) {
       unsafe {
         return UnsafeNativeMethods.RhinoRepairMesh(pMesh != null ? pMesh.m_ptr : null, repair_tolerance);
@@ -584,14 +671,46 @@ namespace MIROZO.Rhino {
         return MIROZO.Rhino.RhUtil.RhinoGetPoint(prompt, bAcceptNothing, point, (MIROZO.Rhino.MRhinoHistory)null);
     }
 
+    public static MIROZO.Rhino.IRhinoCommand.result RhinoGetPoint(string prompt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    bool bAcceptNothing, MIROZO.OpenNURBS.On3dPoint point, MIROZO.Rhino.MRhinoHistory history) {
+      unsafe {
+        fixed (char* p = prompt) {
+          return (MIROZO.Rhino.IRhinoCommand.result)UnsafeNativeMethods.RhinoGetPoint(p, bAcceptNothing, point.m_ptr, history != null ? history.m_ptr : null);
+        }
+      }
+    }
+
     public static MIROZO.Rhino.IRhinoCommand.result RhinoGetColor(string prompt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     bool bAcceptNothing, MIROZO.OpenNURBS.OnColor output_color) {
         return MIROZO.Rhino.RhUtil.RhinoGetColor(prompt, bAcceptNothing, output_color, (MIROZO.Rhino.MRhinoHistory)null);
     }
 
+    public static MIROZO.Rhino.IRhinoCommand.result RhinoGetColor(string prompt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    bool bAcceptNothing, MIROZO.OpenNURBS.OnColor output_color, MIROZO.Rhino.MRhinoHistory history) {
+      unsafe {
+        fixed (char* p = prompt) {
+          return (MIROZO.Rhino.IRhinoCommand.result)UnsafeNativeMethods.RhinoGetColor(p, bAcceptNothing, output_color.m_ptr, history != null ? history.m_ptr : null);
+        }
+      }
+    }
+
     public static MIROZO.Rhino.IRhinoCommand.result RhinoGetString(string prompt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     bool bAcceptNothing, ref string output_string) {
         return MIROZO.Rhino.RhUtil.RhinoGetString(prompt, bAcceptNothing, ref output_string, (MIROZO.Rhino.MRhinoHistory)null);
+    }
+
+    public static MIROZO.Rhino.IRhinoCommand.result RhinoGetString(string prompt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    bool bAcceptNothing, ref string output_string, MIROZO.Rhino.MRhinoHistory history) {
+      unsafe {
+        ushort* r = null;
+        int rc;
+        fixed (char* p = prompt) {
+          rc = UnsafeNativeMethods.RhinoGetString(p, bAcceptNothing, &r, history != null ? history.m_ptr : null);
+        }
+        if (r != null)
+          output_string = new string((char*)r);
+        return (MIROZO.Rhino.IRhinoCommand.result)rc;
+      }
     }
 
     public static MIROZO.Rhino.IRhinoCommand.result RhinoGetNumber(string prompt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -612,6 +731,17 @@ namespace MIROZO.Rhino {
         return MIROZO.Rhino.RhUtil.RhinoGetNumber(prompt, bAcceptNothing, is_integer, ref output_number, lower_limit, upper_limit, (MIROZO.Rhino.MRhinoHistory)null);
     }
 
+    public static MIROZO.Rhino.IRhinoCommand.result RhinoGetNumber(string prompt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    bool bAcceptNothing, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    bool is_integer, ref double output_number, double lower_limit, double upper_limit, MIROZO.Rhino.MRhinoHistory history) {
+      unsafe {
+        fixed (char* p = prompt)
+        fixed (double* n = &output_number) {
+          return (MIROZO.Rhino.IRhinoCommand.result)UnsafeNativeMethods.RhinoGetNumber(p, bAcceptNothing, is_integer, n, lower_limit, upper_limit, history != null ? history.m_ptr : null);
+        }
+      }
+    }
+
     public static MIROZO.Rhino.IRhinoCommand.result RhinoGetInteger(string prompt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     bool bAcceptNothing, ref int output_number) {
         return MIROZO.Rhino.RhUtil.RhinoGetInteger(prompt, bAcceptNothing, ref output_number, -1.23432101234321E+308);
@@ -625,6 +755,16 @@ namespace MIROZO.Rhino {
     public static MIROZO.Rhino.IRhinoCommand.result RhinoGetInteger(string prompt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     bool bAcceptNothing, ref int output_number, double lower_limit, double upper_limit) {
         return MIROZO.Rhino.RhUtil.RhinoGetInteger(prompt, bAcceptNothing, ref output_number, lower_limit, upper_limit, (MIROZO.Rhino.MRhinoHistory)null);
+    }
+
+    public static MIROZO.Rhino.IRhinoCommand.result RhinoGetInteger(string prompt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    bool bAcceptNothing, ref int output_number, double lower_limit, double upper_limit, MIROZO.Rhino.MRhinoHistory history) {
+      unsafe {
+        fixed (char* p = prompt)
+        fixed (int* n = &output_number) {
+          return (MIROZO.Rhino.IRhinoCommand.result)UnsafeNativeMethods.RhinoGetInteger(p, bAcceptNothing, n, lower_limit, upper_limit, history != null ? history.m_ptr : null);
+        }
+      }
     }
 
     public static MIROZO.Rhino.IRhinoCommand.result RhinoGetCone(MIROZO.Rhino.MArgsRhinoGetCone args, MIROZO.OpenNURBS.OnCone cone) {
@@ -797,6 +937,21 @@ namespace MIROZO.Rhino {
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static bool TL_IntersectBreps(MIROZO.OpenNURBS.IOnBrep B0, MIROZO.OpenNURBS.IOnBrep B1, double tolerance, ref MIROZO.OpenNURBS.OnCurve[] Curves) {
         return MIROZO.Rhino.RhUtil.TL_IntersectBreps(B0, B1, tolerance, ref Curves, (MIROZO.OpenNURBS.On3dPointArray)null);
+    }
+
+    [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+    public static bool TL_IntersectBreps(MIROZO.OpenNURBS.IOnBrep B0, MIROZO.OpenNURBS.IOnBrep B1, double tolerance, ref MIROZO.OpenNURBS.OnCurve[] Curves, MIROZO.OpenNURBS.On3dPointArray Points) {
+      unsafe {
+        MIROZO.OpenNURBS.OnBrep tmpa; tmpa = (MIROZO.OpenNURBS.OnBrep)B0;
+        MIROZO.OpenNURBS.OnBrep tmpb; tmpb = (MIROZO.OpenNURBS.OnBrep)B1;
+        ON_Curve** r = null;
+        int count = 0;
+        bool rc = UnsafeNativeMethods.TL_IntersectBreps(tmpa.m_cptr, tmpb.m_cptr, tolerance, &r, &count, Points != null ? Points.m_ptr : null);
+        Curves = new MIROZO.OpenNURBS.OnCurve[count];
+        for (int i = 0; i < count; i++)
+          Curves[i] = new MIROZO.OpenNURBS.OnCurve(r[i], true, null);
+        return rc;
+      }
     }
   }
 }

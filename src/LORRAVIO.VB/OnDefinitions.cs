@@ -4,6 +4,8 @@ namespace MIROZO.OpenNURBS
 	using System.Reflection;
 	public partial class OnLayer : OnObject, IOnLayer
 	{
+		internal unsafe ON_Layer* m_ptr;
+		internal unsafe ON_Layer* m_cptr;
 		private protected unsafe OnLayer(ref SubClasser s) : base(ref s)
 		{
 			SetPointers(null, null);
@@ -228,6 +230,8 @@ namespace MIROZO.OpenNURBS
 	}
 	public partial class OnGroup : OnObject, IOnGroup
 	{
+		internal unsafe ON_Group* m_ptr;
+		internal unsafe ON_Group* m_cptr;
 		private protected unsafe OnGroup(ref SubClasser s) : base(ref s)
 		{
 			SetPointers(null, null);
@@ -328,6 +332,8 @@ namespace MIROZO.OpenNURBS
 	}
 	public partial class OnFont : OnObject, IOnFont
 	{
+		internal unsafe ON_Font* m_ptr;
+		internal unsafe ON_Font* m_cptr;
 		private protected unsafe OnFont(ref SubClasser s) : base(ref s)
 		{
 			SetPointers(null, null);
@@ -479,6 +485,8 @@ namespace MIROZO.OpenNURBS
 	}
 	public partial class OnLight : OnGeometry, IOnLight
 	{
+		internal unsafe ON_Light* m_ptr;
+		internal unsafe ON_Light* m_cptr;
 		private protected unsafe OnLight(ref SubClasser s) : base(ref s)
 		{
 			SetPointers(null, null);
@@ -923,6 +931,8 @@ namespace MIROZO.OpenNURBS
 	}
 	public partial class OnPoint : OnGeometry, IOnPoint
 	{
+		internal unsafe ON_Point* m_ptr;
+		internal unsafe ON_Point* m_cptr;
 		private protected unsafe OnPoint(ref SubClasser s) : base(ref s)
 		{
 			SetPointers(null, null);

@@ -105,6 +105,10 @@ public unsafe void SetFeedbackColor ( MIROZO.OpenNURBS.OnColor arg0 ) {
 	Module.ghj ( m_ptr, Module.gbz ( arg0.m_ptr ) );
 }
 #endregion SetFeedbackColor(MIROZO.OpenNURBS.OnColor)
+public virtual unsafe MIROZO.OpenNURBS.OnColor FeedbackColor (  ) {
+	ON_Color* __cresut = Module.CArgsRhinoGetLine_FeedbackColor ( m_cptr );
+	return (__cresut == null) ? null : new MIROZO.OpenNURBS.OnColor ( __cresut, this );
+}
 #region SetLength(double)
 //*********SetLength*********
 public unsafe void SetLength ( double arg0 ) {

@@ -7,6 +7,19 @@ namespace MIROZO.FeatureTools
   internal static unsafe partial class RhinoFeatureDefinitionFunctions
   {
     [DllImport("Rhino3_CWrapper")]
+    internal static extern Guid CRhinoFeatureDefinition_FeatureDefinitionId(CRhinoFeatureDefinition* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern Guid CRhinoFeatureDefinition_FeaturePlugInId(CRhinoFeatureDefinition* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoFeatureInstance* CRhinoFeatureDefinition_FindFeatureInstance(CRhinoFeatureDefinition* m_cptr, Guid* id_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool CRhinoFeatureDefinition_ValidateParameterTagType(CRhinoFeatureDefinition* m_cptr, char* tag_ptr, int fp_type);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern CRhinoFeatureInstance* _RhinoFeatureDefinitionAddFeatureInstance(CRhinoFeatureDefinition* m_ptr, CRhinoCommand* cmd_ptr);
 
     [DllImport("Rhino3_CWrapper")]

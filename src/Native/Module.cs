@@ -50,10 +50,43 @@ unsafe partial class Module
   internal static extern void AnnotationLeaderUpdateArrow(CRhinoAnnotationLeader* m_ptr);
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "Append_2")]
-  internal static extern int Append(ON_Curve* m_ptr, ON_NurbsCurve* tmp_1);
+  internal static extern int Append(ON_NurbsCurve* m_ptr, ON_NurbsCurve* tmp_1);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern r* ArrayOn2dPoint_Duplicate(r* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern af* ArrayOn2dVector_Duplicate(af* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern aa* ArrayOn2fPoint_Duplicate(aa* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ag* ArrayOn2fVector_Duplicate(ag* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ab* ArrayOn3dPoint_Duplicate(ab* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ah* ArrayOn3dVector_Duplicate(ah* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ac* ArrayOn3fPoint_Duplicate(ac* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ai* ArrayOn3fVector_Duplicate(ai* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ad* ArrayOn4dPoint_Duplicate(ad* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ae* ArrayOn4fPoint_Duplicate(ae* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern au* ArrayOnCurvePtr_Duplicate(au* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern aw* ArrayOnMeshFace_Duplicate(aw* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Color* CArgsRhinoDimAngular_FeedbackColor(CArgsRhinoDimAngular* m_cptr);
@@ -63,6 +96,21 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Color* CArgsRhinoDimRadial_FeedbackColor(CArgsRhinoDimRadial* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern CArgsRhinoGetEllipse* CArgsRhinoGetEllipse_Duplicate(CArgsRhinoGetEllipse* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Color* CArgsRhinoGetLine_FeedbackColor(CArgsRhinoGetLine* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern CArgsRhinoGetPlane* CArgsRhinoGetPlane_Duplicate(CArgsRhinoGetPlane* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Color* CArgsRhinoGetPlane_FeedbackColor(CArgsRhinoGetPlane* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern CArgsRhinoGetSubCurve* CArgsRhinoGetSubCurve_Duplicate(CArgsRhinoGetSubCurve* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void* CFont_GetHFont(CFont* m_cptr);
@@ -137,6 +185,57 @@ unsafe partial class Module
   internal static extern bool CRhinoAppWarnings__opEQ(CRhinoAppWarnings* p_arg0, CRhinoAppWarnings* p_arg1);
 
   [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoApp_AutoSave(CRhinoApp* m_ptr, string lpsCommandName, [MarshalAs(UnmanagedType.U1)] bool bCaptureThumbnail);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ushort* CRhinoApp_ExecutableFolder(CRhinoApp* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ushort* CRhinoApp_GetApplicationName(CRhinoApp* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ushort* CRhinoApp_GetBuildDate(CRhinoApp* m_cptr);
+
+  [DllImport("Rhino3_CWrapper", EntryPoint = "CRhinoApp_GetBuildDate_2")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoApp_GetBuildDate(CRhinoApp* m_cptr, ref int nYear, ref int nMonth, ref int nDate);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern Guid CRhinoApp_GetDefaultRenderApp(CRhinoApp* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ushort* CRhinoApp_GetRhinoRegistryKey(CRhinoApp* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoApp_IsRhino2UUID(CRhinoApp* m_cptr, ref Guid id);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoApp_IsRhino3UUID(CRhinoApp* m_cptr, ref Guid id);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoApp_IsRhinoUUID(CRhinoApp* m_cptr, ref Guid id);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void CRhinoApp_Print(CRhinoApp* m_cptr, string message);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern Guid CRhinoApp_Rhino2_UUID(CRhinoApp* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern Guid CRhinoApp_Rhino3_UUID(CRhinoApp* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoApp_RunScript(CRhinoApp* m_ptr, string script, int echo_mode);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void CRhinoApp_SetCommandPrompt(CRhinoApp* m_ptr, string prompt, string prompt_default);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern CRhinoCommandAlias* CRhinoCommandAlias_Duplicate(CRhinoCommandAlias* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
@@ -144,6 +243,9 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void CRhinoCommandOption_Clear(MIROZO.Rhino.CRhinoCommandOption* m_ptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern MIROZO.Rhino.CRhinoCommandOption* CRhinoCommandOption_Duplicate(MIROZO.Rhino.CRhinoCommandOption* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void CRhinoCommandOption_SetDisplayString(MIROZO.Rhino.CRhinoCommandOption* m_cptr, int nUniqueChars);
@@ -172,37 +274,70 @@ unsafe partial class Module
   internal static extern bool CRhinoCurvatureGraphSettings__opEQ(CRhinoCurvatureGraphSettings* p_arg0, CRhinoCurvatureGraphSettings* p_other);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double CRhinoDimStyle_DSxArrowSize(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern double CRhinoDimStyle_DSxArrowSize(CRhinoDimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double CRhinoDimStyle_DSxCenterMark(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern double CRhinoDimStyle_DSxCenterMark(CRhinoDimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double CRhinoDimStyle_DSxExtExtension(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern double CRhinoDimStyle_DSxExtExtension(CRhinoDimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double CRhinoDimStyle_DSxExtOffset(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern double CRhinoDimStyle_DSxExtOffset(CRhinoDimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double CRhinoDimStyle_DSxTextGap(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern double CRhinoDimStyle_DSxTextGap(CRhinoDimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double CRhinoDimStyle_DSxTextHeight(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern double CRhinoDimStyle_DSxTextHeight(CRhinoDimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern MIROZO.Rhino.CRhinoDoc* CRhinoDimStyle_Document(MIROZO.OpenNURBS.ON_Object* m_ptr);
+  internal static extern MIROZO.Rhino.CRhinoDoc* CRhinoDimStyle_Document(CRhinoDimStyle* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int CRhinoDimStyle_IsDeleted(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern int CRhinoDimStyle_IsDeleted(CRhinoDimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int CRhinoDimStyle_IsReference(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern int CRhinoDimStyle_IsReference(CRhinoDimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int CRhinoDimStyle_ModelIndex(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern int CRhinoDimStyle_ModelIndex(CRhinoDimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int CRhinoDimStyle_SetModelIndex(MIROZO.OpenNURBS.ON_Object* m_ptr, int arg0);
+  internal static extern int CRhinoDimStyle_SetModelIndex(CRhinoDimStyle* m_ptr, int arg0);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_BoundingBox* CRhinoDoc_BoundingBox(MIROZO.Rhino.CRhinoDoc* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int CRhinoDoc_DoSave(MIROZO.Rhino.CRhinoDoc* m_ptr, char* a1, int arg2);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void CRhinoDoc_FlashObjectList(MIROZO.Rhino.CRhinoDoc* m_ptr, MIROZO.Rhino.CRhinoObject** a2, int a1, int bCullInvisible);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int CRhinoDoc_LookupObject(MIROZO.Rhino.CRhinoDoc* m_cptr, MIROZO.Rhino.CRhinoMaterial* m_cptr1, MIROZO.Rhino.CRhinoObject*** a2);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int CRhinoDoc_LookupObject(MIROZO.Rhino.CRhinoDoc* m_cptr, CRhinoGroup* m_cptr1, MIROZO.Rhino.CRhinoObject*** a2);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int CRhinoDoc_LookupObject(MIROZO.Rhino.CRhinoDoc* m_cptr, MIROZO.Rhino.CRhinoLayer* m_cptr1, MIROZO.Rhino.CRhinoObject*** a2);
+
+  [DllImport("Rhino3_CWrapper", EntryPoint = "CRhinoDoc_LookupObject_2")]
+  internal static extern MIROZO.Rhino.CRhinoObject* CRhinoDoc_LookupObject(MIROZO.Rhino.CRhinoDoc* m_cptr, _GUID* a1);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int CRhinoDoc_Read3DM(MIROZO.Rhino.CRhinoDoc* m_ptr, ON_BinaryArchive* m_ptr1, char* a2, int arg3, int arg4, int mark_value, int scale_question, int arg6);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void CRhinoDoc_SetModifiedFlag(MIROZO.Rhino.CRhinoDoc* m_ptr, int arg1);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void CRhinoDoc_SetPathName(MIROZO.Rhino.CRhinoDoc* m_ptr, char* a1, int arg2);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int CRhinoDoc_Write3DM(MIROZO.Rhino.CRhinoDoc* m_ptr, ON_BinaryArchive* m_ptr1, char* a2, int file_version, int arg4, int arg5, int arg6, int arg7, int arg8, ON_Xform* a9, int arg10);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern CRhinoFeatureMark* CRhinoFeatureMark_Cast(MIROZO.OpenNURBS.ON_Object* m_ptr);
@@ -211,16 +346,22 @@ unsafe partial class Module
   internal static extern CRhinoFeatureMark* CRhinoFeatureMark_ConstCast(MIROZO.OpenNURBS.ON_Object* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern CRhinoFeatureMark* CRhinoFeatureMark_Duplicate(MIROZO.OpenNURBS.ON_Object* m_ptr);
+  internal static extern CRhinoFeatureMark* CRhinoFeatureMark_Duplicate(CRhinoFeatureMark* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern CRhinoFeatureMark* CRhinoFeatureMark_FirstFeatureMark();
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern CRhinoFeatureMark* CRhinoFeatureMark_NextFeatureMark(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern CRhinoFeatureMark* CRhinoFeatureMark_GetFeatureMark(MIROZO.OpenNURBS.ON_Object* m_cptr, Guid* fdef_ptr, Guid* finst_ptr, Guid* fmark_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern CRhinoFeatureMark* CRhinoFeatureMark_PrevFeatureMark(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern CRhinoFeatureMark* CRhinoFeatureMark_NextFeatureMark(CRhinoFeatureMark* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern CRhinoFeatureMark* CRhinoFeatureMark_PrevFeatureMark(CRhinoFeatureMark* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern CRhinoFileReadOptions* CRhinoFileReadOptions_Duplicate(CRhinoFileReadOptions* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int CRhinoFileReadOptions_Mode(CRhinoFileReadOptions* m_cptr, int mode_to_check_);
@@ -229,13 +370,22 @@ unsafe partial class Module
   internal static extern void CRhinoFileReadOptions_SetMode(CRhinoFileReadOptions* m_ptr, int mode_to_set_, int arg2);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern CRhinoFileType* CRhinoFileType_Duplicate(CRhinoFileType* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern ushort* CRhinoFileType_FileTypeDescription(CRhinoFileType* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ushort* CRhinoFileType_FileTypeExtension(CRhinoFileType* m_cptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern _GUID CRhinoFileType_FileTypePlugInID(CRhinoFileType* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern void CRhinoFileType_SetFileTypePlugInID(CRhinoFileType* m_ptr, in _GUID guid);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern CRhinoFileWriteOptions* CRhinoFileWriteOptions_Duplicate(CRhinoFileWriteOptions* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Xform* CRhinoFileWriteOptions_GetTransform(CRhinoFileWriteOptions* m_cptr);
@@ -269,10 +419,19 @@ unsafe partial class Module
   internal static extern MIROZO.Rhino.CRhinoDoc* CRhinoFontTable_Document(CRhinoFontTable* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern int CRhinoFontTable_FindFont(CRhinoFontTable* m_cptr, char* p_name, int arg2);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int CRhinoFontTable_FindOrCreateFont(CRhinoFontTable* m_ptr, char* p_facename, int arg2, int arg3);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern int CRhinoFontTable_FontCount(CRhinoFontTable* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void CRhinoFontTable_GetDefaultFontProperties(CRhinoFontTable* m_cptr, ON_Font* p_font);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern char* CRhinoFontTable_GetUnusedFontName(CRhinoFontTable* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int CRhinoFontTable_ModifyFont(CRhinoFontTable* m_ptr, CRhinoFont* p_font, int font_index, int arg3);
@@ -284,10 +443,10 @@ unsafe partial class Module
   internal static extern int CRhinoFontTable_UndeleteFont(CRhinoFontTable* m_ptr, int layer_index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double CRhinoFont_AscentRatio(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern double CRhinoFont_AscentRatio(CRhinoFont* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void CRhinoFont_CalcHeightAdjustment(MIROZO.OpenNURBS.ON_Object* m_ptr);
+  internal static extern void CRhinoFont_CalcHeightAdjustment(CRhinoFont* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ushort* CRhinoFont_DefaultFaceName();
@@ -296,25 +455,25 @@ unsafe partial class Module
   internal static extern ushort* CRhinoFont_DefaultName();
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern MIROZO.Rhino.CRhinoDoc* CRhinoFont_Document(MIROZO.OpenNURBS.ON_Object* m_ptr);
+  internal static extern MIROZO.Rhino.CRhinoDoc* CRhinoFont_Document(CRhinoFont* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double CRhinoFont_HeightAdjustment(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern double CRhinoFont_HeightAdjustment(CRhinoFont* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void CRhinoFont_InvalidateAdjustment(MIROZO.OpenNURBS.ON_Object* m_ptr);
+  internal static extern void CRhinoFont_InvalidateAdjustment(CRhinoFont* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int CRhinoFont_IsBold(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern int CRhinoFont_IsBold(CRhinoFont* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int CRhinoFont_IsDeleted(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern int CRhinoFont_IsDeleted(CRhinoFont* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int CRhinoFont_IsReference(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern int CRhinoFont_IsReference(CRhinoFont* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int CRhinoFont_ModelIndex(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern int CRhinoFont_ModelIndex(CRhinoFont* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int CRhinoFont_NormalFontHeight();
@@ -323,19 +482,56 @@ unsafe partial class Module
   internal static extern double CRhinoFont_NormalLinefeed();
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void CRhinoFont_SetBold(MIROZO.OpenNURBS.ON_Object* m_ptr, int arg1);
+  internal static extern void CRhinoFont_SetBold(CRhinoFont* m_ptr, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int CRhinoFont_SetModelIndex(MIROZO.OpenNURBS.ON_Object* m_ptr, int arg0);
+  internal static extern int CRhinoFont_SetModelIndex(CRhinoFont* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern tagPOINT CRhinoGDIPath_Point(CRhinoGDIPath* m_cptr, int idx);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int CRhinoGroup_IsDeleted(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern ON_3dPoint* CRhinoGetPoint_BasePoint(MIROZO.Rhino.CRhinoGetPoint* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int CRhinoGroup_IsReference(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern ON_Color* CRhinoGetPoint_DynamicDrawColor(MIROZO.Rhino.CRhinoGetPoint* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Surface* CRhinoGetPoint_PointOnSurface(MIROZO.Rhino.CRhinoGetPoint* m_cptr, double* pu, double* pv);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void CRhinoGet_AddHiddenCommandOptionAlias(CRhinoGet* m_ptr, int option_index, char* a1_0_, char* a2_0_, char* a3_0_, char* a4_0_);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Color* CRhinoGet_Color(CRhinoGet* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3dPoint* CRhinoGet_Point(CRhinoGet* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void CRhinoGet_SetDefaultNumber(CRhinoGet* m_ptr, double default_number, char* a1_0_);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3dPoint* CRhinoGripObject_GripBasePoint(CRhinoGripObject* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3dPoint* CRhinoGripObject_GripLocation(CRhinoGripObject* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoGripObject_GripMoved(CRhinoGripObject* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern double CRhinoGripObject_Weight(CRhinoGripObject* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int CRhinoGroup_IsDeleted(CRhinoGroup* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int CRhinoGroup_IsReference(CRhinoGroup* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int CRhinoGroup_Members(CRhinoGroup* m_cptr, MIROZO.Rhino.CRhinoObject*** list);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int CRhinoLayerTable_FindLayer(CRhinoLayerTable* m_cptr, char* a0_, int arg2);
@@ -344,46 +540,58 @@ unsafe partial class Module
   internal static extern char* CRhinoLayerTable_GetUnusedLayerName(CRhinoLayerTable* m_cptr, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern MIROZO.Rhino.CRhinoDoc* CRhinoLayer_Document(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern MIROZO.Rhino.CRhinoDoc* CRhinoLayer_Document(MIROZO.Rhino.CRhinoLayer* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool CRhinoLayer_IsDeleted(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern bool CRhinoLayer_IsDeleted(MIROZO.Rhino.CRhinoLayer* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool CRhinoLayer_IsModified(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern bool CRhinoLayer_IsModified(MIROZO.Rhino.CRhinoLayer* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool CRhinoLayer_IsReference(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern bool CRhinoLayer_IsReference(MIROZO.Rhino.CRhinoLayer* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern MIROZO.Rhino.CRhinoMaterial* CRhinoLayer_LayerMaterial(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern MIROZO.Rhino.CRhinoMaterial* CRhinoLayer_LayerMaterial(MIROZO.Rhino.CRhinoLayer* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Bitmap* CRhinoMaterial_BumpBitmap(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern ON_Bitmap* CRhinoMaterial_BumpBitmap(MIROZO.Rhino.CRhinoMaterial* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Bitmap* CRhinoMaterial_EmapBitmap(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern ON_Bitmap* CRhinoMaterial_EmapBitmap(MIROZO.Rhino.CRhinoMaterial* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int CRhinoMaterial_InUse(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern int CRhinoMaterial_InUse(MIROZO.Rhino.CRhinoMaterial* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int CRhinoMaterial_IsDefaultMaterial(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern int CRhinoMaterial_IsDefaultMaterial(MIROZO.Rhino.CRhinoMaterial* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int CRhinoMaterial_IsDeleted(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern int CRhinoMaterial_IsDeleted(MIROZO.Rhino.CRhinoMaterial* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int CRhinoMaterial_IsReference(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern int CRhinoMaterial_IsReference(MIROZO.Rhino.CRhinoMaterial* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Bitmap* CRhinoMaterial_TextureBitmap(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern ON_Bitmap* CRhinoMaterial_TextureBitmap(MIROZO.Rhino.CRhinoMaterial* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void CRhinoObjectAttributes_Dump(ON_3dmObjectAttributes* m_cptr, ON_TextLog* ptr0);
+  internal static extern MIROZO.Rhino.CRhinoMouseCallback* CRhinoMouseCallback_Duplicate(MIROZO.Rhino.CRhinoMouseCallback* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Color* CRhinoObjectAttributes_DrawColor(CRhinoObjectAttributes* m_cptr, MIROZO.Rhino.CRhinoDoc* ptr0);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void CRhinoObjectAttributes_Dump(CRhinoObjectAttributes* m_cptr, ON_TextLog* ptr0);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern char* CRhinoObjectHistory_CreateScript(MIROZO.Rhino.CRhinoObjectHistory* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern MIROZO.Rhino.CRhinoObjectHistory* CRhinoObjectHistory_Duplicate(MIROZO.Rhino.CRhinoObjectHistory* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
@@ -412,6 +620,70 @@ unsafe partial class Module
   internal static extern MIROZO.Rhino.CRhinoDoc* CRhinoSdkRender_Document(CRhinoSdkRender* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Color* CRhinoViewport_DrawColor(CRhinoViewport* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void CRhinoViewport_DrawDot(CRhinoViewport* m_ptr, ON_3dPoint* ppoint, char* text, int arg2);
+
+  [DllImport("Rhino3_CWrapper", EntryPoint = "CRhinoViewport_DrawDot_2")]
+  internal static extern void CRhinoViewport_DrawDot(CRhinoViewport* m_ptr, int screen_x, int screen_y, char* text, int arg3);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void CRhinoViewport_DrawString(CRhinoViewport* m_ptr, char* arg1, int slength, ON_3dPoint* ppoint, int bMiddle, int rotation, int height);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern CRhinoViewport* CRhinoViewport_Duplicate(CRhinoViewport* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoViewport_GetPickXform(CRhinoViewport* m_cptr, int Left, int Top, int Right, int Bottom, ON_Xform* arg1);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoViewport_GetZBuffer(CRhinoViewport* m_cptr, float* zbuffer, int nX, int nY, int nWidth, int nHeight, double* farz, double* nearz, int dm);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoViewport_MouseAdjustLensLength(CRhinoViewport* m_ptr, int arg1, int arg2, int arg3, int arg4, [MarshalAs(UnmanagedType.U1)] bool bMoveTarget);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3dVector* CRhinoViewport_MouseTrackballVector(CRhinoViewport* m_cptr, int arg0, int arg1);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ushort* CRhinoViewport_Name(CRhinoViewport* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoViewport_SetToBackView(CRhinoViewport* m_ptr, char* sViewName, [MarshalAs(UnmanagedType.U1)] bool bSetConstructionPlane);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoViewport_SetToBottomView(CRhinoViewport* m_ptr, char* sViewName, [MarshalAs(UnmanagedType.U1)] bool bSetConstructionPlane);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoViewport_SetToFrontView(CRhinoViewport* m_ptr, char* sViewName, [MarshalAs(UnmanagedType.U1)] bool bSetConstructionPlane);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoViewport_SetToLeftView(CRhinoViewport* m_ptr, char* sViewName, [MarshalAs(UnmanagedType.U1)] bool bSetConstructionPlane);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoViewport_SetToPerspectiveView(CRhinoViewport* m_ptr, char* sViewName, [MarshalAs(UnmanagedType.U1)] bool bSetConstructionPlane);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoViewport_SetToRightView(CRhinoViewport* m_ptr, char* sViewName, [MarshalAs(UnmanagedType.U1)] bool bSetConstructionPlane);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool CRhinoViewport_SetToTopView(CRhinoViewport* m_ptr, char* sViewName, [MarshalAs(UnmanagedType.U1)] bool bSetConstructionPlane);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Color* CRhinoViewport_ShadeColor(CRhinoViewport* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern void CRhinoZebraAnalysisSettings_Defaults(CRhinoZebraAnalysisSettings* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
@@ -431,13 +703,13 @@ unsafe partial class Module
   internal static extern bool CRhinoZebraAnalysisSettings__opEQ(CRhinoZebraAnalysisSettings* p_arg0, CRhinoZebraAnalysisSettings* p_other);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int CVCount(ON_Curve* m_cptr);
+  internal static extern int CVCount(ON_NurbsCurve* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int CVSize(ON_Curve* m_cptr);
+  internal static extern int CVSize(ON_NurbsCurve* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int CVStyle(ON_Curve* m_cptr);
+  internal static extern int CVStyle(ON_NurbsCurve* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern CRhinoAngularDimension* CastToAngularDimension(MIROZO.OpenNURBS.ON_Object* m_ptr);
@@ -464,7 +736,13 @@ unsafe partial class Module
   internal static extern ON_NurbsCurve* Cast_to_const_ON_NurbsCurve(MIROZO.OpenNURBS.ON_Object* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ClampEnd(ON_Curve* m_ptr, int end);
+  internal static extern int ClampEnd(ON_NurbsCurve* m_ptr, int end);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern cx* CommandWrapperEx_New(string EnglishCommandName);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern cy* CommandWrapper_New(string EnglishCommandName);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern CRhinoAngularDimension* ConstCastToAngularDimension(MIROZO.OpenNURBS.ON_Object* m_cptr);
@@ -485,10 +763,10 @@ unsafe partial class Module
   internal static extern CRhinoRadialDimension* ConstCastToRadialDimension(MIROZO.OpenNURBS.ON_Object* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double ControlPolygonLength(ON_Curve* m_cptr);
+  internal static extern double ControlPolygonLength(ON_NurbsCurve* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ConvertSpanToBezier(ON_Curve* m_cptr, int arg0, ON_BezierCurve* argLocal1);
+  internal static extern int ConvertSpanToBezier(ON_NurbsCurve* m_cptr, int arg0, ON_BezierCurve* argLocal1);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int CornerMode__RhinoApp_IArgsRhinoGetPlane_s(CArgsRhinoGetPlane* m_ptr);
@@ -497,13 +775,13 @@ unsafe partial class Module
   internal static extern double CornerRho__RhinoApp_IArgsRhinoGetPlane_s(CArgsRhinoGetPlane* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int Create(ON_Curve* m_ptr, int dimension, int arg2, int order, int cv_count);
+  internal static extern int Create(ON_NurbsCurve* m_ptr, int dimension, int arg2, int order, int cv_count);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int CreateClampedUniformNurbs(ON_Curve* m_ptr, int dimension, int order, int point_count, ON_3dPoint* tmp_1, double knot_delta);
+  internal static extern int CreateClampedUniformNurbs(ON_NurbsCurve* m_ptr, int dimension, int order, int point_count, ON_3dPoint* tmp_1, double knot_delta);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int CreatePeriodicUniformNurbs(ON_Curve* m_ptr, int dimension, int order, int point_count, ON_3dPoint* tmp_1, double knot_delta);
+  internal static extern int CreatePeriodicUniformNurbs(ON_NurbsCurve* m_ptr, int dimension, int order, int point_count, ON_3dPoint* tmp_1, double knot_delta);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int CurrentMode__RhinoApp_IArgsRhinoGetPlane_s(CArgsRhinoGetPlane* m_ptr);
@@ -593,10 +871,10 @@ unsafe partial class Module
   internal static extern void DLL_SetWidth__RhinoApp_IArgsRhinoGetPlane_s_double(CArgsRhinoGetPlane* m_ptr, double width);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void Destroy(ON_Curve* m_ptr);
+  internal static extern void Destroy(ON_NurbsCurve* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_NurbsCurve* Duplicate(ON_Curve* m_ptr);
+  internal static extern ON_NurbsCurve* Duplicate(ON_NurbsCurve* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern CRhinoAngularDimension* DuplicateAngularDimension(CRhinoAngularDimension* m_ptr);
@@ -617,25 +895,25 @@ unsafe partial class Module
   internal static extern CRhinoRadialDimension* DuplicateRadialDimension(CRhinoRadialDimension* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void EmergencyDestroy(ON_Curve* m_ptr);
+  internal static extern void EmergencyDestroy(ON_NurbsCurve* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int GetCV(ON_Curve* m_cptr, int arg0, ON_4dPoint* argLocal1);
+  internal static extern int GetCV(ON_NurbsCurve* m_cptr, int arg0, ON_4dPoint* argLocal1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int GetCV(ON_Curve* m_cptr, int arg0, ON_3dPoint* argLocal1);
+  internal static extern int GetCV(ON_NurbsCurve* m_cptr, int arg0, ON_3dPoint* argLocal1);
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "GetCV_2")]
-  internal static extern int GetCV(ON_Curve* m_cptr, int arg0, int tmp_0, double* arg2);
+  internal static extern int GetCV(ON_NurbsCurve* m_cptr, int arg0, int tmp_0, double* arg2);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void GetClientRect(int arg0, tagRECT* lpRect);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int GetGrevilleAbcissae(ON_Curve* m_cptr, double* arg0);
+  internal static extern int GetGrevilleAbcissae(ON_NurbsCurve* m_cptr, double* arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double GrevilleAbcissa(ON_Curve* m_cptr, int arg0);
+  internal static extern double GrevilleAbcissa(ON_NurbsCurve* m_cptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int GroupObjectCreate(CRhinoGroupObject* m_ptr, MIROZO.Rhino.CRhinoDoc* doc, int arg1);
@@ -651,51 +929,51 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool HasBezierSpans(ON_Curve* m_cptr);
+  internal static extern bool HasBezierSpans(ON_NurbsCurve* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int IncreaseDegree(ON_Curve* m_ptr, int desired_degree);
+  internal static extern int IncreaseDegree(ON_NurbsCurve* m_ptr, int desired_degree);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void Initialize(ON_Curve* m_ptr);
+  internal static extern void Initialize(ON_NurbsCurve* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int InsertKnot(ON_Curve* m_ptr, double knot_value, int knot_multiplicity);
+  internal static extern int InsertKnot(ON_NurbsCurve* m_ptr, double knot_value, int knot_multiplicity);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int IsClamped(ON_Curve* m_cptr, int arg0);
-
-  [DllImport("Rhino3_CWrapper")]
-  [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool IsDuplicate(ON_Curve* m_cptr, ON_NurbsCurve* tmp_1, [MarshalAs(UnmanagedType.U1)] bool bIgnoreParameterization, double tolerance);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern int IsRational(ON_Curve* m_cptr);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern double Knot(ON_Curve* m_cptr, int knot_index);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern int KnotCount(ON_Curve* m_cptr);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern int KnotMultiplicity(ON_Curve* m_cptr, int knot_index);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern int MakeClampedUniformKnotVector(ON_Curve* m_ptr, double delta);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern int MakeNonRational(ON_Curve* m_ptr);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern int MakePeriodicUniformKnotVector(ON_Curve* m_ptr, double delta);
+  internal static extern int IsClamped(ON_NurbsCurve* m_cptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool MakePiecewiseBezier(ON_Curve* m_ptr, [MarshalAs(UnmanagedType.U1)] bool bSetEndWeightsToOne);
+  internal static extern bool IsDuplicate(ON_NurbsCurve* m_cptr, ON_NurbsCurve* tmp_1, [MarshalAs(UnmanagedType.U1)] bool bIgnoreParameterization, double tolerance);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int MakeRational(ON_Curve* m_ptr);
+  internal static extern int IsRational(ON_NurbsCurve* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern double Knot(ON_NurbsCurve* m_cptr, int knot_index);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int KnotCount(ON_NurbsCurve* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int KnotMultiplicity(ON_NurbsCurve* m_cptr, int knot_index);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int MakeClampedUniformKnotVector(ON_NurbsCurve* m_ptr, double delta);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int MakeNonRational(ON_NurbsCurve* m_ptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int MakePeriodicUniformKnotVector(ON_NurbsCurve* m_ptr, double delta);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool MakePiecewiseBezier(ON_NurbsCurve* m_ptr, [MarshalAs(UnmanagedType.U1)] bool bSetEndWeightsToOne);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int MakeRational(ON_NurbsCurve* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern double NLength__RhinoApp_IArgsRhinoGetPlane_s(CArgsRhinoGetPlane* m_ptr);
@@ -725,19 +1003,63 @@ unsafe partial class Module
   internal static extern ON_NurbsCurve* New();
 
   [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_2dPointArray_GetBBox(ON_2dPointArray* m_cptr, double* minimumPtr, double* maximumPtr, int arg3);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_2dVectorArray_GetBBox(ON_2dVectorArray* m_cptr, double* minimumPtr, double* maximumPtr, int arg3);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_2dVector_Decompose(ON_2dVector* m_cptr, ON_2dVector* m_cptr1, ON_2dVector* m_cptr2, double* tx, double* ty);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_2fPointArray_GetBBox(ON_2fPointArray* m_cptr, float* minimumPtr, float* maximumPtr, int arg3);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_2fVectorArray_GetBBox(ON_2fVectorArray* m_cptr, float* minimumPtr, float* maximumPtr, int arg3);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_BoundingBox* ON_3dPointArray_BoundingBox(ON_3dPointArray* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_3dPointArray_GetBBox(ON_3dPointArray* m_cptr, double* minimumPtr, double* maximumPtr, int arg3);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_3dVector_Decompose(ON_3dVector* m_cptr, ON_3dVector* m_cptr1, ON_3dVector* m_cptr2, ON_3dVector* m_cptr3, double* tx, double* ty, double* tz);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_3fPointArray_GetBBox(ON_3fPointArray* m_cptr, float* minimumPtr, float* maximumPtr, int arg3);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern void ON_4dPointArray_Assign(ON_4dPointArray* arg0, ON_4dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ON_Annotation2_IsRealObject(ON_Geometry* m_cptr);
+  internal static extern int ON_Annotation2_IsRealObject(ON_Annotation2* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2dPoint* ON_Annotation2_Point(ON_Geometry* m_cptr, int arg0);
+  internal static extern ON_2dPoint* ON_Annotation2_Point(ON_Annotation2* m_cptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern double ON_Arc_AngleDegrees(ON_Arc* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern double ON_Arc_AngleRadians(ON_Arc* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_BoundingBox* ON_Arc_BoundingBox(ON_Arc* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3dPoint* ON_Arc_ClosestPointTo(ON_Arc* m_cptr, ON_3dPoint* pTest);
+
+  [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Arc_ClosestPointTo_2")]
+  internal static extern int ON_Arc_ClosestPointTo(ON_Arc* m_cptr, ON_3dPoint* pTest, double* pT);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int ON_Arc_Create(ON_Arc* m_ptr, ON_3dPoint* arg1, ON_3dVector* dir, ON_3dPoint* arg3);
@@ -767,13 +1089,31 @@ unsafe partial class Module
   internal static extern int ON_Arc_Create(ON_Arc* m_ptr, ON_Circle* pCircle, double angle_in_radians);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern MIROZO.OpenNURBS.ON_Interval* ON_Arc_Domain(ON_Arc* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern MIROZO.OpenNURBS.ON_Interval* ON_Arc_DomainDegrees(ON_Arc* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern MIROZO.OpenNURBS.ON_Interval* ON_Arc_DomainRadians(ON_Arc* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern void ON_Arc_Dump(ON_Arc* m_cptr, ON_TextLog* m_ptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3dPoint* ON_Arc_EndPoint(ON_Arc* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int ON_Arc_GetBoundingBox(ON_Arc* m_cptr, ON_BoundingBox* m_ptr, int arg2);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ON_Arc_GetNurbForm(ON_Arc* m_cptr, ON_Curve* m_ptr);
+  internal static extern int ON_Arc_GetNurbForm(ON_Arc* m_cptr, ON_NurbsCurve* m_ptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_Arc_GetNurbFormParameterFromRadian(ON_Arc* m_cptr, double arc_radians_parameter, double* pT);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_Arc_GetRadianFromNurbFormParameter(ON_Arc* m_cptr, double nurbs_parameter, double* pT);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int ON_Arc_IsCircle(ON_Arc* m_cptr);
@@ -785,6 +1125,9 @@ unsafe partial class Module
   internal static extern double ON_Arc_Length(ON_Arc* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3dPoint* ON_Arc_MidPoint(ON_Arc* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern int ON_Arc_Reverse(ON_Arc* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
@@ -794,7 +1137,16 @@ unsafe partial class Module
   internal static extern int ON_Arc_SetAngleRadians(ON_Arc* m_ptr, double angle_in_radians);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3dPoint* ON_Arc_StartPoint(ON_Arc* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern int ON_Arc_Trim(ON_Arc* m_ptr, in MIROZO.OpenNURBS.ON_Interval pDomain);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Array_3dmConstructionPlane* ON_Array_3dmConstructionPlane_Duplicate(ON_Array_3dmConstructionPlane* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Array_3dmView* ON_Array_3dmView_Duplicate(ON_Array_3dmView* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_BoundingBox* ON_BezierCurve_BoundingBox(ON_BezierCurve* m_cptr);
@@ -952,7 +1304,23 @@ unsafe partial class Module
   internal static extern int ON_BezierSurface_GetBBox(ON_BezierSurface* m_cptr, double* ptr, double* ptr2, int arg3);
 
   [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_BinaryArchive_AtEnd(ON_BinaryArchive* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_BinaryArchive_CurrentPosition(ON_BinaryArchive* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void ON_BinaryArchive_Delete(ON_BinaryArchive* m_ptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_BinaryArchive_Read3dmObject(ON_BinaryArchive* m_ptr, MIROZO.OpenNURBS.ON_Object** a0, ON_3dmObjectAttributes* a1, uint arg2);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern double ON_BinomialCoefficient(int arg0, int arg1);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Brep* ON_BrepBox(ON_3dPoint* cptr_points, ON_Brep* cptr_pBrep);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Brep* ON_BrepCone(ON_Cone* cptr_cone, int arg1, ON_Brep* cptr_pBrep);
@@ -986,6 +1354,9 @@ unsafe partial class Module
   internal static extern ON_Brep* ON_BrepFromMesh(ON_MeshTopology* cptr_mesh_topology, int arg1, ON_Brep* cptr_pBrep);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Brep* ON_BrepRevSurface(ON_RevSurface** cptr_pRevSurface, int arg1, int arg2, ON_Brep* cptr_pBrep);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Brep* ON_BrepSphere(ON_Sphere* cptr_sphere, ON_Brep* cptr_pBrep);
 
   [DllImport("Rhino3_CWrapper")]
@@ -996,6 +1367,62 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "ON_BrepTrimmedPlane_2")]
   internal static extern ON_Brep* ON_BrepTrimmedPlane(ON_Plane* cptr_plane, ON_Curve* cptr_boundary, ON_Brep* cptr_pBrep);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Brep* ON_BrepWedge(ON_3dPoint* cptr_points, ON_Brep* cptr_pBrep);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Brep_GetEdgeParameter(ON_Brep* m_cptr, int trim_index, double trim_t, double* edge_t);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Brep_GetTrimParameter(ON_Brep* m_cptr, int trim_index, double edge_t, double* trim_t, int arg4);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Brep_IsManifold(ON_Brep* m_cptr, bool* bIsOriented, bool* bHasBoundary);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_Brep_NextEdge(ON_Brep* m_cptr, int current_edge_index, int endi, int* next_endi);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_Brep_PrevEdge(ON_Brep* m_cptr, int current_edge_index, int endi, int* prev_endi);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Brep_SetEdgeTolerance(ON_Brep* m_cptr, ON_BrepEdge* edge, int arg2);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Brep_SetTrimBoundingBox(ON_Brep* m_ptr, ON_BrepTrim* trim, int arg2);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Brep_SetTrimBoundingBoxes(ON_Brep* m_ptr, int arg1);
+
+  [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Brep_SetTrimBoundingBoxes_2")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Brep_SetTrimBoundingBoxes(ON_Brep* m_ptr, ON_BrepFace* face, int arg2);
+
+  [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Brep_SetTrimBoundingBoxes_2")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Brep_SetTrimBoundingBoxes(ON_Brep* m_ptr, ON_BrepLoop* loop, int arg2);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Brep_SetTrimTolerance(ON_Brep* m_cptr, ON_BrepTrim* trim, int arg2);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_Brep_SolidOrientation(ON_Brep* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Brep_SplitKinkyEdge(ON_Brep* m_ptr, int edge_index, double kink_tol_radians);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_Brep_SplitKinkyFace(ON_Brep* m_ptr, int face_index, double kink_tol_radians);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_ClassId* ON_ClassId_BaseClass(ON_ClassId* m_cptr);
@@ -1067,59 +1494,59 @@ unsafe partial class Module
   internal static extern double ON_Color_Value(ON_Color* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern MIROZO.OpenNURBS.ON_Interval* ON_CurveProxy_ProxyCurveDomain(ON_Curve* m_cptr);
+  internal static extern MIROZO.OpenNURBS.ON_Interval* ON_CurveProxy_ProxyCurveDomain(ON_CurveProxy* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
   internal static extern bool ON_CurveTreeNode_Split(ON_CurveTreeNode* m_cptr, double normalized_t, ON_CurveTreeNode** arg1, ON_CurveTreeNode** arg2);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ON_DimStyle_AngleFormat(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern int ON_DimStyle_AngleFormat(ON_DimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ON_DimStyle_AngleResolution(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern int ON_DimStyle_AngleResolution(ON_DimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ON_DimStyle_AngularUnits(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern int ON_DimStyle_AngularUnits(ON_DimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double ON_DimStyle_ArrowSize(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern double ON_DimStyle_ArrowSize(ON_DimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ON_DimStyle_ArrowType(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern int ON_DimStyle_ArrowType(ON_DimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double ON_DimStyle_CenterMark(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern double ON_DimStyle_CenterMark(ON_DimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double ON_DimStyle_ExtExtension(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern double ON_DimStyle_ExtExtension(ON_DimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double ON_DimStyle_ExtOffset(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern double ON_DimStyle_ExtOffset(ON_DimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ON_DimStyle_FontIndex(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern int ON_DimStyle_FontIndex(ON_DimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ON_DimStyle_Index(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern int ON_DimStyle_Index(ON_DimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ON_DimStyle_LengthFormat(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern int ON_DimStyle_LengthFormat(ON_DimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ON_DimStyle_LengthResolution(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern int ON_DimStyle_LengthResolution(ON_DimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ushort* ON_DimStyle_Name(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern ushort* ON_DimStyle_Name(ON_DimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ON_DimStyle_TextAlignment(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern int ON_DimStyle_TextAlignment(ON_DimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double ON_DimStyle_TextGap(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern double ON_DimStyle_TextGap(ON_DimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double ON_DimStyle_TextHeight(MIROZO.OpenNURBS.ON_Object* m_cptr);
+  internal static extern double ON_DimStyle_TextHeight(ON_DimStyle* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern double ON_DomainTolerance(double arg0, double arg1);
@@ -1134,10 +1561,16 @@ unsafe partial class Module
   internal static extern double ON_EvaluateBernsteinBasis(int arg0, int arg1, double arg2);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern void ON_Evaluator_Delete(ON_Evaluator* m_ptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern MIROZO.OpenNURBS.ON_Interval* ON_Evaluator_Domain(ON_Evaluator* m_cptr, int parameter_index);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern ON_BoundingBox* ON_Geometry_BoundingBox(ON_Geometry* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Brep* ON_Geometry_BrepForm(ON_Geometry* m_cptr, ON_Geometry* pBrep);
+  internal static extern ON_Brep* ON_Geometry_BrepForm(ON_Geometry* m_cptr, ON_Brep* pBrep);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Geometry* ON_Geometry_Cast(MIROZO.OpenNURBS.ON_Object* m_ptr);
@@ -1228,10 +1661,32 @@ unsafe partial class Module
   internal static extern bool ON_IsValid(double arg0);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_JoinCurves(ON_Curve** cptr_in, int Length, ON_Curve*** cptr_OutCurves, double join_tol, int arg4);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern int ON_KnotCount(int arg0, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern void ON_LocalZero1_Delete(ON_LocalZero1* m_ptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_MeshCurvatureStats* ON_MeshCurvatureStats_Duplicate(ON_MeshCurvatureStats* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Mesh* ON_MeshSurface(ON_Surface* cptr_surface, int mesh_density, ON_Mesh* cptr_mesh);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_MeshEdgeRef* ON_MeshTopology_EdgeRef(ON_MeshTopology* m_cptr, int tope_index);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_MeshFaceRef* ON_MeshTopology_FaceRef(ON_MeshTopology* m_cptr, int topf_index);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool ON_MeshTopology_GetTopFaceVertices(ON_MeshTopology* m_cptr, int fi, int* arg1);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_MeshVertexRef* ON_MeshTopology_VertexRef(ON_MeshTopology* m_cptr, int topv_index);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_3dPoint* ON_Mesh_AreaCentroid(ON_Mesh* m_cptr, double* area);
@@ -1307,6 +1762,9 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern MIROZO.OpenNURBS.ON_Interval* ON_PlaneSurface_Extents(ON_PlaneSurface* m_cptr, int dir);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_PointCloud_GetClosestPoint(ON_PointCloud* m_cptr, ON_3dPoint* p_ptr, int* index);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
@@ -1475,6 +1933,9 @@ unsafe partial class Module
   internal static extern void ON_wString_Array_Destroy(ON_wString_Array* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_wString_Array* ON_wString_Array_Duplicate(ON_wString_Array* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern void ON_wString_Array_EmergencyDestroy(ON_wString_Array* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
@@ -1595,51 +2056,57 @@ unsafe partial class Module
   internal static extern void ObjRefArrayZero(ObjRefNativeArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int Order(ON_Curve* m_cptr);
+  internal static extern ObjRefNativeArray* ObjRefNativeArray_Duplicate(ObjRefNativeArray* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int Order(ON_NurbsCurve* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool RemoveShortSegments(ON_Curve* m_ptr, double tolerance, [MarshalAs(UnmanagedType.U1)] bool bRemoveShortSegments);
+  internal static extern bool RemoveShortSegments(ON_NurbsCurve* m_ptr, double tolerance, [MarshalAs(UnmanagedType.U1)] bool bRemoveShortSegments);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool RepairBadKnots(ON_Curve* m_ptr, double knot_tolerance, [MarshalAs(UnmanagedType.U1)] bool bRepair);
+  internal static extern bool RepairBadKnots(ON_NurbsCurve* m_ptr, double knot_tolerance, [MarshalAs(UnmanagedType.U1)] bool bRepair);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ReserveCVCapacity(ON_Curve* m_ptr, int arg0);
+  internal static extern int ReserveCVCapacity(ON_NurbsCurve* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ReserveKnotCapacity(ON_Curve* m_ptr, int arg0);
+  internal static extern int ReserveKnotCapacity(ON_NurbsCurve* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern CRhinoApp* RhinoApp();
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern void RhinoSetCallback(string arg0, IntPtr arg1);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern int Rounded__RhinoApp_IArgsRhinoGetPlane_s(CArgsRhinoGetPlane* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int SetCV(ON_Curve* m_ptr, int arg0, ON_4dPoint* tmp_1);
+  internal static extern int SetCV(ON_NurbsCurve* m_ptr, int arg0, ON_4dPoint* tmp_1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int SetCV(ON_Curve* m_ptr, int arg0, ON_3dPoint* tmp_1);
+  internal static extern int SetCV(ON_NurbsCurve* m_ptr, int arg0, ON_3dPoint* tmp_1);
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "SetCV_2")]
-  internal static extern int SetCV(ON_Curve* m_ptr, int arg0, int tmp_0, double* arg2);
+  internal static extern int SetCV(ON_NurbsCurve* m_ptr, int arg0, int tmp_0, double* arg2);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int SetKnot(ON_Curve* m_ptr, int knot_index, double knot_value);
+  internal static extern int SetKnot(ON_NurbsCurve* m_ptr, int knot_index, double knot_value);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int SetWeight(ON_Curve* m_ptr, int arg0, double arg1);
+  internal static extern int SetWeight(ON_NurbsCurve* m_ptr, int arg0, double arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double SuperfluousKnot(ON_Curve* m_cptr, int arg0);
+  internal static extern double SuperfluousKnot(ON_NurbsCurve* m_cptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double Weight(ON_Curve* m_cptr, int arg0);
+  internal static extern double Weight(ON_NurbsCurve* m_cptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ZeroCVs(ON_Curve* m_ptr);
+  internal static extern int ZeroCVs(ON_NurbsCurve* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void aiu(ON_BezierSurface* m_ptr, uint arg1);
@@ -1670,12 +2137,6 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void apv(ON_wStringArray* array, MIROZO.OpenNURBS.ON_wString* arg1);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern void ass(cy* m_pInternalCmd, void* arg1);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern void ata(cx* m_pInternalScriptCmd, void* arg1);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void bai(ON_BrepPointerArray* array, int newCapacity);
@@ -1760,88 +2221,88 @@ unsafe partial class Module
   internal static extern ON_Annotation2* cbm(MIROZO.OpenNURBS.ON_Object* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Annotation2* cbn(ON_Geometry* m_ptr);
+  internal static extern ON_Annotation2* cbn(ON_Annotation2* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cbo(ON_Geometry* m_ptr);
+  internal static extern void cbo(ON_Annotation2* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cbp(ON_Geometry* m_ptr);
+  internal static extern void cbp(ON_Annotation2* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cbq(ON_Geometry* m_ptr);
+  internal static extern void cbq(ON_Annotation2* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cbr(ON_Geometry* m_cptr);
+  internal static extern int cbr(ON_Annotation2* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cbs(ON_Geometry* m_cptr);
+  internal static extern int cbs(ON_Annotation2* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cbt(ON_Geometry* m_cptr);
+  internal static extern int cbt(ON_Annotation2* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cbu(ON_Geometry* m_cptr);
+  internal static extern int cbu(ON_Annotation2* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cbv(ON_Geometry* m_ptr, int arg0);
+  internal static extern void cbv(ON_Annotation2* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cbw(ON_Geometry* m_ptr, double arg0);
+  internal static extern void cbw(ON_Annotation2* m_ptr, double arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double cbx(ON_Geometry* m_cptr);
+  internal static extern double cbx(ON_Annotation2* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cby(ON_Geometry* m_ptr, int n_arg0);
+  internal static extern void cby(ON_Annotation2* m_ptr, int n_arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cbz(ON_Geometry* m_cptr);
+  internal static extern int cbz(ON_Annotation2* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cca(ON_Geometry* m_ptr, ON_Plane* n_arg0);
+  internal static extern void cca(ON_Annotation2* m_ptr, ON_Plane* n_arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Plane* ccb(ON_Geometry* m_cptr);
+  internal static extern ON_Plane* ccb(ON_Annotation2* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ccc(ON_Geometry* m_cptr);
+  internal static extern int ccc(ON_Annotation2* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void ccd(ON_Geometry* m_ptr, int count);
+  internal static extern void ccd(ON_Annotation2* m_ptr, int count);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cce(ON_Geometry* m_ptr, ON_2dPointArray* n_arg0);
+  internal static extern void cce(ON_Annotation2* m_ptr, ON_2dPointArray* n_arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2dPointArray* ccf(ON_Geometry* m_cptr);
+  internal static extern ON_2dPointArray* ccf(ON_Annotation2* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void ccg(ON_Geometry* m_ptr, int arg0, ON_2dPoint* n_arg1);
+  internal static extern void ccg(ON_Annotation2* m_ptr, int arg0, ON_2dPoint* n_arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern MIROZO.OpenNURBS.ON_wString* ccj(ON_Geometry* m_cptr);
+  internal static extern MIROZO.OpenNURBS.ON_wString* ccj(ON_Annotation2* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cck(ON_Geometry* m_ptr, int arg1);
+  internal static extern void cck(ON_Annotation2* m_ptr, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ccl(ON_Geometry* m_cptr);
+  internal static extern int ccl(ON_Annotation2* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void ccm(ON_Geometry* m_ptr, int n_arg0);
+  internal static extern void ccm(ON_Annotation2* m_ptr, int n_arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ccn(ON_Geometry* m_cptr);
+  internal static extern int ccn(ON_Annotation2* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cco(ON_Geometry* m_cptr, ON_Xform* n_arg0);
+  internal static extern int cco(ON_Annotation2* m_cptr, ON_Xform* n_arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ccp(ON_Geometry* m_cptr, ON_Xform* n_xform);
+  internal static extern int ccp(ON_Annotation2* m_cptr, ON_Xform* n_xform);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void ccq(ON_Geometry* m_ptr, int arg0);
+  internal static extern void ccq(ON_Annotation2* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern char* ccr();
@@ -1850,34 +2311,34 @@ unsafe partial class Module
   internal static extern ON_LinearDimension2* cct(MIROZO.OpenNURBS.ON_Object* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_LinearDimension2* ccu(ON_Geometry* m_ptr);
+  internal static extern ON_LinearDimension2* ccu(ON_LinearDimension2* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ccv(ON_Geometry* m_cptr);
+  internal static extern int ccv(ON_LinearDimension2* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void ccw(ON_Geometry* m_ptr, int arg0);
+  internal static extern void ccw(ON_LinearDimension2* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern char* ccx();
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void ccy(ON_Geometry* m_ptr, ON_LinearDimension* n_dim);
+  internal static extern void ccy(ON_LinearDimension2* m_ptr, ON_LinearDimension* n_dim);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_RadialDimension2* cda(MIROZO.OpenNURBS.ON_Object* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_RadialDimension2* cdb(ON_Geometry* m_ptr);
+  internal static extern ON_RadialDimension2* cdb(ON_RadialDimension2* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cdc(ON_Geometry* m_ptr, ON_3dPoint* n_center, ON_3dPoint* n_p0, ON_3dVector* n_xdir, ON_3dVector* n_Normal);
+  internal static extern int cdc(ON_RadialDimension2* m_ptr, ON_3dPoint* n_center, ON_3dPoint* n_p0, ON_3dVector* n_xdir, ON_3dVector* n_Normal);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cdd(ON_Geometry* m_cptr);
+  internal static extern int cdd(ON_RadialDimension2* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cde(ON_Geometry* m_ptr, int arg0);
+  internal static extern void cde(ON_RadialDimension2* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern char* cdf();
@@ -1886,73 +2347,73 @@ unsafe partial class Module
   internal static extern char* cdg();
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cdh(ON_Geometry* m_ptr, ON_RadialDimension* n_dim);
+  internal static extern void cdh(ON_RadialDimension2* m_ptr, ON_RadialDimension* n_dim);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_AngularDimension2* cdj(MIROZO.OpenNURBS.ON_Object* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_AngularDimension2* cdk(ON_Geometry* m_ptr);
+  internal static extern ON_AngularDimension2* cdk(ON_AngularDimension2* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cdl(ON_Geometry* m_ptr, ON_3dPoint* n_apex, ON_3dPoint* n_p0, ON_3dPoint* n_p1, ON_3dPoint* n_arcpt, ON_3dVector* n_Normal);
+  internal static extern int cdl(ON_AngularDimension2* m_ptr, ON_3dPoint* n_apex, ON_3dPoint* n_p0, ON_3dPoint* n_p1, ON_3dPoint* n_arcpt, ON_3dVector* n_Normal);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cdm(ON_Geometry* m_ptr, double angle);
+  internal static extern void cdm(ON_AngularDimension2* m_ptr, double angle);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double cdn(ON_Geometry* m_cptr);
+  internal static extern double cdn(ON_AngularDimension2* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cdo(ON_Geometry* m_ptr, double radius);
+  internal static extern void cdo(ON_AngularDimension2* m_ptr, double radius);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double cdp(ON_Geometry* m_cptr);
+  internal static extern double cdp(ON_AngularDimension2* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cdq(ON_Geometry* m_cptr);
+  internal static extern int cdq(ON_AngularDimension2* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cdr(ON_Geometry* m_ptr, int arg0);
+  internal static extern void cdr(ON_AngularDimension2* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern char* cds();
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cdt(ON_Geometry* m_ptr, ON_AngularDimension2* n_target);
+  internal static extern void cdt(ON_AngularDimension2* m_ptr, ON_AngularDimension2* n_target);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cdu(ON_Geometry* m_ptr, ON_AngularDimension* n_dim);
+  internal static extern void cdu(ON_AngularDimension2* m_ptr, ON_AngularDimension* n_dim);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_TextEntity2* cdw(MIROZO.OpenNURBS.ON_Object* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_TextEntity2* cdx(ON_Geometry* m_ptr);
+  internal static extern ON_TextEntity2* cdx(ON_TextEntity2* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cdy(ON_Geometry* m_cptr);
+  internal static extern int cdy(ON_TextEntity2* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cdz(ON_Geometry* m_ptr, int arg0);
+  internal static extern void cdz(ON_TextEntity2* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cea(ON_Geometry* m_ptr, ON_TextEntity* n_text);
+  internal static extern void cea(ON_TextEntity2* m_ptr, ON_TextEntity* n_text);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Leader2* cec(MIROZO.OpenNURBS.ON_Object* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Leader2* ced(ON_Geometry* m_ptr);
+  internal static extern ON_Leader2* ced(ON_Leader2* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cee(ON_Geometry* m_ptr, ON_2dPoint* n_point);
+  internal static extern void cee(ON_Leader2* m_ptr, ON_2dPoint* n_point);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cef(ON_Geometry* m_ptr, int index);
+  internal static extern int cef(ON_Leader2* m_ptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void ceg(ON_Geometry* m_ptr, ON_Leader* n_leader);
+  internal static extern void ceg(ON_Leader2* m_ptr, ON_Leader* n_leader);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
@@ -2739,49 +3200,49 @@ unsafe partial class Module
   internal static extern ON_BrepVertex* csj(MIROZO.OpenNURBS.ON_Object* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepVertex* csk(ON_Geometry* m_ptr);
+  internal static extern ON_BrepVertex* csk(ON_BrepVertex* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool csl(ON_Geometry* m_ptr, ON_3dPoint* arg0_ptr);
+  internal static extern bool csl(ON_BrepVertex* m_ptr, ON_3dPoint* arg0_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double csn(ON_Geometry* m_cptr);
+  internal static extern double csn(ON_BrepVertex* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cso(ON_Geometry* m_cptr);
+  internal static extern int cso(ON_BrepVertex* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_BrepEdge* css(MIROZO.OpenNURBS.ON_Object* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepEdge* cst(ON_Curve* m_ptr);
+  internal static extern ON_BrepEdge* cst(ON_BrepEdge* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepTrim* csv(ON_Curve* m_cptr, int eti);
+  internal static extern ON_BrepTrim* csv(ON_BrepEdge* m_cptr, int eti);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int csw(ON_Curve* m_cptr);
-
-  [DllImport("Rhino3_CWrapper")]
-  [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool csx(ON_Curve* m_cptr, double angle_tolerance);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern int csy(ON_Curve* m_cptr);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Curve* csz(ON_Curve* m_cptr);
+  internal static extern int csw(ON_BrepEdge* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cta(ON_Curve* m_ptr, int c3i);
+  internal static extern bool csx(ON_BrepEdge* m_cptr, double angle_tolerance);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int csy(ON_BrepEdge* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Curve* csz(ON_BrepEdge* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool cta(ON_BrepEdge* m_ptr, int c3i);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Brep* cvp(MIROZO.OpenNURBS.ON_Object* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Brep* cvq(ON_Geometry* m_ptr);
+  internal static extern ON_Brep* cvq(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Brep* cvr(ON_Brep* arg0_cpy);
@@ -2791,488 +3252,488 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cvs(ON_Geometry* m_cptr, ON_Brep* other_cpy, double tolerance);
+  internal static extern bool cvs(ON_Brep* m_cptr, ON_Brep* other_cpy, double tolerance);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cvt(ON_Geometry* m_ptr);
+  internal static extern void cvt(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cvu(ON_Geometry* m_ptr);
+  internal static extern void cvu(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cvv(ON_Geometry* m_ptr, int mesh_type, [MarshalAs(UnmanagedType.U1)] bool bDeleteMesh);
-
-  [DllImport("Rhino3_CWrapper")]
-  [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cvw(ON_Geometry* m_cptr, ON_MassProperties* mp_cpy, [MarshalAs(UnmanagedType.U1)] bool bArea, [MarshalAs(UnmanagedType.U1)] bool bFirstMoments, [MarshalAs(UnmanagedType.U1)] bool bSecondMoments, [MarshalAs(UnmanagedType.U1)] bool bProductMoments, double rel_tol, double abs_tol);
+  internal static extern void cvv(ON_Brep* m_ptr, int mesh_type, [MarshalAs(UnmanagedType.U1)] bool bDeleteMesh);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cvx(ON_Geometry* m_cptr, ON_MassProperties* mp_cpy, [MarshalAs(UnmanagedType.U1)] bool bVolume, [MarshalAs(UnmanagedType.U1)] bool bFirstMoments, [MarshalAs(UnmanagedType.U1)] bool bSecondMoments, [MarshalAs(UnmanagedType.U1)] bool bProductMoments, in ON_3dPoint base_point_cpy, double rel_tol, double abs_tol);
+  internal static extern bool cvw(ON_Brep* m_cptr, ON_MassProperties* mp_cpy, [MarshalAs(UnmanagedType.U1)] bool bArea, [MarshalAs(UnmanagedType.U1)] bool bFirstMoments, [MarshalAs(UnmanagedType.U1)] bool bSecondMoments, [MarshalAs(UnmanagedType.U1)] bool bProductMoments, double rel_tol, double abs_tol);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cvz(ON_Geometry* m_cptr, ON_TextLog* text_log);
+  internal static extern bool cvx(ON_Brep* m_cptr, ON_MassProperties* mp_cpy, [MarshalAs(UnmanagedType.U1)] bool bVolume, [MarshalAs(UnmanagedType.U1)] bool bFirstMoments, [MarshalAs(UnmanagedType.U1)] bool bSecondMoments, [MarshalAs(UnmanagedType.U1)] bool bProductMoments, in ON_3dPoint base_point_cpy, double rel_tol, double abs_tol);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cwa(ON_Geometry* m_cptr, ON_TextLog* text_log);
+  internal static extern bool cvz(ON_Brep* m_cptr, ON_TextLog* text_log);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cwb(ON_Geometry* m_cptr, ON_TextLog* text_log);
+  internal static extern bool cwa(ON_Brep* m_cptr, ON_TextLog* text_log);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cwc(ON_Geometry* m_cptr, ON_BrepEdge* edge_cpy);
+  internal static extern bool cwb(ON_Brep* m_cptr, ON_TextLog* text_log);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cwc(ON_Geometry* m_cptr, ON_BrepTrim* trim_cpy);
+  internal static extern bool cwc(ON_Brep* m_cptr, ON_BrepEdge* edge_cpy);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool cwc(ON_Brep* m_cptr, ON_BrepTrim* trim_cpy);
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "cwc_2")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cwc(ON_Geometry* m_cptr);
+  internal static extern bool cwc(ON_Brep* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cwd(ON_Geometry* m_ptr);
+  internal static extern bool cwd(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cwe(ON_Geometry* m_ptr, ON_BrepFace* face, ON_NurbsSurface* nurbs_surface_cpy);
+  internal static extern void cwe(ON_Brep* m_ptr, ON_BrepFace* face, ON_NurbsSurface* nurbs_surface_cpy);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cwf(ON_Geometry* m_ptr, ON_Curve* arg0_cpy);
+  internal static extern int cwf(ON_Brep* m_ptr, ON_Curve* arg0_cpy);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cwg(ON_Geometry* m_ptr, ON_Curve* arg0_cpy);
+  internal static extern int cwg(ON_Brep* m_ptr, ON_Curve* arg0_cpy);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cwh(ON_Geometry* m_ptr, ON_Surface* arg0_cpy);
-
-  [DllImport("Rhino3_CWrapper")]
-  [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cwi(ON_Geometry* m_ptr, ON_BrepEdge* edge, int c3_index, MIROZO.OpenNURBS.ON_Interval* sub_domain);
+  internal static extern int cwh(ON_Brep* m_ptr, ON_Surface* arg0_cpy);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cwj(ON_Geometry* m_ptr, ON_BrepTrim* trim, int c2_index, MIROZO.OpenNURBS.ON_Interval* sub_domain);
+  internal static extern bool cwi(ON_Brep* m_ptr, ON_BrepEdge* edge, int c3_index, MIROZO.OpenNURBS.ON_Interval* sub_domain);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepVertex* cwk(ON_Geometry* m_ptr, in ON_3dPoint vertex_point_cpy, double vertex_tolerance);
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool cwj(ON_Brep* m_ptr, ON_BrepTrim* trim, int c2_index, MIROZO.OpenNURBS.ON_Interval* sub_domain);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_BrepVertex* cwk(ON_Brep* m_ptr, in ON_3dPoint vertex_point_cpy, double vertex_tolerance);
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "cwk_2")]
-  internal static extern ON_BrepVertex* cwk(ON_Geometry* m_ptr);
+  internal static extern ON_BrepVertex* cwk(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepEdge* cwl(ON_Geometry* m_ptr, ON_BrepVertex* arg0, ON_BrepVertex* arg1, int arg2, MIROZO.OpenNURBS.ON_Interval* arg3);
+  internal static extern ON_BrepEdge* cwl(ON_Brep* m_ptr, ON_BrepVertex* arg0, ON_BrepVertex* arg1, int arg2, MIROZO.OpenNURBS.ON_Interval* arg3);
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "cwl_2")]
-  internal static extern ON_BrepEdge* cwl(ON_Geometry* m_ptr, int arg0);
+  internal static extern ON_BrepEdge* cwl(ON_Brep* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepFace* cwm(ON_Geometry* m_ptr, ON_Surface* surface_cpy);
+  internal static extern ON_BrepFace* cwm(ON_Brep* m_ptr, ON_Surface* surface_cpy);
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "cwm_2")]
-  internal static extern ON_BrepFace* cwm(ON_Geometry* m_ptr, int si);
+  internal static extern ON_BrepFace* cwm(ON_Brep* m_ptr, int si);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepFace* cwn(ON_Geometry* m_ptr, ON_BrepEdge* edgeA_cpy, [MarshalAs(UnmanagedType.U1)] bool bRevEdgeA, ON_BrepEdge* edgeB_cpy, [MarshalAs(UnmanagedType.U1)] bool bRevEdgeB);
+  internal static extern ON_BrepFace* cwn(ON_Brep* m_ptr, ON_BrepEdge* edgeA_cpy, [MarshalAs(UnmanagedType.U1)] bool bRevEdgeA, ON_BrepEdge* edgeB_cpy, [MarshalAs(UnmanagedType.U1)] bool bRevEdgeB);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepFace* cwo(ON_Geometry* m_ptr, ON_BrepVertex* vertex_cpy, ON_BrepEdge* edge_cpy, [MarshalAs(UnmanagedType.U1)] bool bRevEdge);
+  internal static extern ON_BrepFace* cwo(ON_Brep* m_ptr, ON_BrepVertex* vertex_cpy, ON_BrepEdge* edge_cpy, [MarshalAs(UnmanagedType.U1)] bool bRevEdge);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepLoop* cwp(ON_Geometry* m_ptr, int arg0);
+  internal static extern ON_BrepLoop* cwp(ON_Brep* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepLoop* cwq(ON_Geometry* m_ptr, int loop_type, ON_BrepFace* face);
+  internal static extern ON_BrepLoop* cwq(ON_Brep* m_ptr, int loop_type, ON_BrepFace* face);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepLoop* cwr(ON_Geometry* m_ptr, int face_index);
+  internal static extern ON_BrepLoop* cwr(ON_Brep* m_ptr, int face_index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepTrim* cws(ON_Geometry* m_ptr, ON_BrepEdge* edge, int arg2, ON_BrepLoop* loop, int c2i);
+  internal static extern ON_BrepTrim* cws(ON_Brep* m_ptr, ON_BrepEdge* edge, int arg2, ON_BrepLoop* loop, int c2i);
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "cws_2")]
-  internal static extern ON_BrepTrim* cws(ON_Geometry* m_ptr, ON_BrepEdge* edge, int arg2, int c2i);
+  internal static extern ON_BrepTrim* cws(ON_Brep* m_ptr, ON_BrepEdge* edge, int arg2, int c2i);
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "cws_3")]
-  internal static extern ON_BrepTrim* cws(ON_Geometry* m_ptr, int arg1, ON_BrepLoop* loop, int c2i);
+  internal static extern ON_BrepTrim* cws(ON_Brep* m_ptr, int arg1, ON_BrepLoop* loop, int c2i);
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "cws_4")]
-  internal static extern ON_BrepTrim* cws(ON_Geometry* m_ptr, int c2i);
+  internal static extern ON_BrepTrim* cws(ON_Brep* m_ptr, int c2i);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepTrim* cwt(ON_Geometry* m_ptr, ON_BrepVertex* vertex_cpy, ON_BrepLoop* loop, int iso, int c2i);
+  internal static extern ON_BrepTrim* cwt(ON_Brep* m_ptr, ON_BrepVertex* vertex_cpy, ON_BrepLoop* loop, int iso, int c2i);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepVertex* cwu(ON_Geometry* m_ptr, ON_BrepFace* face, double arg2, double arg3);
+  internal static extern ON_BrepVertex* cwu(ON_Brep* m_ptr, ON_BrepFace* face, double arg2, double arg3);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepTrim* cwv(ON_Geometry* m_ptr, ON_BrepFace* face, ON_BrepEdge* edge, int arg3, int c2i);
+  internal static extern ON_BrepTrim* cwv(ON_Brep* m_ptr, ON_BrepFace* face, ON_BrepEdge* edge, int arg3, int c2i);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cww(ON_Geometry* m_ptr, ON_Brep* arg0_cpy);
+  internal static extern void cww(ON_Brep* m_ptr, ON_Brep* arg0_cpy);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cwx(ON_Geometry* m_ptr);
-
-  [DllImport("Rhino3_CWrapper")]
-  [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cwy(ON_Geometry* m_ptr, ON_BrepTrim* arg0_cpy);
+  internal static extern void cwx(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cwy(ON_Geometry* m_ptr, ON_BrepLoop* arg0_cpy);
+  internal static extern bool cwy(ON_Brep* m_ptr, ON_BrepTrim* arg0_cpy);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cwy(ON_Geometry* m_ptr, ON_BrepFace* arg0_cpy);
+  internal static extern bool cwy(ON_Brep* m_ptr, ON_BrepLoop* arg0_cpy);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool cwy(ON_Brep* m_ptr, ON_BrepFace* arg0_cpy);
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "cwy_2")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cwy(ON_Geometry* m_ptr);
+  internal static extern bool cwy(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cwz(ON_Geometry* m_cptr, ON_BrepTrim* trim_cpy, int arg2);
-
-  [DllImport("Rhino3_CWrapper")]
-  [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cxa(ON_Geometry* m_ptr, ON_BrepTrim* arg0_cpy, int arg2);
+  internal static extern int cwz(ON_Brep* m_cptr, ON_BrepTrim* trim_cpy, int arg2);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cxa(ON_Geometry* m_ptr, ON_BrepLoop* loop_cpy, int arg2);
+  internal static extern bool cxa(ON_Brep* m_ptr, ON_BrepTrim* arg0_cpy, int arg2);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cxa(ON_Geometry* m_ptr, ON_BrepFace* face, int arg2);
+  internal static extern bool cxa(ON_Brep* m_ptr, ON_BrepLoop* loop_cpy, int arg2);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool cxa(ON_Brep* m_ptr, ON_BrepFace* face, int arg2);
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "cxa_2")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cxa(ON_Geometry* m_ptr, int arg1);
+  internal static extern bool cxa(ON_Brep* m_ptr, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cxb(ON_Geometry* m_cptr, int trim_index, ON_2dPoint* arg1_cpy);
+  internal static extern bool cxb(ON_Brep* m_cptr, int trim_index, ON_2dPoint* arg1_cpy);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cxc(ON_Geometry* m_cptr, int arg0, ON_2dPoint* arg1_cpy);
+  internal static extern bool cxc(ON_Brep* m_cptr, int arg0, ON_2dPoint* arg1_cpy);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cxd(ON_Geometry* m_cptr, int arg0, ON_3dPoint* arg1_cpy);
+  internal static extern bool cxd(ON_Brep* m_cptr, int arg0, ON_3dPoint* arg1_cpy);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cxe(ON_Geometry* m_cptr, int arg0, ON_3dPoint* arg1_cpy);
+  internal static extern bool cxe(ON_Brep* m_cptr, int arg0, ON_3dPoint* arg1_cpy);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cxf(ON_Geometry* m_cptr, ON_BrepLoop* arg0_cpy);
-
-  [DllImport("Rhino3_CWrapper")]
-  [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cxg(ON_Geometry* m_cptr, ON_BrepVertex* vertex, int arg2);
+  internal static extern int cxf(ON_Brep* m_cptr, ON_BrepLoop* arg0_cpy);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cxh(ON_Geometry* m_ptr, int arg1);
+  internal static extern bool cxg(ON_Brep* m_cptr, ON_BrepVertex* vertex, int arg2);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cxi(ON_Geometry* m_ptr, int arg1);
+  internal static extern bool cxh(ON_Brep* m_ptr, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cxj(ON_Geometry* m_ptr, int arg1);
+  internal static extern bool cxi(ON_Brep* m_ptr, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cxk(ON_Geometry* m_ptr, int arg1, int arg2, int arg3, int arg4, int arg5, int arg6, int arg7, int arg8);
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool cxj(ON_Brep* m_ptr, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cxl(ON_Geometry* m_cptr, int surface_index, int max_count);
+  internal static extern void cxk(ON_Brep* m_ptr, int arg1, int arg2, int arg3, int arg4, int arg5, int arg6, int arg7, int arg8);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cxm(ON_Geometry* m_cptr, int c3_index, int max_count);
+  internal static extern int cxl(ON_Brep* m_cptr, int surface_index, int max_count);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cxn(ON_Geometry* m_cptr, int c2_index, int max_count);
+  internal static extern int cxm(ON_Brep* m_cptr, int c3_index, int max_count);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cxo(ON_Geometry* m_cptr, ON_BrepLoop* loop_cpy, au* curve_list_cpy, int arg3);
+  internal static extern int cxn(ON_Brep* m_cptr, int c2_index, int max_count);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int cxo(ON_Brep* m_cptr, ON_BrepLoop* loop_cpy, au* curve_list_cpy, int arg3);
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "cxo_2")]
-  internal static extern ON_Curve* cxo(ON_Geometry* m_cptr, ON_BrepLoop* loop_cpy, int arg2);
+  internal static extern ON_Curve* cxo(ON_Brep* m_cptr, ON_BrepLoop* loop_cpy, int arg2);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Curve* cxp(ON_Geometry* m_cptr, ON_BrepLoop* loop_cpy);
-
-  [DllImport("Rhino3_CWrapper")]
-  [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cxq(ON_Geometry* m_cptr);
+  internal static extern ON_Curve* cxp(ON_Brep* m_cptr, ON_BrepLoop* loop_cpy);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cxs(ON_Geometry* m_cptr);
+  internal static extern bool cxq(ON_Brep* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cxt(ON_Geometry* m_cptr, int index);
+  internal static extern bool cxs(ON_Brep* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cxu(ON_Geometry* m_cptr, int index);
+  internal static extern bool cxt(ON_Brep* m_cptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cxv(ON_Geometry* m_ptr);
+  internal static extern bool cxu(ON_Brep* m_cptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cxw(ON_Geometry* m_ptr, int index, MIROZO.OpenNURBS.ON_Interval* arg1_cpy);
+  internal static extern bool cxv(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cxx(ON_Geometry* m_ptr, int index, MIROZO.OpenNURBS.ON_Interval* arg1_cpy);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern void cxy(ON_Geometry* m_ptr);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern void cxz(ON_Geometry* m_ptr, ON_BrepFace* arg0_cpy);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern void cya(ON_Geometry* m_ptr, ON_BrepLoop* arg0_cpy);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern int cyb(ON_Geometry* m_cptr, ON_BrepLoop* arg0_cpy);
+  internal static extern bool cxw(ON_Brep* m_ptr, int index, MIROZO.OpenNURBS.ON_Interval* arg1_cpy);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cyc(ON_Geometry* m_cptr, ON_BrepFace* face);
+  internal static extern bool cxx(ON_Brep* m_ptr, int index, MIROZO.OpenNURBS.ON_Interval* arg1_cpy);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void cxy(ON_Brep* m_ptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void cxz(ON_Brep* m_ptr, ON_BrepFace* arg0_cpy);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void cya(ON_Brep* m_ptr, ON_BrepLoop* arg0_cpy);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int cyb(ON_Brep* m_cptr, ON_BrepLoop* arg0_cpy);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cyd(ON_Geometry* m_ptr, ON_BrepFace* face, double tolerance, int arg3, int arg4);
+  internal static extern bool cyc(ON_Brep* m_cptr, ON_BrepFace* face);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cye(ON_Geometry* m_ptr, ON_BrepEdge* edge, ON_BrepEdge* other_edge, double join_tolerance, int arg4);
+  internal static extern bool cyd(ON_Brep* m_ptr, ON_BrepFace* face, double tolerance, int arg3, int arg4);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cyf(ON_Geometry* m_ptr, ON_BrepVertex* arg0, ON_BrepVertex* arg1);
+  internal static extern bool cye(ON_Brep* m_ptr, ON_BrepEdge* edge, ON_BrepEdge* other_edge, double join_tolerance, int arg4);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cyg(ON_Geometry* m_ptr, ON_BrepEdge* arg0, ON_BrepEdge* arg1);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepEdge* cyh(ON_Geometry* m_ptr, int ei0, int ei1, double angle_tolerance_radians);
+  internal static extern bool cyf(ON_Brep* m_ptr, ON_BrepVertex* arg0, ON_BrepVertex* arg1);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cyi(ON_Geometry* m_ptr, int edge_index, double edge_t, aj* trim_t_cpy, int vertex_index, [MarshalAs(UnmanagedType.U1)] bool bSetTrimBoxesAndFlags);
+  internal static extern bool cyg(ON_Brep* m_ptr, ON_BrepEdge* arg0, ON_BrepEdge* arg1);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_BrepEdge* cyh(ON_Brep* m_ptr, int ei0, int ei1, double angle_tolerance_radians);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool cyi(ON_Brep* m_ptr, int edge_index, double edge_t, aj* trim_t_cpy, int vertex_index, [MarshalAs(UnmanagedType.U1)] bool bSetTrimBoxesAndFlags);
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "cyi_2")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cyi(ON_Geometry* m_ptr, int edge_index, double edge_t, aj* trim_t_cpy, int vertex_index);
+  internal static extern bool cyi(ON_Brep* m_ptr, int edge_index, double edge_t, aj* trim_t_cpy, int vertex_index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cyj(ON_Geometry* m_ptr, ON_BrepVertex* vertex);
+  internal static extern void cyj(ON_Brep* m_ptr, ON_BrepVertex* vertex);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cyk(ON_Geometry* m_ptr, ON_BrepEdge* edge, int arg2);
+  internal static extern void cyk(ON_Brep* m_ptr, ON_BrepEdge* edge, int arg2);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cyl(ON_Geometry* m_ptr, ON_BrepTrim* trim, int arg2);
+  internal static extern void cyl(ON_Brep* m_ptr, ON_BrepTrim* trim, int arg2);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cym(ON_Geometry* m_ptr, ON_BrepLoop* loop, int arg2);
+  internal static extern void cym(ON_Brep* m_ptr, ON_BrepLoop* loop, int arg2);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cyn(ON_Geometry* m_ptr, ON_BrepFace* face, int arg2);
+  internal static extern void cyn(ON_Brep* m_ptr, ON_BrepFace* face, int arg2);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cyo(ON_Geometry* m_ptr, int s_index);
+  internal static extern void cyo(ON_Brep* m_ptr, int s_index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cyp(ON_Geometry* m_ptr, int c2_index);
+  internal static extern void cyp(ON_Brep* m_ptr, int c2_index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cyq(ON_Geometry* m_ptr, int c3_index);
+  internal static extern void cyq(ON_Brep* m_ptr, int c3_index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cyr(ON_Geometry* m_ptr, int face_index, int label);
+  internal static extern void cyr(ON_Brep* m_ptr, int face_index, int label);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cys(ON_Geometry* m_ptr);
+  internal static extern int cys(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cyt(ON_Geometry* m_cptr, cl* components_cpy, [MarshalAs(UnmanagedType.U1)] bool bDuplicateMeshes);
+  internal static extern int cyt(ON_Brep* m_cptr, cl* components_cpy, [MarshalAs(UnmanagedType.U1)] bool bDuplicateMeshes);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Brep* cyu(ON_Geometry* m_cptr, int face_index, int arg2);
+  internal static extern ON_Brep* cyu(ON_Brep* m_cptr, int face_index, int arg2);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Brep* cyw(ON_Geometry* m_ptr, int arg0);
-
-  [DllImport("Rhino3_CWrapper")]
-  [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cyx(ON_Geometry* m_ptr, int edge_index);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern void cyy(ON_Geometry* m_ptr);
+  internal static extern ON_Brep* cyw(ON_Brep* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cyz(ON_Geometry* m_ptr, int trim_index);
+  internal static extern bool cyx(ON_Brep* m_ptr, int edge_index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cza(ON_Geometry* m_ptr);
-
-  [DllImport("Rhino3_CWrapper")]
-  [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool czb(ON_Geometry* m_ptr, int face_index);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern void czc(ON_Geometry* m_ptr);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern void czd(ON_Geometry* m_ptr);
+  internal static extern void cyy(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cze(ON_Geometry* m_ptr, ON_BrepFace* face);
+  internal static extern bool cyz(ON_Brep* m_ptr, int trim_index);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void cza(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool czf(ON_Geometry* m_ptr);
+  internal static extern bool czb(ON_Brep* m_ptr, int face_index);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void czc(ON_Brep* m_ptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void czd(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool czg(ON_Geometry* m_ptr);
+  internal static extern bool cze(ON_Brep* m_ptr, ON_BrepFace* face);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool czh(ON_Geometry* m_ptr);
+  internal static extern bool czf(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool czi(ON_Geometry* m_ptr);
+  internal static extern bool czg(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool czj(ON_Geometry* m_ptr);
+  internal static extern bool czh(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool czk(ON_Geometry* m_ptr);
+  internal static extern bool czi(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool czl(ON_Geometry* m_ptr);
+  internal static extern bool czj(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool czm(ON_Geometry* m_ptr);
+  internal static extern bool czk(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool czn(ON_Geometry* m_ptr);
+  internal static extern bool czl(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool czo(ON_Geometry* m_ptr);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern int czp(ON_Geometry* m_cptr, int index);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern int czq(ON_Geometry* m_cptr, int index);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern int czt(ON_Geometry* m_cptr, ON_BrepFace* face_cpy);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern int czt(ON_Geometry* m_cptr, ON_BrepLoop* loop_cpy);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern int czt(ON_Geometry* m_cptr, ON_BrepTrim* trim_cpy);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern int czt(ON_Geometry* m_cptr, ON_BrepEdge* edge_cpy);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern int czt(ON_Geometry* m_cptr, ON_BrepVertex* vertex_cpy);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern int czu(ON_Geometry* m_cptr, int component_index);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepVertex* czv(ON_Geometry* m_cptr, int vertex_index);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepEdge* czw(ON_Geometry* m_cptr, int edge_index);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepTrim* czx(ON_Geometry* m_cptr, int trim_index);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepLoop* czy(ON_Geometry* m_cptr, int loop_index);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_BrepFace* czz(ON_Geometry* m_cptr, int face_index);
+  internal static extern bool czm(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool daa(ON_Geometry* m_ptr, ON_BrepFace* F);
+  internal static extern bool czn(ON_Brep* m_ptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool czo(ON_Brep* m_ptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int czp(ON_Brep* m_cptr, int index);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int czq(ON_Brep* m_cptr, int index);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int czt(ON_Brep* m_cptr, ON_BrepFace* face_cpy);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int czt(ON_Brep* m_cptr, ON_BrepLoop* loop_cpy);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int czt(ON_Brep* m_cptr, ON_BrepTrim* trim_cpy);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int czt(ON_Brep* m_cptr, ON_BrepEdge* edge_cpy);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int czt(ON_Brep* m_cptr, ON_BrepVertex* vertex_cpy);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern int czu(ON_Brep* m_cptr, int component_index);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_BrepVertex* czv(ON_Brep* m_cptr, int vertex_index);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_BrepEdge* czw(ON_Brep* m_cptr, int edge_index);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_BrepTrim* czx(ON_Brep* m_cptr, int trim_index);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_BrepLoop* czy(ON_Brep* m_cptr, int loop_index);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_BrepFace* czz(ON_Brep* m_cptr, int face_index);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool daa(ON_Brep* m_ptr, ON_BrepFace* F);
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "daa_2")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool daa(ON_Geometry* m_ptr);
+  internal static extern bool daa(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool dab(ON_Geometry* m_ptr, [MarshalAs(UnmanagedType.U1)] bool bExtractSingleSegments, [MarshalAs(UnmanagedType.U1)] bool bEdges, [MarshalAs(UnmanagedType.U1)] bool bTrimCurves);
+  internal static extern bool dab(ON_Brep* m_ptr, [MarshalAs(UnmanagedType.U1)] bool bExtractSingleSegments, [MarshalAs(UnmanagedType.U1)] bool bEdges, [MarshalAs(UnmanagedType.U1)] bool bTrimCurves);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool dac(ON_Geometry* m_ptr, int edge_index, [MarshalAs(UnmanagedType.U1)] bool bCloseTrimGap, int vertex_index);
+  internal static extern bool dac(ON_Brep* m_ptr, int edge_index, [MarshalAs(UnmanagedType.U1)] bool bCloseTrimGap, int vertex_index);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool dad(ON_Geometry* m_ptr, int old_vi, int new_vi, [MarshalAs(UnmanagedType.U1)] bool bClearTolerances);
+  internal static extern bool dad(ON_Brep* m_ptr, int old_vi, int new_vi, [MarshalAs(UnmanagedType.U1)] bool bClearTolerances);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool dae(ON_Geometry* m_ptr, ON_BrepTrim* trim0, ON_BrepTrim* trim1);
+  internal static extern bool dae(ON_Brep* m_ptr, ON_BrepTrim* trim0, ON_BrepTrim* trim1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int daf(ON_Geometry* m_ptr, [MarshalAs(UnmanagedType.U1)] bool bDeleteVertices);
+  internal static extern int daf(ON_Brep* m_ptr, [MarshalAs(UnmanagedType.U1)] bool bDeleteVertices);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int dag(ON_Geometry* m_ptr);
+  internal static extern int dag(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void dah(ON_Geometry* m_ptr, int arg0);
+  internal static extern void dah(ON_Brep* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void dai(ON_Geometry* m_ptr, int arg0);
+  internal static extern void dai(ON_Brep* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void daj(ON_Geometry* m_ptr, int arg0);
+  internal static extern void daj(ON_Brep* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void dak(ON_Geometry* m_ptr, int arg0);
+  internal static extern void dak(ON_Brep* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void dal(ON_Geometry* m_ptr, int arg0);
+  internal static extern void dal(ON_Brep* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void dam(ON_Geometry* m_ptr, int arg0);
+  internal static extern void dam(ON_Brep* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_CurveTreeNode* dcx(ON_CurveTreeNode* m_cptr);
@@ -3302,38 +3763,38 @@ unsafe partial class Module
   internal static extern ON_CurveProxy* des(MIROZO.OpenNURBS.ON_Object* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_CurveProxy* det(ON_Curve* m_ptr);
+  internal static extern ON_CurveProxy* det(ON_CurveProxy* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void deu(ON_Curve* m_ptr, ON_Curve* real_curve_cptr, in MIROZO.OpenNURBS.ON_Interval real_curve_subdomain_ptr);
+  internal static extern void deu(ON_CurveProxy* m_ptr, ON_Curve* real_curve_cptr, in MIROZO.OpenNURBS.ON_Interval real_curve_subdomain_ptr);
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "deu_2")]
-  internal static extern void deu(ON_Curve* m_ptr, ON_Curve* real_curve_cptr);
+  internal static extern void deu(ON_CurveProxy* m_ptr, ON_Curve* real_curve_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Curve* dev(ON_Curve* m_cptr);
-
-  [DllImport("Rhino3_CWrapper")]
-  [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool dew(ON_Curve* m_ptr, in MIROZO.OpenNURBS.ON_Interval proxy_curve_subdomain_ptr);
+  internal static extern ON_Curve* dev(ON_CurveProxy* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool dey(ON_Curve* m_cptr);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern double dez(ON_Curve* m_cptr, double arg1);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern double dfa(ON_Curve* m_cptr, double real_curve_paramter);
+  internal static extern bool dew(ON_CurveProxy* m_ptr, in MIROZO.OpenNURBS.ON_Interval proxy_curve_subdomain_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool dfb(ON_Curve* m_ptr, in MIROZO.OpenNURBS.ON_Interval domain_ptr);
+  internal static extern bool dey(ON_CurveProxy* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern double dez(ON_CurveProxy* m_cptr, double arg1);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern double dfa(ON_CurveProxy* m_cptr, double real_curve_paramter);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool dfc(ON_Curve* m_cptr, double tolerance, MIROZO.OpenNURBS.ON_Interval* curve_domain);
+  internal static extern bool dfb(ON_CurveProxy* m_ptr, in MIROZO.OpenNURBS.ON_Interval domain_ptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  [return: MarshalAs(UnmanagedType.U1)]
+  internal static extern bool dfc(ON_CurveProxy* m_cptr, double tolerance, MIROZO.OpenNURBS.ON_Interval* curve_domain);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void dft();
@@ -3444,7 +3905,7 @@ unsafe partial class Module
   internal static extern ON_DimStyle* dhe(MIROZO.OpenNURBS.ON_Object* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_DimStyle* dhf(MIROZO.OpenNURBS.ON_Object* m_ptr);
+  internal static extern ON_DimStyle* dhf(ON_DimStyle* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void duc(ON_Sum* m_ptr, double starting_value);
@@ -3800,11 +4261,11 @@ unsafe partial class Module
   internal static extern ON_PlaneSurface* efw(MIROZO.OpenNURBS.ON_Object* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_PlaneSurface* efx(ON_Surface* m_ptr);
+  internal static extern ON_PlaneSurface* efx(ON_PlaneSurface* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool efz(ON_Surface* m_ptr, int dir, in MIROZO.OpenNURBS.ON_Interval arg2, [MarshalAs(UnmanagedType.U1)] bool bSynchDomain);
+  internal static extern bool efz(ON_PlaneSurface* m_ptr, int dir, in MIROZO.OpenNURBS.ON_Interval arg2, [MarshalAs(UnmanagedType.U1)] bool bSynchDomain);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern double eiw(ON_2dVector* m_cptr, ON_4dPoint* m_cptr1);
@@ -4017,49 +4478,49 @@ unsafe partial class Module
   internal static extern ON_PointCloud* elf(MIROZO.OpenNURBS.ON_Object* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_PointCloud* elg(ON_Geometry* m_ptr);
+  internal static extern ON_PointCloud* elg(ON_PointCloud* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void elh(ON_Geometry* m_ptr);
+  internal static extern void elh(ON_PointCloud* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void eli(ON_Geometry* m_ptr);
+  internal static extern void eli(ON_PointCloud* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int elk(ON_Geometry* m_cptr);
+  internal static extern int elk(ON_PointCloud* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void ell(ON_Geometry* m_ptr, ON_3dPoint* arg0_ptr);
+  internal static extern void ell(ON_PointCloud* m_ptr, ON_3dPoint* arg0_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void elm(ON_Geometry* m_ptr);
+  internal static extern void elm(ON_PointCloud* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void eln(ON_Geometry* m_ptr, int arg1);
+  internal static extern void eln(ON_PointCloud* m_ptr, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int elo(ON_Geometry* m_cptr);
+  internal static extern int elo(ON_PointCloud* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int elp(ON_Geometry* m_cptr);
+  internal static extern int elp(ON_PointCloud* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void elq(ON_Geometry* m_ptr, ON_Plane* arg0_ptr);
+  internal static extern void elq(ON_PointCloud* m_ptr, ON_Plane* arg0_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Plane* elr(ON_Geometry* m_ptr);
+  internal static extern ON_Plane* elr(ON_PointCloud* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double els(ON_Geometry* m_ptr, int arg0);
+  internal static extern double els(ON_PointCloud* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_PolylineCurve* eoe(MIROZO.OpenNURBS.ON_Object* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_PolylineCurve* eof(ON_Curve* m_ptr);
+  internal static extern ON_PolylineCurve* eof(ON_PolylineCurve* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void eog(ON_Curve* m_ptr);
+  internal static extern void eog(ON_PolylineCurve* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
@@ -4067,7 +4528,7 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool eoi(ON_Curve* m_ptr, double tolerance, [MarshalAs(UnmanagedType.U1)] bool bRemoveShortSegments);
+  internal static extern bool eoi(ON_PolylineCurve* m_ptr, double tolerance, [MarshalAs(UnmanagedType.U1)] bool bRemoveShortSegments);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int eok(ON_PolylineCurve* m_cptr);
@@ -4076,7 +4537,7 @@ unsafe partial class Module
   internal static extern ON_RevSurface* eom(MIROZO.OpenNURBS.ON_Object* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_RevSurface* eon(ON_Surface* m_ptr);
+  internal static extern ON_RevSurface* eon(ON_RevSurface* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_RevSurface* eoo(ON_RevSurface* rev_surface1);
@@ -4085,28 +4546,28 @@ unsafe partial class Module
   internal static extern ON_RevSurface* eoo();
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void eop(ON_Surface* m_ptr);
+  internal static extern void eop(ON_RevSurface* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int eoq(ON_Surface* m_ptr, double start_angle_radians, double end_angle_radians);
+  internal static extern int eoq(ON_RevSurface* m_ptr, double start_angle_radians, double end_angle_radians);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int eor(ON_Surface* m_ptr, double start_angle_degrees, double end_angle_degrees);
+  internal static extern int eor(ON_RevSurface* m_ptr, double start_angle_degrees, double end_angle_degrees);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int eos(ON_Surface* m_cptr, ON_Sphere* sphere1, double tolerance);
+  internal static extern int eos(ON_RevSurface* m_cptr, ON_Sphere* sphere1, double tolerance);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int eot(ON_Surface* m_cptr, ON_Cylinder* cylinder1, double tolerance);
+  internal static extern int eot(ON_RevSurface* m_cptr, ON_Cylinder* cylinder1, double tolerance);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int eou(ON_Surface* m_cptr, ON_Cone* cone1, double tolerance);
+  internal static extern int eou(ON_RevSurface* m_cptr, ON_Cone* cone1, double tolerance);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_SumSurface* epq(MIROZO.OpenNURBS.ON_Object* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_SumSurface* epr(ON_Surface* m_ptr);
+  internal static extern ON_SumSurface* epr(ON_SumSurface* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_SumSurface* eps(ON_SumSurface* rev_surface_ptr);
@@ -4115,16 +4576,16 @@ unsafe partial class Module
   internal static extern ON_SumSurface* eps();
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ept(ON_Surface* m_ptr, ON_Curve* curve_ptr, ON_Curve* path_curve_ptr);
+  internal static extern int ept(ON_SumSurface* m_ptr, ON_Curve* curve_ptr, ON_Curve* path_curve_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int ept(ON_Surface* m_ptr, ON_Curve* curve_ptr, in ON_3dVector extrusion_vector_ptr);
+  internal static extern int ept(ON_SumSurface* m_ptr, ON_Curve* curve_ptr, in ON_3dVector extrusion_vector_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void epu(ON_Surface* m_ptr);
+  internal static extern void epu(ON_SumSurface* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void epv(ON_Surface* m_ptr);
+  internal static extern void epv(ON_SumSurface* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Surface* eqj(MIROZO.OpenNURBS.ON_Object* m_ptr);
@@ -4172,17 +4633,17 @@ unsafe partial class Module
   internal static extern ON_SurfaceProxy* eri(MIROZO.OpenNURBS.ON_Object* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_SurfaceProxy* erj(ON_Surface* m_ptr);
+  internal static extern ON_SurfaceProxy* erj(ON_SurfaceProxy* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void erk(ON_Surface* m_ptr, ON_Surface* proxy_surface_cptr);
+  internal static extern void erk(ON_SurfaceProxy* m_ptr, ON_Surface* proxy_surface_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Surface* erl(ON_Surface* m_cptr);
+  internal static extern ON_Surface* erl(ON_SurfaceProxy* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool erm(ON_Surface* m_cptr);
+  internal static extern bool erm(ON_SurfaceProxy* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
@@ -7115,10 +7576,10 @@ unsafe partial class Module
   internal static extern ON_SumSurface* iqm(MIROZO.OpenNURBS.ON_Object* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int iqn(ON_Surface* m_ptr, ON_Curve* pCurve, in ON_3dVector extrusion_vector_ptr);
+  internal static extern int iqn(ON_SumSurface* m_ptr, ON_Curve* pCurve, in ON_3dVector extrusion_vector_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int iqo(ON_Surface* m_ptr, ON_Curve* pCurve, ON_Curve* pPathCurve);
+  internal static extern int iqo(ON_SumSurface* m_ptr, ON_Curve* pCurve, ON_Curve* pPathCurve);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Surface* iqp(MIROZO.OpenNURBS.ON_Object* m_cptr);

@@ -286,46 +286,58 @@ namespace MIROZO.OpenNURBS
     internal static extern void ArrayOnBrepTrim_Zero(ON_BrepTrimArray* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ushort* ON_Font_FontFaceName(ON_Object* m_cptr);
+    internal static extern ON_BrepFaceArray* ON_BrepFaceArray_Duplicate(ON_BrepFaceArray* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Font_FontWeight(ON_Object* m_cptr);
+    internal static extern ON_BrepLoopArray* ON_BrepLoopArray_Duplicate(ON_BrepLoopArray* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Font_IsItalic(ON_Object* m_cptr);
+    internal static extern ON_BrepTrimArray* ON_BrepTrimArray_Duplicate(ON_BrepTrimArray* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Font_SetIsItalic(ON_Object* m_ptr, int arg1);
+    internal static extern ushort* ON_Font_FontFaceName(ON_Font* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Color* ON_Layer_Color(ON_Object* m_cptr);
+    internal static extern int ON_Font_FontWeight(ON_Font* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_LineStyle* ON_Layer_LineStyle(ON_Object* m_cptr);
+    internal static extern int ON_Font_IsItalic(ON_Font* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Color* ON_Light_Ambient(ON_Geometry* m_cptr);
+    internal static extern void ON_Font_SetIsItalic(ON_Font* m_ptr, int arg1);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_3dVector* ON_Light_Attenuation(ON_Geometry* m_cptr);
+    internal static extern ON_Color* ON_Layer_Color(ON_Layer* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Color* ON_Light_Diffuse(ON_Geometry* m_cptr);
+    internal static extern ON_LineStyle* ON_Layer_LineStyle(ON_Layer* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_3dVector* ON_Light_Direction(ON_Geometry* m_cptr);
+    internal static extern ON_Color* ON_Light_Ambient(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_3dVector* ON_Light_Length(ON_Geometry* m_cptr);
+    internal static extern ON_3dVector* ON_Light_Attenuation(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_3dPoint* ON_Light_Location(ON_Geometry* m_cptr);
+    internal static extern ON_Color* ON_Light_Diffuse(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Color* ON_Light_Specular(ON_Geometry* m_cptr);
+    internal static extern ON_3dVector* ON_Light_Direction(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_3dVector* ON_Light_Width(ON_Geometry* m_cptr);
+    internal static extern ON_3dVector* ON_Light_Length(ON_Light* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* ON_Light_Location(ON_Light* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* ON_Light_Specular(ON_Light* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_Light_Width(ON_Light* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_SimpleArray_ON_BREP_* ON_SimpleArray_ON_BREP_Duplicate(ON_SimpleArray_ON_BREP_* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern char* ON_wString_Array(ON_wString* wstring_cptr);
@@ -355,25 +367,25 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_Font* OnFont_ConstCast(ON_Object* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnFont_Defaults(ON_Object* m_ptr);
+    internal static extern void OnFont_Defaults(ON_Font* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Font* OnFont_Duplicate(ON_Object* m_ptr);
+    internal static extern ON_Font* OnFont_Duplicate(ON_Font* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnFont_FontIndex(ON_Object* m_cptr);
+    internal static extern int OnFont_FontIndex(ON_Font* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ushort* OnFont_FontName(ON_Object* m_cptr);
+    internal static extern ushort* OnFont_FontName(ON_Font* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern double OnFont_LineFeed(ON_Object* m_cptr);
+    internal static extern double OnFont_LineFeed(ON_Font* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnFont_SetFontIndex(ON_Object* m_ptr, int arg0);
+    internal static extern void OnFont_SetFontIndex(ON_Font* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnFont_SetLineFeed(ON_Object* m_ptr, double arg0);
+    internal static extern void OnFont_SetLineFeed(ON_Font* m_ptr, double arg0);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_Group* OnGroup_Cast(ON_Object* m_ptr);
@@ -382,16 +394,16 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_Group* OnGroup_ConstCast(ON_Object* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Group* OnGroup_Duplicate(ON_Object* m_ptr);
+    internal static extern ON_Group* OnGroup_Duplicate(ON_Group* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnGroup_GroupIndex(ON_Object* m_cptr);
+    internal static extern int OnGroup_GroupIndex(ON_Group* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ushort* OnGroup_GroupName(ON_Object* m_cptr);
+    internal static extern ushort* OnGroup_GroupName(ON_Group* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnGroup_SetGroupIndex(ON_Object* m_ptr, int arg0);
+    internal static extern void OnGroup_SetGroupIndex(ON_Group* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_Layer* OnLayer_Cast(ON_Object* m_ptr);
@@ -400,70 +412,70 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_Layer* OnLayer_ConstCast(ON_Object* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Layer* OnLayer_Duplicate(ON_Object* m_ptr);
+    internal static extern ON_Layer* OnLayer_Duplicate(ON_Layer* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnLayer_IgesLevel(ON_Object* m_cptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool OnLayer_IsChangeable(ON_Object* m_cptr);
+    internal static extern int OnLayer_IgesLevel(ON_Layer* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool OnLayer_IsSelectable(ON_Object* m_cptr);
+    internal static extern bool OnLayer_IsChangeable(ON_Layer* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool OnLayer_IsVisible(ON_Object* m_cptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnLayer_LayerIndex(ON_Object* m_cptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_wString* OnLayer_LayerName(ON_Object* m_cptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnLayer_Mode(ON_Object* m_cptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnLayer_ModelIndex(ON_Object* m_cptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnLayer_RenderMaterialIndex(ON_Object* m_cptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLayer_SetColor(ON_Object* m_ptr, in ON_Color unsafe_cptr_arg0);
+    internal static extern bool OnLayer_IsSelectable(ON_Layer* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool OnLayer_SetIgesLevel(ON_Object* m_ptr, int arg0);
+    internal static extern bool OnLayer_IsVisible(ON_Layer* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OnLayer_LayerIndex(ON_Layer* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_wString* OnLayer_LayerName(ON_Layer* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OnLayer_Mode(ON_Layer* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OnLayer_ModelIndex(ON_Layer* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OnLayer_RenderMaterialIndex(ON_Layer* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnLayer_SetColor(ON_Layer* m_ptr, in ON_Color unsafe_cptr_arg0);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool OnLayer_SetLayerIndex(ON_Object* m_ptr, int arg0);
+    internal static extern bool OnLayer_SetIgesLevel(ON_Layer* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool OnLayer_SetMode(ON_Object* m_ptr, int unsafe_arg0);
+    internal static extern bool OnLayer_SetLayerIndex(ON_Layer* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool OnLayer_SetModelIndex(ON_Object* m_ptr, int arg0);
+    internal static extern bool OnLayer_SetMode(ON_Layer* m_ptr, int unsafe_arg0);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool OnLayer_SetRenderMaterialIndex(ON_Object* m_ptr, int arg0);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLayer_SetVisible(ON_Object* m_ptr, [MarshalAs(UnmanagedType.U1)] bool bVisible);
+    internal static extern bool OnLayer_SetModelIndex(ON_Layer* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool OnLayer_equal(ON_Object* m_cptr, ON_Object* m_cptr1);
+    internal static extern bool OnLayer_SetRenderMaterialIndex(ON_Layer* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern double OnLight_Attenuation(ON_Geometry* m_cptr, double arg0);
+    internal static extern void OnLayer_SetVisible(ON_Layer* m_ptr, [MarshalAs(UnmanagedType.U1)] bool bVisible);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool OnLayer_equal(ON_Layer* m_cptr, ON_Layer* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double OnLight_Attenuation(ON_Light* m_cptr, double arg0);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_Light* OnLight_Cast(ON_Object* m_ptr);
@@ -472,136 +484,136 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_Light* OnLight_ConstCast(ON_Object* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnLight_CoordinateSystem(ON_Geometry* m_cptr);
+    internal static extern int OnLight_CoordinateSystem(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLight_Default(ON_Geometry* m_ptr);
+    internal static extern void OnLight_Default(ON_Light* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Light* OnLight_Duplicate(ON_Geometry* m_ptr);
+    internal static extern ON_Light* OnLight_Duplicate(ON_Light* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnLight_Enable(ON_Geometry* m_ptr, int arg1);
+    internal static extern int OnLight_Enable(ON_Light* m_ptr, int arg1);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnLight_GetLightXform(ON_Geometry* m_cptr, ON_Viewport* unsafe_cptr_vp, int unsafe_dest_cs, ON_Xform* unsafe_cptr_xform);
+    internal static extern int OnLight_GetLightXform(ON_Light* m_cptr, ON_Viewport* unsafe_cptr_vp, int unsafe_dest_cs, ON_Xform* unsafe_cptr_xform);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern double OnLight_HotSpot(ON_Geometry* m_cptr);
+    internal static extern double OnLight_HotSpot(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern double OnLight_Intensity(ON_Geometry* m_cptr);
+    internal static extern double OnLight_Intensity(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnLight_IsDirectionalLight(ON_Geometry* m_cptr);
+    internal static extern int OnLight_IsDirectionalLight(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnLight_IsEnabled(ON_Geometry* m_cptr);
+    internal static extern int OnLight_IsEnabled(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnLight_IsLinearLight(ON_Geometry* m_cptr);
+    internal static extern int OnLight_IsLinearLight(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnLight_IsPointLight(ON_Geometry* m_cptr);
+    internal static extern int OnLight_IsPointLight(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnLight_IsRectangularLight(ON_Geometry* m_cptr);
+    internal static extern int OnLight_IsRectangularLight(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnLight_IsSpotLight(ON_Geometry* m_cptr);
+    internal static extern int OnLight_IsSpotLight(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnLight_LightIndex(ON_Geometry* m_cptr);
+    internal static extern int OnLight_LightIndex(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_wString* OnLight_LightName(ON_Geometry* m_cptr);
+    internal static extern ON_wString* OnLight_LightName(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern _GUID* OnLight_LightUuid(ON_Geometry* m_cptr);
+    internal static extern _GUID* OnLight_LightUuid(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern double OnLight_PowerCandela(ON_Geometry* m_cptr);
+    internal static extern double OnLight_PowerCandela(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern double OnLight_PowerLumens(ON_Geometry* m_cptr);
+    internal static extern double OnLight_PowerLumens(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern double OnLight_PowerWatts(ON_Geometry* m_cptr);
+    internal static extern double OnLight_PowerWatts(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLight_SetAmbient(ON_Geometry* m_ptr, in ON_Color unsafe_cptr_arg0);
+    internal static extern void OnLight_SetAmbient(ON_Light* m_ptr, in ON_Color unsafe_cptr_arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLight_SetAttenuation(ON_Geometry* m_ptr, ON_3dVector* unsafe_cptr_arg0);
+    internal static extern void OnLight_SetAttenuation(ON_Light* m_ptr, ON_3dVector* unsafe_cptr_arg0);
 
     [DllImport("Rhino3_CWrapper", EntryPoint = "OnLight_SetAttenuation_2")]
-    internal static extern void OnLight_SetAttenuation(ON_Geometry* m_ptr, double arg0, double arg1, double arg2);
+    internal static extern void OnLight_SetAttenuation(ON_Light* m_ptr, double arg0, double arg1, double arg2);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLight_SetDiffuse(ON_Geometry* m_ptr, in ON_Color unsafe_cptr_arg0);
+    internal static extern void OnLight_SetDiffuse(ON_Light* m_ptr, in ON_Color unsafe_cptr_arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLight_SetDirection(ON_Geometry* m_ptr, ON_3dVector* unsafe_cptr_arg0);
+    internal static extern void OnLight_SetDirection(ON_Light* m_ptr, ON_3dVector* unsafe_cptr_arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLight_SetHotSpot(ON_Geometry* m_ptr, double arg0);
+    internal static extern void OnLight_SetHotSpot(ON_Light* m_ptr, double arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLight_SetIntensity(ON_Geometry* m_ptr, double arg0);
+    internal static extern void OnLight_SetIntensity(ON_Light* m_ptr, double arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLight_SetLength(ON_Geometry* m_ptr, ON_3dVector* unsafe_cptr_arg0);
+    internal static extern void OnLight_SetLength(ON_Light* m_ptr, ON_3dVector* unsafe_cptr_arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLight_SetLightIndex(ON_Geometry* m_ptr, int arg0);
+    internal static extern void OnLight_SetLightIndex(ON_Light* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLight_SetLocation(ON_Geometry* m_ptr, ON_3dPoint* unsafe_cptr_arg0);
+    internal static extern void OnLight_SetLocation(ON_Light* m_ptr, ON_3dPoint* unsafe_cptr_arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLight_SetPowerCandela(ON_Geometry* m_ptr, double arg0);
+    internal static extern void OnLight_SetPowerCandela(ON_Light* m_ptr, double arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLight_SetPowerLumens(ON_Geometry* m_ptr, double arg0);
+    internal static extern void OnLight_SetPowerLumens(ON_Light* m_ptr, double arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLight_SetPowerWatts(ON_Geometry* m_ptr, double arg0);
+    internal static extern void OnLight_SetPowerWatts(ON_Light* m_ptr, double arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLight_SetShadowIntensity(ON_Geometry* m_ptr, double arg0);
+    internal static extern void OnLight_SetShadowIntensity(ON_Light* m_ptr, double arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLight_SetSpecular(ON_Geometry* m_ptr, in ON_Color unsafe_cptr_arg0);
+    internal static extern void OnLight_SetSpecular(ON_Light* m_ptr, in ON_Color unsafe_cptr_arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLight_SetSpotAngleDegrees(ON_Geometry* m_ptr, double arg0);
+    internal static extern void OnLight_SetSpotAngleDegrees(ON_Light* m_ptr, double arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLight_SetSpotAngleRadians(ON_Geometry* m_ptr, double arg0);
+    internal static extern void OnLight_SetSpotAngleRadians(ON_Light* m_ptr, double arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLight_SetSpotExponent(ON_Geometry* m_ptr, double arg0);
+    internal static extern void OnLight_SetSpotExponent(ON_Light* m_ptr, double arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLight_SetStyle(ON_Geometry* m_ptr, int unsafe_arg0);
+    internal static extern void OnLight_SetStyle(ON_Light* m_ptr, int unsafe_arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnLight_SetWidth(ON_Geometry* m_ptr, ON_3dVector* unsafe_cptr_arg0);
+    internal static extern void OnLight_SetWidth(ON_Light* m_ptr, ON_3dVector* unsafe_cptr_arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern double OnLight_ShadowIntensity(ON_Geometry* m_cptr);
+    internal static extern double OnLight_ShadowIntensity(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern double OnLight_SpotAngleDegrees(ON_Geometry* m_cptr);
+    internal static extern double OnLight_SpotAngleDegrees(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern double OnLight_SpotAngleRadians(ON_Geometry* m_cptr);
+    internal static extern double OnLight_SpotAngleRadians(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern double OnLight_SpotExponent(ON_Geometry* m_cptr);
+    internal static extern double OnLight_SpotExponent(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnLight_Style(ON_Geometry* m_cptr);
+    internal static extern int OnLight_Style(ON_Light* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_Point* OnPoint_Cast(ON_Object* m_ptr);
@@ -610,7 +622,7 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_Point* OnPoint_ConstCast(ON_Object* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Point* OnPoint_Duplicate(ON_Geometry* m_ptr);
+    internal static extern ON_Point* OnPoint_Duplicate(ON_Point* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void Unmanage(ON_2dPoint* m_ptr);
@@ -850,7 +862,7 @@ namespace MIROZO.OpenNURBS
     internal static extern void raw_SetRef_ON_3dmRevisionHistory(ON_3dmRevisionHistory* m_RevisionHistory, ON_3dmRevisionHistory* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void raw_SetRef_ON_WindowsBitmap(ON_WindowsBitmap* m_PreviewImage, ON_Object* m_ptr);
+    internal static extern void raw_SetRef_ON_WindowsBitmap(ON_WindowsBitmap* m_PreviewImage, ON_WindowsBitmap* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern uint raw_SizeOf(ON_BrepTrimArray* m_cptr);

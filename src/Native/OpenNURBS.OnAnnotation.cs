@@ -16,82 +16,82 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_Annotation* ON_Annotation_ConstCast(ON_Object* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Annotation_Create(ON_Geometry* m_ptr);
+    internal static extern void ON_Annotation_Create(ON_Annotation* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_wString* ON_Annotation_DefaultText(ON_Geometry* m_cptr);
+    internal static extern ON_wString* ON_Annotation_DefaultText(ON_Annotation* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Annotation_Destroy(ON_Geometry* m_ptr);
+    internal static extern void ON_Annotation_Destroy(ON_Annotation* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Annotation* ON_Annotation_Duplicate(ON_Geometry* m_ptr);
+    internal static extern ON_Annotation* ON_Annotation_Duplicate(ON_Annotation* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Annotation_EmergencyDestroy(ON_Geometry* m_ptr);
+    internal static extern void ON_Annotation_EmergencyDestroy(ON_Annotation* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Annotation_GeWCStoECSXform(ON_Geometry* m_cptr, ON_Xform* xform_cptr);
+    internal static extern int ON_Annotation_GeWCStoECSXform(ON_Annotation* m_cptr, ON_Xform* xform_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Annotation_GetECStoWCSXform(ON_Geometry* m_cptr, ON_Xform* xform_cptr);
+    internal static extern int ON_Annotation_GetECStoWCSXform(ON_Annotation* m_cptr, ON_Xform* xform_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Annotation_IsDimension(ON_Geometry* m_ptr);
+    internal static extern int ON_Annotation_IsDimension(ON_Annotation* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Annotation_IsLeader(ON_Geometry* m_ptr);
+    internal static extern int ON_Annotation_IsLeader(ON_Annotation* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Annotation_IsRealObject(ON_Geometry* m_cptr);
+    internal static extern int ON_Annotation_IsRealObject(ON_Annotation* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Annotation_IsText(ON_Geometry* m_ptr);
+    internal static extern int ON_Annotation_IsText(ON_Annotation* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Plane* ON_Annotation_Plane(ON_Geometry* m_cptr);
+    internal static extern ON_Plane* ON_Annotation_Plane(ON_Annotation* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_2dPoint* ON_Annotation_Point(ON_Geometry* m_cptr, int idx);
+    internal static extern ON_2dPoint* ON_Annotation_Point(ON_Annotation* m_cptr, int idx);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Annotation_PointCount(ON_Geometry* m_cptr);
+    internal static extern int ON_Annotation_PointCount(ON_Annotation* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_2dPointArray* ON_Annotation_Points(ON_Geometry* m_cptr);
+    internal static extern ON_2dPointArray* ON_Annotation_Points(ON_Annotation* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_Annotation_SetAnnotationSettings(ON_3dmAnnotationSettings* arg0_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Annotation_SetPlane(ON_Geometry* m_ptr, ON_Plane* n_plane_cptr);
+    internal static extern void ON_Annotation_SetPlane(ON_Annotation* m_ptr, ON_Plane* n_plane_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Annotation_SetPoint(ON_Geometry* m_ptr, int idx, in ON_3dPoint n_point_cptr);
+    internal static extern void ON_Annotation_SetPoint(ON_Annotation* m_ptr, int idx, in ON_3dPoint n_point_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Annotation_SetPoints(ON_Geometry* m_ptr, ON_2dPointArray* n_points_cptr);
+    internal static extern void ON_Annotation_SetPoints(ON_Annotation* m_ptr, ON_2dPointArray* n_points_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Annotation_SetTextDisplayMode(ON_Geometry* m_ptr, int n_mode);
+    internal static extern void ON_Annotation_SetTextDisplayMode(ON_Annotation* m_ptr, int n_mode);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Annotation_SetType(ON_Geometry* m_ptr, int n_type);
+    internal static extern void ON_Annotation_SetType(ON_Annotation* m_ptr, int n_type);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Annotation_SetUserPositionedText(ON_Geometry* m_ptr, int arg1);
+    internal static extern void ON_Annotation_SetUserPositionedText(ON_Annotation* m_ptr, int arg1);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Annotation_TextDisplayMode(ON_Geometry* m_cptr);
+    internal static extern int ON_Annotation_TextDisplayMode(ON_Annotation* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Annotation_Type(ON_Geometry* m_cptr);
+    internal static extern int ON_Annotation_Type(ON_Annotation* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Annotation_UserPositionedText(ON_Geometry* m_cptr);
+    internal static extern int ON_Annotation_UserPositionedText(ON_Annotation* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_wString* ON_Annotation_UserText(ON_Geometry* m_cptr);
+    internal static extern ON_wString* ON_Annotation_UserText(ON_Annotation* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern char* ON_wString_Array(ON_wString* rc_cptr);

@@ -13,9 +13,9 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_AnnotationArrow* ON_AnnotationArrow_ConstCast(ON_Object* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_AnnotationArrow* ON_AnnotationArrow_Duplicate(ON_Geometry* m_ptr);
+    internal static extern ON_AnnotationArrow* ON_AnnotationArrow_Duplicate(ON_AnnotationArrow* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_3dVector* ON_AnnotationArrow_Vector(ON_Geometry* m_cptr);
+    internal static extern ON_3dVector* ON_AnnotationArrow_Vector(ON_AnnotationArrow* m_cptr);
   }
 }

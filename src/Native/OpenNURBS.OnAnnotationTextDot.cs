@@ -7,7 +7,7 @@ namespace MIROZO.OpenNURBS
   unsafe partial class OnAnnotationTextDot
   {
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_AnnotationTextDot* ON_AnnotationTextDot_Duplicate(ON_Geometry* m_ptr);
+    internal static extern ON_AnnotationTextDot* ON_AnnotationTextDot_Duplicate(ON_AnnotationTextDot* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_AnnotationTextDot* cast_ptr(ON_Object* m_ptr);

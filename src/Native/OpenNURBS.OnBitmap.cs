@@ -7,22 +7,22 @@ namespace MIROZO.OpenNURBS
   unsafe partial class OnBitmap
   {
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Bitmap_BitsPerPixel(ON_Object* m_cptr);
+    internal static extern int ON_Bitmap_BitsPerPixel(ON_Bitmap* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Bitmap* ON_Bitmap_Duplicate(ON_Object* m_ptr);
+    internal static extern ON_Bitmap* ON_Bitmap_Duplicate(ON_Bitmap* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Bitmap_Height(ON_Object* m_cptr);
+    internal static extern int ON_Bitmap_Height(ON_Bitmap* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Bitmap_SizeofImage(ON_Object* m_cptr);
+    internal static extern int ON_Bitmap_SizeofImage(ON_Bitmap* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Bitmap_SizeofScan(ON_Object* m_cptr);
+    internal static extern int ON_Bitmap_SizeofScan(ON_Bitmap* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Bitmap_Width(ON_Object* m_cptr);
+    internal static extern int ON_Bitmap_Width(ON_Bitmap* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_Bitmap* cast_ptr(ON_Object* m_ptr);

@@ -7,16 +7,16 @@ namespace MIROZO.OpenNURBS
   unsafe partial class OnEmbeddedBitmap
   {
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_EmbeddedBitmap_Create(ON_Object* m_ptr, int sizeof_buffer);
+    internal static extern void ON_EmbeddedBitmap_Create(ON_EmbeddedBitmap* m_ptr, int sizeof_buffer);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_EmbeddedBitmap_Destroy(ON_Object* m_ptr);
+    internal static extern void ON_EmbeddedBitmap_Destroy(ON_EmbeddedBitmap* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_EmbeddedBitmap* ON_EmbeddedBitmap_Duplicate(ON_Object* m_ptr);
+    internal static extern ON_EmbeddedBitmap* ON_EmbeddedBitmap_Duplicate(ON_EmbeddedBitmap* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_EmbeddedBitmap_EmergencyDestroy(ON_Object* m_ptr);
+    internal static extern void ON_EmbeddedBitmap_EmergencyDestroy(ON_EmbeddedBitmap* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_EmbeddedBitmap* cast_ptr(ON_Object* m_ptr);

@@ -7,42 +7,42 @@ namespace MIROZO.OpenNURBS
   unsafe partial class OnInstanceDefinition
   {
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ushort* ON_InstanceDefinition_Description(ON_Geometry* m_cptr);
+    internal static extern ushort* ON_InstanceDefinition_Description(ON_InstanceDefinition* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_InstanceDefinition* ON_InstanceDefinition_Duplicate(ON_Geometry* m_ptr);
+    internal static extern ON_InstanceDefinition* ON_InstanceDefinition_Duplicate(ON_InstanceDefinition* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ushort* ON_InstanceDefinition_Name(ON_Geometry* m_cptr);
+    internal static extern ushort* ON_InstanceDefinition_Name(ON_InstanceDefinition* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_InstanceDefinition_SetBoundingBox(ON_Geometry* m_ptr, in ON_BoundingBox bbox__);
+    internal static extern void ON_InstanceDefinition_SetBoundingBox(ON_InstanceDefinition* m_ptr, in ON_BoundingBox bbox__);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_InstanceDefinition_SetUnitSystem(ON_Geometry* m_ptr, int us_);
+    internal static extern void ON_InstanceDefinition_SetUnitSystem(ON_InstanceDefinition* m_ptr, int us_);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ushort* ON_InstanceDefinition_SourceArchive(ON_Geometry* m_cptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_InstanceDefinition_SourceArchiveIsEmbedded(ON_Geometry* m_cptr);
+    internal static extern ushort* ON_InstanceDefinition_SourceArchive(ON_InstanceDefinition* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_InstanceDefinition_SourceArchiveIsLinked(ON_Geometry* m_cptr);
+    internal static extern bool ON_InstanceDefinition_SourceArchiveIsEmbedded(ON_InstanceDefinition* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ushort* ON_InstanceDefinition_URL(ON_Geometry* m_cptr);
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_InstanceDefinition_SourceArchiveIsLinked(ON_InstanceDefinition* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ushort* ON_InstanceDefinition_URL_Tag(ON_Geometry* m_cptr);
+    internal static extern ushort* ON_InstanceDefinition_URL(ON_InstanceDefinition* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_InstanceDefinition_UnitSystem(ON_Geometry* m_cptr);
+    internal static extern ushort* ON_InstanceDefinition_URL_Tag(ON_InstanceDefinition* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern _GUID* ON_InstanceDefinition_Uuid(ON_Geometry* m_cptr);
+    internal static extern int ON_InstanceDefinition_UnitSystem(ON_InstanceDefinition* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern _GUID* ON_InstanceDefinition_Uuid(ON_InstanceDefinition* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_InstanceDefinition* cast_ptr(ON_Object* m_ptr);

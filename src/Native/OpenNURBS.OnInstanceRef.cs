@@ -7,7 +7,7 @@ namespace MIROZO.OpenNURBS
   unsafe partial class OnInstanceRef
   {
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_InstanceRef* ON_InstanceRef_Duplicate(ON_Geometry* m_ptr);
+    internal static extern ON_InstanceRef* ON_InstanceRef_Duplicate(ON_InstanceRef* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_InstanceRef* cast_ptr(ON_Object* m_ptr);

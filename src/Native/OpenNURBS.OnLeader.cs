@@ -13,9 +13,9 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_Leader* ON_Leader_ConstCast(ON_Object* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Leader* ON_Leader_Duplicate(ON_Geometry* m_ptr);
+    internal static extern ON_Leader* ON_Leader_Duplicate(ON_Leader* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Leader_EmergencyDestroy(ON_Geometry* m_ptr);
+    internal static extern void ON_Leader_EmergencyDestroy(ON_Leader* m_ptr);
   }
 }

@@ -13,9 +13,9 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_LinearDimension* ON_LinearDimension_ConstCast(ON_Object* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_LinearDimension* ON_LinearDimension_Duplicate(ON_Geometry* m_ptr);
+    internal static extern ON_LinearDimension* ON_LinearDimension_Duplicate(ON_LinearDimension* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_LinearDimension_EmergencyDestroy(ON_Geometry* m_ptr);
+    internal static extern void ON_LinearDimension_EmergencyDestroy(ON_LinearDimension* m_ptr);
   }
 }

@@ -38,7 +38,7 @@ namespace MIROZO.OpenNURBS
     internal static extern double ON_NurbsSurface_ControlPolygonLength(ON_NurbsSurface* pThis, int dir);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_NurbsSurface_ConvertSpanToBezier(ON_Surface* m_cptr, int span_index0, int span_index1, ON_BezierSurface* bezier_surface1);
+    internal static extern int ON_NurbsSurface_ConvertSpanToBezier(ON_NurbsSurface* m_cptr, int span_index0, int span_index1, ON_BezierSurface* bezier_surface1);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_NurbsSurface_Create(ON_NurbsSurface* pThis, int dim, int arg2, int order0, int order1, int cv_count0, int cv_count1);
@@ -62,10 +62,10 @@ namespace MIROZO.OpenNURBS
     internal static extern int ON_NurbsSurface_GetCV(ON_NurbsSurface* pThis, int arg1, int arg2, int style, double* cv1);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_NurbsSurface_GetCV_1(ON_Surface* m_cptr, int arg1, int arg2, ON_4dPoint* cv1);
+    internal static extern int ON_NurbsSurface_GetCV_1(ON_NurbsSurface* m_cptr, int arg1, int arg2, ON_4dPoint* cv1);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_NurbsSurface_GetCV_2(ON_Surface* m_cptr, int arg1, int arg2, ON_3dPoint* cv1);
+    internal static extern int ON_NurbsSurface_GetCV_2(ON_NurbsSurface* m_cptr, int arg1, int arg2, ON_3dPoint* cv1);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_NurbsSurface_GetGrevilleAbcissae(ON_NurbsSurface* pThis, int dir, double* g1);

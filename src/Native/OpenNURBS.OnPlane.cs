@@ -70,6 +70,24 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_3dVector* ON_PlaneYaxis(ON_Plane* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* ON_Plane_ClosestPointTo(ON_Plane* m_cptr, ON_3dPoint* cptr_arg0);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Plane_ClosestPointTo_2")]
+    internal static extern int ON_Plane_ClosestPointTo(ON_Plane* m_cptr, ON_3dPoint* cptr_arg0, double* cs_u, double* cs_v);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Plane_GetDistanceToBoundingBox(ON_Plane* m_cptr, ON_BoundingBox* cptr_arg0, double* cs_min, double* cs_max);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Line* ON_Plane_IsoLine(ON_Plane* m_cptr, int dir, double arg2);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* ON_Plane_PointAt(ON_Plane* m_cptr, double arg1, double arg2);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Plane_PointAt_2")]
+    internal static extern ON_3dPoint* ON_Plane_PointAt(ON_Plane* m_cptr, double arg1, double arg2, double arg3);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_Plane_delete(ON_Plane* nativeThis);
 
     [DllImport("Rhino3_CWrapper")]

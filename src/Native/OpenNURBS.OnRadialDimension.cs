@@ -13,9 +13,9 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_RadialDimension* ON_RadialDimension_ConstCast(ON_Object* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_RadialDimension* ON_RadialDimension_Duplicate(ON_Geometry* m_ptr);
+    internal static extern ON_RadialDimension* ON_RadialDimension_Duplicate(ON_RadialDimension* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_RadialDimension_EmergencyDestroy(ON_Geometry* m_ptr);
+    internal static extern void ON_RadialDimension_EmergencyDestroy(ON_RadialDimension* m_ptr);
   }
 }

@@ -13,27 +13,27 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_TextDot* ON_TextDot_ConstCast(ON_Object* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_TextDot* ON_TextDot_Duplicate(ON_Geometry* m_ptr);
+    internal static extern ON_TextDot* ON_TextDot_Duplicate(ON_TextDot* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_TextDot_EmergencyDestroy(ON_Geometry* m_ptr);
+    internal static extern void ON_TextDot_EmergencyDestroy(ON_TextDot* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ushort* ON_TextDot_FontFace(ON_Geometry* m_cptr);
+    internal static extern ushort* ON_TextDot_FontFace(ON_TextDot* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_TextDot_Height(ON_Geometry* m_ptr);
+    internal static extern int ON_TextDot_Height(ON_TextDot* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_3dPoint* ON_TextDot_Point(ON_Geometry* m_ptr);
+    internal static extern ON_3dPoint* ON_TextDot_Point(ON_TextDot* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_TextDot_SetHeight(ON_Geometry* m_ptr, int arg0);
+    internal static extern void ON_TextDot_SetHeight(ON_TextDot* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_TextDot_SetPoint(ON_Geometry* m_ptr, ON_3dPoint* n_point_cptr);
+    internal static extern void ON_TextDot_SetPoint(ON_TextDot* m_ptr, ON_3dPoint* n_point_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ushort* ON_TextDot_TextString(ON_Geometry* m_cptr);
+    internal static extern ushort* ON_TextDot_TextString(ON_TextDot* m_cptr);
   }
 }

@@ -13,24 +13,24 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_TextEntity* ON_TextEntity_ConstCast(ON_Object* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_TextEntity* ON_TextEntity_Duplicate(ON_Geometry* m_ptr);
+    internal static extern ON_TextEntity* ON_TextEntity_Duplicate(ON_TextEntity* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_TextEntity_EmergencyDestroy(ON_Geometry* m_ptr);
+    internal static extern void ON_TextEntity_EmergencyDestroy(ON_TextEntity* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_wString* ON_TextEntity_FaceName(ON_Geometry* m_cptr);
+    internal static extern ON_wString* ON_TextEntity_FaceName(ON_TextEntity* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_TextEntity_FontWeight(ON_Geometry* m_cptr);
+    internal static extern int ON_TextEntity_FontWeight(ON_TextEntity* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern double ON_TextEntity_Height(ON_Geometry* m_cptr);
+    internal static extern double ON_TextEntity_Height(ON_TextEntity* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_TextEntity_SetFontWeight(ON_Geometry* m_ptr, int weight);
+    internal static extern void ON_TextEntity_SetFontWeight(ON_TextEntity* m_ptr, int weight);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_TextEntity_SetHeight(ON_Geometry* m_ptr, double height);
+    internal static extern void ON_TextEntity_SetHeight(ON_TextEntity* m_ptr, double height);
   }
 }

@@ -13,13 +13,13 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_UnknownUserData* OnUnknownUserData_ConstCast(ON_Object* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_UserData* OnUnknownUserData_Convert(ON_Object* m_cptr);
+    internal static extern ON_UserData* OnUnknownUserData_Convert(ON_UnknownUserData* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_UnknownUserData* OnUnknownUserData_Duplicate(ON_Object* m_ptr);
+    internal static extern ON_UnknownUserData* OnUnknownUserData_Duplicate(ON_UnknownUserData* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern byte OnUserData_Archive(ON_Object* m_cptr);
+    internal static extern byte OnUserData_Archive(ON_UserData* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_UserData* OnUserData_Cast(ON_Object* m_ptr);
@@ -28,18 +28,18 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_UserData* OnUserData_ConstCast(ON_Object* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_UserData* OnUserData_Duplicate(ON_Object* m_ptr);
+    internal static extern ON_UserData* OnUserData_Duplicate(ON_UserData* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern byte OnUserData_IsUnknownUserData(ON_Object* m_cptr);
+    internal static extern byte OnUserData_IsUnknownUserData(ON_UserData* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_UserData* OnUserData_Next(ON_Object* m_cptr);
+    internal static extern ON_UserData* OnUserData_Next(ON_UserData* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Object* OnUserData_Owner(ON_Object* m_cptr);
+    internal static extern ON_Object* OnUserData_Owner(ON_UserData* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern _GUID* OnUserData_UserDataClassUuid(ON_Object* m_cptr);
+    internal static extern _GUID* OnUserData_UserDataClassUuid(ON_UserData* m_cptr);
   }
 }

@@ -7,7 +7,7 @@ namespace MIROZO.OpenNURBS
   unsafe partial class OnWindowsBitmapEx
   {
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_WindowsBitmapEx* ON_WindowsBitmapEx_Duplicate(ON_Object* m_ptr);
+    internal static extern ON_WindowsBitmapEx* ON_WindowsBitmapEx_Duplicate(ON_WindowsBitmapEx* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_WindowsBitmapEx* cast_ptr(ON_Object* m_ptr);

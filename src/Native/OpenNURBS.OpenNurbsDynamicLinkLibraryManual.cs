@@ -22,6 +22,9 @@ namespace MIROZO.OpenNURBS
     internal static extern void Arraydouble_Destroy(ON_Arraydouble* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Arraydouble* Arraydouble_Duplicate(ON_Arraydouble* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern void Arraydouble_EmergencyDestroy(ON_Arraydouble* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
@@ -65,11 +68,19 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_3dVectorArray_GetBBox(ON_3dVectorArray* m_cptr, double* pminimum, double* pmaximum, int arg3);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_3dVectorArray_SwapCoordinates(ON_3dVectorArray* m_ptr, int arg1, int arg2);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_3dVectorArray_Transform(ON_3dVectorArray* m_ptr, ON_Xform* pxform);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_3fVectorArray_GetBBox(ON_3fVectorArray* m_cptr, float* pminimum, float* pmaximum, int arg3);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -83,14 +94,32 @@ namespace MIROZO.OpenNURBS
     internal static extern double ON_BoundingBox_Area(ON_BoundingBox* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* ON_BoundingBox_Center(ON_BoundingBox* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* ON_BoundingBox_ClosestPoint(ON_BoundingBox* m_cptr, ON_3dPoint* ptest_point);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* ON_BoundingBox_Corner(ON_BoundingBox* m_cptr, int arg0, int arg1, int arg2);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_BoundingBox_Delete(ON_BoundingBox* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_BoundingBox_Destroy(ON_BoundingBox* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_BoundingBox_Diagonal(ON_BoundingBox* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* ON_BoundingBox_FarPoint(ON_BoundingBox* m_cptr, ON_3dPoint* parg0);
+
+    [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_BoundingBox_GetClosestPoint(ON_BoundingBox* m_cptr, ON_BoundingBox* parg0, ON_3dPoint* parg1, ON_3dPoint* parg2);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_BoundingBox_GetClosestPoint_2")]
+    internal static extern int ON_BoundingBox_GetClosestPoint(ON_BoundingBox* m_cptr, ON_Line* parg0, ON_3dPoint* parg1, double* t0, double* t1);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -111,6 +140,10 @@ namespace MIROZO.OpenNURBS
     [DllImport("Rhino3_CWrapper", EntryPoint = "ON_BoundingBox_Intersection_2")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_BoundingBox_Intersection(ON_BoundingBox* m_ptr, ON_BoundingBox* parg0);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_BoundingBox_Intersection_3")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_BoundingBox_Intersection(ON_BoundingBox* m_cptr, ON_Line* parg0, double* t0, double* t1);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_BoundingBox_IsDegenerate(ON_BoundingBox* m_cptr, double tolerance);
@@ -142,6 +175,10 @@ namespace MIROZO.OpenNURBS
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_BoundingBox_Set(ON_BoundingBox* m_ptr, ON_3dPoint* ppoint, int arg2);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_BoundingBox_Set_2")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_BoundingBox_Set(ON_BoundingBox* m_ptr, int dim, int arg2, int count, int stride, double* ppoint_array, int arg6);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]

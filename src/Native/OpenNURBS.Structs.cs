@@ -2,15 +2,7 @@
 namespace MIROZO.OpenNURBS
 {
   public struct ON_Interval { }
-  public struct ON_Object
-  {
-    public int m_loop_user_i;
-    public int m_loop_index;
-    public ao m_ti;
-    public int m_type;
-    public int m_fi;
-    public ON_BoundingBox m_pbox;
-  }
+  public struct ON_Object { }
   public struct ON_SimpleArray_int { }
   public struct ON_UserData { }
   public unsafe partial struct ON_wString

@@ -319,7 +319,7 @@ namespace MIROZO.OpenNURBS
     internal static extern void ON_3dmView_Set_TraceImage(ON_3dmViewTraceImage* m_trace_image, ON_3dmViewTraceImage* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_3dmView_Set_VP(ON_Viewport* m_vp, ON_Geometry* m_ptr);
+    internal static extern void ON_3dmView_Set_VP(ON_Viewport* m_vp, ON_Viewport* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_3dmView_Set_WallpaperImage(ON_3dmWallpaperImage* m_wallpaper_image, ON_3dmWallpaperImage* m_ptr);
@@ -485,10 +485,19 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_BrepVertexPtrArray* ON_BrepVertexPtrArray_Duplicate(ON_BrepVertexPtrArray* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BoundingBox* ON_Circle_BoundingBox(ON_Circle* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern ON_3dPoint* ON_Circle_Center(ON_Circle* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern double ON_Circle_Circumference(ON_Circle* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* ON_Circle_ClosestPointTo(ON_Circle* m_cptr, ON_3dPoint* p1);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Circle_ClosestPointTo_2")]
+    internal static extern int ON_Circle_ClosestPointTo(ON_Circle* m_cptr, ON_3dPoint* p1, double* p2);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_Circle_Create(ON_Circle* m_ptr, ON_3dPoint* p1, ON_3dVector* p2, ON_3dPoint* p3);
@@ -515,6 +524,9 @@ namespace MIROZO.OpenNURBS
     internal static extern void ON_Circle_Delete(ON_Circle* m_ptr, uint arg1);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_Circle_DerivativeAt(ON_Circle* m_cptr, int arg0, double arg1);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern double ON_Circle_Diameter(ON_Circle* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
@@ -522,6 +534,15 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_Circle_GetNurbForm(ON_Circle* m_cptr, ON_NurbsCurve* p1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Circle_GetNurbFormParameterFromRadian(ON_Circle* m_cptr, double circle_radians_parameter, double* p2);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Circle_GetRadianFromNurbFormParameter(ON_Circle* m_cptr, double nurbs_parameter, double* p2);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_2dVector* ON_Circle_GradientAt(ON_Circle* m_cptr, ON_2dPoint* p1);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_Circle_IsInPlane(ON_Circle* m_cptr, ON_Plane* p1, double arg1);
@@ -534,6 +555,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_Plane* ON_Circle_Plane(ON_Circle* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* ON_Circle_PointAt(ON_Circle* m_cptr, double arg0);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern double ON_Circle_Radius(ON_Circle* m_cptr);
@@ -552,6 +576,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Circle_Rotate_4")]
     internal static extern int ON_Circle_Rotate(ON_Circle* m_ptr, double sin_angle, double cos_angle, ON_3dVector* p2);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_Circle_TangentAt(ON_Circle* m_cptr, double arg0);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_Circle_Transform(ON_Circle* m_ptr, ON_Xform* p1);
@@ -581,10 +608,16 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_CurveOnSurface* ON_CurveOnSurface_ConstCast(ON_Object* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_CurveOnSurface* ON_CurveOnSurface_Duplicate(ON_Curve* m_ptr);
+    internal static extern ON_CurveOnSurface* ON_CurveOnSurface_Duplicate(ON_CurveOnSurface* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_3dPoint* ON_Ellipse_Center(ON_Ellipse* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* ON_Ellipse_ClosestPointTo(ON_Ellipse* m_cptr, ON_3dPoint* p1);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Ellipse_ClosestPointTo_2")]
+    internal static extern int ON_Ellipse_ClosestPointTo(ON_Ellipse* m_cptr, ON_3dPoint* p1, double* p2);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_Ellipse_Create(ON_Ellipse* m_ptr, ON_Circle* p1);
@@ -593,13 +626,22 @@ namespace MIROZO.OpenNURBS
     internal static extern int ON_Ellipse_Create(ON_Ellipse* m_ptr, ON_Plane* p1, double arg1, double arg2);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_Ellipse_CurvatureAt(ON_Ellipse* m_cptr, double arg0);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_Ellipse_Delete(ON_Ellipse* m_ptr, uint arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_Ellipse_DerivativeAt(ON_Ellipse* m_cptr, int arg0, double arg1);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern double ON_Ellipse_EquationAt(ON_Ellipse* m_cptr, ON_2dPoint* p1);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_Ellipse_GetNurbForm(ON_Ellipse* m_cptr, ON_NurbsCurve* p1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_2dVector* ON_Ellipse_GradientAt(ON_Ellipse* m_cptr, ON_2dPoint* p1);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_Ellipse_IsCircle(ON_Ellipse* m_cptr);
@@ -612,6 +654,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_Plane* ON_Ellipse_Plane(ON_Ellipse* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* ON_Ellipse_PointAt(ON_Ellipse* m_cptr, double arg0);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern double ON_Ellipse_Radius(ON_Ellipse* m_cptr, int arg0);
@@ -627,6 +672,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Ellipse_Rotate_4")]
     internal static extern int ON_Ellipse_Rotate(ON_Ellipse* m_ptr, double arg0, double arg1, ON_3dVector* p3);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_Ellipse_TangentAt(ON_Ellipse* m_cptr, double arg0);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_Ellipse_Translate(ON_Ellipse* m_ptr, ON_3dVector* p1);
@@ -692,8 +740,14 @@ namespace MIROZO.OpenNURBS
     [DllImport("Rhino3_CWrapper")]
     internal static extern double ON_Interval_NormalizedParameterAt(ON_Interval* m_cptr, double interval_paramter);
 
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Interval_NormalizedParameterAt_2")]
+    internal static extern ON_Interval* ON_Interval_NormalizedParameterAt(ON_Interval* m_cptr, ON_Interval* arg0_ptr);
+
     [DllImport("Rhino3_CWrapper")]
     internal static extern double ON_Interval_ParameterAt(ON_Interval* m_cptr, double normalized_paramter);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Interval_ParameterAt_2")]
+    internal static extern ON_Interval* ON_Interval_ParameterAt(ON_Interval* m_cptr, ON_Interval* arg0_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_Interval_Reverse(ON_Interval* m_ptr);
@@ -753,40 +807,49 @@ namespace MIROZO.OpenNURBS
     internal static extern bool ON_LineStyle_op_equal(ON_LineStyle* m_cptr, ON_LineStyle* m_cptr1);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_wString* ON_Material_BumpBitmapFileName(ON_Object* m_cptr);
+    internal static extern ON_Color* ON_Material_Ambient(ON_Material* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Material_BumpMode(ON_Object* m_cptr);
+    internal static extern ON_wString* ON_Material_BumpBitmapFileName(ON_Material* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern double ON_Material_BumpScale(ON_Object* m_cptr);
+    internal static extern int ON_Material_BumpMode(ON_Material* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Material_Compare(ON_Object* m_cptr, ON_Material* conv_a0);
+    internal static extern double ON_Material_BumpScale(ON_Material* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Material_Default(ON_Object* m_ptr);
+    internal static extern int ON_Material_Compare(ON_Material* m_cptr, ON_Material* conv_a0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Material* ON_Material_Duplicate(ON_Object* m_ptr);
+    internal static extern void ON_Material_Default(ON_Material* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_wString* ON_Material_EmapBitmapFileName(ON_Object* m_cptr);
+    internal static extern ON_Color* ON_Material_Diffuse(ON_Material* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Material_EmapMode(ON_Object* m_cptr);
+    internal static extern ON_Material* ON_Material_Duplicate(ON_Material* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Material_MaterialIndex(ON_Object* m_cptr);
+    internal static extern ON_wString* ON_Material_EmapBitmapFileName(ON_Material* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_wString* ON_Material_MaterialLibrary(ON_Object* m_cptr);
+    internal static extern int ON_Material_EmapMode(ON_Material* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_wString* ON_Material_MaterialName(ON_Object* m_cptr);
+    internal static extern ON_Color* ON_Material_Emission(ON_Material* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern _GUID* ON_Material_MaterialPlugInUuid(ON_Object* m_cptr);
+    internal static extern int ON_Material_MaterialIndex(ON_Material* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_wString* ON_Material_MaterialLibrary(ON_Material* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_wString* ON_Material_MaterialName(ON_Material* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern _GUID* ON_Material_MaterialPlugInUuid(ON_Material* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern double ON_Material_MaxShine();
@@ -795,70 +858,85 @@ namespace MIROZO.OpenNURBS
     internal static extern int ON_Material_OperatorEqual(ON_Material* conv_a0, ON_Material* conv_a1);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Material_SetAmbient(ON_Object* m_ptr, in ON_Color conv_a0);
+    internal static extern void ON_Material_SetAmbient(ON_Material* m_ptr, in ON_Color conv_a0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Material_SetBumpMode(ON_Object* m_ptr, int a0i);
+    internal static extern void ON_Material_SetBumpMode(ON_Material* m_ptr, int a0i);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Material_SetBumpScale(ON_Object* m_ptr, double a0);
+    internal static extern void ON_Material_SetBumpScale(ON_Material* m_ptr, double a0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Material_SetDiffuse(ON_Object* m_ptr, in ON_Color conv_a0);
+    internal static extern void ON_Material_SetDiffuse(ON_Material* m_ptr, in ON_Color conv_a0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Material_SetEmapMode(ON_Object* m_ptr, int a0i);
+    internal static extern void ON_Material_SetEmapMode(ON_Material* m_ptr, int a0i);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Material_SetEmission(ON_Object* m_ptr, in ON_Color conv_a0);
+    internal static extern void ON_Material_SetEmission(ON_Material* m_ptr, in ON_Color conv_a0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Material_SetMaterialIndex(ON_Object* m_ptr, int a0);
+    internal static extern void ON_Material_SetMaterialIndex(ON_Material* m_ptr, int a0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Material_SetShine(ON_Object* m_ptr, double a0);
+    internal static extern void ON_Material_SetShine(ON_Material* m_ptr, double a0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Material_SetSpecular(ON_Object* m_ptr, in ON_Color conv_a0);
+    internal static extern void ON_Material_SetSpecular(ON_Material* m_ptr, in ON_Color conv_a0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Material_SetTextureMode(ON_Object* m_ptr, int a0i);
+    internal static extern void ON_Material_SetTextureMode(ON_Material* m_ptr, int a0i);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Material_SetTransparency(ON_Object* m_ptr, double a0);
+    internal static extern void ON_Material_SetTransparency(ON_Material* m_ptr, double a0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Material_SetWireColor(ON_Object* m_ptr, in ON_Color conv_a0);
+    internal static extern void ON_Material_SetWireColor(ON_Material* m_ptr, in ON_Color conv_a0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Material_SetWireDensity(ON_Object* m_ptr, int a0);
+    internal static extern void ON_Material_SetWireDensity(ON_Material* m_ptr, int a0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Material_SetWireMode(ON_Object* m_ptr, int a0);
+    internal static extern void ON_Material_SetWireMode(ON_Material* m_ptr, int a0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern double ON_Material_Shine(ON_Object* m_cptr);
+    internal static extern double ON_Material_Shine(ON_Material* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_wString* ON_Material_TextureBitmapFileName(ON_Object* m_cptr);
+    internal static extern ON_Color* ON_Material_Specular(ON_Material* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Material_TextureMode(ON_Object* m_cptr);
+    internal static extern ON_wString* ON_Material_TextureBitmapFileName(ON_Material* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern double ON_Material_Transparency(ON_Object* m_cptr);
+    internal static extern int ON_Material_TextureMode(ON_Material* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Material_WireDensity(ON_Object* m_cptr);
+    internal static extern double ON_Material_Transparency(ON_Material* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Material_WireMode(ON_Object* m_cptr);
+    internal static extern ON_Color* ON_Material_WireColor(ON_Material* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Material_WireDensity(ON_Material* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_LineStyle* ON_Material_WireLineStyle(ON_Material* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Material_WireMode(ON_Material* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_Matrix_Add(ON_Matrix* m_ptr, ON_Matrix* arg0, ON_Matrix* arg1);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_Matrix_BackSolve(ON_Matrix* m_cptr, double arg0, int arg1, ON_3dPoint* arg2, ON_3dPoint* arg3);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Matrix_BackSolve_2")]
+    internal static extern int ON_Matrix_BackSolve(ON_Matrix* m_cptr, double arg0, int arg1, int arg2, int arg3, double* arg4, int arg5, double* arg6);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Matrix_BackSolve(ON_Matrix* m_cptr, double arg0, int arg1, double* arg2, double* arg3);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_Matrix_ColOp(ON_Matrix* m_ptr, int arg0, double arg1, int arg2);
@@ -874,6 +952,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Matrix_Create_2")]
     internal static extern int ON_Matrix_Create(ON_Matrix* m_ptr, int arg0, int arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Matrix_Delete(ON_Matrix* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_Matrix_Destroy(ON_Matrix* m_ptr);
@@ -954,10 +1035,10 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_3dPoint* ON_MeshVertexRef_Point(ON_MeshVertexRef* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_PolyCurve_Append(ON_Curve* m_ptr, ON_Curve* arg0_ptr);
+    internal static extern int ON_PolyCurve_Append(ON_PolyCurve* m_ptr, ON_Curve* arg0_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_PolyCurve_AppendAndMatch(ON_Curve* m_ptr, ON_Curve* arg0_ptr);
+    internal static extern int ON_PolyCurve_AppendAndMatch(ON_PolyCurve* m_ptr, ON_Curve* arg0_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_PolyCurve* ON_PolyCurve_Cast(ON_Object* m_ptr);
@@ -966,83 +1047,83 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_PolyCurve* ON_PolyCurve_ConstCast(ON_Object* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_PolyCurve_Count(ON_Curve* m_cptr);
+    internal static extern int ON_PolyCurve_Count(ON_PolyCurve* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_PolyCurve_Destroy(ON_Curve* m_ptr);
+    internal static extern void ON_PolyCurve_Destroy(ON_PolyCurve* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_PolyCurve* ON_PolyCurve_Duplicate(ON_Curve* m_ptr);
+    internal static extern ON_PolyCurve* ON_PolyCurve_Duplicate(ON_PolyCurve* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_PolyCurve_EmergencyDestroy(ON_Curve* m_ptr);
+    internal static extern void ON_PolyCurve_EmergencyDestroy(ON_PolyCurve* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Curve* ON_PolyCurve_FirstSegmentCurve(ON_Curve* m_cptr);
+    internal static extern ON_Curve* ON_PolyCurve_FirstSegmentCurve(ON_PolyCurve* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Curve* ON_PolyCurve_HarvestSegment(ON_Curve* m_ptr, int arg0);
+    internal static extern ON_Curve* ON_PolyCurve_HarvestSegment(ON_PolyCurve* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_PolyCurve_Insert(ON_Curve* m_ptr, int arg0, ON_Curve* arg1_ptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_PolyCurve_IsShort(ON_Curve* m_cptr, double tolerance, ON_Interval* pSub_domain);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Curve* ON_PolyCurve_LastSegmentCurve(ON_Curve* m_cptr);
+    internal static extern int ON_PolyCurve_Insert(ON_PolyCurve* m_ptr, int arg0, ON_Curve* arg1_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_PolyCurve_ParameterSearch(ON_Curve* m_cptr, double arg1, int* pIndex, [MarshalAs(UnmanagedType.U1)] bool bEnableSnap);
+    internal static extern bool ON_PolyCurve_IsShort(ON_PolyCurve* m_cptr, double tolerance, ON_Interval* pSub_domain);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern double ON_PolyCurve_PolyCurveParameter(ON_Curve* m_cptr, int segment_index, double segmentcurve_parameter);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_PolyCurve_Prepend(ON_Curve* m_ptr, ON_Curve* arg0_ptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_PolyCurve_PrependAndMatch(ON_Curve* m_ptr, ON_Curve* arg0_ptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_PolyCurve_Remove(ON_Curve* m_ptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_PolyCurve_RemoveNesting(ON_Curve* m_ptr);
+    internal static extern ON_Curve* ON_PolyCurve_LastSegmentCurve(ON_PolyCurve* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_PolyCurve_RemoveNestingEx(ON_Curve* m_ptr);
+    internal static extern bool ON_PolyCurve_ParameterSearch(ON_PolyCurve* m_cptr, double arg1, int* pIndex, [MarshalAs(UnmanagedType.U1)] bool bEnableSnap);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_PolyCurve_RemoveSegment_At_Int(ON_Curve* m_ptr, int arg0);
+    internal static extern double ON_PolyCurve_PolyCurveParameter(ON_PolyCurve* m_cptr, int segment_index, double segmentcurve_parameter);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_PolyCurve_Prepend(ON_PolyCurve* m_ptr, ON_Curve* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_PolyCurve_PrependAndMatch(ON_PolyCurve* m_ptr, ON_Curve* arg0_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_PolyCurve_Remove(ON_PolyCurve* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_PolyCurve_RemoveNesting(ON_PolyCurve* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_PolyCurve_RemoveShortSegments(ON_Curve* m_ptr, double tolerance, [MarshalAs(UnmanagedType.U1)] bool bRemoveShortSegments);
+    internal static extern bool ON_PolyCurve_RemoveNestingEx(ON_PolyCurve* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_PolyCurve_Reserve(ON_Curve* m_ptr, int arg0);
+    internal static extern int ON_PolyCurve_RemoveSegment_At_Int(ON_PolyCurve* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Curve* ON_PolyCurve_SegmentCurve(ON_Curve* m_cptr, int segment_index);
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_PolyCurve_RemoveShortSegments(ON_PolyCurve* m_ptr, double tolerance, [MarshalAs(UnmanagedType.U1)] bool bRemoveShortSegments);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern double ON_PolyCurve_SegmentCurveParameter(ON_Curve* m_cptr, double polycurve_parameter);
+    internal static extern void ON_PolyCurve_Reserve(ON_PolyCurve* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Interval* ON_PolyCurve_SegmentDomain(ON_Curve* m_cptr, int segment_index);
+    internal static extern ON_Curve* ON_PolyCurve_SegmentCurve(ON_PolyCurve* m_cptr, int segment_index);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_PolyCurve_SegmentIndex(ON_Curve* m_cptr, double polycurve_parameter);
+    internal static extern double ON_PolyCurve_SegmentCurveParameter(ON_PolyCurve* m_cptr, double polycurve_parameter);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Interval* ON_PolyCurve_SegmentDomain(ON_PolyCurve* m_cptr, int segment_index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_PolyCurve_SegmentIndex(ON_PolyCurve* m_cptr, double polycurve_parameter);
 
     [DllImport("Rhino3_CWrapper", EntryPoint = "ON_PolyCurve_SegmentIndex_2")]
-    internal static extern int ON_PolyCurve_SegmentIndex(ON_Curve* m_cptr, ON_Interval* pSub_domain, int* p0, int* p1);
+    internal static extern int ON_PolyCurve_SegmentIndex(ON_PolyCurve* m_cptr, ON_Interval* pSub_domain, int* p0, int* p1);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_PolyCurve_SetSegment(ON_Curve* m_ptr, int index, ON_Curve* crv_ptr);
+    internal static extern void ON_PolyCurve_SetSegment(ON_PolyCurve* m_ptr, int index, ON_Curve* crv_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_GUID* ON_SimpleArray_GUID_At(ON_SimpleArray_GUID* m_cptr, int index);
@@ -1055,6 +1136,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_SimpleArray_GUID_Destroy(ON_SimpleArray_GUID* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_SimpleArray_GUID* ON_SimpleArray_GUID_Duplicate(ON_SimpleArray_GUID* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_SimpleArray_GUID_EmergencyDestroy(ON_SimpleArray_GUID* m_ptr);
@@ -1102,6 +1186,9 @@ namespace MIROZO.OpenNURBS
     internal static extern void ON_SimpleArray_GUID_Zero(ON_SimpleArray_GUID* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_SimpleArray_SurfaceCurvature* ON_SimpleArray_SurfaceCurvature_Duplicate(ON_SimpleArray_SurfaceCurvature* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern ON_Surface** ON_SurfaceArray_At(av* m_ptr, int index);
 
     [DllImport("Rhino3_CWrapper")]
@@ -1115,6 +1202,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_SurfaceArray_Destroy(av* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern av* ON_SurfaceArray_Duplicate(av* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_SurfaceArray_EmergencyDestroy(av* m_ptr);
@@ -1181,6 +1271,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_SurfaceTreeNode_Split(ON_SurfaceTreeNode* m_ptr);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_SurfaceTreeNode_Split_2")]
+    internal static extern int ON_SurfaceTreeNode_Split(ON_SurfaceTreeNode* m_cptr, int dir, double npt, ON_SurfaceTreeNode** pLeft, ON_SurfaceTreeNode** pRight);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_SurfaceTreeNode* ON_SurfaceTreeNode_WestNode(ON_SurfaceTreeNode* m_cptr);
@@ -1303,167 +1396,235 @@ namespace MIROZO.OpenNURBS
     internal static extern void ON_TextLog_m_indent_size_set(ON_TextLog* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_DollyCamera(ON_Geometry* m_ptr, ON_3dVector* conv_a0);
+    internal static extern ON_3dVector* ON_Viewport_CameraDirection(ON_Viewport* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* ON_Viewport_CameraLocation(ON_Viewport* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_Viewport_CameraUp(ON_Viewport* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_Viewport_CameraX(ON_Viewport* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_Viewport_CameraY(ON_Viewport* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* ON_Viewport_CameraZ(ON_Viewport* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_DollyFrustum(ON_Geometry* m_ptr, double dolly_distance);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Viewport* ON_Viewport_Duplicate(ON_Geometry* m_ptr);
+    internal static extern bool ON_Viewport_DollyCamera(ON_Viewport* m_ptr, ON_3dVector* conv_a0);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_Extents1(ON_Geometry* m_ptr, double half_view_angle, ON_3dPoint* conv_a1, double radius);
+    internal static extern bool ON_Viewport_DollyFrustum(ON_Viewport* m_ptr, double dolly_distance);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Viewport* ON_Viewport_Duplicate(ON_Viewport* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_Extents2(ON_Geometry* m_ptr, double half_view_angle, ON_BoundingBox* conv_a1);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern double ON_Viewport_FrustumBottom(ON_Geometry* m_cptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern double ON_Viewport_FrustumFar(ON_Geometry* m_cptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern double ON_Viewport_FrustumLeft(ON_Geometry* m_cptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern double ON_Viewport_FrustumNear(ON_Geometry* m_cptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern double ON_Viewport_FrustumRight(ON_Geometry* m_cptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern double ON_Viewport_FrustumTop(ON_Geometry* m_cptr);
+    internal static extern bool ON_Viewport_Extents1(ON_Viewport* m_ptr, double half_view_angle, ON_3dPoint* conv_a1, double radius);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_GetBoundingBoxDepth(ON_Geometry* m_cptr, ON_BoundingBox* conv_a0, double* arg2, double* arg3, int arg4);
+    internal static extern bool ON_Viewport_Extents2(ON_Viewport* m_ptr, double half_view_angle, ON_BoundingBox* conv_a1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Viewport_FrustumBottom(ON_Viewport* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Viewport_FrustumFar(ON_Viewport* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Viewport_FrustumLeft(ON_Viewport* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Viewport_FrustumNear(ON_Viewport* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Viewport_FrustumRight(ON_Viewport* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Viewport_FrustumTop(ON_Viewport* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_GetCameraExtents(ON_Geometry* m_cptr, ON_3dPoint* conv_a0, double a1, ON_BoundingBox* conv_a2, int arg4);
+    internal static extern bool ON_Viewport_GetBoundingBoxDepth(ON_Viewport* m_cptr, ON_BoundingBox* conv_a0, double* arg2, double* arg3, int arg4);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetCamera35mmLenseLength(ON_Viewport* m_cptr, double* a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetCameraAngle(ON_Viewport* m_cptr, double* a0);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Viewport_GetCameraAngle_2")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetCameraAngle(ON_Viewport* m_cptr, double* a0, double* a1, double* a2);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetCameraExtents(ON_Viewport* m_cptr, ON_3dPoint* conv_a0, double a1, ON_BoundingBox* conv_a2, int arg4);
 
     [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Viewport_GetCameraExtents_2")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_GetCameraExtents(ON_Geometry* m_cptr, ON_BoundingBox* conv_a0, ON_BoundingBox* conv_a1, int arg3);
+    internal static extern bool ON_Viewport_GetCameraExtents(ON_Viewport* m_cptr, ON_BoundingBox* conv_a0, ON_BoundingBox* conv_a1, int arg3);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Viewport_GetCameraExtents_3")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_GetCameraExtents(ON_Viewport* m_cptr, int count, int stride, double* a2, ON_BoundingBox* conv_a3, int arg5);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_GetDollyCameraVector(ON_Geometry* m_cptr, int screen_x0, int screen_y0, int screen_x1, int screen_y1, double proj_plane_dist, ON_3dVector* conv_a5);
+    internal static extern bool ON_Viewport_GetCameraFrame(ON_Viewport* m_cptr, double* a0, double* a1, double* a2, double* a3);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_GetFarPlane(ON_Geometry* m_cptr, ON_Plane* conv_a0);
+    internal static extern bool ON_Viewport_GetDollyCameraVector(ON_Viewport* m_cptr, int screen_x0, int screen_y0, int screen_x1, int screen_y1, double proj_plane_dist, ON_3dVector* conv_a5);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_GetFarRect(ON_Geometry* m_cptr, ON_3dPoint* conv_a0, ON_3dPoint* conv_a1, ON_3dPoint* conv_a2, ON_3dPoint* conv_a3);
+    internal static extern bool ON_Viewport_GetFarPlane(ON_Viewport* m_cptr, ON_Plane* conv_a0);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_GetFrustumBottomPlane(ON_Geometry* m_cptr, ON_Plane* conv_a0);
+    internal static extern bool ON_Viewport_GetFarRect(ON_Viewport* m_cptr, ON_3dPoint* conv_a0, ON_3dPoint* conv_a1, ON_3dPoint* conv_a2, ON_3dPoint* conv_a3);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_GetFrustumLeftPlane(ON_Geometry* m_cptr, ON_Plane* conv_a0);
+    internal static extern bool ON_Viewport_GetFrustum(ON_Viewport* m_cptr, double* a0, double* a1, double* a2, double* a3, double* a4, double* a5);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_GetFrustumLine(ON_Geometry* m_cptr, double screenx, double screeny, ON_Line* conv_a2);
+    internal static extern bool ON_Viewport_GetFrustumAspect(ON_Viewport* m_cptr, double* a0);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_GetFrustumRightPlane(ON_Geometry* m_cptr, ON_Plane* conv_a0);
+    internal static extern bool ON_Viewport_GetFrustumBottomPlane(ON_Viewport* m_cptr, ON_Plane* conv_a0);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_GetFrustumTopPlane(ON_Geometry* m_cptr, ON_Plane* conv_a0);
+    internal static extern bool ON_Viewport_GetFrustumCenter(ON_Viewport* m_cptr, double* a0);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_GetNearPlane(ON_Geometry* m_cptr, ON_Plane* conv_a0);
+    internal static extern bool ON_Viewport_GetFrustumLeftPlane(ON_Viewport* m_cptr, ON_Plane* conv_a0);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_GetNearRect(ON_Geometry* m_cptr, ON_3dPoint* conv_a0, ON_3dPoint* conv_a1, ON_3dPoint* conv_a2, ON_3dPoint* conv_a3);
+    internal static extern bool ON_Viewport_GetFrustumLine(ON_Viewport* m_cptr, double screenx, double screeny, ON_Line* conv_a2);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_GetPointDepth(ON_Geometry* m_cptr, ON_3dPoint* conv_a0, double* arg2, double* arg3, int arg4);
+    internal static extern bool ON_Viewport_GetFrustumRightPlane(ON_Viewport* m_cptr, ON_Plane* conv_a0);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_GetSphereDepth(ON_Geometry* m_cptr, ON_Sphere* conv_a0, double* arg2, double* arg3, int arg4);
+    internal static extern bool ON_Viewport_GetFrustumTopPlane(ON_Viewport* m_cptr, ON_Plane* conv_a0);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_GetXform(ON_Geometry* m_cptr, int a0i, int a1i, ON_Xform* conv_a2);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_Viewport_Initialize(ON_Geometry* m_ptr);
+    internal static extern bool ON_Viewport_GetNearPlane(ON_Viewport* m_cptr, ON_Plane* conv_a0);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_IsValidCamera(ON_Geometry* m_cptr);
+    internal static extern bool ON_Viewport_GetNearRect(ON_Viewport* m_cptr, ON_3dPoint* conv_a0, ON_3dPoint* conv_a1, ON_3dPoint* conv_a2, ON_3dPoint* conv_a3);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_IsValidFrustum(ON_Geometry* m_cptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Viewport_Projection(ON_Geometry* m_cptr);
+    internal static extern bool ON_Viewport_GetPointDepth(ON_Viewport* m_cptr, ON_3dPoint* conv_a0, double* arg2, double* arg3, int arg4);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_SetCamera35mmLenseLength(ON_Geometry* m_ptr, double lense_length);
+    internal static extern bool ON_Viewport_GetScreenPort(ON_Viewport* m_cptr, int* a0, int* a1, int* a2, int* a3, int* a4, int* a5);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_SetCameraAngle(ON_Geometry* m_ptr, double half_smallest_angle);
+    internal static extern bool ON_Viewport_GetScreenPortAspect(ON_Viewport* m_cptr, double* a0);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_SetCameraDirection(ON_Geometry* m_ptr, ON_3dVector* conv_a0);
+    internal static extern bool ON_Viewport_GetSphereDepth(ON_Viewport* m_cptr, ON_Sphere* conv_a0, double* arg2, double* arg3, int arg4);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_SetCameraLocation(ON_Geometry* m_ptr, ON_3dPoint* conv_a0);
+    internal static extern bool ON_Viewport_GetWorldToScreenScale(ON_Viewport* m_cptr, ON_3dPoint* conv_a0, double* a1);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_SetCameraUp(ON_Geometry* m_ptr, ON_3dVector* conv_a0);
+    internal static extern bool ON_Viewport_GetXform(ON_Viewport* m_cptr, int a0i, int a1i, ON_Xform* conv_a2);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Viewport_Initialize(ON_Viewport* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_SetFrustum(ON_Geometry* m_ptr, double left, double right, double bottom, double top, double near_dist, double far_dist);
+    internal static extern bool ON_Viewport_IsValidCamera(ON_Viewport* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_SetFrustumAspect(ON_Geometry* m_ptr, double a0);
+    internal static extern bool ON_Viewport_IsValidFrustum(ON_Viewport* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Viewport_Projection(ON_Viewport* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_SetFrustumNearFar(ON_Geometry* m_ptr, double near_dist, double far_dist, double min_near_dist, double min_near_over_far, double target_dist);
+    internal static extern bool ON_Viewport_SetCamera35mmLenseLength(ON_Viewport* m_ptr, double lense_length);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_SetCameraAngle(ON_Viewport* m_ptr, double half_smallest_angle);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_SetCameraDirection(ON_Viewport* m_ptr, ON_3dVector* conv_a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_SetCameraLocation(ON_Viewport* m_ptr, ON_3dPoint* conv_a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_SetCameraUp(ON_Viewport* m_ptr, ON_3dVector* conv_a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_SetFrustum(ON_Viewport* m_ptr, double left, double right, double bottom, double top, double near_dist, double far_dist);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_SetFrustumAspect(ON_Viewport* m_ptr, double a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool ON_Viewport_SetFrustumNearFar(ON_Viewport* m_ptr, double near_dist, double far_dist, double min_near_dist, double min_near_over_far, double target_dist);
 
     [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Viewport_SetFrustumNearFar_2")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_SetFrustumNearFar(ON_Geometry* m_ptr, double near_dist, double far_dist);
+    internal static extern bool ON_Viewport_SetFrustumNearFar(ON_Viewport* m_ptr, double near_dist, double far_dist);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_SetProjection(ON_Geometry* m_ptr, int a0i);
+    internal static extern bool ON_Viewport_SetProjection(ON_Viewport* m_ptr, int a0i);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_SetScreenPort(ON_Geometry* m_ptr, int port_left, int port_right, int port_bottom, int port_top, int port_near, int port_far);
+    internal static extern bool ON_Viewport_SetScreenPort(ON_Viewport* m_ptr, int port_left, int port_right, int port_bottom, int port_top, int port_near, int port_far);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool ON_Viewport_ZoomToScreenRect(ON_Geometry* m_ptr, int screen_x0, int screen_y0, int screen_x1, int screen_y1);
+    internal static extern bool ON_Viewport_ZoomToScreenRect(ON_Viewport* m_ptr, int screen_x0, int screen_y0, int screen_x1, int screen_y1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Xform_ActOnLeft(ON_Xform* m_cptr, double arg0, double arg1, double arg2, double arg3, double* arg4);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void ON_Xform_ActOnRight(ON_Xform* m_cptr, double arg0, double arg1, double arg2, double arg3, double* arg4);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1485,12 +1646,30 @@ namespace MIROZO.OpenNURBS
     internal static extern bool ON_Xform_ChangeBasis(ON_Xform* m_ptr, ON_Plane* plane0, ON_Plane* plane1);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Xform_ClipFlag3d(ON_Xform* m_cptr, int count, int stride, double* points, int arg4);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Xform_ClipFlag3d_2")]
+    internal static extern int ON_Xform_ClipFlag3d(ON_Xform* m_cptr, double* point);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Xform_ClipFlag3dBox(ON_Xform* m_cptr, double* boxmin, double* boxmax);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Xform_ClipFlag4d(ON_Xform* m_cptr, int count, int stride, double* points, int arg4);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Xform_ClipFlag4d_2")]
+    internal static extern int ON_Xform_ClipFlag4d(ON_Xform* m_cptr, double* point);
+
+    [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_Xform_ClipToCamera(ON_Xform* m_ptr, int arg0, double arg1, double arg2, double arg3, double arg4, double arg5, double arg6);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_Xform_ClipToScreen(ON_Xform* m_ptr, double arg0, double arg1, double arg2, double arg3, double arg4, double arg5);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern double ON_Xform_Determinant(ON_Xform* m_cptr, double* arg0);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_Xform_Diagonal(ON_Xform* m_ptr, double arg0);
@@ -1501,6 +1680,9 @@ namespace MIROZO.OpenNURBS
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_Xform_IntervalChange(ON_Xform* m_ptr, int dir, in ON_Interval old_interval, in ON_Interval new_interval);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Xform* ON_Xform_Inverse(ON_Xform* m_cptr, double* arg0);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1518,6 +1700,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_Xform_PlanarProjection(ON_Xform* m_ptr, ON_Plane* plane);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int ON_Xform_Rank(ON_Xform* m_cptr, double* arg0);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_Xform_Rotation(ON_Xform* m_ptr, ON_Plane* plane0, ON_Plane* plane1);
@@ -1704,6 +1889,18 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_3dVector* OpenNURBS_ON_Cone_Axis(ON_Cone* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* OpenNURBS_ON_Cone_BasePoint(ON_Cone* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Circle* OpenNURBS_ON_Cone_CircleAt(ON_Cone* m_cptr, double height_parameter);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* OpenNURBS_ON_Cone_ClosestPointTo1(ON_Cone* m_cptr, ON_3dPoint* prm0_ref);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Cone_ClosestPointTo2(ON_Cone* m_cptr, ON_3dPoint* prm0_ref, double* prm1, double* prm2);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int OpenNURBS_ON_Cone_Create(ON_Cone* m_ptr, ON_Plane* prm0_ref, double height, double radius);
 
     [DllImport("Rhino3_CWrapper")]
@@ -1714,6 +1911,15 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int OpenNURBS_ON_Cone_IsValid(ON_Cone* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Line* OpenNURBS_ON_Cone_LineAt(ON_Cone* m_cptr, double radial_parameter);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* OpenNURBS_ON_Cone_NormalAt(ON_Cone* m_cptr, double radial_parameter, double height_parameter);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* OpenNURBS_ON_Cone_PointAt(ON_Cone* m_cptr, double radial_parameter, double height_parameter);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_RevSurface* OpenNURBS_ON_Cone_RevSurfaceForm(ON_Cone* m_cptr, ON_RevSurface* prm0);
@@ -1740,6 +1946,15 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_3dPoint* OpenNURBS_ON_Cylinder_Center(ON_Cylinder* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Circle* OpenNURBS_ON_Cylinder_CircleAt(ON_Cylinder* m_cptr, double arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* OpenNURBS_ON_Cylinder_ClosestPointTo1(ON_Cylinder* m_cptr, ON_3dPoint* prm0_ref);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int OpenNURBS_ON_Cylinder_ClosestPointTo2(ON_Cylinder* m_cptr, ON_3dPoint* prm0_ref, double* prm1, double* prm2);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int OpenNURBS_ON_Cylinder_Create1(ON_Cylinder* m_ptr, ON_Circle* prm0_ref, double arg1);
 
     [DllImport("Rhino3_CWrapper")]
@@ -1761,6 +1976,15 @@ namespace MIROZO.OpenNURBS
     internal static extern int OpenNURBS_ON_Cylinder_IsValid(ON_Cylinder* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Line* OpenNURBS_ON_Cylinder_LineAt(ON_Cylinder* m_cptr, double arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* OpenNURBS_ON_Cylinder_NormalAt(ON_Cylinder* m_cptr, double arg0, double arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* OpenNURBS_ON_Cylinder_PointAt(ON_Cylinder* m_cptr, double arg0, double arg1);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern ON_RevSurface* OpenNURBS_ON_Cylinder_RevSurfaceForm(ON_Cylinder* m_cptr, ON_RevSurface* prm0);
 
     [DllImport("Rhino3_CWrapper")]
@@ -1779,10 +2003,22 @@ namespace MIROZO.OpenNURBS
     internal static extern int OpenNURBS_ON_Cylinder_Translate(ON_Cylinder* m_ptr, ON_3dVector* prm0_ref);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BoundingBox* OpenNURBS_ON_Line_BoundingBox(ON_Line* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* OpenNURBS_ON_Line_ClosestPointTo(ON_Line* m_cptr, ON_3dPoint* prm0);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "OpenNURBS_ON_Line_ClosestPointTo_2")]
+    internal static extern int OpenNURBS_ON_Line_ClosestPointTo(ON_Line* m_cptr, ON_3dPoint* prm0, double* prm1);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int OpenNURBS_ON_Line_Create(ON_Line* m_ptr, ON_3dPoint* prm0, ON_3dPoint* prm1);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void OpenNURBS_ON_Line_Delete(ON_Line* ptr_);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* OpenNURBS_ON_Line_Direction(ON_Line* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern double OpenNURBS_ON_Line_DistanceTo(ON_Line* m_cptr, in ON_3dPoint prm0_ref);
@@ -1800,6 +2036,9 @@ namespace MIROZO.OpenNURBS
     internal static extern double OpenNURBS_ON_Line_Length(ON_Line* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* OpenNURBS_ON_Line_PointAt(ON_Line* m_cptr, double arg1);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern void OpenNURBS_ON_Line_Reverse(ON_Line* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
@@ -1807,6 +2046,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int OpenNURBS_ON_Line_Rotate2(ON_Line* m_ptr, double sin_angle, double cos_angle, ON_3dVector* prm2_ref, ON_3dPoint* prm3_ref);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* OpenNURBS_ON_Line_Tangent(ON_Line* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int OpenNURBS_ON_Line_Transform(ON_Line* m_ptr, ON_Xform* prm0);
@@ -1818,6 +2060,12 @@ namespace MIROZO.OpenNURBS
     internal static extern int OpenNURBS_ON_Polyline_Clean(ON_Polyline* m_ptr, double tolerance);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* OpenNURBS_ON_Polyline_ClosestPointTo(ON_Polyline* m_cptr, ON_3dPoint* prm0);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "OpenNURBS_ON_Polyline_ClosestPointTo_2")]
+    internal static extern int OpenNURBS_ON_Polyline_ClosestPointTo(ON_Polyline* m_cptr, ON_3dPoint* prm0, double* prm1, int segment_index0, int segment_index1);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int OpenNURBS_ON_Polyline_CreateCircumscribedPolygon(ON_Polyline* m_ptr, ON_Circle* prm0_ref, int side_count);
 
     [DllImport("Rhino3_CWrapper")]
@@ -1825,6 +2073,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int OpenNURBS_ON_Polyline_CreateStarPolygon(ON_Polyline* m_ptr, ON_Circle* prm0_ref, double other_radius, int side_count);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* OpenNURBS_ON_Polyline_DerivativeAt(ON_Polyline* m_cptr, double arg1);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int OpenNURBS_ON_Polyline_IsClosed(ON_Polyline* m_cptr, double tolerance);
@@ -1836,10 +2087,22 @@ namespace MIROZO.OpenNURBS
     internal static extern double OpenNURBS_ON_Polyline_Length(ON_Polyline* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* OpenNURBS_ON_Polyline_PointAt(ON_Polyline* m_cptr, double arg1);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int OpenNURBS_ON_Polyline_PointCount(ON_Polyline* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int OpenNURBS_ON_Polyline_SegmentCount(ON_Polyline* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* OpenNURBS_ON_Polyline_SegmentDirection(ON_Polyline* m_cptr, int segment_index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* OpenNURBS_ON_Polyline_SegmentTangent(ON_Polyline* m_cptr, int segment_index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* OpenNURBS_ON_Polyline_TangentAt(ON_Polyline* m_cptr, double arg1);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_SurfaceCurvature* RHC_ConstRhinoMeshArrayAt(ON_SimpleArray_SurfaceCurvature* m_cptr, int index);

@@ -13,6 +13,12 @@ namespace MIROZO.Rhino
     internal static extern int AddDimStyle(in CRhinoDimStyleTable m_ptr, [MarshalAs(UnmanagedType.U1)] bool bReference);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern int CRhinoDimStyleTable_FindDimStyle(in CRhinoDimStyleTable m_cptr, char* pArg0, [MarshalAs(UnmanagedType.U1)] bool bIgnoreDeletedStyles);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern char* CRhinoDimStyleTable_GetUnusedDimStyleName(in CRhinoDimStyleTable m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern CRhinoDimStyle* CurrentDimStyle(in CRhinoDimStyleTable m_cptr);
 
     [DllImport("Rhino3_CWrapper")]

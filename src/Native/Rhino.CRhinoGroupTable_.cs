@@ -10,6 +10,9 @@ namespace MIROZO.Rhino
     internal static extern int AddGroup(in CRhinoGroupTable m_ptr, ref ON_Group pArg0, [MarshalAs(UnmanagedType.U1)] bool bReference);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern int CRhinoGroupTable_FindGroup(in CRhinoGroupTable m_cptr, char* pArg0, [MarshalAs(UnmanagedType.U1)] bool bIgnoreDeletedGroups);
+
+    [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool DeleteGroup(in CRhinoGroupTable m_ptr, int arg0);
 

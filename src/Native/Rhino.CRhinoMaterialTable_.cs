@@ -10,6 +10,9 @@ namespace MIROZO.Rhino
     internal static extern int AddMaterial(in CRhinoMaterialTable m_ptr, ref ON_Material pArg0, [MarshalAs(UnmanagedType.U1)] bool arg1);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern int CRhinoMaterialTable_FindMaterial(in CRhinoMaterialTable m_cptr, char* pArg0, [MarshalAs(UnmanagedType.U1)] bool bIgnoreDeleted);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int CurrentMaterialIndex(in CRhinoMaterialTable m_cptr);
 
     [DllImport("Rhino3_CWrapper")]

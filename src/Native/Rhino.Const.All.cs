@@ -24,6 +24,30 @@ namespace MIROZO.Rhino
       internal static extern ON_2dPoint* CRhinoArrowhead_Point(CRhinoArrowhead* m_cptr);
 
       [DllImport("Rhino3_CWrapper")]
+      internal static extern void CRhinoBrepObject_DrawSubObject(CRhinoBrepObject* m_cptr, CRhinoViewport* m_ptr, RHINO_COMPONENT_INDEX* m_cptr2);
+
+      [DllImport("Rhino3_CWrapper")]
+      internal static extern int CRhinoBrepObject_GetHighlightedSubObjects(CRhinoBrepObject* m_cptr, RHINO_COMPONENT_INDEX*** list);
+
+      [DllImport("Rhino3_CWrapper")]
+      internal static extern int CRhinoBrepObject_GetSelectedSubObjects(CRhinoBrepObject* m_cptr, RHINO_COMPONENT_INDEX*** list);
+
+      [DllImport("Rhino3_CWrapper")]
+      [return: MarshalAs(UnmanagedType.U1)]
+      internal static extern bool CRhinoBrepObject_HighlightSubObject(CRhinoBrepObject* m_cptr, RHINO_COMPONENT_INDEX* m_cptr1, [MarshalAs(UnmanagedType.U1)] bool bHighlight);
+
+      [DllImport("Rhino3_CWrapper")]
+      [return: MarshalAs(UnmanagedType.U1)]
+      internal static extern bool CRhinoBrepObject_IsSubObjectHighlighted(CRhinoBrepObject* m_cptr, RHINO_COMPONENT_INDEX* m_cptr1);
+
+      [DllImport("Rhino3_CWrapper")]
+      [return: MarshalAs(UnmanagedType.U1)]
+      internal static extern bool CRhinoBrepObject_IsSubObjectSelected(CRhinoBrepObject* m_cptr, RHINO_COMPONENT_INDEX* m_cptr1);
+
+      [DllImport("Rhino3_CWrapper")]
+      internal static extern int CRhinoBrepObject_SelectSubObject(CRhinoBrepObject* m_cptr, RHINO_COMPONENT_INDEX* m_cptr1, [MarshalAs(UnmanagedType.U1)] bool bSelect, [MarshalAs(UnmanagedType.U1)] bool bSynchHighlight);
+
+      [DllImport("Rhino3_CWrapper")]
       internal static extern ON_BoundingBox* CRhinoTextDot_BoundingBox(CRhinoTextDot* m_cptr, CRhinoView* p_arg0);
 
       [DllImport("Rhino3_CWrapper")]

@@ -7,6 +7,15 @@ namespace MIROZO.Rhino
   unsafe partial class MRhinoLightTable
   {
     [DllImport("Rhino3_CWrapper")]
+    internal static extern int CRhinoLightTable_FindLight(CRhinoLightTable* m_cptr, char* light_name_p, int arg2, int first_light_index);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern char* CRhinoLightTable_GetUnusedLightName(CRhinoLightTable* m_cptr, char* prefix_p);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BoundingBox* CRhinoLightTable_WireframeIconsBoundingBox(CRhinoLightTable* m_cptr, CRhinoView* view_p);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int MRhinoLightTable_AddLight(CRhinoLightTable* m_ptr, ON_Light* l_light_p, ON_3dmObjectAttributes* attributes_p);
 
     [DllImport("Rhino3_CWrapper")]

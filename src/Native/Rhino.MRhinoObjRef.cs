@@ -7,6 +7,9 @@ namespace MIROZO.Rhino
   unsafe partial class MRhinoObjRef
   {
     [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoObjRef* CRhinoObjRef_Duplicate(CRhinoObjRef* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern ON_Annotation2* MRhinoObjRef_Annotation(CRhinoObjRef* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]

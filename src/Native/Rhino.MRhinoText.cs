@@ -7,6 +7,18 @@ namespace MIROZO.Rhino
   unsafe partial class MRhinoText
   {
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_2dVector* CRhinoText_CenterOffset(CRhinoText* tthis);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_2dVector* CRhinoText_Offset(CRhinoText* tthis);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_2dVector* CRhinoText_Rotation(CRhinoText* tthis);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int CRhinoText_WorldToScreenScale(CRhinoText* tthis, ON_Viewport* pArg0_1, double* scale);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern ON_BoundingBox* MRhinoText_BoundingBox(CRhinoText* tthis);
 
     [DllImport("Rhino3_CWrapper")]
@@ -14,9 +26,6 @@ namespace MIROZO.Rhino
 
     [DllImport("Rhino3_CWrapper", EntryPoint = "MRhinoText_BoundingRect_2")]
     internal static extern ON_2dPoint* MRhinoText_BoundingRect(CRhinoText* tthis);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_2dVector* MRhinoText_CenterOffset(CRhinoText* tthis);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int MRhinoText_CharCount(CRhinoText* tthis);
@@ -55,9 +64,6 @@ namespace MIROZO.Rhino
     internal static extern double MRhinoText_NormalScale(CRhinoText* tthis);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_2dVector* MRhinoText_Offset(CRhinoText* tthis);
-
-    [DllImport("Rhino3_CWrapper")]
     internal static extern CRhinoAnnotationObject* MRhinoText_Parent(CRhinoText* tthis);
 
     [DllImport("Rhino3_CWrapper")]
@@ -68,9 +74,6 @@ namespace MIROZO.Rhino
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void MRhinoText_Regen(CRhinoText* tthis);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_2dVector* MRhinoText_Rotation(CRhinoText* tthis);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int MRhinoText_ScreenHeight(CRhinoText* tthis, ON_Viewport* pArg0_1);
@@ -110,8 +113,5 @@ namespace MIROZO.Rhino
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern double MRhinoText_Width(CRhinoText* tthis);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern int MRhinoText_WorldToScreenScale(CRhinoText* tthis, ON_Viewport* pArg0_1, double* scale);
   }
 }

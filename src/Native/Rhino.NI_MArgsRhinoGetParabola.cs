@@ -7,6 +7,21 @@ namespace MIROZO.Rhino
   internal static unsafe partial class NI_MArgsRhinoGetParabola
   {
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dVector* CArgsRhinoGetParabola_Direction(CArgsRhinoGetParabola* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern CArgsRhinoGetParabola* CArgsRhinoGetParabola_Duplicate(CArgsRhinoGetParabola* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* CArgsRhinoGetParabola_EndPoint(CArgsRhinoGetParabola* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* CArgsRhinoGetParabola_FocusPoint(CArgsRhinoGetParabola* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* CArgsRhinoGetParabola_VertexPoint(CArgsRhinoGetParabola* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int CapMode(CArgsRhinoGetParabola* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]

@@ -7,6 +7,9 @@ namespace MIROZO.Rhino
   internal static unsafe partial class NI_MRhinoGetObject
   {
     [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoObjRef* CRhinoGetObject_Object(CRhinoGetObject* m_cptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ChooseOneQuestion(CRhinoGetObject* m_cptr);
 

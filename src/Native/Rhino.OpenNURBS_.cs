@@ -49,6 +49,9 @@ namespace MIROZO.Rhino
     internal static extern CRhinoMaterial* LastConst(in ON_ClassArray_CRhinoMaterial m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_ClassArray_CRhinoMaterial* ON_ClassArray_CRhinoMaterial_Duplicate(ON_ClassArray_CRhinoMaterial* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern void Remove(in ON_ClassArray_CRhinoMaterial m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper", EntryPoint = "Remove_2")]

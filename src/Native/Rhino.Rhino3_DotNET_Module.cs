@@ -7,6 +7,102 @@ namespace MIROZO.Rhino
   internal static unsafe partial class Rhino3_DotNET_Module
   {
     [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoObjectAttributes* CRhinoObject_Attributes(CRhinoObject* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BoundingBox* CRhinoObject_BoundingBox(CRhinoObject* m_cptr);
+
+    [DllImport("Rhino3_CWrapper", EntryPoint = "CRhinoObject_BoundingBox_2")]
+    internal static extern ON_BoundingBox* CRhinoObject_BoundingBox(CRhinoObject* m_cptr, CRhinoView* view);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void CRhinoObject_DestroyMeshes(CRhinoObject* m_ptr, int mesh_type, [MarshalAs(UnmanagedType.U1)] bool bDeleteMeshes);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void CRhinoObject_Draw(CRhinoObject* m_cptr, CRhinoViewport* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void CRhinoObject_DrawHighlightedSubObjects(CRhinoObject* m_cptr, CRhinoViewport* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool CRhinoObject_EnableAnalysisMode(CRhinoObject* m_cptr, int am, [MarshalAs(UnmanagedType.U1)] bool bEnable);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void CRhinoObject_EnableGrips(CRhinoObject* m_ptr, [MarshalAs(UnmanagedType.U1)] bool bGripsOn);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool CRhinoObject_GetFrame(CRhinoObject* m_cptr, ON_Plane* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int CRhinoObject_GetGrips(CRhinoObject* m_cptr, CRhinoGripObject*** list);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int CRhinoObject_GetMeshes(CRhinoObject* m_cptr, int mesh_type, ON_Mesh*** list);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int CRhinoObject_GetWireframeCurves(CRhinoObject* m_cptr, ON_Curve*** list);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool CRhinoObject_GripsOn(CRhinoObject* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool CRhinoObject_HighlightRequiresRedraw(CRhinoObject* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool CRhinoObject_IsDeletable(CRhinoObject* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool CRhinoObject_IsGroupObject(CRhinoObject* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool CRhinoObject_IsMeshable(CRhinoObject* m_cptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool CRhinoObject_IsSolid(CRhinoObject* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool CRhinoObject_IsVisibleInView(CRhinoObject* m_cptr, CRhinoView* view);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int CRhinoObject_MeshCount(CRhinoObject* m_cptr, int mesh_type, ON_MeshParameters* mp);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool CRhinoObject_ModifyAttributes(CRhinoObject* m_ptr, ON_3dmObjectAttributes* new_attributes, [MarshalAs(UnmanagedType.U1)] bool bEnableUndo, [MarshalAs(UnmanagedType.U1)] bool bQuiet);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoObject_ObjectDrawColor(CRhinoObject* m_cptr, [MarshalAs(UnmanagedType.U1)] bool bIgnoreObjectState);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Color* CRhinoObject_ObjectShadeColor(CRhinoObject* m_cptr, [MarshalAs(UnmanagedType.U1)] bool bIgnoreObjectState);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool CRhinoObject_PickFilter(CRhinoObject* m_cptr, CRhinoGetObject* arg0, [MarshalAs(UnmanagedType.U1)] bool arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void CRhinoObject_RenderPreview(CRhinoObject* m_cptr, CRhinoViewport* m_ptr, CRhinoMaterial* material, [MarshalAs(UnmanagedType.U1)] bool bHighlighted);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void CRhinoObject_Shade(CRhinoObject* m_cptr, CRhinoViewport* m_ptr, [MarshalAs(UnmanagedType.U1)] bool bHighlighted);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern char* CRhinoObject_ShortDescription(CRhinoObject* m_cptr, [MarshalAs(UnmanagedType.U1)] bool bPlural);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool CRhinoObject_SupportsAnalysisMode(CRhinoObject* m_cptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool m_multi_AnalysisMode_MIROZO_Rhino_CRhinoObject_static(CRhinoObject* m_cptr, int am);
 

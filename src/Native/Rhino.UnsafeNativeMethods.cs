@@ -37,6 +37,9 @@ namespace MIROZO.Rhino
     internal static extern MIROZO.OpenNURBS.ON_wString* CArgsRhinoGetArc_DirectionPrompt(CArgsRhinoGetArc* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern CArgsRhinoGetArc* CArgsRhinoGetArc_Duplicate(CArgsRhinoGetArc* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern MIROZO.OpenNURBS.ON_wString* CArgsRhinoGetArc_EndAnglePrompt(CArgsRhinoGetArc* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
@@ -137,6 +140,9 @@ namespace MIROZO.Rhino
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern MIROZO.OpenNURBS.ON_wString* CArgsRhinoGetCircle_DiameterPrompt(CArgsRhinoGetCircle* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern CArgsRhinoGetCircle* CArgsRhinoGetCircle_Duplicate(CArgsRhinoGetCircle* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int CArgsRhinoGetCircle_DynamicDrawSphere(CArgsRhinoGetCircle* m_cptr);
@@ -265,6 +271,9 @@ namespace MIROZO.Rhino
     internal static extern ushort* CArgsRhinoGetCylinder_HeightPrompt(CArgsRhinoGetCylinder* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern CArgsRhinoGetTorus* CArgsRhinoGetTorus_Duplicate(CArgsRhinoGetTorus* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool CRhinoAdvDisplaySettings_LoadScheme(CRhinoAdvDisplaySettings* m_cptr, char* sSchemeName);
 
@@ -288,6 +297,16 @@ namespace MIROZO.Rhino
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern CRhinoAppFileSettings* CRhinoAppFileSettings_Duplicate(CRhinoAppFileSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int CRhinoFileUtilities_GetDirectory(char* pCurrent, ushort** pDir, [MarshalAs(UnmanagedType.U1)] bool bShowDialog, char* pTitle);
+
+    [DllImport("Rhino3_CWrapper")]
+    [return: MarshalAs(UnmanagedType.U1)]
+    internal static extern bool CRhinoFileUtilities_MakeFullPath(ushort** pResult, char* pDirectory, char* pFileName, char* pExtension);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int CRhinoGetXform_GetXform(CRhinoGetXform* m_ptr, CRhinoHistory* InMRhinoHistory1_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern CRhinoNamedColor* CRhinoNamedColor_Duplicate(CRhinoNamedColor* m_cptr);

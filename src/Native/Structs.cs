@@ -393,17 +393,63 @@ public struct ON_BinaryFile { }
 public struct ON_Bitmap { }
 public struct ON_BoundingBox { }
 public struct ON_Brep { }
-public struct ON_BrepEdge { }
+public unsafe struct ON_BrepEdge
+{
+  public int m_edge_user_i;
+  public int m_edge_index;
+  public int m_c3i;
+  public fixed int m_vi[2];
+  public ao m_ti;
+  public double m_tolerance;
+}
 public struct ON_BrepEdgeArray { }
 public struct ON_BrepEdgePtrArray { }
-public struct ON_BrepFace { }
+public struct ON_BrepFace
+{
+  public int m_face_user_i;
+  public int m_face_index;
+  public ao m_li;
+  public int m_si;
+  public int m_bRev;
+  public ON_UUID m_face_uuid;
+}
 public struct ON_BrepFaceArray { }
-public struct ON_BrepLoop { }
+public struct ON_BrepLoop
+{
+  public int m_loop_user_i;
+  public int m_loop_index;
+  public ao m_ti;
+  public int m_type;
+  public int m_fi;
+  public ON_BoundingBox m_pbox;
+}
 public struct ON_BrepLoopArray { }
 public struct ON_BrepPointerArray { }
-public struct ON_BrepTrim { }
+public unsafe struct ON_BrepTrim
+{
+  public int m_trim_user_i;
+  public int m_trim_index;
+  public int m_c2i;
+  public int m_ei;
+  public fixed int m_vi[2];
+  public int m_bRev3d;
+  public int m_type;
+  public int m_iso;
+  public int m_li;
+  public fixed double m_tolerance[2];
+  public ON_BoundingBox m_pbox;
+  public double m__legacy_2d_tol;
+  public double m__legacy_3d_tol;
+  public int m__legacy_flags;
+}
 public struct ON_BrepTrimArray { }
-public struct ON_BrepVertex { }
+public struct ON_BrepVertex
+{
+  public int m_vertex_user_i;
+  public int m_vertex_index;
+  public ao m_ei;
+  public double m_tolerance;
+}
 public struct ON_BrepVertexArray { }
 public struct ON_BrepVertexPtrArray { }
 public struct ON_Circle { }
@@ -416,32 +462,14 @@ public struct ON_Cone
   public double height;
   public double radius;
 }
-public unsafe struct ON_Curve
+public struct ON_Curve { }
+public struct ON_CurveArray { }
+public unsafe struct ON_CurveOnSurface
 {
-  public int m_edge_user_i;
-  public int m_edge_index;
-  public int m_trim_user_i;
-  public int m_trim_index;
-  public int m_c2i;
-  public int m_c3i;
-  public int m_ei;
-  public fixed int m_vi[2];
-  public int m_bRev3d;
-  public int m_type;
-  public int m_iso;
-  public int m_li;
-  public fixed double m_tolerance[2];
-  public ON_BoundingBox m_pbox;
-  public double m__legacy_2d_tol;
-  public double m__legacy_3d_tol;
-  public int m__legacy_flags;
-  public ao m_ti;
   public ON_Curve* m_c2;
   public ON_Curve* m_c3;
   public ON_Surface* m_s;
 }
-public struct ON_CurveArray { }
-public struct ON_CurveOnSurface { }
 public struct ON_CurveProxy { }
 public struct ON_CurveTree
 {
@@ -466,13 +494,7 @@ public struct ON_EmbeddedBitmap { }
 public struct ON_Evaluator { }
 public struct ON_Font { }
 public struct ON_GUID { }
-public struct ON_Geometry
-{
-  public int m_vertex_user_i;
-  public int m_vertex_index;
-  public ao m_ei;
-  public double m_tolerance;
-}
+public struct ON_Geometry { }
 public struct ON_Group { }
 public struct ON_InstanceDefinition { }
 public struct ON_InstanceRef { }
@@ -541,19 +563,13 @@ public struct ON_SimpleArray_SurfaceCurvature { }
 public struct ON_SpaceMorph { }
 public partial struct ON_Sphere { }
 public struct ON_Sum { }
-public struct ON_SumSurface { }
-public struct ON_Surface
+public struct ON_SumSurface
 {
-  public int m_face_user_i;
-  public int m_face_index;
-  public ao m_li;
-  public int m_si;
-  public int m_bRev;
-  public ON_UUID m_face_uuid;
   public ON_CurvePtr2 m_curve;
   public ON_3dVector m_basepoint;
   public ON_BoundingBox m_bbox;
 }
+public struct ON_Surface { }
 public struct ON_SurfaceArray { }
 public struct ON_SurfaceCurvature { }
 public struct ON_SurfaceProxy { }

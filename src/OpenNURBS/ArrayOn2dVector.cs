@@ -45,6 +45,11 @@ namespace MIROZO.OpenNURBS
       Module.hnn(m_ptr);
       return;
     }
+
+    public unsafe object Clone() {
+      af* ptr = Module.ArrayOn2dVector_Duplicate(m_cptr);
+      return (ptr == null) ? null : new ArrayOn2dVector(ptr, true, null);
+    }
     public virtual unsafe int Count()
     {
       var count = Module.hno(m_cptr);

@@ -45,6 +45,11 @@ namespace MIROZO.OpenNURBS
       Module.hpj(m_ptr);
       return;
     }
+
+    public unsafe object Clone() {
+      ag* ptr = Module.ArrayOn2fVector_Duplicate(m_cptr);
+      return (ptr == null) ? null : new ArrayOn2fVector(ptr, true, null);
+    }
     public virtual unsafe int Count()
     {
       var count = Module.hpk(m_cptr);

@@ -45,6 +45,11 @@ namespace MIROZO.OpenNURBS
       Module.hvn(m_ptr);
       return;
     }
+
+    public unsafe object Clone() {
+      ad* ptr = Module.ArrayOn4dPoint_Duplicate(m_cptr);
+      return (ptr == null) ? null : new ArrayOn4dPoint(ptr, true, null);
+    }
     public virtual unsafe int Count()
     {
       var count = Module.hvo(m_cptr);

@@ -45,6 +45,11 @@ namespace MIROZO.OpenNURBS
       Module.hwk(m_ptr);
       return;
     }
+
+    public unsafe object Clone() {
+      ae* ptr = Module.ArrayOn4fPoint_Duplicate(m_cptr);
+      return (ptr == null) ? null : new ArrayOn4fPoint(ptr, true, null);
+    }
     public virtual unsafe int Count()
     {
       var count = Module.hwl(m_cptr);

@@ -15,6 +15,8 @@ namespace MIROZO.OpenNURBS
   //! </summary>
   public partial class OnArcCurve : OnCurve, IOnArcCurve
   {
+    internal unsafe ON_ArcCurve* m_ptr;
+    internal unsafe ON_ArcCurve* m_cptr;
     private protected unsafe OnArcCurve(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);

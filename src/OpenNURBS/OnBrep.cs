@@ -3,6 +3,8 @@ namespace MIROZO.OpenNURBS {
     /// Represents a surface, solid, or polysurface object.
     /// </summary>
     public partial class OnBrep : OnGeometry, IOnBrep {
+        internal unsafe ON_Brep* m_ptr;
+        internal unsafe ON_Brep* m_cptr;
         private protected unsafe OnBrep(ref SubClasser s) : base(ref s)
         {
             SetPointers(null, null);
@@ -555,6 +557,14 @@ namespace MIROZO.OpenNURBS {
             return SplitKinkyFace(face_index, 0.017453292519943295);
         }
 
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public virtual unsafe bool SplitKinkyFace(int face_index, double kink_tol_radians) {
+            if (m_ptr == null) throw new ConstException("OnBrep", "SplitKinkyFace");
+            bool rc;
+            rc = Module.ON_Brep_SplitKinkyFace(m_ptr, face_index, kink_tol_radians);
+            return rc;
+        }
+
         /// <summary>
         /// Split an kinky edge into multiple G1 continuous edges.  Trims that are attached to the edge are split where the
         /// G1 breaks occur.  Edge must be attached to exactly 1 face.  Care should be taken that edges connected to the
@@ -567,6 +577,14 @@ namespace MIROZO.OpenNURBS {
             return SplitKinkyEdge(edge_index, 0.017453292519943295);
         }
 
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public virtual unsafe bool SplitKinkyEdge(int edge_index, double kink_tol_radians) {
+            if (m_ptr == null) throw new ConstException("OnBrep", "SplitKinkyEdge");
+            bool rc;
+            rc = Module.ON_Brep_SplitKinkyEdge(m_ptr, edge_index, kink_tol_radians);
+            return rc;
+        }
+
         /// <summary>
         /// Calculate the bounding box of object. The 3-d bounding box is calculated by segmenting the b-rep edges and finding the 
         /// extremes (min / max) of the vertices in the sequence that have a nonzero (rational-ified) weight (_ W ).
@@ -574,6 +592,11 @@ namespace MIROZO.OpenNURBS {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool GetBBox(ref double[] minimum, ref double[] maximum) {
             return GetBBox(ref minimum, ref maximum, false);
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public bool GetBBox(ref double[] minimum, ref double[] maximum, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool grow_box) {
+            return GetBBox(minimum, maximum, grow_box);
         }
 
         /// <summary>
@@ -593,6 +616,11 @@ namespace MIROZO.OpenNURBS {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public bool GetTightBoundingBox(ref OnBoundingBox bbox, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bGrowBox) {
             return GetTightBoundingBox(ref bbox, bGrowBox, null);
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public bool GetTightBoundingBox(ref OnBoundingBox bbox, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bGrowBox, IOnPlane onb) {
+            return GetTightBoundingBox(bbox, bGrowBox, onb);
         }
         /// <summary>
         /// Get a brep representation of an object.
@@ -1504,6 +1532,14 @@ namespace MIROZO.OpenNURBS {
         public virtual bool SetTrimTolerance(OnBrepTrim trim) {
             return SetTrimTolerance(trim, false);
         }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public virtual unsafe bool SetTrimTolerance(OnBrepTrim trim, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bLazy) {
+            bool rc;
+            ON_BrepTrim* _trim = (ON_BrepTrim*)trim.m_ptr;
+            rc = Module.ON_Brep_SetTrimTolerance(m_cptr, _trim, bLazy ? 1 : 0);
+            return rc;
+        }
         /// <summary>
         /// Set edge tolerance = max distance between 3dm object curve on
         /// any face or 3dm object end points.  
@@ -1514,6 +1550,14 @@ namespace MIROZO.OpenNURBS {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual bool SetEdgeTolerance(OnBrepEdge edge) {
             return SetEdgeTolerance(edge, false);
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public virtual unsafe bool SetEdgeTolerance(OnBrepEdge edge, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bLazy) {
+            bool rc;
+            ON_BrepEdge* _edge = (ON_BrepEdge*)edge.m_ptr;
+            rc = Module.ON_Brep_SetEdgeTolerance(m_cptr, _edge, bLazy ? 1 : 0);
+            return rc;
         }
         /// <summary>
         /// Sets the tolerances of all vertices in the brep.
@@ -1589,12 +1633,29 @@ namespace MIROZO.OpenNURBS {
         public virtual bool SetTrimBoundingBox(OnBrepTrim trim) {
             return SetTrimBoundingBox(trim, false);
         }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public virtual unsafe bool SetTrimBoundingBox(OnBrepTrim trim, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bLazy) {
+            if (m_ptr == null) throw new ConstException("OnBrep", "SetTrimBoundingBox");
+            bool rc;
+            ON_BrepTrim* _trim = (ON_BrepTrim*)trim.m_ptr;
+            rc = Module.ON_Brep_SetTrimBoundingBox(m_ptr, _trim, bLazy ? 1 : 0);
+            return rc;
+        }
         /// <summary>
         /// for every trim in the brep.
         /// </summary>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual bool SetTrimBoundingBoxes() {
             return SetTrimBoundingBoxes(false);
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public virtual unsafe bool SetTrimBoundingBoxes([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bLazy) {
+            if (m_ptr == null) throw new ConstException("OnBrep", "SetTrimBoundingBoxes");
+            bool rc;
+            rc = Module.ON_Brep_SetTrimBoundingBoxes(m_ptr, bLazy ? 1 : 0);
+            return rc;
         }
         /// <summary>
         /// for every trim in the brep face.
@@ -1604,6 +1665,15 @@ namespace MIROZO.OpenNURBS {
         public virtual bool SetTrimBoundingBoxes(OnBrepFace face) {
             return SetTrimBoundingBoxes(face, false);
         }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public virtual unsafe bool SetTrimBoundingBoxes(OnBrepFace face, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bLazy) {
+            if (m_ptr == null) throw new ConstException("OnBrep", "SetTrimBoundingBoxes");
+            bool rc;
+            ON_BrepFace* _face = (ON_BrepFace*)face.m_ptr;
+            rc = Module.ON_Brep_SetTrimBoundingBoxes(m_ptr, _face, bLazy ? 1 : 0);
+            return rc;
+        }
         /// <summary>
         /// for every trim in the brep loop.
         /// </summary>
@@ -1611,6 +1681,15 @@ namespace MIROZO.OpenNURBS {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual bool SetTrimBoundingBoxes(OnBrepLoop loop) {
             return SetTrimBoundingBoxes(loop, false);
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public virtual unsafe bool SetTrimBoundingBoxes(OnBrepLoop loop, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bLazy) {
+            if (m_ptr == null) throw new ConstException("OnBrep", "SetTrimBoundingBoxes");
+            bool rc;
+            ON_BrepLoop* _loop = (ON_BrepLoop*)loop.m_ptr;
+            rc = Module.ON_Brep_SetTrimBoundingBoxes(m_ptr, _loop, bLazy ? 1 : 0);
+            return rc;
         }
         public void SetTolerancesBoxesAndFlags() {
             SetTolerancesBoxesAndFlags(false);
@@ -2050,6 +2129,79 @@ namespace MIROZO.OpenNURBS {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual bool GetTrimParameter(int trim_index, double edge_t, ref double trim_t) {
             return GetTrimParameter(trim_index, edge_t, ref trim_t, true);
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public virtual unsafe bool GetTrimParameter(int trim_index, double edge_t, ref double trim_t, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bOkToBuildTrimPline) {
+            bool rc;
+            double _trim_t = trim_t;
+            rc = Module.ON_Brep_GetTrimParameter(m_cptr, trim_index, edge_t, &_trim_t, bOkToBuildTrimPline ? 1 : 0);
+            trim_t = _trim_t;
+            return rc;
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public virtual unsafe bool GetEdgeParameter(int trim_index, double trim_t, ref double edge_t) {
+            bool rc;
+            double _edge_t = edge_t;
+            rc = Module.ON_Brep_GetEdgeParameter(m_cptr, trim_index, trim_t, &_edge_t);
+            edge_t = _edge_t;
+            return rc;
+        }
+
+        public unsafe int SolidOrientation() {
+            int rc;
+            rc = Module.ON_Brep_SolidOrientation(m_cptr);
+            return rc;
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public bool IsManifold() {
+            bool bIsOriented = false;
+            return IsManifold(ref bIsOriented);
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public bool IsManifold(ref bool pbIsOriented) {
+            bool bHasBoundary = false;
+            return IsManifold(ref pbIsOriented, ref bHasBoundary);
+        }
+
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+        public unsafe bool IsManifold(ref bool pbIsOriented, ref bool pbHasBoundary) {
+            bool rc;
+            bool _bIsOriented = pbIsOriented;
+            bool _bHasBoundary = pbHasBoundary;
+            rc = Module.ON_Brep_IsManifold(m_cptr, &_bIsOriented, &_bHasBoundary);
+            pbIsOriented = _bIsOriented;
+            pbHasBoundary = _bHasBoundary;
+            return rc;
+        }
+
+        public int PrevEdge(int current_edge_index, int endi) {
+            int prev_endi = 0;
+            return PrevEdge(current_edge_index, endi, ref prev_endi);
+        }
+
+        public unsafe int PrevEdge(int current_edge_index, int endi, ref int prev_endi) {
+            int rc;
+            int _prev_endi = prev_endi;
+            rc = Module.ON_Brep_PrevEdge(m_cptr, current_edge_index, endi, &_prev_endi);
+            prev_endi = _prev_endi;
+            return rc;
+        }
+
+        public int NextEdge(int current_edge_index, int endi) {
+            int next_endi = 0;
+            return NextEdge(current_edge_index, endi, ref next_endi);
+        }
+
+        public unsafe int NextEdge(int current_edge_index, int endi, ref int next_endi) {
+            int rc;
+            int _next_endi = next_endi;
+            rc = Module.ON_Brep_NextEdge(m_cptr, current_edge_index, endi, &_next_endi);
+            next_endi = _next_endi;
+            return rc;
         }
 
         /// <summary>

@@ -17,6 +17,8 @@ namespace MIROZO.OpenNURBS
   //! </summary>
   public partial class OnLineCurve : OnCurve, IOnLineCurve
   {
+    internal unsafe ON_LineCurve* m_ptr;
+    internal unsafe ON_LineCurve* m_cptr;
     private protected unsafe OnLineCurve(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);

@@ -21,6 +21,8 @@ namespace MIROZO.OpenNURBS
   //! </example>
   public partial class OnPointGrid : OnGeometry, IOnPointGrid
   {
+    internal unsafe ON_PointGrid* m_ptr;
+    internal unsafe ON_PointGrid* m_cptr;
     private protected unsafe OnPointGrid(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);
@@ -211,6 +213,14 @@ namespace MIROZO.OpenNURBS
       {
         int rc = Rhino3_DotNET.Module.emg(m_cptr, arg0);
         return rc;
+      }
+    }
+
+    public virtual unsafe On3dPoint Point(int arg0, int arg1)
+    {
+      {
+        ON_3dPoint* rc = Rhino3_DotNET.Module.ON_PointGrid_Point((ON_PointGrid*)m_cptr, arg0, arg1);
+        return (null == rc ? null : new On3dPoint(rc, true, null));
       }
     }
 

@@ -34,7 +34,7 @@ internal partial class Module
 
     public static unsafe int EditFeature(RhinoNativeFeatureEditor* nativeEditor, CRhinoCommandContext* context, bi* or, CRhinoFeatureDefinition* fdef, CRhinoFeatureInstance* finst, CRhinoFeatureMark* fmark)
     {
-        MIROZO.Rhino.IRhinoCommand.result rc = GetFeatureEditor((ei*)((byte*)nativeEditor + 4)).EditFeature(new MIROZO.Rhino.MRhinoCommandContext(context, (MIROZO.BaseObject)null), new MIROZO.Rhino.ArrayMRhinoObjRef(or, false, (MIROZO.BaseObject)null), new MIROZO.FeatureTools.MRhinoFeatureDefinition(fdef, false, (MIROZO.BaseObject)null), new MIROZO.FeatureTools.MRhinoFeatureInstance(finst, (MIROZO.BaseObject)null), new MIROZO.FeatureTools.MRhinoFeatureMark(fmark, (MIROZO.BaseObject)null));
+        MIROZO.Rhino.IRhinoCommand.result rc = GetFeatureEditor((ei*)((byte*)nativeEditor + 4)).EditFeature(new MIROZO.Rhino.MRhinoCommandContext(context, (MIROZO.BaseObject)null), new MIROZO.Rhino.ArrayMRhinoObjRef((ObjRefNativeArray*)or, false, (MIROZO.BaseObject)null), new MIROZO.FeatureTools.MRhinoFeatureDefinition(fdef, false, (MIROZO.BaseObject)null), new MIROZO.FeatureTools.MRhinoFeatureInstance(finst, (MIROZO.BaseObject)null), new MIROZO.FeatureTools.MRhinoFeatureMark(fmark, (MIROZO.BaseObject)null));
         return (int)rc;
     }
 
@@ -57,5 +57,34 @@ internal partial class Module
     {
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*((int*)handle));
         return (MIROZO.FeatureTools.MRhinoFeatureEditor)gcHandle.Target;
+    }
+
+    public static unsafe cy* ass(cy* command, MIROZO.Rhino.MRhinoCommand cmd)
+    {
+        rhutl.magic.ExtractPick((CommandWrapper*)command, cmd);
+        return command;
+    }
+
+    public static unsafe cx* ata(cx* command, MIROZO.Rhino.MRhinoCommand cmd)
+    {
+        rhutl.magic.ExtractPick((CommandWrapperEx*)command, cmd);
+        return command;
+    }
+
+    public static unsafe int RunCommand(cy* command, CRhinoCommandContext* context)
+    {
+        MIROZO.Rhino.IRhinoCommand.result rc = rhutl.magic.getManagedClass(&((CommandWrapper*)command)->m_bridge).RunCommand(new MIROZO.Rhino.MRhinoCommandContext(context, (MIROZO.BaseObject)null));
+        return (int)rc;
+    }
+
+    private unsafe delegate int RunCommandCallback(cy* command, CRhinoCommandContext* context);
+
+    private static RunCommandCallback m_RunCommand;
+
+    // Hands the host the addresses of the managed functions it calls back.
+    public static unsafe void RegisterCallbacks()
+    {
+        m_RunCommand = RunCommand;
+        RhinoSetCallback("RunCommand", System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(m_RunCommand));
     }
 }

@@ -7,6 +7,14 @@ class DemandCommand : MRhinoCommand
 
     #region methods
 
+    public DemandCommand(DemandPlugIn plugin, string name, System.Guid id, bool bIsScriptCommand)
+    {
+        m_pOwnerPlugIn = plugin;
+        m_Name = name;
+        m_ID = id;
+        m_bIsScriptCommand = bIsScriptCommand;
+    }
+
     public override string EnglishCommandName
     {
         get

@@ -12,6 +12,23 @@ class DemandPlugIn : MRhinoUtilityPlugIn
 
     #region methods
 
+    public DemandPlugIn(Microsoft.Win32.RegistryKey pKey, string sPlugInID)
+    {
+        m_guid = new Guid(sPlugInID);
+        m_Name = pKey.GetValue("Name") as string;
+        m_Location = pKey.GetValue("Location") as string;
+        Microsoft.Win32.RegistryKey pCommandKey = pKey.OpenSubKey("CommandList");
+        string[] names = (pCommandKey == null) ? new string[0] : pCommandKey.GetValueNames();
+        m_Commands = new MRhinoCommand[names.Length];
+        for (int i = 0; i < names.Length; i++)
+        {
+            bool bIsScript = names[i].StartsWith("__SCRIPT__");
+            string name = bIsScript ? names[i].Substring(10) : names[i];
+            m_Commands[i] = new DemandCommand(this, name, new Guid(pCommandKey.GetValue(names[i]) as string), bIsScript);
+        }
+        m_bIsValid = m_Name != null && m_Location != null;
+    }
+
     [return: MarshalAs(UnmanagedType.U1)]
     public bool IsValid()
     {

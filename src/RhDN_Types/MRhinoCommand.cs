@@ -61,6 +61,25 @@ namespace MIROZO.Rhino
             otherCmd.m_ptr = null;
         }
 
+        internal unsafe void CreateInternalCommand()
+        {
+            if (m_bIsScriptCommand)
+            {
+                m_pInternalScriptCmd = Module.CommandWrapperEx_New(EnglishCommandName);
+                rhutl.magic.New(&((CommandWrapperEx*)m_pInternalScriptCmd)->m_bridge);
+                Module.ata(m_pInternalScriptCmd, this);
+                m_ptr = (CRhinoCommand*)m_pInternalScriptCmd;
+            }
+            else
+            {
+                m_pInternalCmd = Module.CommandWrapper_New(EnglishCommandName);
+                rhutl.magic.New(&((CommandWrapper*)m_pInternalCmd)->m_bridge);
+                Module.ass(m_pInternalCmd, this);
+                m_ptr = (CRhinoCommand*)m_pInternalCmd;
+            }
+            m_cptr = m_ptr;
+        }
+
         internal unsafe void RegisterWithRhino()
         {
             if (m_ptr != null)

@@ -51,6 +51,10 @@ internal unsafe void SetPointers(CRhinoPlugIn* cptr, CRhinoPlugIn* ptr)
             m_Commands = null;
         }
 
+        public unsafe MRhinoPlugIn() : this((CRhinoPlugIn*)null)
+        {
+        }
+
         internal unsafe MRhinoPlugIn(CRhinoPlugIn* ptr, bool handleDelete)
         {
             m_bDoDelete = handleDelete;
@@ -324,6 +328,11 @@ internal unsafe void SetPointers(CRhinoPlugIn* cptr, CRhinoPlugIn* ptr)
 
         public virtual void OnUnloadPlugIn()
         {
+        }
+
+        public virtual IRhinoPlugIn.plugin_load_time PlugInLoadTime()
+        {
+            return IRhinoPlugIn.plugin_load_time.load_plugin_when_needed;
         }
         public virtual void SaveProfile(string section, MRhinoProfileContext pc)
         {

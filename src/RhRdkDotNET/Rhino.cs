@@ -89,6 +89,11 @@ public static unsafe bool op_Equality (IRhinoObjRef arg0, IRhinoObjRef arg1) {
 /// <param name="arg1">Right hand side class for comparison.</param>
 /// <returns>False if equal, true if not equal.</returns>
 public static bool op_Inequality (IRhinoObjRef arg0, IRhinoObjRef arg1) { return !op_Equality(arg0, arg1); }
+public unsafe object Clone()
+{
+CRhinoObjRef* rc=CRhinoObjRef_Duplicate(m_cptr);
+return (rc==null) ? null : new MRhinoObjRef(rc,true,null);
+}
 
 
 
@@ -733,6 +738,17 @@ int rc = FindLight(light_name,bIgnoreDeletedLights,0);
 return rc;
 }
 
+public virtual unsafe int FindLight(string light_name,
+              bool bIgnoreDeletedLights,
+              int first_light_index
+              )
+{
+int rc;
+fixed(char* light_name_p=light_name)
+ rc=CRhinoLightTable_FindLight(m_cptr,light_name_p,(bIgnoreDeletedLights)!=false?1:0,first_light_index);
+return rc;
+}
+
 public int AddLight(OpenNURBS.IOnLight light)
 {
 int rc = AddLight(light,null);
@@ -831,6 +847,22 @@ bool rrc=rc;
   public virtual void GetUnusedLightName(ref string result )
   {
   GetUnusedLightName(ref result,(string)null);
+}
+public virtual unsafe void GetUnusedLightName(ref string result,
+         string lpsPrefix)
+{
+fixed(char* prefix_p=lpsPrefix)
+{
+char* rc=CRhinoLightTable_GetUnusedLightName(m_cptr,prefix_p);
+result=(rc==null) ? string.Empty : new string(rc);
+}
+}
+public virtual unsafe OpenNURBS.OnBoundingBox WireframeIconsBoundingBox(IRhinoView pView)
+{
+CRhinoView* view_p=null;
+if(pView != null) view_p=((MRhinoView)pView).m_cptr;
+ON_BoundingBox* rc=CRhinoLightTable_WireframeIconsBoundingBox(m_cptr,view_p);
+return (rc==null) ? null : new OpenNURBS.OnBoundingBox(rc,true,null);
 }
 public virtual unsafe void DrawWireframeIcons(
 			MRhinoViewport vp

@@ -253,6 +253,20 @@ namespace MIROZO.Rhino
             return _rv;
         }
 
+        public unsafe bool GetZBuffer(ref float[] ZBuffer, int nX, int nY, int nWidth, int nHeight, ref double farz, ref double nearz, OpenNURBS.IOn.display_mode dm)
+        {
+            if (ZBuffer == null || ZBuffer.Length < nWidth * nHeight) {
+                ZBuffer = new float[nWidth * nHeight];
+            }
+            bool _rv;
+            fixed (float* _zbuffer = ZBuffer)
+            fixed (double* _farz = &farz, _nearz = &nearz)
+            {
+                _rv = Module.CRhinoViewport_GetZBuffer(this.m_cptr, _zbuffer, nX, nY, nWidth, nHeight, _farz, _nearz, (int)dm);
+            }
+            return _rv;
+        }
+
         public unsafe void SetCompositeMode(IRhinoViewport.composite_mode arg0)
         {
             if (this.m_ptr == null) {
@@ -290,6 +304,18 @@ namespace MIROZO.Rhino
             bool _90515_rv = Module.hfv(this.m_cptr);
             bool _rv = _90515_rv;
             return _rv;
+        }
+
+        public virtual unsafe OpenNURBS.OnColor DrawColor()
+        {
+            ON_Color* _rv = Module.CRhinoViewport_DrawColor(this.m_cptr);
+            return (_rv == null) ? null : new OpenNURBS.OnColor(_rv, this);
+        }
+
+        public virtual unsafe OpenNURBS.OnColor ShadeColor()
+        {
+            ON_Color* _rv = Module.CRhinoViewport_ShadeColor(this.m_cptr);
+            return (_rv == null) ? null : new OpenNURBS.OnColor(_rv, this);
         }
 
         public unsafe int SetDrawThickness(int arg0)
@@ -1027,9 +1053,34 @@ namespace MIROZO.Rhino
             this.DrawDot(screen_x, screen_y, null) ;
         }
 
+        public unsafe void DrawDot(OpenNURBS.IOn3dPoint point, string text, int arg2)
+        {
+            OpenNURBS.On3dPoint _point = null;
+            if (this.m_ptr == null) {
+                throw new ConstException("MRhinoViewport", "DrawDot") ;
+            }
+            _point = (MIROZO.OpenNURBS.On3dPoint)point;
+            ON_3dPoint* _ppoint = _point.m_cptr;
+            fixed (char* _text = text)
+            {
+                Module.CRhinoViewport_DrawDot(this.m_ptr, _ppoint, _text, arg2);
+            }
+        }
+
         public void DrawDot(int screen_x, int screen_y, string text)
         {
             this.DrawDot(screen_x, screen_y, text, 0) ;
+        }
+
+        public unsafe void DrawDot(int screen_x, int screen_y, string text, int arg3)
+        {
+            if (this.m_ptr == null) {
+                throw new ConstException("MRhinoViewport", "DrawDot") ;
+            }
+            fixed (char* _text = text)
+            {
+                Module.CRhinoViewport_DrawDot(this.m_ptr, screen_x, screen_y, _text, arg3);
+            }
         }
 
         public unsafe void DrawString(OpenNURBS.IOnPlane arg0, OpenNURBS.IOn2dPoint arg1, OpenNURBS.IOn2dVector arg2, MRhinoText arg3)
@@ -1065,6 +1116,20 @@ namespace MIROZO.Rhino
         public void DrawString(string @string, int slength, OpenNURBS.IOn3dPoint point, int bMiddle, int rotation)
         {
             this.DrawString(@string, slength, point, bMiddle, rotation, 12) ;
+        }
+
+        public unsafe void DrawString(string @string, int slength, OpenNURBS.IOn3dPoint point, int bMiddle, int rotation, int height)
+        {
+            OpenNURBS.On3dPoint _point = null;
+            if (this.m_ptr == null) {
+                throw new ConstException("MRhinoViewport", "DrawString") ;
+            }
+            _point = (MIROZO.OpenNURBS.On3dPoint)point;
+            ON_3dPoint* _ppoint = _point.m_cptr;
+            fixed (char* _string = @string)
+            {
+                Module.CRhinoViewport_DrawString(this.m_ptr, _string, slength, _ppoint, bMiddle, rotation, height);
+            }
         }
 
         public unsafe void DrawArrow(OpenNURBS.IOnPlane plane, IRhinoArrowhead arrow)
@@ -1498,6 +1563,19 @@ namespace MIROZO.Rhino
             return _rv;
         }
 
+        public unsafe bool SetToTopView(string sViewName, bool bSetConstructionPlane)
+        {
+            if (this.m_ptr == null) {
+                throw new ConstException("MRhinoViewport", "SetToTopView") ;
+            }
+            bool _rv;
+            fixed (char* _sViewName = sViewName)
+            {
+                _rv = Module.CRhinoViewport_SetToTopView(this.m_ptr, _sViewName, bSetConstructionPlane);
+            }
+            return _rv;
+        }
+
         public bool SetToBottomView()
         {
             bool _rv = this.SetToBottomView(null);
@@ -1507,6 +1585,19 @@ namespace MIROZO.Rhino
         public bool SetToBottomView(string sViewName)
         {
             bool _rv = this.SetToBottomView(sViewName, true);
+            return _rv;
+        }
+
+        public unsafe bool SetToBottomView(string sViewName, bool bSetConstructionPlane)
+        {
+            if (this.m_ptr == null) {
+                throw new ConstException("MRhinoViewport", "SetToBottomView") ;
+            }
+            bool _rv;
+            fixed (char* _sViewName = sViewName)
+            {
+                _rv = Module.CRhinoViewport_SetToBottomView(this.m_ptr, _sViewName, bSetConstructionPlane);
+            }
             return _rv;
         }
 
@@ -1522,6 +1613,19 @@ namespace MIROZO.Rhino
             return _rv;
         }
 
+        public unsafe bool SetToLeftView(string sViewName, bool bSetConstructionPlane)
+        {
+            if (this.m_ptr == null) {
+                throw new ConstException("MRhinoViewport", "SetToLeftView") ;
+            }
+            bool _rv;
+            fixed (char* _sViewName = sViewName)
+            {
+                _rv = Module.CRhinoViewport_SetToLeftView(this.m_ptr, _sViewName, bSetConstructionPlane);
+            }
+            return _rv;
+        }
+
         public bool SetToRightView()
         {
             bool _rv = this.SetToRightView(null);
@@ -1531,6 +1635,19 @@ namespace MIROZO.Rhino
         public bool SetToRightView(string sViewName)
         {
             bool _rv = this.SetToRightView(sViewName, true);
+            return _rv;
+        }
+
+        public unsafe bool SetToRightView(string sViewName, bool bSetConstructionPlane)
+        {
+            if (this.m_ptr == null) {
+                throw new ConstException("MRhinoViewport", "SetToRightView") ;
+            }
+            bool _rv;
+            fixed (char* _sViewName = sViewName)
+            {
+                _rv = Module.CRhinoViewport_SetToRightView(this.m_ptr, _sViewName, bSetConstructionPlane);
+            }
             return _rv;
         }
 
@@ -1546,6 +1663,19 @@ namespace MIROZO.Rhino
             return _rv;
         }
 
+        public unsafe bool SetToFrontView(string sViewName, bool bSetConstructionPlane)
+        {
+            if (this.m_ptr == null) {
+                throw new ConstException("MRhinoViewport", "SetToFrontView") ;
+            }
+            bool _rv;
+            fixed (char* _sViewName = sViewName)
+            {
+                _rv = Module.CRhinoViewport_SetToFrontView(this.m_ptr, _sViewName, bSetConstructionPlane);
+            }
+            return _rv;
+        }
+
         public bool SetToBackView()
         {
             bool _rv = this.SetToBackView(null);
@@ -1558,6 +1688,19 @@ namespace MIROZO.Rhino
             return _rv;
         }
 
+        public unsafe bool SetToBackView(string sViewName, bool bSetConstructionPlane)
+        {
+            if (this.m_ptr == null) {
+                throw new ConstException("MRhinoViewport", "SetToBackView") ;
+            }
+            bool _rv;
+            fixed (char* _sViewName = sViewName)
+            {
+                _rv = Module.CRhinoViewport_SetToBackView(this.m_ptr, _sViewName, bSetConstructionPlane);
+            }
+            return _rv;
+        }
+
         public bool SetToPerspectiveView()
         {
             bool _rv = this.SetToPerspectiveView(null);
@@ -1567,6 +1710,19 @@ namespace MIROZO.Rhino
         public bool SetToPerspectiveView(string sViewName)
         {
             bool _rv = this.SetToPerspectiveView(sViewName, true);
+            return _rv;
+        }
+
+        public unsafe bool SetToPerspectiveView(string sViewName, bool bSetConstructionPlane)
+        {
+            if (this.m_ptr == null) {
+                throw new ConstException("MRhinoViewport", "SetToPerspectiveView") ;
+            }
+            bool _rv;
+            fixed (char* _sViewName = sViewName)
+            {
+                _rv = Module.CRhinoViewport_SetToPerspectiveView(this.m_ptr, _sViewName, bSetConstructionPlane);
+            }
             return _rv;
         }
 
@@ -1645,6 +1801,15 @@ namespace MIROZO.Rhino
         public bool MouseAdjustLensLength(ref System.Drawing.Point mouse0, ref System.Drawing.Point mouse1)
         {
             bool _rv = this.MouseAdjustLensLength(ref mouse0, ref mouse1, false);
+            return _rv;
+        }
+
+        public unsafe bool MouseAdjustLensLength(ref System.Drawing.Point mouse0, ref System.Drawing.Point mouse1, bool bMoveTarget)
+        {
+            if (this.m_ptr == null) {
+                throw new ConstException("MRhinoViewport", "MouseAdjustLensLength") ;
+            }
+            bool _rv = Module.CRhinoViewport_MouseAdjustLensLength(this.m_ptr, mouse0.X, mouse0.Y, mouse1.X, mouse1.Y, bMoveTarget);
             return _rv;
         }
 
@@ -1751,6 +1916,31 @@ namespace MIROZO.Rhino
             ON_Xform* _90474_arg2 = arg2.m_ptr;
             _rv = (bool)Module.hkw(this.m_cptr, arg0, arg1, _90474_arg2);
             return _rv;
+        }
+
+        public virtual unsafe bool GetPickXform(ref System.Drawing.Rectangle rect, OpenNURBS.OnXform arg1)
+        {
+            ON_Xform* _arg1 = arg1.m_ptr;
+            bool _rv = Module.CRhinoViewport_GetPickXform(this.m_cptr, rect.Left, rect.Top, rect.Right, rect.Bottom, _arg1);
+            return _rv;
+        }
+
+        public virtual unsafe string Name()
+        {
+            ushort* _rv = Module.CRhinoViewport_Name(this.m_cptr);
+            return new string((char*)_rv);
+        }
+
+        public virtual unsafe OpenNURBS.On3dVector MouseTrackballVector(int arg0, int arg1)
+        {
+            ON_3dVector* _rv = Module.CRhinoViewport_MouseTrackballVector(this.m_cptr, arg0, arg1);
+            return (_rv == null) ? null : new OpenNURBS.On3dVector(_rv, true, null);
+        }
+
+        public unsafe object Clone()
+        {
+            CRhinoViewport* _rv = Module.CRhinoViewport_Duplicate(this.m_cptr);
+            return new MRhinoViewport(_rv, true, null);
         }
 
     	public void __dtor()

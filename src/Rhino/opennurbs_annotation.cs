@@ -9,6 +9,8 @@ namespace MIROZO.OpenNURBS
 {
   public partial class OnAnnotationArrow : OnGeometry, IOnAnnotationArrow
   {
+    internal unsafe ON_AnnotationArrow* m_ptr;
+    internal unsafe ON_AnnotationArrow* m_cptr;
     private protected unsafe OnAnnotationArrow(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);
@@ -176,6 +178,8 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnAnnotation : OnGeometry, IOnAnnotation
   {
+    internal unsafe ON_Annotation* m_ptr;
+    internal unsafe ON_Annotation* m_cptr;
     private protected unsafe OnAnnotation(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);
@@ -538,6 +542,8 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnLinearDimension : OnAnnotation, IOnLinearDimension
   {
+    internal unsafe ON_LinearDimension* m_ptr;
+    internal unsafe ON_LinearDimension* m_cptr;
     private protected unsafe OnLinearDimension(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);
@@ -626,6 +632,8 @@ namespace MIROZO.OpenNURBS
 
   public partial class OnRadialDimension : OnAnnotation, IOnRadialDimension
   {
+    internal unsafe ON_RadialDimension* m_ptr;
+    internal unsafe ON_RadialDimension* m_cptr;
     private protected unsafe OnRadialDimension(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);
@@ -717,6 +725,8 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnAngularDimension : OnAnnotation, IOnAngularDimension
   {
+    internal unsafe ON_AngularDimension* m_ptr;
+    internal unsafe ON_AngularDimension* m_cptr;
     private protected unsafe OnAngularDimension(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);
@@ -841,6 +851,8 @@ namespace MIROZO.OpenNURBS
 
   public partial class OnTextEntity : OnAnnotation, IOnTextEntity
   {
+    internal unsafe ON_TextEntity* m_ptr;
+    internal unsafe ON_TextEntity* m_cptr;
     private protected unsafe OnTextEntity(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);
@@ -978,6 +990,8 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnLeader : OnAnnotation, IOnLeader
   {
+    internal unsafe ON_Leader* m_ptr;
+    internal unsafe ON_Leader* m_cptr;
     private protected unsafe OnLeader(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);
@@ -1066,6 +1080,8 @@ namespace MIROZO.OpenNURBS
 
   public partial class OnTextDot : OnGeometry, IOnTextDot
   {
+    internal unsafe ON_TextDot* m_ptr;
+    internal unsafe ON_TextDot* m_cptr;
     private protected unsafe OnTextDot(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);

@@ -45,6 +45,8 @@ namespace MIROZO.OpenNURBS
 	/// </summary>               
 	public partial class OnViewport : OnGeometry ,IOnViewport
 	{
+		internal unsafe ON_Viewport* m_ptr;
+		internal unsafe ON_Viewport* m_cptr;
 		private protected unsafe OnViewport(ref SubClasser s) : base(ref s)
 		{
 			SetPointers(null, null);
@@ -553,6 +555,211 @@ namespace MIROZO.OpenNURBS
 			bool rc;
 			if( m_ptr==null ) throw new ConstException("OnViewport","DollyFrustum");
 			rc = UnsafeNativeMethods.ON_Viewport_DollyFrustum(m_ptr,dolly_distance);
+			return rc;
+		}
+
+		public virtual unsafe On3dPoint CameraLocation()
+		{
+			ON_3dPoint* rc = UnsafeNativeMethods.ON_Viewport_CameraLocation(m_cptr);
+			return (rc==null) ? null : new On3dPoint(rc, this);
+		}
+
+		public virtual unsafe On3dVector CameraDirection()
+		{
+			ON_3dVector* rc = UnsafeNativeMethods.ON_Viewport_CameraDirection(m_cptr);
+			return (rc==null) ? null : new On3dVector(rc, this);
+		}
+
+		public virtual unsafe On3dVector CameraUp()
+		{
+			ON_3dVector* rc = UnsafeNativeMethods.ON_Viewport_CameraUp(m_cptr);
+			return (rc==null) ? null : new On3dVector(rc, this);
+		}
+
+		public virtual unsafe On3dVector CameraX()
+		{
+			ON_3dVector* rc = UnsafeNativeMethods.ON_Viewport_CameraX(m_cptr);
+			return (rc==null) ? null : new On3dVector(rc, this);
+		}
+
+		public virtual unsafe On3dVector CameraY()
+		{
+			ON_3dVector* rc = UnsafeNativeMethods.ON_Viewport_CameraY(m_cptr);
+			return (rc==null) ? null : new On3dVector(rc, this);
+		}
+
+		public virtual unsafe On3dVector CameraZ()
+		{
+			ON_3dVector* rc = UnsafeNativeMethods.ON_Viewport_CameraZ(m_cptr);
+			return (rc==null) ? null : new On3dVector(rc, this);
+		}
+
+		[ return:MarshalAs( UnmanagedType.U1)]
+		public virtual unsafe bool GetCameraFrame( double[] camera_location, double[] CameraX, double[] CameraY, double[] CameraZ)
+		{
+			bool rc;
+			fixed( double* a0 = camera_location, a1 = CameraX, a2 = CameraY, a3 = CameraZ)
+			{
+				rc = UnsafeNativeMethods.ON_Viewport_GetCameraFrame(m_cptr,a0,a1,a2,a3);
+			}
+			return rc;
+		}
+
+		[ return:MarshalAs( UnmanagedType.U1)]
+		public virtual unsafe bool GetCameraExtents( int count, int stride, double[] points, OnBoundingBox bbox, [MarshalAs( UnmanagedType.U1)] bool enlarge_box)
+		{
+			bool rc;
+			ON_BoundingBox* conv_a3 = bbox.m_ptr;
+			fixed( double* a2 = points)
+			{
+				rc = UnsafeNativeMethods.ON_Viewport_GetCameraExtents(m_cptr,count,stride,a2,conv_a3,enlarge_box?1:0);
+			}
+			return rc;
+		}
+
+		[ return:MarshalAs( UnmanagedType.U1)]
+		public virtual unsafe bool GetFrustum( ref double left, ref double right, ref double bottom, ref double top)
+		{
+			bool rc;
+			fixed( double* a0 = &left, a1 = &right, a2 = &bottom, a3 = &top)
+			{
+				rc = UnsafeNativeMethods.ON_Viewport_GetFrustum(m_cptr,a0,a1,a2,a3,(double*)null,(double*)null);
+			}
+			return rc;
+		}
+
+		[ return:MarshalAs( UnmanagedType.U1)]
+		public virtual unsafe bool GetFrustum( ref double left, ref double right, ref double bottom, ref double top, ref double near_dist)
+		{
+			bool rc;
+			fixed( double* a0 = &left, a1 = &right, a2 = &bottom, a3 = &top, a4 = &near_dist)
+			{
+				rc = UnsafeNativeMethods.ON_Viewport_GetFrustum(m_cptr,a0,a1,a2,a3,a4,(double*)null);
+			}
+			return rc;
+		}
+
+		[ return:MarshalAs( UnmanagedType.U1)]
+		public virtual unsafe bool GetFrustum( ref double left, ref double right, ref double bottom, ref double top, ref double near_dist, ref double far_dist)
+		{
+			bool rc;
+			fixed( double* a0 = &left, a1 = &right, a2 = &bottom, a3 = &top, a4 = &near_dist, a5 = &far_dist)
+			{
+				rc = UnsafeNativeMethods.ON_Viewport_GetFrustum(m_cptr,a0,a1,a2,a3,a4,a5);
+			}
+			return rc;
+		}
+
+		[ return:MarshalAs( UnmanagedType.U1)]
+		public virtual unsafe bool GetFrustumAspect( ref double arg0)
+		{
+			bool rc;
+			fixed( double* a0 = &arg0)
+			{
+				rc = UnsafeNativeMethods.ON_Viewport_GetFrustumAspect(m_cptr,a0);
+			}
+			return rc;
+		}
+
+		[ return:MarshalAs( UnmanagedType.U1)]
+		public virtual unsafe bool GetFrustumCenter( double[] center)
+		{
+			bool rc;
+			fixed( double* a0 = center)
+			{
+				rc = UnsafeNativeMethods.ON_Viewport_GetFrustumCenter(m_cptr,a0);
+			}
+			return rc;
+		}
+
+		[ return:MarshalAs( UnmanagedType.U1)]
+		public virtual unsafe bool GetScreenPort( ref int left, ref int right, ref int port_bottom, ref int port_top)
+		{
+			bool rc;
+			fixed( int* a0 = &left, a1 = &right, a2 = &port_bottom, a3 = &port_top)
+			{
+				rc = UnsafeNativeMethods.ON_Viewport_GetScreenPort(m_cptr,a0,a1,a2,a3,(int*)null,(int*)null);
+			}
+			return rc;
+		}
+
+		[ return:MarshalAs( UnmanagedType.U1)]
+		public virtual unsafe bool GetScreenPort( ref int left, ref int right, ref int port_bottom, ref int port_top, ref int port_near)
+		{
+			bool rc;
+			fixed( int* a0 = &left, a1 = &right, a2 = &port_bottom, a3 = &port_top, a4 = &port_near)
+			{
+				rc = UnsafeNativeMethods.ON_Viewport_GetScreenPort(m_cptr,a0,a1,a2,a3,a4,(int*)null);
+			}
+			return rc;
+		}
+
+		[ return:MarshalAs( UnmanagedType.U1)]
+		public virtual unsafe bool GetScreenPort( ref int left, ref int right, ref int port_bottom, ref int port_top, ref int port_near, ref int port_far)
+		{
+			bool rc;
+			fixed( int* a0 = &left, a1 = &right, a2 = &port_bottom, a3 = &port_top, a4 = &port_near, a5 = &port_far)
+			{
+				rc = UnsafeNativeMethods.ON_Viewport_GetScreenPort(m_cptr,a0,a1,a2,a3,a4,a5);
+			}
+			return rc;
+		}
+
+		[ return:MarshalAs( UnmanagedType.U1)]
+		public virtual unsafe bool GetScreenPortAspect( ref double arg0)
+		{
+			bool rc;
+			fixed( double* a0 = &arg0)
+			{
+				rc = UnsafeNativeMethods.ON_Viewport_GetScreenPortAspect(m_cptr,a0);
+			}
+			return rc;
+		}
+
+		[ return:MarshalAs( UnmanagedType.U1)]
+		public virtual unsafe bool GetCameraAngle( ref double half_smallest_angle)
+		{
+			bool rc;
+			fixed( double* a0 = &half_smallest_angle)
+			{
+				rc = UnsafeNativeMethods.ON_Viewport_GetCameraAngle(m_cptr,a0);
+			}
+			return rc;
+		}
+
+		[ return:MarshalAs( UnmanagedType.U1)]
+		public virtual unsafe bool GetCameraAngle( ref double half_diagonal_angle, ref double half_vertical_angle, ref double half_horizontal_angle)
+		{
+			bool rc;
+			fixed( double* a0 = &half_diagonal_angle, a1 = &half_vertical_angle, a2 = &half_horizontal_angle)
+			{
+				rc = UnsafeNativeMethods.ON_Viewport_GetCameraAngle(m_cptr,a0,a1,a2);
+			}
+			return rc;
+		}
+
+		[ return:MarshalAs( UnmanagedType.U1)]
+		public virtual unsafe bool GetCamera35mmLenseLength( ref double lense_length)
+		{
+			bool rc;
+			fixed( double* a0 = &lense_length)
+			{
+				rc = UnsafeNativeMethods.ON_Viewport_GetCamera35mmLenseLength(m_cptr,a0);
+			}
+			return rc;
+		}
+
+		[ return:MarshalAs( UnmanagedType.U1)]
+		public virtual unsafe bool GetWorldToScreenScale( IOn3dPoint point_in_frustum, ref double pixels_per_unit)
+		{
+			bool rc;
+			On3dPoint conv_a0=null;
+			conv_a0 = (On3dPoint)point_in_frustum;
+			ON_3dPoint* __conv_a0 = conv_a0.m_cptr;
+			fixed( double* a1 = &pixels_per_unit)
+			{
+				rc = UnsafeNativeMethods.ON_Viewport_GetWorldToScreenScale(m_cptr,__conv_a0,a1);
+			}
 			return rc;
 		}
 

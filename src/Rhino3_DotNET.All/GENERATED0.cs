@@ -737,6 +737,208 @@ namespace MIROZO.Rhino
 			}
 			return ret;
 		}
+
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool IsDeletable()
+		{
+			bool ret = Rhino3_DotNET_Module.CRhinoObject_IsDeletable(m_cptr);
+			return ret;
+		}
+
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool IsGroupObject()
+		{
+			bool ret = Rhino3_DotNET_Module.CRhinoObject_IsGroupObject(m_cptr);
+			return ret;
+		}
+
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool IsVisibleInView(MRhinoView view)
+		{
+			MIROZO.Rhino.CRhinoView* _view = null;
+			if (view != null) { _view = view.m_cptr; }
+			bool ret = Rhino3_DotNET_Module.CRhinoObject_IsVisibleInView(m_cptr, _view);
+			return ret;
+		}
+
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool HighlightRequiresRedraw()
+		{
+			bool ret = Rhino3_DotNET_Module.CRhinoObject_HighlightRequiresRedraw(m_cptr);
+			return ret;
+		}
+
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool GripsOn()
+		{
+			bool ret = Rhino3_DotNET_Module.CRhinoObject_GripsOn(m_cptr);
+			return ret;
+		}
+
+		public virtual unsafe int GetGrips(ref MRhinoGripObject[] grip_list)
+		{
+			CRhinoGripObject** _list = null;
+			int ret = Rhino3_DotNET_Module.CRhinoObject_GetGrips(m_cptr, &_list);
+			grip_list = new MRhinoGripObject[ret];
+			for (int i = 0; i < ret; i++) { grip_list[i] = new MRhinoGripObject(_list[i], false, (BaseObject)(this)); }
+			return ret;
+		}
+
+		public unsafe void EnableGrips([MarshalAs(UnmanagedType.U1)] bool bGripsOn)
+		{
+			if (m_ptr == null) { throw new ConstException("MRhinoObject", "EnableGrips"); }
+			Rhino3_DotNET_Module.CRhinoObject_EnableGrips(m_ptr, bGripsOn);
+		}
+
+		public virtual unsafe void Draw(MRhinoViewport vp)
+		{
+			Rhino3_DotNET_Module.CRhinoObject_Draw(m_cptr, vp.m_ptr);
+		}
+
+		public virtual unsafe void DrawHighlightedSubObjects(MRhinoViewport arg0)
+		{
+			Rhino3_DotNET_Module.CRhinoObject_DrawHighlightedSubObjects(m_cptr, arg0.m_ptr);
+		}
+
+		public virtual unsafe void Shade(MRhinoViewport vp, [MarshalAs(UnmanagedType.U1)] bool bHighlighted)
+		{
+			Rhino3_DotNET_Module.CRhinoObject_Shade(m_cptr, vp.m_ptr, bHighlighted);
+		}
+
+		public virtual unsafe void RenderPreview(MRhinoViewport vp, IRhinoMaterial material, [MarshalAs(UnmanagedType.U1)] bool bHighlighted)
+		{
+			MIROZO.Rhino.CRhinoMaterial* _material = null;
+			if (material != null) { _material = (MIROZO.Rhino.CRhinoMaterial*)((MIROZO.Rhino.MRhinoMaterial)(material)).m_cptr; }
+			Rhino3_DotNET_Module.CRhinoObject_RenderPreview(m_cptr, vp.m_ptr, _material, bHighlighted);
+		}
+
+		public virtual unsafe OnBoundingBox BoundingBox()
+		{
+			ON_BoundingBox* ptr = Rhino3_DotNET_Module.CRhinoObject_BoundingBox(m_cptr);
+			if (ptr == null) return null;
+			return new MIROZO.OpenNURBS.OnBoundingBox(ptr, true, (BaseObject)null);
+		}
+
+		public virtual unsafe OnBoundingBox BoundingBox(IRhinoView view)
+		{
+			MIROZO.Rhino.CRhinoView* _view = null;
+			if (view != null) { _view = ((MIROZO.Rhino.MRhinoView)(view)).m_cptr; }
+			ON_BoundingBox* ptr = Rhino3_DotNET_Module.CRhinoObject_BoundingBox(m_cptr, _view);
+			if (ptr == null) return null;
+			return new MIROZO.OpenNURBS.OnBoundingBox(ptr, true, (BaseObject)null);
+		}
+
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool GetFrame(OnPlane plane)
+		{
+			bool ret = Rhino3_DotNET_Module.CRhinoObject_GetFrame(m_cptr, plane.m_ptr);
+			return ret;
+		}
+
+		public virtual unsafe IRhinoObjectAttributes Attributes()
+		{
+			CRhinoObjectAttributes* ptr = Rhino3_DotNET_Module.CRhinoObject_Attributes(m_cptr);
+			if (ptr == null) return null;
+			return new MIROZO.Rhino.MRhinoObjectAttributes(ptr, (BaseObject)(this));
+		}
+
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool ModifyAttributes(IOn3dmObjectAttributes new_attributes, [MarshalAs(UnmanagedType.U1)] bool bEnableUndo, [MarshalAs(UnmanagedType.U1)] bool bQuiet)
+		{
+			if (m_ptr == null) { throw new ConstException("MRhinoObject", "ModifyAttributes"); }
+			ON_3dmObjectAttributes* _new_attributes = ((MIROZO.OpenNURBS.On3dmObjectAttributes)(new_attributes)).m_cptr;
+			bool ret = Rhino3_DotNET_Module.CRhinoObject_ModifyAttributes(m_ptr, _new_attributes, bEnableUndo, bQuiet);
+			return ret;
+		}
+
+		public virtual unsafe OnColor ObjectDrawColor([MarshalAs(UnmanagedType.U1)] bool bIgnoreObjectState)
+		{
+			ON_Color* ptr = Rhino3_DotNET_Module.CRhinoObject_ObjectDrawColor(m_cptr, bIgnoreObjectState);
+			if (ptr == null) return null;
+			return new MIROZO.OpenNURBS.OnColor(ptr, true, (BaseObject)null);
+		}
+
+		public virtual unsafe OnColor ObjectShadeColor([MarshalAs(UnmanagedType.U1)] bool bIgnoreObjectState)
+		{
+			ON_Color* ptr = Rhino3_DotNET_Module.CRhinoObject_ObjectShadeColor(m_cptr, bIgnoreObjectState);
+			if (ptr == null) return null;
+			return new MIROZO.OpenNURBS.OnColor(ptr, true, (BaseObject)null);
+		}
+
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool EnableAnalysisMode(IRhinoObject.ANALYSIS_MODE am, [MarshalAs(UnmanagedType.U1)] bool bEnable)
+		{
+			bool ret = Rhino3_DotNET_Module.CRhinoObject_EnableAnalysisMode(m_cptr, (int)am, bEnable);
+			return ret;
+		}
+
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool SupportsAnalysisMode(IRhinoObject.ANALYSIS_MODE arg0)
+		{
+			bool ret = Rhino3_DotNET_Module.CRhinoObject_SupportsAnalysisMode(m_cptr, (int)arg0);
+			return ret;
+		}
+
+		public virtual unsafe string ShortDescription([MarshalAs(UnmanagedType.U1)] bool bPlural)
+		{
+			char* ptr = Rhino3_DotNET_Module.CRhinoObject_ShortDescription(m_cptr, bPlural);
+			return new string(ptr);
+		}
+
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool IsMeshable(IOn.mesh_type arg0)
+		{
+			bool ret = Rhino3_DotNET_Module.CRhinoObject_IsMeshable(m_cptr, (int)arg0);
+			return ret;
+		}
+
+		public virtual unsafe int MeshCount(IOn.mesh_type mesh_type, IOnMeshParameters mp)
+		{
+			ON_MeshParameters* _mp = null;
+			if (mp != null) { _mp = ((MIROZO.OpenNURBS.OnMeshParameters)(mp)).m_cptr; }
+			int ret = Rhino3_DotNET_Module.CRhinoObject_MeshCount(m_cptr, (int)mesh_type, _mp);
+			return ret;
+		}
+
+		public virtual unsafe int GetMeshes(IOn.mesh_type mesh_type, ref IOnMesh[] meshes)
+		{
+			ON_Mesh** _list = null;
+			int ret = Rhino3_DotNET_Module.CRhinoObject_GetMeshes(m_cptr, (int)mesh_type, &_list);
+			meshes = new IOnMesh[ret];
+			for (int i = 0; i < ret; i++) { meshes[i] = new MIROZO.OpenNURBS.OnMesh(_list[i], (BaseObject)(this)); }
+			return ret;
+		}
+
+		public unsafe void DestroyMeshes(IOn.mesh_type mesh_type, [MarshalAs(UnmanagedType.U1)] bool bDeleteMeshes)
+		{
+			if (m_ptr == null) { throw new ConstException("MRhinoObject", "DestroyMeshes"); }
+			Rhino3_DotNET_Module.CRhinoObject_DestroyMeshes(m_ptr, (int)mesh_type, bDeleteMeshes);
+		}
+
+		public virtual unsafe int GetWireframeCurves(ref OnCurve[] curve_list)
+		{
+			ON_Curve** _list = null;
+			int ret = Rhino3_DotNET_Module.CRhinoObject_GetWireframeCurves(m_cptr, &_list);
+			curve_list = new OnCurve[ret];
+			for (int i = 0; i < ret; i++) { curve_list[i] = new MIROZO.OpenNURBS.OnCurve(_list[i], true, (BaseObject)null); }
+			return ret;
+		}
+
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool IsSolid()
+		{
+			bool ret = Rhino3_DotNET_Module.CRhinoObject_IsSolid(m_cptr);
+			return ret;
+		}
+
+		[return:MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool PickFilter(IRhinoGetObject arg0, [MarshalAs(UnmanagedType.U1)] bool arg1)
+		{
+			MIROZO.Rhino.CRhinoGetObject* _arg0 = null;
+			if (arg0 != null) { _arg0 = ((MIROZO.Rhino.MRhinoGetObject)(arg0)).m_cptr; }
+			bool ret = Rhino3_DotNET_Module.CRhinoObject_PickFilter(m_cptr, _arg0, arg1);
+			return ret;
+		}
 		public void __dtor()
 		{
 			System.GC.SuppressFinalize(this);

@@ -102,6 +102,27 @@ MIROZO.OpenNURBS.OnObject _from = null;
         int rc = Module.haj(m_cptr);
         return rc;
       }
+    public virtual unsafe MIROZO.OpenNURBS.On3dPoint GripLocation()
+      {
+        ON_3dPoint* rc = Module.CRhinoGripObject_GripLocation(m_cptr);
+        return rc == null ? null : new MIROZO.OpenNURBS.On3dPoint(rc, true, null);
+      }
+    public virtual unsafe MIROZO.OpenNURBS.On3dPoint GripBasePoint()
+      {
+        ON_3dPoint* rc = Module.CRhinoGripObject_GripBasePoint(m_cptr);
+        return rc == null ? null : new MIROZO.OpenNURBS.On3dPoint(rc, true, null);
+      }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GripMoved()
+      {
+        bool rc = Module.CRhinoGripObject_GripMoved(m_cptr);
+        return rc;
+      }
+    public virtual unsafe double Weight()
+      {
+        double rc = Module.CRhinoGripObject_Weight(m_cptr);
+        return rc;
+      }
     /// <summary>
     /// Returns the owning object of this grip, may be NULL.
     /// </summary>

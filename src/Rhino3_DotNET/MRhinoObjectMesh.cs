@@ -90,6 +90,9 @@ get
         }
       }
 
+    MIROZO.OpenNURBS.IOnMesh IRhinoObjectMesh.m_mesh => m_mesh;
+    MIROZO.OpenNURBS.IOn3dmObjectAttributes IRhinoObjectMesh.m_mesh_attributes => m_mesh_attributes;
+
     public void __dtor() { System.GC.SuppressFinalize(this); }
 
   }

@@ -214,7 +214,7 @@ namespace MIROZO.Rhino
 		public virtual unsafe MIROZO.OpenNURBS.On2dVector Offset()
 		{
 			CRhinoText* tthis = m_cptr;
-			ON_2dVector* arg0 = MRhinoText_Offset(tthis);
+			ON_2dVector* arg0 = CRhinoText_Offset(tthis);
 			MIROZO.OpenNURBS.On2dVector rc;
 			if( null == arg0 ) rc = null; else rc = new MIROZO.OpenNURBS.On2dVector(arg0, this);
 			return rc;
@@ -223,7 +223,7 @@ namespace MIROZO.Rhino
 		public virtual unsafe MIROZO.OpenNURBS.On2dVector Rotation()
 		{
 			CRhinoText* tthis = m_cptr;
-			ON_2dVector* arg0 = MRhinoText_Rotation(tthis);
+			ON_2dVector* arg0 = CRhinoText_Rotation(tthis);
 			MIROZO.OpenNURBS.On2dVector rc;
 			if( null == arg0 ) rc = null; else rc = new MIROZO.OpenNURBS.On2dVector(arg0, this);
 			return rc;
@@ -232,7 +232,7 @@ namespace MIROZO.Rhino
 		public virtual unsafe MIROZO.OpenNURBS.On2dVector CenterOffset()
 		{
 			CRhinoText* tthis = m_cptr;
-			ON_2dVector* arg0 = MRhinoText_CenterOffset(tthis);
+			ON_2dVector* arg0 = CRhinoText_CenterOffset(tthis);
 			MIROZO.OpenNURBS.On2dVector rc;
 			if( null == arg0 ) rc = null; else rc = new MIROZO.OpenNURBS.On2dVector(arg0, this);
 			return rc;
@@ -378,7 +378,7 @@ namespace MIROZO.Rhino
 			ON_Viewport* pArg0_1 = (ON_Viewport*)pArg0.m_cptr;
 			double scale = arg1;
 			bool rc;
-			int result = MRhinoText_WorldToScreenScale(tthis, pArg0_1, &scale);
+			int result = CRhinoText_WorldToScreenScale(tthis, pArg0_1, &scale);
 			arg1 = scale;
 			if( result==0 ) rc = false; else rc = true;
 			return rc;

@@ -187,5 +187,44 @@ namespace MIROZO.OpenNURBS {
 			int ret = UnsafeNativeMethods.ON_Ellipse_GetNurbForm(m_cptr, p1);
 			return ret;
 		}
+		public virtual unsafe On3dPoint PointAt( double arg0 ) {
+			ON_3dPoint *ret0 = UnsafeNativeMethods.ON_Ellipse_PointAt(m_cptr, arg0);
+			return ret0 == null ? null : new On3dPoint(ret0,true,null);
+		}
+		public virtual unsafe On3dVector DerivativeAt( int arg0,  double arg1 ) {
+			ON_3dVector *ret0 = UnsafeNativeMethods.ON_Ellipse_DerivativeAt(m_cptr, arg0,arg1);
+			return ret0 == null ? null : new On3dVector(ret0,true,null);
+		}
+		public virtual unsafe On3dVector TangentAt( double arg0 ) {
+			ON_3dVector *ret0 = UnsafeNativeMethods.ON_Ellipse_TangentAt(m_cptr, arg0);
+			return ret0 == null ? null : new On3dVector(ret0,true,null);
+		}
+		public virtual unsafe On3dVector CurvatureAt( double arg0 ) {
+			ON_3dVector *ret0 = UnsafeNativeMethods.ON_Ellipse_CurvatureAt(m_cptr, arg0);
+			return ret0 == null ? null : new On3dVector(ret0,true,null);
+		}
+		public virtual unsafe On3dPoint ClosestPointTo( IOn3dPoint arg0 ) {
+			On3dPoint inP1 = null;
+			inP1 = (On3dPoint)arg0;
+			ON_3dPoint *p1 = (ON_3dPoint*)inP1.m_cptr;
+			ON_3dPoint *ret0 = UnsafeNativeMethods.ON_Ellipse_ClosestPointTo(m_cptr, p1);
+			return ret0 == null ? null : new On3dPoint(ret0,true,null);
+		}
+		public virtual unsafe bool ClosestPointTo( IOn3dPoint arg0,  ref double arg1 ) {
+			On3dPoint inP1 = null;
+			inP1 = (On3dPoint)arg0;
+			ON_3dPoint *p1 = (ON_3dPoint*)inP1.m_cptr;
+			bool ret;
+			fixed (double *p2 = &arg1)
+				ret= (UnsafeNativeMethods.ON_Ellipse_ClosestPointTo(m_cptr, p1,p2)!=0);
+			return ret;
+		}
+		public virtual unsafe On2dVector GradientAt( IOn2dPoint arg0 ) {
+			On2dPoint inP1 = null;
+			inP1 = (On2dPoint)arg0;
+			ON_2dPoint *p1 = (ON_2dPoint*)inP1.m_cptr;
+			ON_2dVector *ret0 = UnsafeNativeMethods.ON_Ellipse_GradientAt(m_cptr, p1);
+			return ret0 == null ? null : new On2dVector(ret0,true,null);
+		}
 	}	  
 }	  

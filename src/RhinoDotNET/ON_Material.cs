@@ -8,6 +8,8 @@ namespace MIROZO.OpenNURBS
 	/// </summary>
 	public partial class OnMaterial :  OnObject ,IOnMaterial
    {
+      internal unsafe ON_Material * m_ptr;
+      internal unsafe ON_Material * m_cptr;
       private protected unsafe OnMaterial(ref SubClasser s) : base(ref s)
       {
         SetPointers(null, null);
@@ -327,6 +329,42 @@ namespace MIROZO.OpenNURBS
 			ON_Color* __conv_a0 = conv_a0.m_cptr;
 			if( m_ptr==null ) throw new ConstException("OnMaterial","SetWireColor");
 			UnsafeNativeMethods.ON_Material_SetWireColor(m_ptr,*__conv_a0);
+		}
+		public virtual unsafe OnColor Ambient()
+		{
+			ON_Color* ptr = UnsafeNativeMethods.ON_Material_Ambient(m_cptr);
+			if( ptr==null ) return null;
+			return new OnColor(ptr,true,null);
+		}
+		public virtual unsafe OnColor Diffuse()
+		{
+			ON_Color* ptr = UnsafeNativeMethods.ON_Material_Diffuse(m_cptr);
+			if( ptr==null ) return null;
+			return new OnColor(ptr,true,null);
+		}
+		public virtual unsafe OnColor Emission()
+		{
+			ON_Color* ptr = UnsafeNativeMethods.ON_Material_Emission(m_cptr);
+			if( ptr==null ) return null;
+			return new OnColor(ptr,true,null);
+		}
+		public virtual unsafe OnColor Specular()
+		{
+			ON_Color* ptr = UnsafeNativeMethods.ON_Material_Specular(m_cptr);
+			if( ptr==null ) return null;
+			return new OnColor(ptr,true,null);
+		}
+		public virtual unsafe OnColor WireColor()
+		{
+			ON_Color* ptr = UnsafeNativeMethods.ON_Material_WireColor(m_cptr);
+			if( ptr==null ) return null;
+			return new OnColor(ptr,true,null);
+		}
+		public virtual unsafe OnLineStyle WireLineStyle()
+		{
+			ON_LineStyle* ptr = UnsafeNativeMethods.ON_Material_WireLineStyle(m_cptr);
+			if( ptr==null ) return null;
+			return new OnLineStyle(ptr,true,null);
 		}
       #endregion
 

@@ -1,6 +1,8 @@
 using conio=MIROZO.OpenNURBS;
 namespace MIROZO.OpenNURBS {
 public partial class OnPolylineCurve:OnCurve,IOnPolylineCurve {
+internal unsafe ON_PolylineCurve* m_ptr;
+internal unsafe ON_PolylineCurve* m_cptr;
 private protected unsafe OnPolylineCurve(ref SubClasser s) : base(ref s)
 {
   SetPointers(null, null);

@@ -265,6 +265,10 @@ public class ArrayOnSurfacePtr : BaseObject, IArrayOnSurfacePtr, System.ICloneab
         UnsafeNativeMethods.ON_SurfaceArray_SetCapacity(m_ptr, arg0);
     }
     #endregion
+    public unsafe object Clone() {
+        av* ptr = UnsafeNativeMethods.ON_SurfaceArray_Duplicate(m_cptr);
+        return ptr==null ? null : new ArrayOnSurfacePtr(ptr, true, null);
+    }
 #pragma warning restore 0169
 #pragma warning restore 0649
 }}
@@ -552,6 +556,17 @@ public class OnSurfaceTreeNode : BaseObject, IOnSurfaceTreeNode, IDisposable {
         return rc;
     }
     #endregion
+    public virtual unsafe bool Split(int dir, double npt, ref OnSurfaceTreeNode left, ref OnSurfaceTreeNode right) {
+        bool rc;
+        ON_SurfaceTreeNode* pLeft = left==null ? null : left.m_ptr;
+        ON_SurfaceTreeNode* pRight = right==null ? null : right.m_ptr;
+        rc = (UnsafeNativeMethods.ON_SurfaceTreeNode_Split(m_cptr, dir, npt, &pLeft, &pRight)==0?false:true);
+        if( left==null && pLeft!=null )
+        left = new OnSurfaceTreeNode(pLeft, false, this);
+        if( right==null && pRight!=null )
+        right = new OnSurfaceTreeNode(pRight, false, this);
+        return rc;
+    }
 #pragma warning restore 0169
 #pragma warning restore 0649
 }}

@@ -384,6 +384,12 @@ public unsafe partial class MArgsRhinoGetArc: BaseObject, IArgsRhinoGetArc, IClo
 	}
 
 
+	public object Clone() {
+		CArgsRhinoGetArc* tempRe_ = MIROZO.Rhino.UnsafeNativeMethods.CArgsRhinoGetArc_Duplicate(m_cptr);
+		return new MArgsRhinoGetArc(tempRe_, true, null);
+	}
+
+
 	public void __dtor() {
 		GC.SuppressFinalize(this);
 		Destroy();

@@ -493,6 +493,12 @@ public unsafe partial class MArgsRhinoGetCircle: BaseObject, IArgsRhinoGetCircle
 	}
 
 
+	public object Clone() {
+		CArgsRhinoGetCircle* tempRe_ = MIROZO.Rhino.UnsafeNativeMethods.CArgsRhinoGetCircle_Duplicate(m_cptr);
+		return new MArgsRhinoGetCircle(tempRe_, true, null);
+	}
+
+
 	public void __dtor() {
 		GC.SuppressFinalize(this);
 		Destroy();

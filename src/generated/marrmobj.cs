@@ -74,6 +74,12 @@ namespace MIROZO.Rhino
 			return rc;
 		}
 		
+		public unsafe object Clone()
+		{
+			ObjRefNativeArray* copy = Module.ObjRefNativeArray_Duplicate(m_cptr);
+			return (copy == null) ? null : new ArrayMRhinoObjRef(copy, true);
+		}
+		
 		public unsafe MRhinoObjRef First()
 		{
 			if (m_ptr==null) {throw new ConstException("ArrayMRhinoObjRef","First");}

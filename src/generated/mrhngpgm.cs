@@ -115,5 +115,11 @@ namespace MIROZO.Rhino
 			
 			return a;
 		}
+		
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+		public bool GetBBox(ref double[] minimum, ref double[] maximum, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bGrowBox)
+		{
+			return GetBBox(minimum, maximum, bGrowBox);
+		}
 	}
 }

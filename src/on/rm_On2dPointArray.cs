@@ -54,6 +54,11 @@ namespace MIROZO.OpenNURBS {
       Module.hmp(m_ptr);
     }
 
+    public unsafe object Clone() {
+      r* ptr = Module.ArrayOn2dPoint_Duplicate(m_cptr);
+      return (ptr == null) ? null : new ArrayOn2dPoint(ptr, true, null);
+    }
+
     /// <summary>
     /// Dimension of array
     /// </summary>

@@ -54,6 +54,11 @@ namespace MIROZO.OpenNURBS {
       Module.hol(m_ptr);
     }
 
+    public unsafe object Clone() {
+      aa* ptr = Module.ArrayOn2fPoint_Duplicate(m_cptr);
+      return (ptr == null) ? null : new ArrayOn2fPoint(ptr, true, null);
+    }
+
     /// <summary>
     /// Dimension of array
     /// </summary>

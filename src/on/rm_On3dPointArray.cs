@@ -54,6 +54,11 @@ namespace MIROZO.OpenNURBS {
       Module.hrz(m_ptr);
     }
 
+    public unsafe object Clone() {
+      ab* ptr = Module.ArrayOn3dPoint_Duplicate(m_cptr);
+      return (ptr == null) ? null : new ArrayOn3dPoint(ptr, true, null);
+    }
+
     /// <summary>
     /// Dimension of array
     /// </summary>

@@ -54,6 +54,11 @@ namespace MIROZO.OpenNURBS {
       Module.htt(m_ptr);
     }
 
+    public unsafe object Clone() {
+      ac* ptr = Module.ArrayOn3fPoint_Duplicate(m_cptr);
+      return (ptr == null) ? null : new ArrayOn3fPoint(ptr, true, null);
+    }
+
     /// <summary>
     /// Dimension of array
     /// </summary>

@@ -14,6 +14,8 @@ namespace MIROZO.OpenNURBS
 	//     closed trimming loops.
 	public partial class OnBrepFace : OnSurfaceProxy, IOnBrepFace
 	{
+		internal unsafe ON_BrepFace* m_ptr;
+		internal unsafe ON_BrepFace* m_cptr;
 		private protected unsafe OnBrepFace(ref SubClasser s) : base(ref s)
 		{
 			SetPointers(null, null);

@@ -15,6 +15,8 @@ namespace MIROZO.OpenNURBS
 	//     surface and usually consists of a list of OnBrepTrim curves.
 	public partial class OnBrepLoop : OnObject, IOnBrepLoop
 	{
+		internal unsafe ON_BrepLoop* m_ptr;
+		internal unsafe ON_BrepLoop* m_cptr;
 		private protected unsafe OnBrepLoop(ref SubClasser s) : base(ref s)
 		{
 			SetPointers(null, null);

@@ -20,6 +20,8 @@ namespace MIROZO.OpenNURBS
 	//     will change in future releases of OpenNURBS.
 	public partial class OnBrepTrim : OnCurveProxy, IOnBrepTrim
 	{
+		internal unsafe ON_BrepTrim* m_ptr;
+		internal unsafe ON_BrepTrim* m_cptr;
 		private protected unsafe OnBrepTrim(ref SubClasser s) : base(ref s)
 		{
 			SetPointers(null, null);

@@ -902,7 +902,7 @@ namespace rhutl
 			Point ppo;
 			ppo = new Point( view_wnd_point->x, view_wnd_point->y );
 
-			getManagedClass( (GetDirectionHandle *) &(self->m_helpless) ).OnMouseMove(rvp,nFlags,p3,ppo);
+			Rhino.Module.GetDirectionTarget( (GcRootGetDirection *) &(self->m_helpless) ).OnMouseMove(rvp,nFlags,p3,ppo);
 
 		}
 
@@ -926,7 +926,7 @@ namespace rhutl
 			Point ppo;
 			ppo = new Point( view_wnd_point->x, view_wnd_point->y );
 
-			getManagedClass( (GetDirectionHandle *) &(self->m_helpless) ).OnMouseDown(rvp,nFlags,p3,ppo);
+			Rhino.Module.GetDirectionTarget( (GcRootGetDirection *) &(self->m_helpless) ).OnMouseDown(rvp,nFlags,p3,ppo);
 			
 		}
 
@@ -949,7 +949,7 @@ namespace rhutl
 
 			rvp = new MRhinoViewport( vp, false, null );
 			p3 = new On3dPoint( point, null ); 
-			getManagedClass( (GetDirectionHandle *) &(self->m_helpless) ).DynamicDraw(ptr,rvp,p3);
+			Rhino.Module.GetDirectionTarget( (GcRootGetDirection *) &(self->m_helpless) ).DynamicDraw(ptr,rvp,p3);
 
 			((CRhinoGetPoint *)self)->DynamicDraw( handle, vp, point );
 		}

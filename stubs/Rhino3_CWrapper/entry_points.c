@@ -3,6 +3,9 @@
    those declarations; the entry points with behaviour of their own are in stand_in.c. */
 #include "stand_in.h"
 
+typedef struct { unsigned int Data1; unsigned short Data2; unsigned short Data3; unsigned char Data4; } RhStruct_GUID;
+typedef struct { char empty; } RhStructtagPOINT;
+
 RH_EXPORT int AddDimStyle(void* a0, void* a1, unsigned char a2) { return 0; }
 RH_EXPORT int AddDimStyle_2(void* a0, unsigned char a1) { return 0; }
 RH_EXPORT int AddGroup(void* a0, void* a1, unsigned char a2) { return 0; }
@@ -23,6 +26,16 @@ RH_EXPORT void AnnotationLeaderUpdateArrow(void* a0) { }
 RH_EXPORT void Append(void* a0, void* a1) { }
 RH_EXPORT void* AppendNew(void* a0) { return 0; }
 RH_EXPORT int Append_2(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ArrayOn2dPoint_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ArrayOn2dVector_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ArrayOn2fPoint_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ArrayOn2fVector_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ArrayOn3dPoint_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ArrayOn3dVector_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ArrayOn3fPoint_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ArrayOn3fVector_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ArrayOn4dPoint_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ArrayOn4fPoint_Duplicate(void* a0) { return 0; }
 RH_EXPORT void ArrayOnBrepFace_Append(void* a0, void* a1) { }
 RH_EXPORT void* ArrayOnBrepFace_AppendNew(void* a0) { return 0; }
 RH_EXPORT void* ArrayOnBrepFace_At(void* a0, int a1) { return 0; }
@@ -142,11 +155,13 @@ RH_EXPORT unsigned int ArrayOnColor_SizeOfArray(void* a0) { return 0; }
 RH_EXPORT void ArrayOnColor_Swap(void* a0, int a1, int a2) { }
 RH_EXPORT void ArrayOnColor_Zero(void* a0) { }
 RH_EXPORT void* ArrayOnCurvePtr_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ArrayOnMeshFace_Duplicate(void* a0) { return 0; }
 RH_EXPORT void* Array_nonconst_operator_index_int__to_type_refAref(void* a0, int a1) { return 0; }
 RH_EXPORT void* Arraydouble_At(void* a0, int a1) { return 0; }
 RH_EXPORT int Arraydouble_Capacity(void* a0) { return 0; }
 RH_EXPORT int Arraydouble_Count(void* a0) { return 0; }
 RH_EXPORT void Arraydouble_Destroy(void* a0) { }
+RH_EXPORT void* Arraydouble_Duplicate(void* a0) { return 0; }
 RH_EXPORT void Arraydouble_EmergencyDestroy(void* a0) { }
 RH_EXPORT void Arraydouble_Empty(void* a0) { }
 RH_EXPORT void* Arraydouble_First(void* a0) { return 0; }
@@ -203,6 +218,7 @@ RH_EXPORT int CArgsRhinoGetArc_Degree(void* a0) { return 0; }
 RH_EXPORT int CArgsRhinoGetArc_Dir(void* a0) { return 0; }
 RH_EXPORT void* CArgsRhinoGetArc_DirectionPrompt(void* a0) { return 0; }
 RH_EXPORT void CArgsRhinoGetArc_Dispose(void* a0) { }
+RH_EXPORT void* CArgsRhinoGetArc_Duplicate(void* a0) { return 0; }
 RH_EXPORT void* CArgsRhinoGetArc_EndAnglePrompt(void* a0) { return 0; }
 RH_EXPORT void* CArgsRhinoGetArc_EndPrompt(void* a0) { return 0; }
 RH_EXPORT void* CArgsRhinoGetArc_Normal(void* a0) { return 0; }
@@ -238,6 +254,7 @@ RH_EXPORT int CArgsRhinoGetCircle_Deformable(void* a0) { return 0; }
 RH_EXPORT int CArgsRhinoGetCircle_Degree(void* a0) { return 0; }
 RH_EXPORT void* CArgsRhinoGetCircle_DiameterPrompt(void* a0) { return 0; }
 RH_EXPORT void CArgsRhinoGetCircle_Dispose(void* a0) { }
+RH_EXPORT void* CArgsRhinoGetCircle_Duplicate(void* a0) { return 0; }
 RH_EXPORT int CArgsRhinoGetCircle_DynamicDrawSphere(void* a0) { return 0; }
 RH_EXPORT void CArgsRhinoGetCircle_EnableDynamicDrawSphere(void* a0, int a1) { }
 RH_EXPORT void CArgsRhinoGetCircle_EnableVerticalCircleOption(void* a0, int a1) { }
@@ -281,11 +298,22 @@ RH_EXPORT int CArgsRhinoGetCircle_VerticalConeCylOptionAvailable(void* a0) { ret
 RH_EXPORT void* CArgsRhinoGetCone_ApexPrompt(void* a0) { return 0; }
 RH_EXPORT void* CArgsRhinoGetCylinder_HeightPrompt(void* a0) { return 0; }
 RH_EXPORT void CArgsRhinoGetEllipse_CArgsRhinoGetEllipse(void* a0) { }
+RH_EXPORT void* CArgsRhinoGetEllipse_Duplicate(void* a0) { return 0; }
 RH_EXPORT void CArgsRhinoGetFrame_CArgsRhinoGetFrame(void* a0) { }
 RH_EXPORT void CArgsRhinoGetLine_CArgsRhinoGetLine(void* a0) { }
+RH_EXPORT void* CArgsRhinoGetLine_FeedbackColor(void* a0) { return 0; }
 RH_EXPORT void CArgsRhinoGetParabola_CArgsRhinoGetParabola(void* a0) { }
+RH_EXPORT void* CArgsRhinoGetParabola_Direction(void* a0) { return 0; }
+RH_EXPORT void* CArgsRhinoGetParabola_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CArgsRhinoGetParabola_EndPoint(void* a0) { return 0; }
+RH_EXPORT void* CArgsRhinoGetParabola_FocusPoint(void* a0) { return 0; }
+RH_EXPORT void* CArgsRhinoGetParabola_VertexPoint(void* a0) { return 0; }
 RH_EXPORT void CArgsRhinoGetPlane_CArgsRhinoGetPlane(void* a0) { }
+RH_EXPORT void* CArgsRhinoGetPlane_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CArgsRhinoGetPlane_FeedbackColor(void* a0) { return 0; }
 RH_EXPORT void CArgsRhinoGetSubCurve_CArgsRhinoGetSubCurve(void* a0) { }
+RH_EXPORT void* CArgsRhinoGetSubCurve_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CArgsRhinoGetTorus_Duplicate(void* a0) { return 0; }
 RH_EXPORT void CArgsRhinoLoft_CArgsRhinoLoft(void* a0) { }
 RH_EXPORT void CArgsRhinoText_CArgsRhinoText(void* a0) { }
 RH_EXPORT void* CFont_GetHFont(void* a0) { return 0; }
@@ -352,13 +380,35 @@ RH_EXPORT void* CRhinoAppWarnings_Warning(void* a0, int a1, unsigned char a2) { 
 RH_EXPORT unsigned char CRhinoAppWarnings_WarningDialog(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT unsigned char CRhinoAppWarnings_WarningEnabled(void* a0, int a1) { return 0; }
 RH_EXPORT unsigned char CRhinoAppWarnings__opEQ(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char CRhinoApp_AutoSave(void* a0, const char* a1, unsigned char a2) { return 0; }
+RH_EXPORT void* CRhinoApp_ExecutableFolder(void* a0) { return 0; }
+RH_EXPORT void* CRhinoApp_GetApplicationName(void* a0) { return 0; }
+RH_EXPORT void* CRhinoApp_GetBuildDate(void* a0) { return 0; }
+RH_EXPORT unsigned char CRhinoApp_GetBuildDate_2(void* a0, void* a1, void* a2, void* a3) { return 0; }
+RH_EXPORT RhGuid CRhinoApp_GetDefaultRenderApp(void* a0) { RhGuid g = { { 0 } }; return g; }
+RH_EXPORT void* CRhinoApp_GetRhinoRegistryKey(void* a0) { return 0; }
+RH_EXPORT unsigned char CRhinoApp_IsRhino2UUID(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char CRhinoApp_IsRhino3UUID(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char CRhinoApp_IsRhinoUUID(void* a0, void* a1) { return 0; }
+RH_EXPORT RhGuid CRhinoApp_Rhino2_UUID(void* a0) { RhGuid g = { { 0 } }; return g; }
+RH_EXPORT RhGuid CRhinoApp_Rhino3_UUID(void* a0) { RhGuid g = { { 0 } }; return g; }
+RH_EXPORT unsigned char CRhinoApp_RunScript(void* a0, const char* a1, int a2) { return 0; }
+RH_EXPORT void CRhinoApp_SetCommandPrompt(void* a0, const char* a1, const char* a2) { }
 RH_EXPORT void* CRhinoArrowhead_Direction(void* a0) { return 0; }
 RH_EXPORT void* CRhinoArrowhead_Point(void* a0) { return 0; }
+RH_EXPORT void CRhinoBrepObject_DrawSubObject(void* a0, void* a1, void* a2) { }
+RH_EXPORT int CRhinoBrepObject_GetHighlightedSubObjects(void* a0, void* a1) { return 0; }
+RH_EXPORT int CRhinoBrepObject_GetSelectedSubObjects(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char CRhinoBrepObject_HighlightSubObject(void* a0, void* a1, unsigned char a2) { return 0; }
+RH_EXPORT unsigned char CRhinoBrepObject_IsSubObjectHighlighted(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char CRhinoBrepObject_IsSubObjectSelected(void* a0, void* a1) { return 0; }
+RH_EXPORT int CRhinoBrepObject_SelectSubObject(void* a0, void* a1, unsigned char a2, unsigned char a3) { return 0; }
 RH_EXPORT void CRhinoCommandAlias_Dispose(void* a0) { }
 RH_EXPORT void* CRhinoCommandAlias_Duplicate(void* a0) { return 0; }
 RH_EXPORT int CRhinoCommandContext_IsInteractive(void* a0) { return 0; }
 RH_EXPORT void CRhinoCommandOption_Clear(void* a0) { }
 RH_EXPORT void CRhinoCommandOption_Dispose(void* a0) { }
+RH_EXPORT void* CRhinoCommandOption_Duplicate(void* a0) { return 0; }
 RH_EXPORT void CRhinoCommandOption_SetDisplayString(void* a0, int a1) { }
 RH_EXPORT unsigned char CRhinoCommandOption_ValidNumber(void* a0, double a1) { return 0; }
 RH_EXPORT void CRhinoCurvatureAnalysisSettings_Dispose(void* a0) { }
@@ -368,6 +418,8 @@ RH_EXPORT void* CRhinoCurvatureGraphSettings_ProfileKey(void* a0) { return 0; }
 RH_EXPORT void CRhinoCurvatureGraphSettings_SaveProfile(void* a0, void* a1) { }
 RH_EXPORT void CRhinoCurvatureGraphSettings_Validate(void* a0) { }
 RH_EXPORT unsigned char CRhinoCurvatureGraphSettings__opEQ(void* a0, void* a1) { return 0; }
+RH_EXPORT int CRhinoDimStyleTable_FindDimStyle(void* a0, void* a1, unsigned char a2) { return 0; }
+RH_EXPORT void* CRhinoDimStyleTable_GetUnusedDimStyleName(void* a0) { return 0; }
 RH_EXPORT double CRhinoDimStyle_DSxArrowSize(void* a0) { return 0; }
 RH_EXPORT double CRhinoDimStyle_DSxCenterMark(void* a0) { return 0; }
 RH_EXPORT double CRhinoDimStyle_DSxExtExtension(void* a0) { return 0; }
@@ -380,22 +432,91 @@ RH_EXPORT int CRhinoDimStyle_IsReference(void* a0) { return 0; }
 RH_EXPORT int CRhinoDimStyle_ModelIndex(void* a0) { return 0; }
 RH_EXPORT int CRhinoDimStyle_SetModelIndex(void* a0, int a1) { return 0; }
 RH_EXPORT void CRhinoDirectoryManager_Dispose(void* a0) { }
+RH_EXPORT void* CRhinoDoc_BoundingBox(void* a0) { return 0; }
+RH_EXPORT int CRhinoDoc_DoSave(void* a0, void* a1, int a2) { return 0; }
+RH_EXPORT void CRhinoDoc_FlashObjectList(void* a0, void* a1, int a2, int a3) { }
+RH_EXPORT int CRhinoDoc_LookupObject(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT void* CRhinoDoc_LookupObject_2(void* a0, void* a1) { return 0; }
+RH_EXPORT int CRhinoDoc_Read3DM(void* a0, void* a1, void* a2, int a3, int a4, int a5, int a6, int a7) { return 0; }
+RH_EXPORT void CRhinoDoc_SetModifiedFlag(void* a0, int a1) { }
+RH_EXPORT void CRhinoDoc_SetPathName(void* a0, void* a1, int a2) { }
+RH_EXPORT int CRhinoDoc_Write3DM(void* a0, void* a1, void* a2, int a3, int a4, int a5, int a6, int a7, int a8, void* a9, int a10) { return 0; }
 RH_EXPORT void CRhinoDraftAngleAnalysisSettings_Dispose(void* a0) { }
 RH_EXPORT void CRhinoEmapAnalysisSettings_Dispose(void* a0) { }
+RH_EXPORT RhGuid CRhinoFeatureDefinition_FeatureDefinitionId(void* a0) { RhGuid g = { { 0 } }; return g; }
+RH_EXPORT RhGuid CRhinoFeatureDefinition_FeaturePlugInId(void* a0) { RhGuid g = { { 0 } }; return g; }
+RH_EXPORT void* CRhinoFeatureDefinition_FindFeatureInstance(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureDefinition_ValidateParameterTagType(void* a0, void* a1, int a2) { return 0; }
+RH_EXPORT RhGuid CRhinoFeatureInstance_FeatureCommandId(void* a0) { RhGuid g = { { 0 } }; return g; }
+RH_EXPORT RhGuid CRhinoFeatureInstance_FeatureDefinitionId(void* a0) { RhGuid g = { { 0 } }; return g; }
+RH_EXPORT RhGuid CRhinoFeatureInstance_FeatureInstanceId(void* a0) { RhGuid g = { { 0 } }; return g; }
+RH_EXPORT unsigned char CRhinoFeatureInstance_GetFixedPointListParameter(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureInstance_GetFixedPointParameter(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureInstance_GetFixedVectorListParameter(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureInstance_GetFixedVectorParameter(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureInstance_GetIntegerListParameter(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureInstance_GetIntegerParameter(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureInstance_GetLengthListParameter(void* a0, void* a1, void* a2, void* a3) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureInstance_GetLengthParameter(void* a0, void* a1, void* a2, void* a3) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureInstance_GetNumberListParameter(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureInstance_GetNumberParameter(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureInstance_GetPointListParameter(void* a0, void* a1, void* a2, void* a3) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureInstance_GetPointParameter(void* a0, void* a1, void* a2, void* a3) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureInstance_GetStringListParameter(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureInstance_GetStringParameter(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureInstance_GetUuidListParameter(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureInstance_GetUuidParameter(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureInstance_GetVectorListParameter(void* a0, void* a1, void* a2, void* a3) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureInstance_GetVectorParameter(void* a0, void* a1, void* a2, void* a3) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureInstance_ValidateParameterTagType(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT void* CRhinoFeatureMark_Cast(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFeatureMark_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFeatureMark_Duplicate(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFeatureMark_FirstFeatureMark(void) { return 0; }
+RH_EXPORT void* CRhinoFeatureMark_GetFeatureMark(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT void* CRhinoFeatureMark_NextFeatureMark(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFeatureMark_PrevFeatureMark(void* a0) { return 0; }
+RH_EXPORT void* CRhinoFeatureParameter_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoFeatureParameter_FixedPoint(void* a0) { return 0; }
+RH_EXPORT void* CRhinoFeatureParameter_FixedPointList(void* a0) { return 0; }
+RH_EXPORT void* CRhinoFeatureParameter_FixedVector(void* a0) { return 0; }
+RH_EXPORT void* CRhinoFeatureParameter_FixedVectorList(void* a0) { return 0; }
+RH_EXPORT int CRhinoFeatureParameter_Integer(void* a0) { return 0; }
+RH_EXPORT void* CRhinoFeatureParameter_IntegerList(void* a0) { return 0; }
+RH_EXPORT double CRhinoFeatureParameter_Length(void* a0) { return 0; }
+RH_EXPORT void* CRhinoFeatureParameter_LengthList(void* a0) { return 0; }
+RH_EXPORT double CRhinoFeatureParameter_Number(void* a0) { return 0; }
+RH_EXPORT void* CRhinoFeatureParameter_NumberList(void* a0) { return 0; }
+RH_EXPORT void* CRhinoFeatureParameter_Point(void* a0) { return 0; }
+RH_EXPORT void* CRhinoFeatureParameter_PointList(void* a0) { return 0; }
+RH_EXPORT void CRhinoFeatureParameter_Print(void* a0, void* a1) { }
+RH_EXPORT void* CRhinoFeatureParameter_String(void* a0) { return 0; }
+RH_EXPORT void* CRhinoFeatureParameter_StringList(void* a0) { return 0; }
+RH_EXPORT int CRhinoFeatureParameter_Type(void* a0) { return 0; }
+RH_EXPORT RhGuid CRhinoFeatureParameter_Uuid(void* a0) { RhGuid g = { { 0 } }; return g; }
+RH_EXPORT void* CRhinoFeatureParameter_UuidList(void* a0) { return 0; }
+RH_EXPORT void* CRhinoFeatureParameter_Vector(void* a0) { return 0; }
+RH_EXPORT void* CRhinoFeatureParameter_VectorList(void* a0) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureParameter_Write(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureTools_DeleteBrepFeature(void* a0, void* a1, void* a2, void* a3, void* a4, unsigned char a5) { return 0; }
+RH_EXPORT void* CRhinoFeatureTools_FindFeatureDefinition(void* a0, void* a1) { return 0; }
+RH_EXPORT void* CRhinoFeatureTools_FindFeatureParameter(void* a0, void* a1, int a2) { return 0; }
+RH_EXPORT int CRhinoFeatureTools_GetBrepFeatureFaces(void* a0, void* a1, void* a2, void* a3, void* a4, void* a5) { return 0; }
+RH_EXPORT unsigned char CRhinoFeatureTools_UnmarkObject(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT void CRhinoFileReadOptions_Dispose(void* a0) { }
+RH_EXPORT void* CRhinoFileReadOptions_Duplicate(void* a0) { return 0; }
 RH_EXPORT int CRhinoFileReadOptions_Mode(void* a0, int a1) { return 0; }
 RH_EXPORT void CRhinoFileReadOptions_SetMode(void* a0, int a1, int a2) { }
 RH_EXPORT void CRhinoFileType_Dispose(void* a0) { }
+RH_EXPORT void* CRhinoFileType_Duplicate(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFileType_FileTypeDescription(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFileType_FileTypeExtension(void* a0, int a1) { return 0; }
+RH_EXPORT RhStruct_GUID CRhinoFileType_FileTypePlugInID(void* a0) { RhStruct_GUID v; memset(&v, 0, sizeof v); return v; }
 RH_EXPORT void CRhinoFileType_SetFileTypePlugInID(void* a0, void* a1) { }
+RH_EXPORT int CRhinoFileUtilities_GetDirectory(void* a0, void* a1, unsigned char a2, void* a3) { return 0; }
+RH_EXPORT unsigned char CRhinoFileUtilities_MakeFullPath(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT void CRhinoFileWriteOptions_Dispose(void* a0) { }
+RH_EXPORT void* CRhinoFileWriteOptions_Duplicate(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFileWriteOptions_GetTransform(void* a0) { return 0; }
 RH_EXPORT unsigned char CRhinoFileWriteOptions_Mode(void* a0, int a1) { return 0; }
 RH_EXPORT void CRhinoFileWriteOptions_SetMode(void* a0, int a1, int a2) { }
@@ -406,8 +527,11 @@ RH_EXPORT void* CRhinoFontTable_CurrentFont(void* a0) { return 0; }
 RH_EXPORT int CRhinoFontTable_CurrentFontIndex(void* a0) { return 0; }
 RH_EXPORT int CRhinoFontTable_DeleteFont(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT void* CRhinoFontTable_Document(void* a0) { return 0; }
+RH_EXPORT int CRhinoFontTable_FindFont(void* a0, void* a1, int a2) { return 0; }
+RH_EXPORT int CRhinoFontTable_FindOrCreateFont(void* a0, void* a1, int a2, int a3) { return 0; }
 RH_EXPORT int CRhinoFontTable_FontCount(void* a0) { return 0; }
 RH_EXPORT void CRhinoFontTable_GetDefaultFontProperties(void* a0, void* a1) { }
+RH_EXPORT void* CRhinoFontTable_GetUnusedFontName(void* a0) { return 0; }
 RH_EXPORT int CRhinoFontTable_ModifyFont(void* a0, void* a1, int a2, int a3) { return 0; }
 RH_EXPORT int CRhinoFontTable_SetCurrentFontIndex(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT int CRhinoFontTable_UndeleteFont(void* a0, int a1) { return 0; }
@@ -428,9 +552,30 @@ RH_EXPORT void CRhinoFont_SetBold(void* a0, int a1) { }
 RH_EXPORT int CRhinoFont_SetModelIndex(void* a0, int a1) { return 0; }
 RH_EXPORT void CRhinoGDIPath_CRhinoGDIPath(void* a0) { }
 RH_EXPORT RhStructtagPOINT CRhinoGDIPath_Point(void* a0, int a1) { RhStructtagPOINT v; memset(&v, 0, sizeof v); return v; }
+RH_EXPORT void* CRhinoGetFeatureObject_Duplicate(void* a0) { return 0; }
+RH_EXPORT int CRhinoGetFileDialog_DisplayFileDialog(void* a0, int a1, void* a2) { return 0; }
+RH_EXPORT void* CRhinoGetFileDialog_FileReadOptions(void* a0) { return 0; }
+RH_EXPORT void* CRhinoGetFileDialog_FileWriteOptions(void* a0) { return 0; }
+RH_EXPORT RhStruct_GUID CRhinoGetFileDialog_PlugIn(void* a0) { RhStruct_GUID v; memset(&v, 0, sizeof v); return v; }
+RH_EXPORT void* CRhinoGetNumber_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoGetObject_Object(void* a0, int a1) { return 0; }
+RH_EXPORT void* CRhinoGetPoint_BasePoint(void* a0) { return 0; }
 RH_EXPORT void CRhinoGetPoint_DynamicDraw(void* a0, void* a1, void* a2, void* a3) { }
+RH_EXPORT void* CRhinoGetPoint_DynamicDrawColor(void* a0) { return 0; }
+RH_EXPORT void* CRhinoGetPoint_PointOnSurface(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT int CRhinoGetXform_GetXform(void* a0, void* a1) { return 0; }
+RH_EXPORT void CRhinoGet_AddHiddenCommandOptionAlias(void* a0, int a1, void* a2, void* a3, void* a4, void* a5) { }
+RH_EXPORT void* CRhinoGet_Color(void* a0) { return 0; }
+RH_EXPORT void* CRhinoGet_Point(void* a0) { return 0; }
+RH_EXPORT void CRhinoGet_SetDefaultNumber(void* a0, double a1, void* a2) { }
+RH_EXPORT void* CRhinoGripObject_GripBasePoint(void* a0) { return 0; }
+RH_EXPORT void* CRhinoGripObject_GripLocation(void* a0) { return 0; }
+RH_EXPORT unsigned char CRhinoGripObject_GripMoved(void* a0) { return 0; }
+RH_EXPORT double CRhinoGripObject_Weight(void* a0) { return 0; }
+RH_EXPORT int CRhinoGroupTable_FindGroup(void* a0, void* a1, unsigned char a2) { return 0; }
 RH_EXPORT int CRhinoGroup_IsDeleted(void* a0) { return 0; }
 RH_EXPORT int CRhinoGroup_IsReference(void* a0) { return 0; }
+RH_EXPORT int CRhinoGroup_Members(void* a0, void* a1) { return 0; }
 RH_EXPORT void CRhinoHistory_Dispose(void* a0) { }
 RH_EXPORT int CRhinoLayerTable_FindLayer(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT void* CRhinoLayerTable_GetUnusedLayerName(void* a0, int a1) { return 0; }
@@ -439,7 +584,11 @@ RH_EXPORT unsigned char CRhinoLayer_IsDeleted(void* a0) { return 0; }
 RH_EXPORT unsigned char CRhinoLayer_IsModified(void* a0) { return 0; }
 RH_EXPORT unsigned char CRhinoLayer_IsReference(void* a0) { return 0; }
 RH_EXPORT void* CRhinoLayer_LayerMaterial(void* a0) { return 0; }
+RH_EXPORT int CRhinoLightTable_FindLight(void* a0, void* a1, int a2, int a3) { return 0; }
+RH_EXPORT void* CRhinoLightTable_GetUnusedLightName(void* a0, void* a1) { return 0; }
+RH_EXPORT void* CRhinoLightTable_WireframeIconsBoundingBox(void* a0, void* a1) { return 0; }
 RH_EXPORT void CRhinoLoftCurve_CRhinoLoftCurve(void* a0) { }
+RH_EXPORT int CRhinoMaterialTable_FindMaterial(void* a0, void* a1, unsigned char a2) { return 0; }
 RH_EXPORT void* CRhinoMaterial_BumpBitmap(void* a0) { return 0; }
 RH_EXPORT void* CRhinoMaterial_EmapBitmap(void* a0) { return 0; }
 RH_EXPORT int CRhinoMaterial_InUse(void* a0) { return 0; }
@@ -447,11 +596,16 @@ RH_EXPORT int CRhinoMaterial_IsDefaultMaterial(void* a0) { return 0; }
 RH_EXPORT int CRhinoMaterial_IsDeleted(void* a0) { return 0; }
 RH_EXPORT int CRhinoMaterial_IsReference(void* a0) { return 0; }
 RH_EXPORT void* CRhinoMaterial_TextureBitmap(void* a0) { return 0; }
+RH_EXPORT void* CRhinoMouseCallback_Duplicate(void* a0) { return 0; }
 RH_EXPORT void CRhinoNamedColor_Dispose(void* a0) { }
 RH_EXPORT void* CRhinoNamedColor_Duplicate(void* a0) { return 0; }
 RH_EXPORT void CRhinoObjRef_CRhinoObjRef(void* a0) { }
+RH_EXPORT void* CRhinoObjRef_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoObjectAttributes_DrawColor(void* a0, void* a1) { return 0; }
 RH_EXPORT void CRhinoObjectAttributes_Dump(void* a0, void* a1) { }
 RH_EXPORT void CRhinoObjectHistory_CRhinoObjectHistory(void* a0) { }
+RH_EXPORT void* CRhinoObjectHistory_CreateScript(void* a0) { return 0; }
+RH_EXPORT void* CRhinoObjectHistory_Duplicate(void* a0) { return 0; }
 RH_EXPORT void CRhinoObjectIterator_Dispose(void* a0) { }
 RH_EXPORT void CRhinoObjectIterator_EnableSelectedFilter_bool(void* a0, int a1) { }
 RH_EXPORT void CRhinoObjectIterator_EnableVisibleFilter_bool(void* a0, int a1) { }
@@ -462,6 +616,34 @@ RH_EXPORT void* CRhinoObjectIterator_Next(void* a0) { return 0; }
 RH_EXPORT void CRhinoObjectIterator_SetLayerFilter_int(void* a0, int a1) { }
 RH_EXPORT void CRhinoObjectIterator_SetObjectFilter_unsigned_int(void* a0, unsigned int a1) { }
 RH_EXPORT void CRhinoObjectMesh_CRhinoObjectMesh(void* a0) { }
+RH_EXPORT void* CRhinoObject_Attributes(void* a0) { return 0; }
+RH_EXPORT void* CRhinoObject_BoundingBox(void* a0) { return 0; }
+RH_EXPORT void* CRhinoObject_BoundingBox_2(void* a0, void* a1) { return 0; }
+RH_EXPORT void CRhinoObject_DestroyMeshes(void* a0, int a1, unsigned char a2) { }
+RH_EXPORT void CRhinoObject_Draw(void* a0, void* a1) { }
+RH_EXPORT void CRhinoObject_DrawHighlightedSubObjects(void* a0, void* a1) { }
+RH_EXPORT unsigned char CRhinoObject_EnableAnalysisMode(void* a0, int a1, unsigned char a2) { return 0; }
+RH_EXPORT void CRhinoObject_EnableGrips(void* a0, unsigned char a1) { }
+RH_EXPORT unsigned char CRhinoObject_GetFrame(void* a0, void* a1) { return 0; }
+RH_EXPORT int CRhinoObject_GetGrips(void* a0, void* a1) { return 0; }
+RH_EXPORT int CRhinoObject_GetMeshes(void* a0, int a1, void* a2) { return 0; }
+RH_EXPORT int CRhinoObject_GetWireframeCurves(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char CRhinoObject_GripsOn(void* a0) { return 0; }
+RH_EXPORT unsigned char CRhinoObject_HighlightRequiresRedraw(void* a0) { return 0; }
+RH_EXPORT unsigned char CRhinoObject_IsDeletable(void* a0) { return 0; }
+RH_EXPORT unsigned char CRhinoObject_IsGroupObject(void* a0) { return 0; }
+RH_EXPORT unsigned char CRhinoObject_IsMeshable(void* a0, int a1) { return 0; }
+RH_EXPORT unsigned char CRhinoObject_IsSolid(void* a0) { return 0; }
+RH_EXPORT unsigned char CRhinoObject_IsVisibleInView(void* a0, void* a1) { return 0; }
+RH_EXPORT int CRhinoObject_MeshCount(void* a0, int a1, void* a2) { return 0; }
+RH_EXPORT unsigned char CRhinoObject_ModifyAttributes(void* a0, void* a1, unsigned char a2, unsigned char a3) { return 0; }
+RH_EXPORT void* CRhinoObject_ObjectDrawColor(void* a0, unsigned char a1) { return 0; }
+RH_EXPORT void* CRhinoObject_ObjectShadeColor(void* a0, unsigned char a1) { return 0; }
+RH_EXPORT unsigned char CRhinoObject_PickFilter(void* a0, void* a1, unsigned char a2) { return 0; }
+RH_EXPORT void CRhinoObject_RenderPreview(void* a0, void* a1, void* a2, unsigned char a3) { }
+RH_EXPORT void CRhinoObject_Shade(void* a0, void* a1, unsigned char a2) { }
+RH_EXPORT void* CRhinoObject_ShortDescription(void* a0, unsigned char a1) { return 0; }
+RH_EXPORT unsigned char CRhinoObject_SupportsAnalysisMode(void* a0, int a1) { return 0; }
 RH_EXPORT void CRhinoOpenGLSettings_Dispose(void* a0) { }
 RH_EXPORT void* CRhinoOpenGLSettings_Duplicate(void* a0) { return 0; }
 RH_EXPORT unsigned char CRhinoProfileContext_GetNextString(void* a0, void* a1, void* a2, void* a3) { return 0; }
@@ -475,8 +657,30 @@ RH_EXPORT void* CRhinoTextDot_BoundingBox(void* a0, void* a1) { return 0; }
 RH_EXPORT void* CRhinoTextDot_Point(void* a0) { return 0; }
 RH_EXPORT void CRhinoTextLine_Dispose(void* a0) { }
 RH_EXPORT void CRhinoText_CRhinoText(void* a0) { }
+RH_EXPORT void* CRhinoText_CenterOffset(void* a0) { return 0; }
+RH_EXPORT void* CRhinoText_Offset(void* a0) { return 0; }
+RH_EXPORT void* CRhinoText_Rotation(void* a0) { return 0; }
+RH_EXPORT int CRhinoText_WorldToScreenScale(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT void CRhinoViewportTitle_Delete(void* a0) { }
 RH_EXPORT void* CRhinoViewportTitle_Title(void* a0) { return 0; }
+RH_EXPORT void* CRhinoViewport_DrawColor(void* a0) { return 0; }
+RH_EXPORT void CRhinoViewport_DrawDot(void* a0, void* a1, void* a2, int a3) { }
+RH_EXPORT void CRhinoViewport_DrawDot_2(void* a0, int a1, int a2, void* a3, int a4) { }
+RH_EXPORT void CRhinoViewport_DrawString(void* a0, void* a1, int a2, void* a3, int a4, int a5, int a6) { }
+RH_EXPORT void* CRhinoViewport_Duplicate(void* a0) { return 0; }
+RH_EXPORT unsigned char CRhinoViewport_GetPickXform(void* a0, int a1, int a2, int a3, int a4, void* a5) { return 0; }
+RH_EXPORT unsigned char CRhinoViewport_GetZBuffer(void* a0, void* a1, int a2, int a3, int a4, int a5, void* a6, void* a7, int a8) { return 0; }
+RH_EXPORT unsigned char CRhinoViewport_MouseAdjustLensLength(void* a0, int a1, int a2, int a3, int a4, unsigned char a5) { return 0; }
+RH_EXPORT void* CRhinoViewport_MouseTrackballVector(void* a0, int a1, int a2) { return 0; }
+RH_EXPORT void* CRhinoViewport_Name(void* a0) { return 0; }
+RH_EXPORT unsigned char CRhinoViewport_SetToBackView(void* a0, void* a1, unsigned char a2) { return 0; }
+RH_EXPORT unsigned char CRhinoViewport_SetToBottomView(void* a0, void* a1, unsigned char a2) { return 0; }
+RH_EXPORT unsigned char CRhinoViewport_SetToFrontView(void* a0, void* a1, unsigned char a2) { return 0; }
+RH_EXPORT unsigned char CRhinoViewport_SetToLeftView(void* a0, void* a1, unsigned char a2) { return 0; }
+RH_EXPORT unsigned char CRhinoViewport_SetToPerspectiveView(void* a0, void* a1, unsigned char a2) { return 0; }
+RH_EXPORT unsigned char CRhinoViewport_SetToRightView(void* a0, void* a1, unsigned char a2) { return 0; }
+RH_EXPORT unsigned char CRhinoViewport_SetToTopView(void* a0, void* a1, unsigned char a2) { return 0; }
+RH_EXPORT void* CRhinoViewport_ShadeColor(void* a0) { return 0; }
 RH_EXPORT void CRhinoXformObjectList_CRhinoXformObjectList(void* a0) { }
 RH_EXPORT void CRhinoZebraAnalysisSettings_Defaults(void* a0) { }
 RH_EXPORT void CRhinoZebraAnalysisSettings_LoadProfile(void* a0, void* a1) { }
@@ -759,7 +963,6 @@ RH_EXPORT void MRhinoPointObject_SetPoint4(void* a0, void* a1) { }
 RH_EXPORT void* MRhinoText_BoundingBox(void* a0) { return 0; }
 RH_EXPORT int MRhinoText_BoundingRect(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT void* MRhinoText_BoundingRect_2(void* a0) { return 0; }
-RH_EXPORT void* MRhinoText_CenterOffset(void* a0) { return 0; }
 RH_EXPORT int MRhinoText_CharCount(void* a0) { return 0; }
 RH_EXPORT double MRhinoText_DefaultHeight(void) { return 0; }
 RH_EXPORT int MRhinoText_EtoWmatrix(void* a0, void* a1) { return 0; }
@@ -772,12 +975,10 @@ RH_EXPORT int MRhinoText_IsBold(void* a0) { return 0; }
 RH_EXPORT int MRhinoText_IsItalic(void* a0) { return 0; }
 RH_EXPORT double MRhinoText_Linefeed(void* a0) { return 0; }
 RH_EXPORT double MRhinoText_NormalScale(void* a0) { return 0; }
-RH_EXPORT void* MRhinoText_Offset(void* a0) { return 0; }
 RH_EXPORT void* MRhinoText_Parent(void* a0) { return 0; }
 RH_EXPORT int MRhinoText_ParseTextLines(void* a0) { return 0; }
 RH_EXPORT void* MRhinoText_Path(void* a0) { return 0; }
 RH_EXPORT void MRhinoText_Regen(void* a0) { }
-RH_EXPORT void* MRhinoText_Rotation(void* a0) { return 0; }
 RH_EXPORT int MRhinoText_ScreenHeight(void* a0, void* a1) { return 0; }
 RH_EXPORT void MRhinoText_SetBold(void* a0, int a1) { }
 RH_EXPORT int MRhinoText_SetHeight(void* a0, double a1) { return 0; }
@@ -791,7 +992,6 @@ RH_EXPORT int MRhinoText_WCSBasePoint(void* a0, void* a1) { return 0; }
 RH_EXPORT int MRhinoText_WCSXDir(void* a0, void* a1) { return 0; }
 RH_EXPORT int MRhinoText_WCSYDir(void* a0, void* a1) { return 0; }
 RH_EXPORT double MRhinoText_Width(void* a0) { return 0; }
-RH_EXPORT int MRhinoText_WorldToScreenScale(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int MakeClampedUniformKnotVector(void* a0, double a1) { return 0; }
 RH_EXPORT int MakeNonRational(void* a0) { return 0; }
 RH_EXPORT int MakePeriodicUniformKnotVector(void* a0, double a1) { return 0; }
@@ -857,6 +1057,10 @@ RH_EXPORT void* ONC_OnBrepTrim_SurfaceOf(void* a0) { return 0; }
 RH_EXPORT unsigned char ONC_OnBrepTrim_TransformTrim(void* a0, void* a1) { return 0; }
 RH_EXPORT int ONC_OnBrepTrim_TrimCurveIndexOf(void* a0) { return 0; }
 RH_EXPORT void* ONC_OnBrepTrim_TrimCurveOf(void* a0) { return 0; }
+RH_EXPORT unsigned char ON_2dPointArray_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
+RH_EXPORT unsigned char ON_2dVectorArray_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
+RH_EXPORT unsigned char ON_2dVector_Decompose(void* a0, void* a1, void* a2, void* a3, void* a4) { return 0; }
+RH_EXPORT unsigned char ON_2fPointArray_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
 RH_EXPORT double ON_2fPoint_DistanceTo(void* a0, void* a1) { return 0; }
 RH_EXPORT double ON_2fPoint_MaximumCoordinate(void* a0) { return 0; }
 RH_EXPORT int ON_2fPoint_MaximumCoordinateIndex(void* a0) { return 0; }
@@ -870,6 +1074,7 @@ RH_EXPORT void ON_2fPoint_Transform(void* a0, void* a1) { }
 RH_EXPORT void ON_2fPoint_Zero(void* a0) { }
 RH_EXPORT void ON_2fPoint_delete(void* a0) { }
 RH_EXPORT unsigned char ON_2fPoint_op_equal(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char ON_2fVectorArray_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
 RH_EXPORT unsigned char ON_2fVector_Equality_explicit(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_2fVector_GreaterThanOrEqual_explicit(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_2fVector_GreaterThan_explicit(void* a0, void* a1) { return 0; }
@@ -893,8 +1098,12 @@ RH_EXPORT void* ON_2fVector_UnitVector(int a0) { return 0; }
 RH_EXPORT unsigned char ON_2fVector_Unitize(void* a0) { return 0; }
 RH_EXPORT void ON_2fVector_Zero(void* a0) { }
 RH_EXPORT void ON_2fVector_delete(void* a0) { }
+RH_EXPORT void* ON_3dPointArray_BoundingBox(void* a0) { return 0; }
+RH_EXPORT unsigned char ON_3dPointArray_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
+RH_EXPORT unsigned char ON_3dVectorArray_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
 RH_EXPORT unsigned char ON_3dVectorArray_SwapCoordinates(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT unsigned char ON_3dVectorArray_Transform(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char ON_3dVector_Decompose(void* a0, void* a1, void* a2, void* a3, void* a4, void* a5, void* a6) { return 0; }
 RH_EXPORT void ON_3dmGoo_Delete(void* a0, unsigned int a1) { }
 RH_EXPORT void ON_3dmGoo_Dump(void* a0, void* a1) { }
 RH_EXPORT void ON_3dmObjectAttributes_AddToGroup(void* a0, int a1) { }
@@ -941,6 +1150,7 @@ RH_EXPORT void ON_3dmView_Set_TraceImage(void* a0, void* a1) { }
 RH_EXPORT void ON_3dmView_Set_VP(void* a0, void* a1) { }
 RH_EXPORT void ON_3dmView_Set_WallpaperImage(void* a0, void* a1) { }
 RH_EXPORT unsigned char ON_3dmView_Write(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char ON_3fPointArray_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
 RH_EXPORT double ON_3fPoint_DistanceTo(void* a0, void* a1) { return 0; }
 RH_EXPORT double ON_3fPoint_MaximumCoordinate(void* a0) { return 0; }
 RH_EXPORT int ON_3fPoint_MaximumCoordinateIndex(void* a0) { return 0; }
@@ -954,6 +1164,7 @@ RH_EXPORT void ON_3fPoint_Transform(void* a0, void* a1) { }
 RH_EXPORT void ON_3fPoint_Zero(void* a0) { }
 RH_EXPORT void ON_3fPoint_delete(void* a0) { }
 RH_EXPORT unsigned char ON_3fPoint_op_equal(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char ON_3fVectorArray_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
 RH_EXPORT unsigned char ON_3fVectorArray_SwapCoordinates(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT unsigned char ON_3fVectorArray_Transform(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_3fVector_Equality_explicit(void* a0, void* a1) { return 0; }
@@ -1034,21 +1245,34 @@ RH_EXPORT int ON_Annotation_UserPositionedText(void* a0) { return 0; }
 RH_EXPORT void* ON_Annotation_UserText(void* a0) { return 0; }
 RH_EXPORT double ON_Arc_AngleDegrees(void* a0) { return 0; }
 RH_EXPORT double ON_Arc_AngleRadians(void* a0) { return 0; }
+RH_EXPORT void* ON_Arc_BoundingBox(void* a0) { return 0; }
+RH_EXPORT void* ON_Arc_ClosestPointTo(void* a0, void* a1) { return 0; }
+RH_EXPORT int ON_Arc_ClosestPointTo_2(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int ON_Arc_Create(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int ON_Arc_Create_2(void* a0, void* a1, void* a2, double a3, double a4) { return 0; }
 RH_EXPORT int ON_Arc_Create_3(void* a0, void* a1, double a2, double a3) { return 0; }
 RH_EXPORT int ON_Arc_Create_4(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int ON_Arc_Create_5(void* a0, void* a1, double a2) { return 0; }
+RH_EXPORT void* ON_Arc_Domain(void* a0) { return 0; }
+RH_EXPORT void* ON_Arc_DomainDegrees(void* a0) { return 0; }
+RH_EXPORT void* ON_Arc_DomainRadians(void* a0) { return 0; }
 RH_EXPORT void ON_Arc_Dump(void* a0, void* a1) { }
+RH_EXPORT void* ON_Arc_EndPoint(void* a0) { return 0; }
 RH_EXPORT int ON_Arc_GetBoundingBox(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT int ON_Arc_GetNurbForm(void* a0, void* a1) { return 0; }
+RH_EXPORT int ON_Arc_GetNurbFormParameterFromRadian(void* a0, double a1, void* a2) { return 0; }
+RH_EXPORT int ON_Arc_GetRadianFromNurbFormParameter(void* a0, double a1, void* a2) { return 0; }
 RH_EXPORT int ON_Arc_IsCircle(void* a0) { return 0; }
 RH_EXPORT int ON_Arc_IsValid(void* a0) { return 0; }
 RH_EXPORT double ON_Arc_Length(void* a0) { return 0; }
+RH_EXPORT void* ON_Arc_MidPoint(void* a0) { return 0; }
 RH_EXPORT int ON_Arc_Reverse(void* a0) { return 0; }
 RH_EXPORT int ON_Arc_SetAngleDegrees(void* a0, double a1) { return 0; }
 RH_EXPORT int ON_Arc_SetAngleRadians(void* a0, double a1) { return 0; }
+RH_EXPORT void* ON_Arc_StartPoint(void* a0) { return 0; }
 RH_EXPORT int ON_Arc_Trim(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_Array_3dmConstructionPlane_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_Array_3dmView_Duplicate(void* a0) { return 0; }
 RH_EXPORT void ON_BezierCurveArray_Append(void* a0, void* a1) { }
 RH_EXPORT void* ON_BezierCurveArray_AppendNew(void* a0) { return 0; }
 RH_EXPORT void* ON_BezierCurveArray_At(void* a0, int a1) { return 0; }
@@ -1122,6 +1346,10 @@ RH_EXPORT int ON_BezierCurve_ZeroCVs(void* a0) { return 0; }
 RH_EXPORT void* ON_BezierSurface_Domain(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_BezierSurface_Evaluate(void* a0, double a1, double a2, int a3, int a4, void* a5) { return 0; }
 RH_EXPORT int ON_BezierSurface_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
+RH_EXPORT unsigned char ON_BinaryArchive_AtEnd(void* a0) { return 0; }
+RH_EXPORT int ON_BinaryArchive_CurrentPosition(void* a0) { return 0; }
+RH_EXPORT void ON_BinaryArchive_Delete(void* a0) { }
+RH_EXPORT int ON_BinaryArchive_Read3dmObject(void* a0, void* a1, void* a2, unsigned int a3) { return 0; }
 RH_EXPORT void ON_BinaryFile_EnableMemoryBuffer(void* a0, int a1) { }
 RH_EXPORT int ON_BinaryFile_SeekFromEnd(void* a0, int a1) { return 0; }
 RH_EXPORT double ON_BinomialCoefficient(int a0, int a1) { return 0; }
@@ -1132,25 +1360,34 @@ RH_EXPORT int ON_Bitmap_SizeofImage(void* a0) { return 0; }
 RH_EXPORT int ON_Bitmap_SizeofScan(void* a0) { return 0; }
 RH_EXPORT int ON_Bitmap_Width(void* a0) { return 0; }
 RH_EXPORT double ON_BoundingBox_Area(void* a0) { return 0; }
+RH_EXPORT void* ON_BoundingBox_Center(void* a0) { return 0; }
+RH_EXPORT void* ON_BoundingBox_ClosestPoint(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_BoundingBox_Corner(void* a0, int a1, int a2, int a3) { return 0; }
 RH_EXPORT void ON_BoundingBox_Delete(void* a0) { }
 RH_EXPORT void ON_BoundingBox_Destroy(void* a0) { }
+RH_EXPORT void* ON_BoundingBox_Diagonal(void* a0) { return 0; }
+RH_EXPORT void* ON_BoundingBox_FarPoint(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_GetClosestPoint(void* a0, void* a1, void* a2, void* a3) { return 0; }
+RH_EXPORT int ON_BoundingBox_GetClosestPoint_2(void* a0, void* a1, void* a2, void* a3, void* a4) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_GetCorners(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_GetFarPoint(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_Includes(void* a0, void* a1, unsigned char a2) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_Intersection(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_Intersection_2(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char ON_BoundingBox_Intersection_3(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int ON_BoundingBox_IsDegenerate(void* a0, double a1) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_IsDisjoint(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_IsPointIn(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_IsValid(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_Set(void* a0, void* a1, int a2) { return 0; }
+RH_EXPORT unsigned char ON_BoundingBox_Set_2(void* a0, int a1, int a2, int a3, int a4, void* a5, int a6) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_SwapCoordinates(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT double ON_BoundingBox_Tolerance(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_Transform(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_Union(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_Union_2(void* a0, void* a1) { return 0; }
 RH_EXPORT double ON_BoundingBox_Volume(void* a0) { return 0; }
+RH_EXPORT void* ON_BrepBox(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_BrepCone(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT int ON_BrepConeEdge(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT int ON_BrepConeFace(void* a0, int a1, void* a2) { return 0; }
@@ -1161,33 +1398,61 @@ RH_EXPORT int ON_BrepExtrudeEdge(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT int ON_BrepExtrudeFace(void* a0, int a1, void* a2, int a3) { return 0; }
 RH_EXPORT int ON_BrepExtrudeLoop(void* a0, int a1, void* a2, int a3) { return 0; }
 RH_EXPORT int ON_BrepExtrudeVertex(void* a0, int a1, void* a2) { return 0; }
+RH_EXPORT void* ON_BrepFaceArray_Duplicate(void* a0) { return 0; }
 RH_EXPORT void* ON_BrepFromMesh(void* a0, int a1, void* a2) { return 0; }
+RH_EXPORT void* ON_BrepLoopArray_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_BrepRevSurface(void* a0, int a1, int a2, void* a3) { return 0; }
 RH_EXPORT void* ON_BrepSphere(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_BrepTorus(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_BrepTrimArray_Duplicate(void* a0) { return 0; }
 RH_EXPORT void* ON_BrepTrimmedPlane(void* a0, void* a1, int a2, void* a3) { return 0; }
 RH_EXPORT void* ON_BrepTrimmedPlane_2(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT void* ON_BrepVertexPtrArray_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_BrepWedge(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char ON_Brep_GetEdgeParameter(void* a0, int a1, double a2, void* a3) { return 0; }
+RH_EXPORT unsigned char ON_Brep_GetTrimParameter(void* a0, int a1, double a2, void* a3, int a4) { return 0; }
+RH_EXPORT unsigned char ON_Brep_IsManifold(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT int ON_Brep_NextEdge(void* a0, int a1, int a2, void* a3) { return 0; }
+RH_EXPORT int ON_Brep_PrevEdge(void* a0, int a1, int a2, void* a3) { return 0; }
+RH_EXPORT unsigned char ON_Brep_SetEdgeTolerance(void* a0, void* a1, int a2) { return 0; }
+RH_EXPORT unsigned char ON_Brep_SetTrimBoundingBox(void* a0, void* a1, int a2) { return 0; }
+RH_EXPORT unsigned char ON_Brep_SetTrimBoundingBoxes(void* a0, int a1) { return 0; }
+RH_EXPORT unsigned char ON_Brep_SetTrimBoundingBoxes_2(void* a0, void* a1, int a2) { return 0; }
+RH_EXPORT unsigned char ON_Brep_SetTrimTolerance(void* a0, void* a1, int a2) { return 0; }
+RH_EXPORT int ON_Brep_SolidOrientation(void* a0) { return 0; }
+RH_EXPORT unsigned char ON_Brep_SplitKinkyEdge(void* a0, int a1, double a2) { return 0; }
+RH_EXPORT unsigned char ON_Brep_SplitKinkyFace(void* a0, int a1, double a2) { return 0; }
+RH_EXPORT void* ON_Circle_BoundingBox(void* a0) { return 0; }
 RH_EXPORT void* ON_Circle_Center(void* a0) { return 0; }
 RH_EXPORT double ON_Circle_Circumference(void* a0) { return 0; }
+RH_EXPORT void* ON_Circle_ClosestPointTo(void* a0, void* a1) { return 0; }
+RH_EXPORT int ON_Circle_ClosestPointTo_2(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int ON_Circle_Create(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int ON_Circle_Create_2(void* a0, void* a1, void* a2, double a3) { return 0; }
 RH_EXPORT int ON_Circle_Create_3(void* a0, void* a1, double a2) { return 0; }
 RH_EXPORT void ON_Circle_Delete(void* a0, unsigned int a1) { }
+RH_EXPORT void* ON_Circle_DerivativeAt(void* a0, int a1, double a2) { return 0; }
 RH_EXPORT double ON_Circle_Diameter(void* a0) { return 0; }
 RH_EXPORT double ON_Circle_EquationAt(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Circle_GetNurbForm(void* a0, void* a1) { return 0; }
+RH_EXPORT int ON_Circle_GetNurbFormParameterFromRadian(void* a0, double a1, void* a2) { return 0; }
+RH_EXPORT int ON_Circle_GetRadianFromNurbFormParameter(void* a0, double a1, void* a2) { return 0; }
+RH_EXPORT void* ON_Circle_GradientAt(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Circle_IsInPlane(void* a0, void* a1, double a2) { return 0; }
 RH_EXPORT int ON_Circle_IsValid(void* a0) { return 0; }
 RH_EXPORT void* ON_Circle_Normal(void* a0) { return 0; }
 RH_EXPORT void* ON_Circle_Plane(void* a0) { return 0; }
+RH_EXPORT void* ON_Circle_PointAt(void* a0, double a1) { return 0; }
 RH_EXPORT double ON_Circle_Radius(void* a0) { return 0; }
 RH_EXPORT int ON_Circle_Reverse(void* a0) { return 0; }
 RH_EXPORT int ON_Circle_Rotate(void* a0, double a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int ON_Circle_Rotate_2(void* a0, double a1, double a2, void* a3, void* a4) { return 0; }
 RH_EXPORT int ON_Circle_Rotate_3(void* a0, double a1, void* a2) { return 0; }
 RH_EXPORT int ON_Circle_Rotate_4(void* a0, double a1, double a2, void* a3) { return 0; }
+RH_EXPORT void* ON_Circle_TangentAt(void* a0, double a1) { return 0; }
 RH_EXPORT int ON_Circle_Transform(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Circle_Translate(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_ClassArray_CRhinoMaterial_Duplicate(void* a0) { return 0; }
 RH_EXPORT void* ON_ClassId_BaseClass(void* a0) { return 0; }
 RH_EXPORT void* ON_ClassId_BaseClassName(void* a0) { return 0; }
 RH_EXPORT void* ON_ClassId_ClassName(void* a0) { return 0; }
@@ -1283,26 +1548,35 @@ RH_EXPORT double ON_DimStyle_TextHeight(void* a0) { return 0; }
 RH_EXPORT double ON_DomainTolerance(double a0, double a1) { return 0; }
 RH_EXPORT double ON_DotProduct(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_Ellipse_Center(void* a0) { return 0; }
+RH_EXPORT void* ON_Ellipse_ClosestPointTo(void* a0, void* a1) { return 0; }
+RH_EXPORT int ON_Ellipse_ClosestPointTo_2(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int ON_Ellipse_Create(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Ellipse_Create_2(void* a0, void* a1, double a2, double a3) { return 0; }
+RH_EXPORT void* ON_Ellipse_CurvatureAt(void* a0, double a1) { return 0; }
 RH_EXPORT void ON_Ellipse_Delete(void* a0, unsigned int a1) { }
+RH_EXPORT void* ON_Ellipse_DerivativeAt(void* a0, int a1, double a2) { return 0; }
 RH_EXPORT double ON_Ellipse_EquationAt(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Ellipse_GetNurbForm(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_Ellipse_GradientAt(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Ellipse_IsCircle(void* a0) { return 0; }
 RH_EXPORT int ON_Ellipse_IsValid(void* a0) { return 0; }
 RH_EXPORT void* ON_Ellipse_Normal(void* a0) { return 0; }
 RH_EXPORT void* ON_Ellipse_Plane(void* a0) { return 0; }
+RH_EXPORT void* ON_Ellipse_PointAt(void* a0, double a1) { return 0; }
 RH_EXPORT double ON_Ellipse_Radius(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_Ellipse_Rotate(void* a0, double a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int ON_Ellipse_Rotate_2(void* a0, double a1, double a2, void* a3, void* a4) { return 0; }
 RH_EXPORT int ON_Ellipse_Rotate_3(void* a0, double a1, void* a2) { return 0; }
 RH_EXPORT int ON_Ellipse_Rotate_4(void* a0, double a1, double a2, void* a3) { return 0; }
+RH_EXPORT void* ON_Ellipse_TangentAt(void* a0, double a1) { return 0; }
 RH_EXPORT int ON_Ellipse_Translate(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_EmbeddedBitmap_Create(void* a0, int a1) { }
 RH_EXPORT void ON_EmbeddedBitmap_Destroy(void* a0) { }
 RH_EXPORT void* ON_EmbeddedBitmap_Duplicate(void* a0) { return 0; }
 RH_EXPORT void ON_EmbeddedBitmap_EmergencyDestroy(void* a0) { }
 RH_EXPORT double ON_EvaluateBernsteinBasis(int a0, int a1, double a2) { return 0; }
+RH_EXPORT void ON_Evaluator_Delete(void* a0) { }
+RH_EXPORT void* ON_Evaluator_Domain(void* a0, int a1) { return 0; }
 RH_EXPORT void* ON_Font_FontFaceName(void* a0) { return 0; }
 RH_EXPORT int ON_Font_FontWeight(void* a0) { return 0; }
 RH_EXPORT int ON_Font_IsItalic(void* a0) { return 0; }
@@ -1356,7 +1630,9 @@ RH_EXPORT double ON_Interval_Max(void* a0) { return 0; }
 RH_EXPORT double ON_Interval_Mid(void* a0) { return 0; }
 RH_EXPORT double ON_Interval_Min(void* a0) { return 0; }
 RH_EXPORT double ON_Interval_NormalizedParameterAt(void* a0, double a1) { return 0; }
+RH_EXPORT void* ON_Interval_NormalizedParameterAt_2(void* a0, void* a1) { return 0; }
 RH_EXPORT double ON_Interval_ParameterAt(void* a0, double a1) { return 0; }
+RH_EXPORT void* ON_Interval_ParameterAt_2(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_Interval_Reverse(void* a0) { }
 RH_EXPORT void ON_Interval_Set(void* a0, double a1, double a2) { }
 RH_EXPORT void ON_Interval_Swap(void* a0) { }
@@ -1370,6 +1646,7 @@ RH_EXPORT unsigned char ON_IsOrthonormalFrame_2(void* a0, void* a1) { return 0; 
 RH_EXPORT unsigned char ON_IsRightHandFrame(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT unsigned char ON_IsRightHandFrame_2(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_IsValid(double a0) { return 0; }
+RH_EXPORT int ON_JoinCurves(void* a0, int a1, void* a2, double a3, int a4) { return 0; }
 RH_EXPORT int ON_KnotCount(int a0, int a1) { return 0; }
 RH_EXPORT void* ON_Layer_Color(void* a0) { return 0; }
 RH_EXPORT void* ON_Layer_LineStyle(void* a0) { return 0; }
@@ -1401,6 +1678,7 @@ RH_EXPORT void* ON_LinearDimension_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_LinearDimension_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ON_LinearDimension_Duplicate(void* a0) { return 0; }
 RH_EXPORT void ON_LinearDimension_EmergencyDestroy(void* a0) { }
+RH_EXPORT void ON_LocalZero1_Delete(void* a0) { }
 RH_EXPORT double ON_MassProperties_Area(void* a0) { return 0; }
 RH_EXPORT void* ON_MassProperties_Centroid(void* a0) { return 0; }
 RH_EXPORT void* ON_MassProperties_CentroidCoordIntertiaMatrix(void* a0, void* a1) { return 0; }
@@ -1420,14 +1698,17 @@ RH_EXPORT void* ON_MassProperties_WorldCoordMomentsOfInertia(void* a0) { return 
 RH_EXPORT unsigned char ON_MassProperties_WorldCoordPrincipalMoments(void* a0, void* a1, void* a2, void* a3, void* a4, void* a5, void* a6) { return 0; }
 RH_EXPORT void* ON_MassProperties_WorldCoordRadiiOfGyration(void* a0) { return 0; }
 RH_EXPORT void* ON_MassProperties_WorldCoordSecondMoments(void* a0) { return 0; }
+RH_EXPORT void* ON_Material_Ambient(void* a0) { return 0; }
 RH_EXPORT void* ON_Material_BumpBitmapFileName(void* a0) { return 0; }
 RH_EXPORT int ON_Material_BumpMode(void* a0) { return 0; }
 RH_EXPORT double ON_Material_BumpScale(void* a0) { return 0; }
 RH_EXPORT int ON_Material_Compare(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_Material_Default(void* a0) { }
+RH_EXPORT void* ON_Material_Diffuse(void* a0) { return 0; }
 RH_EXPORT void* ON_Material_Duplicate(void* a0) { return 0; }
 RH_EXPORT void* ON_Material_EmapBitmapFileName(void* a0) { return 0; }
 RH_EXPORT int ON_Material_EmapMode(void* a0) { return 0; }
+RH_EXPORT void* ON_Material_Emission(void* a0) { return 0; }
 RH_EXPORT int ON_Material_MaterialIndex(void* a0) { return 0; }
 RH_EXPORT void* ON_Material_MaterialLibrary(void* a0) { return 0; }
 RH_EXPORT void* ON_Material_MaterialName(void* a0) { return 0; }
@@ -1449,18 +1730,23 @@ RH_EXPORT void ON_Material_SetWireColor(void* a0, void* a1) { }
 RH_EXPORT void ON_Material_SetWireDensity(void* a0, int a1) { }
 RH_EXPORT void ON_Material_SetWireMode(void* a0, int a1) { }
 RH_EXPORT double ON_Material_Shine(void* a0) { return 0; }
+RH_EXPORT void* ON_Material_Specular(void* a0) { return 0; }
 RH_EXPORT void* ON_Material_TextureBitmapFileName(void* a0) { return 0; }
 RH_EXPORT int ON_Material_TextureMode(void* a0) { return 0; }
 RH_EXPORT double ON_Material_Transparency(void* a0) { return 0; }
+RH_EXPORT void* ON_Material_WireColor(void* a0) { return 0; }
 RH_EXPORT int ON_Material_WireDensity(void* a0) { return 0; }
+RH_EXPORT void* ON_Material_WireLineStyle(void* a0) { return 0; }
 RH_EXPORT int ON_Material_WireMode(void* a0) { return 0; }
 RH_EXPORT int ON_Matrix_Add(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int ON_Matrix_BackSolve(void* a0, double a1, int a2, void* a3, void* a4) { return 0; }
+RH_EXPORT int ON_Matrix_BackSolve_2(void* a0, double a1, int a2, int a3, int a4, void* a5, int a6, void* a7) { return 0; }
 RH_EXPORT void ON_Matrix_ColOp(void* a0, int a1, double a2, int a3) { }
 RH_EXPORT void ON_Matrix_ColScale(void* a0, int a1, double a2) { }
 RH_EXPORT int ON_Matrix_Col_Count(void* a0) { return 0; }
 RH_EXPORT int ON_Matrix_Create(void* a0, int a1, int a2, int a3, int a4) { return 0; }
 RH_EXPORT int ON_Matrix_Create_2(void* a0, int a1, int a2) { return 0; }
+RH_EXPORT void ON_Matrix_Delete(void* a0) { }
 RH_EXPORT void ON_Matrix_Destroy(void* a0) { }
 RH_EXPORT void ON_Matrix_EmergencyDestroy(void* a0) { }
 RH_EXPORT int ON_Matrix_Invert(void* a0, double a1) { return 0; }
@@ -1485,10 +1771,15 @@ RH_EXPORT int ON_Matrix_SwapRows(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT int ON_Matrix_Transpose(void* a0) { return 0; }
 RH_EXPORT void ON_Matrix_Zero(void* a0) { }
 RH_EXPORT void ON_MeshCurvatureStats_Dispose(void* a0) { }
+RH_EXPORT void* ON_MeshCurvatureStats_Duplicate(void* a0) { return 0; }
 RH_EXPORT void* ON_MeshEdgeRef_Line(void* a0) { return 0; }
 RH_EXPORT void ON_MeshPartition_Dispose(void* a0) { }
 RH_EXPORT void* ON_MeshSurface(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT void ON_MeshTopology_Dispose(void* a0) { }
+RH_EXPORT void* ON_MeshTopology_EdgeRef(void* a0, int a1) { return 0; }
+RH_EXPORT void* ON_MeshTopology_FaceRef(void* a0, int a1) { return 0; }
+RH_EXPORT unsigned char ON_MeshTopology_GetTopFaceVertices(void* a0, int a1, void* a2) { return 0; }
+RH_EXPORT void* ON_MeshTopology_VertexRef(void* a0, int a1) { return 0; }
 RH_EXPORT void* ON_MeshVertexRef_Point(void* a0) { return 0; }
 RH_EXPORT void* ON_Mesh_AreaCentroid(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_Mesh_EdgeRef(void* a0, int a1) { return 0; }
@@ -1619,8 +1910,16 @@ RH_EXPORT int ON_PlaneTranslate(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_PlaneUpdateEquation(void* a0) { return 0; }
 RH_EXPORT void* ON_PlaneXaxis(void* a0) { return 0; }
 RH_EXPORT void* ON_PlaneYaxis(void* a0) { return 0; }
+RH_EXPORT void* ON_Plane_ClosestPointTo(void* a0, void* a1) { return 0; }
+RH_EXPORT int ON_Plane_ClosestPointTo_2(void* a0, void* a1, void* a2, void* a3) { return 0; }
+RH_EXPORT int ON_Plane_GetDistanceToBoundingBox(void* a0, void* a1, void* a2, void* a3) { return 0; }
+RH_EXPORT void* ON_Plane_IsoLine(void* a0, int a1, double a2) { return 0; }
+RH_EXPORT void* ON_Plane_PointAt(void* a0, double a1, double a2) { return 0; }
+RH_EXPORT void* ON_Plane_PointAt_2(void* a0, double a1, double a2, double a3) { return 0; }
 RH_EXPORT void ON_Plane_delete(void* a0) { }
 RH_EXPORT int ON_PlaneequalEq(void* a0, void* a1) { return 0; }
+RH_EXPORT int ON_PointCloud_GetClosestPoint(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT void* ON_PointGrid_Point(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT int ON_PolyCurve_Append(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_PolyCurve_AppendAndMatch(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_PolyCurve_Cast(void* a0) { return 0; }
@@ -1666,6 +1965,7 @@ RH_EXPORT void* ON_SimpleArray_GUID_At(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_SimpleArray_GUID_Capacity(void* a0) { return 0; }
 RH_EXPORT int ON_SimpleArray_GUID_Count(void* a0) { return 0; }
 RH_EXPORT void ON_SimpleArray_GUID_Destroy(void* a0) { }
+RH_EXPORT void* ON_SimpleArray_GUID_Duplicate(void* a0) { return 0; }
 RH_EXPORT void ON_SimpleArray_GUID_EmergencyDestroy(void* a0) { }
 RH_EXPORT void ON_SimpleArray_GUID_Empty(void* a0) { }
 RH_EXPORT void* ON_SimpleArray_GUID_First(void* a0) { return 0; }
@@ -1681,22 +1981,40 @@ RH_EXPORT void ON_SimpleArray_GUID_Shrink(void* a0) { }
 RH_EXPORT unsigned int ON_SimpleArray_GUID_SizeOfArray(void* a0) { return 0; }
 RH_EXPORT void ON_SimpleArray_GUID_Swap(void* a0, int a1, int a2) { }
 RH_EXPORT void ON_SimpleArray_GUID_Zero(void* a0) { }
+RH_EXPORT void* ON_SimpleArray_ON_BREP_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_SimpleArray_SurfaceCurvature_Duplicate(void* a0) { return 0; }
+RH_EXPORT void ON_SpaceMorph_Delete(void* a0) { }
+RH_EXPORT void* ON_SpaceMorph_MorphPoint(void* a0, void* a1) { return 0; }
+RH_EXPORT void ON_SpaceMorph_MorphPointList(void* a0, int a1, int a2, int a3, int a4, void* a5) { }
+RH_EXPORT void* ON_SpaceMorph_MorphVector(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT void* ON_Sphere_Center(void* a0) { return 0; }
+RH_EXPORT void* ON_Sphere_ClosestPointTo(void* a0, void* a1) { return 0; }
+RH_EXPORT int ON_Sphere_ClosestPointTo_2(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int ON_Sphere_Create(void* a0, void* a1, double a2) { return 0; }
 RH_EXPORT double ON_Sphere_Diameter(void* a0) { return 0; }
 RH_EXPORT int ON_Sphere_GetNurbForm(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Sphere_IsValid(void* a0) { return 0; }
+RH_EXPORT void* ON_Sphere_LatitudeDegrees(void* a0, double a1) { return 0; }
+RH_EXPORT void* ON_Sphere_LatitudeRadians(void* a0, double a1) { return 0; }
+RH_EXPORT void* ON_Sphere_LongitudeDegrees(void* a0, double a1) { return 0; }
+RH_EXPORT void* ON_Sphere_LongitudeRadians(void* a0, double a1) { return 0; }
+RH_EXPORT void* ON_Sphere_NormalAt(void* a0, double a1, double a2) { return 0; }
+RH_EXPORT void* ON_Sphere_NorthPole(void* a0) { return 0; }
+RH_EXPORT void* ON_Sphere_PointAt(void* a0, double a1, double a2) { return 0; }
 RH_EXPORT double ON_Sphere_Radius(void* a0) { return 0; }
 RH_EXPORT void* ON_Sphere_RevSurfaceForm(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Sphere_Rotate(void* a0, double a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int ON_Sphere_Rotate_2(void* a0, double a1, double a2, void* a3, void* a4) { return 0; }
 RH_EXPORT int ON_Sphere_Rotate_3(void* a0, double a1, void* a2) { return 0; }
 RH_EXPORT int ON_Sphere_Rotate_4(void* a0, double a1, double a2, void* a3) { return 0; }
+RH_EXPORT void* ON_Sphere_SouthPole(void* a0) { return 0; }
 RH_EXPORT int ON_Sphere_Translate(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_SurfaceArray_At(void* a0, int a1) { return 0; }
 RH_EXPORT void* ON_SurfaceArray_AtConst(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_SurfaceArray_Capacity(void* a0) { return 0; }
 RH_EXPORT int ON_SurfaceArray_Count(void* a0) { return 0; }
 RH_EXPORT void ON_SurfaceArray_Destroy(void* a0) { }
+RH_EXPORT void* ON_SurfaceArray_Duplicate(void* a0) { return 0; }
 RH_EXPORT void ON_SurfaceArray_EmergencyDestroy(void* a0) { }
 RH_EXPORT void ON_SurfaceArray_Empty(void* a0) { }
 RH_EXPORT void* ON_SurfaceArray_First(void* a0) { return 0; }
@@ -1719,6 +2037,7 @@ RH_EXPORT void* ON_SurfaceTreeNode_NorthNode(void* a0) { return 0; }
 RH_EXPORT void* ON_SurfaceTreeNode_PrevLeaf(void* a0) { return 0; }
 RH_EXPORT void* ON_SurfaceTreeNode_SouthNode(void* a0) { return 0; }
 RH_EXPORT int ON_SurfaceTreeNode_Split(void* a0) { return 0; }
+RH_EXPORT int ON_SurfaceTreeNode_Split_2(void* a0, int a1, double a2, void* a3, void* a4) { return 0; }
 RH_EXPORT void* ON_SurfaceTreeNode_WestNode(void* a0) { return 0; }
 RH_EXPORT void* ON_SurfaceTree_FirstLeaf(void* a0) { return 0; }
 RH_EXPORT void* ON_SurfaceTree_LastLeaf(void* a0) { return 0; }
@@ -1802,12 +2121,22 @@ RH_EXPORT void* ON_TextLog_lseft_help_5(void* a0, short a1) { return 0; }
 RH_EXPORT void* ON_TextLog_lseft_help_6(void* a0, signed char a1) { return 0; }
 RH_EXPORT int ON_TextLog_m_indent_size_get(void* a0) { return 0; }
 RH_EXPORT void ON_TextLog_m_indent_size_set(void* a0, int a1) { }
+RH_EXPORT void* ON_Torus_Axis(void* a0) { return 0; }
+RH_EXPORT void* ON_Torus_Center(void* a0) { return 0; }
+RH_EXPORT void* ON_Torus_ClosestPointTo(void* a0, void* a1) { return 0; }
+RH_EXPORT int ON_Torus_ClosestPointTo_2(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int ON_Torus_Create(void* a0, void* a1, double a2) { return 0; }
 RH_EXPORT int ON_Torus_Create_2(void* a0, void* a1, double a2, double a3) { return 0; }
 RH_EXPORT int ON_Torus_GetNurbForm(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Torus_IsValid(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_Torus_MajorCircleDegrees(void* a0, double a1) { return 0; }
+RH_EXPORT void* ON_Torus_MajorCircleRadians(void* a0, double a1) { return 0; }
 RH_EXPORT double ON_Torus_MajorRadius(void* a0) { return 0; }
+RH_EXPORT void* ON_Torus_MinorCircleDegrees(void* a0, double a1) { return 0; }
+RH_EXPORT void* ON_Torus_MinorCircleRadians(void* a0, double a1) { return 0; }
 RH_EXPORT double ON_Torus_MinorRadius(void* a0) { return 0; }
+RH_EXPORT void* ON_Torus_NormalAt(void* a0, double a1, double a2) { return 0; }
+RH_EXPORT void* ON_Torus_PointAt(void* a0, double a1, double a2) { return 0; }
 RH_EXPORT void* ON_Torus_RevSurfaceForm(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Torus_Rotate(void* a0, double a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int ON_Torus_Rotate_2(void* a0, double a1, double a2, void* a3, void* a4) { return 0; }
@@ -1816,6 +2145,12 @@ RH_EXPORT int ON_Torus_Rotate_4(void* a0, double a1, double a2, void* a3) { retu
 RH_EXPORT int ON_Torus_Translate(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_TrimCurve(void* a0, void* a1) { return 0; }
 RH_EXPORT double ON_TripleProduct(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT void* ON_Viewport_CameraDirection(void* a0) { return 0; }
+RH_EXPORT void* ON_Viewport_CameraLocation(void* a0) { return 0; }
+RH_EXPORT void* ON_Viewport_CameraUp(void* a0) { return 0; }
+RH_EXPORT void* ON_Viewport_CameraX(void* a0) { return 0; }
+RH_EXPORT void* ON_Viewport_CameraY(void* a0) { return 0; }
+RH_EXPORT void* ON_Viewport_CameraZ(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_DollyCamera(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_DollyFrustum(void* a0, double a1) { return 0; }
 RH_EXPORT void* ON_Viewport_Duplicate(void* a0) { return 0; }
@@ -1828,12 +2163,20 @@ RH_EXPORT double ON_Viewport_FrustumNear(void* a0) { return 0; }
 RH_EXPORT double ON_Viewport_FrustumRight(void* a0) { return 0; }
 RH_EXPORT double ON_Viewport_FrustumTop(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_GetBoundingBoxDepth(void* a0, void* a1, void* a2, void* a3, int a4) { return 0; }
+RH_EXPORT unsigned char ON_Viewport_GetCamera35mmLenseLength(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char ON_Viewport_GetCameraAngle(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char ON_Viewport_GetCameraAngle_2(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_GetCameraExtents(void* a0, void* a1, double a2, void* a3, int a4) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_GetCameraExtents_2(void* a0, void* a1, void* a2, int a3) { return 0; }
+RH_EXPORT unsigned char ON_Viewport_GetCameraExtents_3(void* a0, int a1, int a2, void* a3, void* a4, int a5) { return 0; }
+RH_EXPORT unsigned char ON_Viewport_GetCameraFrame(void* a0, void* a1, void* a2, void* a3, void* a4) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_GetDollyCameraVector(void* a0, int a1, int a2, int a3, int a4, double a5, void* a6) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_GetFarPlane(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_GetFarRect(void* a0, void* a1, void* a2, void* a3, void* a4) { return 0; }
+RH_EXPORT unsigned char ON_Viewport_GetFrustum(void* a0, void* a1, void* a2, void* a3, void* a4, void* a5, void* a6) { return 0; }
+RH_EXPORT unsigned char ON_Viewport_GetFrustumAspect(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_GetFrustumBottomPlane(void* a0, void* a1) { return 0; }
+RH_EXPORT unsigned char ON_Viewport_GetFrustumCenter(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_GetFrustumLeftPlane(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_GetFrustumLine(void* a0, double a1, double a2, void* a3) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_GetFrustumRightPlane(void* a0, void* a1) { return 0; }
@@ -1841,7 +2184,10 @@ RH_EXPORT unsigned char ON_Viewport_GetFrustumTopPlane(void* a0, void* a1) { ret
 RH_EXPORT unsigned char ON_Viewport_GetNearPlane(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_GetNearRect(void* a0, void* a1, void* a2, void* a3, void* a4) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_GetPointDepth(void* a0, void* a1, void* a2, void* a3, int a4) { return 0; }
+RH_EXPORT unsigned char ON_Viewport_GetScreenPort(void* a0, void* a1, void* a2, void* a3, void* a4, void* a5, void* a6) { return 0; }
+RH_EXPORT unsigned char ON_Viewport_GetScreenPortAspect(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_GetSphereDepth(void* a0, void* a1, void* a2, void* a3, int a4) { return 0; }
+RH_EXPORT unsigned char ON_Viewport_GetWorldToScreenScale(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_GetXform(void* a0, int a1, int a2, void* a3) { return 0; }
 RH_EXPORT void ON_Viewport_Initialize(void* a0) { }
 RH_EXPORT unsigned char ON_Viewport_IsValidCamera(void* a0) { return 0; }
@@ -1871,23 +2217,38 @@ RH_EXPORT int ON_WindowsBitmap_ReadUncompressed(void* a0, void* a1) { return 0; 
 RH_EXPORT int ON_WindowsBitmap_SizeofPalette(void* a0) { return 0; }
 RH_EXPORT int ON_WindowsBitmap_WriteCompressed(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_WindowsBitmap_WriteUncompressed(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_Workspace_GetPointMemory(void* a0, int a1) { return 0; }
+RH_EXPORT void* ON_Workspace_GetVectorMemory(void* a0, int a1) { return 0; }
+RH_EXPORT void* ON_Workspace_GrowPointMemory(void* a0, void* a1, int a2) { return 0; }
+RH_EXPORT void* ON_Workspace_GrowVectorMemory(void* a0, void* a1, int a2) { return 0; }
+RH_EXPORT int ON_Workspace_KeepFile(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_Workspace_delete(void* a0) { }
 RH_EXPORT unsigned char ON_WriteOneObjectArchive(void* a0, int a1, void* a2) { return 0; }
+RH_EXPORT void ON_Xform_ActOnLeft(void* a0, double a1, double a2, double a3, double a4, void* a5) { }
+RH_EXPORT void ON_Xform_ActOnRight(void* a0, double a1, double a2, double a3, double a4, void* a5) { }
 RH_EXPORT unsigned char ON_Xform_CameraToClip(void* a0, int a1, double a2, double a3, double a4, double a5, double a6, double a7) { return 0; }
 RH_EXPORT void ON_Xform_CameraToWorld(void* a0, void* a1, void* a2, void* a3, void* a4) { }
 RH_EXPORT unsigned char ON_Xform_ChangeBasis(void* a0, void* a1, void* a2, void* a3, void* a4, void* a5, void* a6, void* a7, void* a8) { return 0; }
 RH_EXPORT unsigned char ON_Xform_ChangeBasis_2(void* a0, void* a1, void* a2, void* a3, void* a4, void* a5, void* a6) { return 0; }
 RH_EXPORT unsigned char ON_Xform_ChangeBasis_3(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT int ON_Xform_ClipFlag3d(void* a0, int a1, int a2, void* a3, int a4) { return 0; }
+RH_EXPORT int ON_Xform_ClipFlag3dBox(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT int ON_Xform_ClipFlag3d_2(void* a0, void* a1) { return 0; }
+RH_EXPORT int ON_Xform_ClipFlag4d(void* a0, int a1, int a2, void* a3, int a4) { return 0; }
+RH_EXPORT int ON_Xform_ClipFlag4d_2(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_Xform_ClipToCamera(void* a0, int a1, double a2, double a3, double a4, double a5, double a6, double a7) { return 0; }
 RH_EXPORT unsigned char ON_Xform_ClipToScreen(void* a0, double a1, double a2, double a3, double a4, double a5, double a6) { return 0; }
+RH_EXPORT double ON_Xform_Determinant(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_Xform_Diagonal(void* a0, double a1) { }
 RH_EXPORT void ON_Xform_Identity(void* a0) { }
 RH_EXPORT unsigned char ON_Xform_IntervalChange(void* a0, int a1, void* a2, void* a3) { return 0; }
+RH_EXPORT void* ON_Xform_Inverse(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_Xform_IsIdentity(void* a0, double a1) { return 0; }
 RH_EXPORT int ON_Xform_IsSimilarity(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_Xform_IsZero(void* a0) { return 0; }
 RH_EXPORT void ON_Xform_Mirror(void* a0, void* a1, void* a2) { }
 RH_EXPORT void ON_Xform_PlanarProjection(void* a0, void* a1) { }
+RH_EXPORT int ON_Xform_Rank(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_Xform_Rotation(void* a0, void* a1, void* a2) { }
 RH_EXPORT void ON_Xform_Rotation_2(void* a0, void* a1, void* a2, void* a3, void* a4, void* a5, void* a6, void* a7, void* a8) { }
 RH_EXPORT void ON_Xform_Rotation_3(void* a0, void* a1, void* a2, void* a3, void* a4, void* a5, void* a6) { }
@@ -1911,6 +2272,7 @@ RH_EXPORT void* ON_wString_Array_At(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_wString_Array_Capacity(void* a0) { return 0; }
 RH_EXPORT int ON_wString_Array_Count(void* a0) { return 0; }
 RH_EXPORT void ON_wString_Array_Destroy(void* a0) { }
+RH_EXPORT void* ON_wString_Array_Duplicate(void* a0) { return 0; }
 RH_EXPORT void ON_wString_Array_EmergencyDestroy(void* a0) { }
 RH_EXPORT void ON_wString_Array_Empty(void* a0) { }
 RH_EXPORT void* ON_wString_Array_First(void* a0) { return 0; }
@@ -1954,6 +2316,7 @@ RH_EXPORT void ObjRefArrayShrink(void* a0) { }
 RH_EXPORT unsigned int ObjRefArraySizeOfArray(void* a0) { return 0; }
 RH_EXPORT void ObjRefArraySwap(void* a0, int a1, int a2) { }
 RH_EXPORT void ObjRefArrayZero(void* a0) { }
+RH_EXPORT void* ObjRefNativeArray_Duplicate(void* a0) { return 0; }
 RH_EXPORT int ObjectCount(void* a0) { return 0; }
 RH_EXPORT int ObjectPtrArray_Count(void* a0) { return 0; }
 RH_EXPORT void ObjectPtrArray_Insert(void* a0, int a1, void* a2) { }
@@ -2107,10 +2470,17 @@ RH_EXPORT double OpenNURBS_ON_Cone_AngleInDegrees(void* a0) { return 0; }
 RH_EXPORT double OpenNURBS_ON_Cone_AngleInRadians(void* a0) { return 0; }
 RH_EXPORT void* OpenNURBS_ON_Cone_ApexPoint(void* a0) { return 0; }
 RH_EXPORT void* OpenNURBS_ON_Cone_Axis(void* a0) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Cone_BasePoint(void* a0) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Cone_CircleAt(void* a0, double a1) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Cone_ClosestPointTo1(void* a0, void* a1) { return 0; }
+RH_EXPORT int OpenNURBS_ON_Cone_ClosestPointTo2(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cone_Create(void* a0, void* a1, double a2, double a3) { return 0; }
 RH_EXPORT void OpenNURBS_ON_Cone_Delete(void* a0) { }
 RH_EXPORT int OpenNURBS_ON_Cone_GetNurbForm(void* a0, void* a1) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cone_IsValid(void* a0) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Cone_LineAt(void* a0, double a1) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Cone_NormalAt(void* a0, double a1, double a2) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Cone_PointAt(void* a0, double a1, double a2) { return 0; }
 RH_EXPORT void* OpenNURBS_ON_Cone_RevSurfaceForm(void* a0, void* a1) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cone_Rotate1(void* a0, double a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cone_Rotate2(void* a0, double a1, double a2, void* a3, void* a4) { return 0; }
@@ -2119,6 +2489,9 @@ RH_EXPORT int OpenNURBS_ON_Cone_Rotate4(void* a0, double a1, double a2, void* a3
 RH_EXPORT int OpenNURBS_ON_Cone_Translate(void* a0, void* a1) { return 0; }
 RH_EXPORT void* OpenNURBS_ON_Cylinder_Axis(void* a0) { return 0; }
 RH_EXPORT void* OpenNURBS_ON_Cylinder_Center(void* a0) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Cylinder_CircleAt(void* a0, double a1) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Cylinder_ClosestPointTo1(void* a0, void* a1) { return 0; }
+RH_EXPORT int OpenNURBS_ON_Cylinder_ClosestPointTo2(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cylinder_Create1(void* a0, void* a1, double a2) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cylinder_Create2(void* a0, void* a1) { return 0; }
 RH_EXPORT void OpenNURBS_ON_Cylinder_Delete(void* a0) { }
@@ -2126,33 +2499,49 @@ RH_EXPORT int OpenNURBS_ON_Cylinder_GetNurbForm(void* a0, void* a1) { return 0; 
 RH_EXPORT double OpenNURBS_ON_Cylinder_Height(void* a0) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cylinder_IsFinite(void* a0) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cylinder_IsValid(void* a0) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Cylinder_LineAt(void* a0, double a1) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Cylinder_NormalAt(void* a0, double a1, double a2) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Cylinder_PointAt(void* a0, double a1, double a2) { return 0; }
 RH_EXPORT void* OpenNURBS_ON_Cylinder_RevSurfaceForm(void* a0, void* a1) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cylinder_Rotate1(void* a0, double a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cylinder_Rotate2(void* a0, double a1, double a2, void* a3, void* a4) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cylinder_Rotate3(void* a0, double a1, void* a2) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cylinder_Rotate4(void* a0, double a1, double a2, void* a3) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cylinder_Translate(void* a0, void* a1) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Line_BoundingBox(void* a0) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Line_ClosestPointTo(void* a0, void* a1) { return 0; }
+RH_EXPORT int OpenNURBS_ON_Line_ClosestPointTo_2(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Line_Create(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT void OpenNURBS_ON_Line_Delete(void* a0) { }
+RH_EXPORT void* OpenNURBS_ON_Line_Direction(void* a0) { return 0; }
 RH_EXPORT double OpenNURBS_ON_Line_DistanceTo(void* a0, void* a1) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Line_GetBoundingBox(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Line_InPlane(void* a0, void* a1, double a2) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Line_IsValid(void* a0) { return 0; }
 RH_EXPORT double OpenNURBS_ON_Line_Length(void* a0) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Line_PointAt(void* a0, double a1) { return 0; }
 RH_EXPORT void OpenNURBS_ON_Line_Reverse(void* a0) { }
 RH_EXPORT int OpenNURBS_ON_Line_Rotate1(void* a0, double a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Line_Rotate2(void* a0, double a1, double a2, void* a3, void* a4) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Line_Tangent(void* a0) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Line_Transform(void* a0, void* a1) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Line_Translate(void* a0, void* a1) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Polyline_Clean(void* a0, double a1) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Polyline_ClosestPointTo(void* a0, void* a1) { return 0; }
+RH_EXPORT int OpenNURBS_ON_Polyline_ClosestPointTo_2(void* a0, void* a1, void* a2, int a3, int a4) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Polyline_CreateCircumscribedPolygon(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Polyline_CreateInscribedPolygon(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Polyline_CreateStarPolygon(void* a0, void* a1, double a2, int a3) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Polyline_DerivativeAt(void* a0, double a1) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Polyline_IsClosed(void* a0, double a1) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Polyline_IsValid(void* a0, double a1) { return 0; }
 RH_EXPORT double OpenNURBS_ON_Polyline_Length(void* a0) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Polyline_PointAt(void* a0, double a1) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Polyline_PointCount(void* a0) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Polyline_SegmentCount(void* a0) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Polyline_SegmentDirection(void* a0, int a1) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Polyline_SegmentTangent(void* a0, int a1) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Polyline_TangentAt(void* a0, double a1) { return 0; }
 RH_EXPORT int Order(void* a0) { return 0; }
 RH_EXPORT unsigned char PassesGeometryAttributeFilter(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT void* RHC_ConstRhinoMeshArrayAt(void* a0, int a1) { return 0; }
@@ -2254,7 +2643,6 @@ RH_EXPORT int ReserveCVCapacity(void* a0, int a1) { return 0; }
 RH_EXPORT int ReserveKnotCapacity(void* a0, int a1) { return 0; }
 RH_EXPORT void Reverse(void* a0) { }
 RH_EXPORT void* RhinoActiveCPlane(void) { return 0; }
-RH_EXPORT void* RhinoApp(void) { return 0; }
 RH_EXPORT void* RhinoAppSettings_AdvDisplaySettings(void* a0) { return 0; }
 RH_EXPORT void* RhinoAppSettings_Aliases(void* a0) { return 0; }
 RH_EXPORT void* RhinoAppSettings_AppearanceSettings(void* a0, unsigned char a1) { return 0; }
@@ -2354,6 +2742,7 @@ RH_EXPORT unsigned char RhinoAppSettings_WorldCoordIconMoveLabels(void* a0) { re
 RH_EXPORT void* RhinoAppSettings_ZebraAnalysisSettings(void* a0) { return 0; }
 RH_EXPORT int RhinoArePointsCoplanar(void* a0, void* a1, void* a2, double a3) { return 0; }
 RH_EXPORT int RhinoColorDialog(void* a0, void* a1, unsigned char a2) { return 0; }
+RH_EXPORT void* RhinoCreate1FaceBrepFromPoints(void* a0, int a1, double a2) { return 0; }
 RH_EXPORT void* RhinoCreateSurfaceFromCorners(void* a0, void* a1, void* a2, void* a3, double a4) { return 0; }
 RH_EXPORT void RhinoDisplaySettings_Defaults(void* a0) { }
 RH_EXPORT unsigned char RhinoDisplaySettings_Equals(void* a0, void* a1) { return 0; }
@@ -2400,20 +2789,30 @@ RH_EXPORT int RhinoExtendLineThroughBox(void* a0, void* a1, void* a2) { return 0
 RH_EXPORT void* RhinoExtrudeCurveStraight(void* a0, void* a1, double a2) { return 0; }
 RH_EXPORT void* RhinoExtrudeCurveToPoint(void* a0, void* a1) { return 0; }
 RH_EXPORT int RhinoFitPlaneToPoints(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT void RhinoFormatNumber(double a0, void* a1, int a2, int a3, int a4) { }
+RH_EXPORT void RhinoFormatNumber_2(double a0, void* a1, void* a2, int a3) { }
+RH_EXPORT void RhinoFormatPoint(void* a0, void* a1, void* a2) { }
+RH_EXPORT int RhinoGetColor(void* a0, unsigned char a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int RhinoGetCone(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int RhinoGetCylinder(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int RhinoGetFilletPoints(void* a0, void* a1, double a2, double a3, double a4, void* a5, void* a6, void* a7) { return 0; }
+RH_EXPORT int RhinoGetInteger(void* a0, unsigned char a1, void* a2, double a3, double a4, void* a5) { return 0; }
 RH_EXPORT int RhinoGetLine(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int RhinoGetLineExtremes(void* a0, void* a1) { return 0; }
+RH_EXPORT int RhinoGetNumber(void* a0, unsigned char a1, unsigned char a2, void* a3, double a4, double a5, void* a6) { return 0; }
 RH_EXPORT int RhinoGetParabola(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int RhinoGetPlane(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT int RhinoGetPoint(void* a0, unsigned char a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int RhinoGetPolyline(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int RhinoGetSphere(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT int RhinoGetString(void* a0, unsigned char a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int RhinoGetTcone(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT unsigned char RhinoGetTightBoundingBox(void* a0, int a1, void* a2, unsigned char a3, void* a4, unsigned char a5) { return 0; }
 RH_EXPORT int RhinoGetTube(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT unsigned char RhinoJoinBreps(void* a0, void* a1, double a2) { return 0; }
 RH_EXPORT int RhinoMakeCurveClosed(void* a0, double a1) { return 0; }
 RH_EXPORT int RhinoMakeCurveEndsMeet(void* a0, int a1, void* a2, int a3) { return 0; }
+RH_EXPORT unsigned char RhinoMergeCurves(void* a0, int a1, void* a2, void* a3, double a4, unsigned char a5) { return 0; }
 RH_EXPORT void* RhinoMeshCone(void* a0, void* a1) { return 0; }
 RH_EXPORT void* RhinoMeshCylinder(void* a0, void* a1) { return 0; }
 RH_EXPORT void* RhinoMeshDensity(void) { return 0; }
@@ -2435,6 +2834,7 @@ RH_EXPORT int RhinoScriptGetMeshParameters(void* a0) { return 0; }
 RH_EXPORT unsigned char RhinoSdkLoft(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int RhinoSelectDimstyle(unsigned char a0) { return 0; }
 RH_EXPORT int RhinoSetMeshDensity(void* a0) { return 0; }
+RH_EXPORT int RhinoYesNoMessageBox(void* a0, void* a1, void* a2, int a3, unsigned int a4) { return 0; }
 RH_EXPORT int Rounded__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; }
 RH_EXPORT unsigned int SerialNumber(void* a0) { return 0; }
 RH_EXPORT int SetCV(void* a0, int a1, void* a2) { return 0; }
@@ -2467,6 +2867,7 @@ RH_EXPORT int SurfaceMode(void* a0) { return 0; }
 RH_EXPORT void Swap(void* a0, int a1, int a2) { }
 RH_EXPORT void TL_Delete_ON_SurfaceTree(void* a0) { }
 RH_EXPORT void TL_Delete_ON_SurfaceTreeNode(void* a0) { }
+RH_EXPORT unsigned char TL_IntersectBreps(void* a0, void* a1, double a2, void* a3, void* a4, void* a5) { return 0; }
 RH_EXPORT unsigned char UndeleteDimStyle(void* a0, int a1) { return 0; }
 RH_EXPORT unsigned char UndeleteGroup(void* a0, int a1) { return 0; }
 RH_EXPORT unsigned char UndeleteMaterial(void* a0, int a1) { return 0; }
@@ -2513,8 +2914,6 @@ RH_EXPORT void ank(void* a0, void* a1) { }
 RH_EXPORT void apd(void* a0, int a1) { }
 RH_EXPORT void apu(void* a0, void* a1) { }
 RH_EXPORT void apv(void* a0, void* a1) { }
-RH_EXPORT void ass(void* a0, void* a1) { }
-RH_EXPORT void ata(void* a0, void* a1) { }
 RH_EXPORT void bai(void* a0, int a1) { }
 RH_EXPORT void* bfi(void* a0) { return 0; }
 RH_EXPORT void bfk(void* a0, void* a1) { }
@@ -3254,7 +3653,6 @@ RH_EXPORT void erk(void* a0, void* a1) { }
 RH_EXPORT void* erl(void* a0) { return 0; }
 RH_EXPORT unsigned char erm(void* a0) { return 0; }
 RH_EXPORT unsigned char evo(int a0, void* a1, double a2, double a3, double a4, double a5, double a6, int a7, int a8, void* a9) { return 0; }
-RH_EXPORT unsigned char exg(void* a0) { return 0; }
 RH_EXPORT void exi(void* a0, void* a1) { }
 RH_EXPORT void exk(void* a0, void* a1) { }
 RH_EXPORT void* exm(void* a0) { return 0; }
@@ -3311,7 +3709,6 @@ RH_EXPORT int fav(void* a0, unsigned char a1) { return 0; }
 RH_EXPORT unsigned char faw(void* a0) { return 0; }
 RH_EXPORT unsigned char faz(void* a0) { return 0; }
 RH_EXPORT unsigned char fba(void* a0) { return 0; }
-RH_EXPORT void* fbb(void* a0) { return 0; }
 RH_EXPORT void* fbc(void* a0) { return 0; }
 RH_EXPORT void fbd(void* a0, void* a1) { }
 RH_EXPORT void* fbe(void* a0) { return 0; }
@@ -3366,7 +3763,6 @@ RH_EXPORT void* fna(void* a0) { return 0; }
 RH_EXPORT void* fnb(void* a0) { return 0; }
 RH_EXPORT void fnc(void* a0, void* a1) { }
 RH_EXPORT void* fnd(void* a0) { return 0; }
-RH_EXPORT void fng(void* a0, void* a1) { }
 RH_EXPORT void* fnt(void* a0) { return 0; }
 RH_EXPORT void* fnu(void* a0) { return 0; }
 RH_EXPORT void* fnv(void* a0, void* a1) { return 0; }

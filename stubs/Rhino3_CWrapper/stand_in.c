@@ -3,7 +3,9 @@
    created or copied is a zeroed block big enough for the fields the managed code reads, a copy
    copies, a delete frees) and gives every other question the plainest neutral answer
    (entry_points.c). Where the start needs the host to act, it acts plainly here. */
+#include <stdio.h>
 #include <stdlib.h>
+#include <strings.h>
 #include "stand_in.h"
 
 /* Every block is at least this big: more than any field offset the managed code reads. */
@@ -32,4 +34,107 @@ void* rh_copy(const void* block)
 void rh_free(void* block)
 {
   if (block) free((RhHeader*)block - 1);
+}
+
+/* ---- the managed functions the host calls back, handed over at start ---- */
+typedef struct { char name[64]; void* function; } RhCallback;
+static RhCallback callbacks[64];
+static int callback_count;
+
+RH_EXPORT void RhinoSetCallback(const char* name, void* function)
+{
+  int i;
+  for (i = 0; i < callback_count; i++)
+    if (strcmp(callbacks[i].name, name) == 0) break;
+  if (i == callback_count)
+  {
+    if (callback_count == 64) return;
+    callback_count++;
+    strncpy(callbacks[i].name, name, sizeof callbacks[i].name - 1);
+  }
+  callbacks[i].function = function;
+}
+
+void* rh_callback(const char* name)
+{
+  for (int i = 0; i < callback_count; i++)
+    if (strcmp(callbacks[i].name, name) == 0) return callbacks[i].function;
+  return NULL;
+}
+
+/* ---- the application and its one document ---- */
+static void* the_app;
+static void* the_doc;
+
+RH_EXPORT void* RhinoApp(void)
+{
+  if (!the_app) { the_app = rh_alloc(0); the_doc = rh_alloc(0); }
+  return the_app;
+}
+
+/* CRhinoApp::ActiveDoc */
+RH_EXPORT void* fbb(void* app) { return app == the_app ? the_doc : NULL; }
+
+RH_EXPORT void CRhinoApp_Print(void* app, const char* message)
+{
+  if (message) fputs(message, stdout);
+  fflush(stdout);
+}
+
+/* ---- commands: the native command objects and the table of registered ones ---- */
+typedef struct { char name[128]; void* command; int script; int registered; } RhCommand;
+static RhCommand commands[1024];
+static int command_count;
+
+static void* new_command(const char* name, int script)
+{
+  if (command_count == 1024) return NULL;
+  RhCommand* c = &commands[command_count++];
+  strncpy(c->name, name ? name : "", sizeof c->name - 1);
+  c->command = rh_alloc(0);
+  c->script = script;
+  return c->command;
+}
+
+static RhCommand* find_command(const void* command)
+{
+  for (int i = 0; i < command_count; i++)
+    if (commands[i].command == command) return &commands[i];
+  return NULL;
+}
+
+RH_EXPORT void* CommandWrapper_New(const char* english_name) { return new_command(english_name, 0); }
+RH_EXPORT void* CommandWrapperEx_New(const char* english_name) { return new_command(english_name, 1); }
+
+/* CRhinoApp::RegisterCommand */
+RH_EXPORT void fng(void* app, void* command)
+{
+  RhCommand* c = find_command(command);
+  if (c) c->registered = 1;
+}
+
+/* CRhinoCommand::IsScriptCommand */
+RH_EXPORT unsigned char exg(void* command)
+{
+  RhCommand* c = find_command(command);
+  return c ? (unsigned char)c->script : 0;
+}
+
+/* What Rhino does when a command name is typed: runs the registered command of that name through
+   the managed command callback, with a context whose document is the application's. Returns the
+   command's result, or -1 when no registered command has that name. */
+RH_EXPORT int RhinoRunCommand(const char* name)
+{
+  int (*run)(void*, void*) = (int (*)(void*, void*))rh_callback("RunCommand");
+  for (int i = command_count - 1; i >= 0; i--)
+  {
+    if (!commands[i].registered || strcasecmp(commands[i].name, name) != 0 || !run) continue;
+    void* context = rh_alloc(0);
+    void* doc = fbb(RhinoApp());
+    memcpy((char*)context + 4, &doc, sizeof doc); /* CRhinoCommandContext::m_doc */
+    int rc = run(commands[i].command, context);
+    rh_free(context);
+    return rc;
+  }
+  return -1;
 }

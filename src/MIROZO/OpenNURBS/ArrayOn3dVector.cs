@@ -33,6 +33,11 @@ public class ArrayOn3dVector : BaseObject, System.ICloneable, IArrayOn3dVector {
     if ( m_ptr == null ) throw new ConstException("ArrayOn3dVector", "EmergencyDestroy");
     Module.hsw(m_ptr);
   }
+
+  public unsafe object Clone() {
+    ah* ptr = Module.ArrayOn3dVector_Duplicate(m_cptr);
+    return (ptr == null) ? null : new ArrayOn3dVector(ptr, true, null);
+  }
   public virtual unsafe int Count() {
     int ret = Module.hsx(m_cptr);
     return ret;

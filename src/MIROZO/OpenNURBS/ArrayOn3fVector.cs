@@ -33,6 +33,11 @@ public class ArrayOn3fVector : BaseObject, System.ICloneable, IArrayOn3fVector {
     if ( m_ptr == null ) throw new ConstException("ArrayOn3fVector", "EmergencyDestroy");
     Module.huq(m_ptr);
   }
+
+  public unsafe object Clone() {
+    ai* ptr = Module.ArrayOn3fVector_Duplicate(m_cptr);
+    return (ptr == null) ? null : new ArrayOn3fVector(ptr, true, null);
+  }
   public virtual unsafe int Count() {
     int ret = Module.hur(m_cptr);
     return ret;

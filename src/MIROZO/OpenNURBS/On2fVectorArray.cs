@@ -37,6 +37,16 @@ public partial class On2fVectorArray : ArrayOn2fVector, IOn2fVectorArray {
     return ret;
   }
   [return: MarshalAs(UnmanagedType.U1)]
+  unsafe public virtual bool GetBBox(ref float[] minimum, ref float[] maximum, [MarshalAs(UnmanagedType.U1)] bool bGrowBox) {
+    if ( minimum == null || minimum.Length < 2 ) minimum = new float[2];
+    if ( maximum == null || maximum.Length < 2 ) maximum = new float[2];
+    bool ret = default(bool);
+    fixed (float* minimumPtr = minimum, maximumPtr = maximum) {
+      ret = Module.ON_2fVectorArray_GetBBox(m_cptr, minimumPtr, maximumPtr, bGrowBox ? 1 : 0);
+    }
+    return ret;
+  }
+  [return: MarshalAs(UnmanagedType.U1)]
   public unsafe bool Transform(IOnXform xform) {
     OnXform m_b_xform = null;
     bool ret = default(bool);

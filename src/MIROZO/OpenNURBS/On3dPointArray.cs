@@ -56,9 +56,24 @@ public partial class On3dPointArray : ArrayOn3dPoint, IOn3dPointArray {
     ret = Module.clm(m_cptr, bboxPtr, bGrowBox ? 1 : 0);
     return ret;
   }
+  unsafe public virtual OnBoundingBox BoundingBox() {
+    ON_BoundingBox* bboxPtr = Module.ON_3dPointArray_BoundingBox(m_cptr);
+    OnBoundingBox ret = (bboxPtr == null) ? null : new OnBoundingBox(bboxPtr, true, null);
+    return ret;
+  }
   [return: MarshalAs(UnmanagedType.U1)]
   public virtual bool GetBBox(ref double[] minimum, ref double[] maximum) {
     bool ret = GetBBox(ref minimum, ref maximum, false);
+    return ret;
+  }
+  [return: MarshalAs(UnmanagedType.U1)]
+  unsafe public virtual bool GetBBox(ref double[] minimum, ref double[] maximum, [MarshalAs(UnmanagedType.U1)] bool bGrowBox) {
+    if ( minimum == null || minimum.Length < 3 ) minimum = new double[3];
+    if ( maximum == null || maximum.Length < 3 ) maximum = new double[3];
+    bool ret = default(bool);
+    fixed (double* minimumPtr = minimum, maximumPtr = maximum) {
+      ret = Module.ON_3dPointArray_GetBBox(m_cptr, minimumPtr, maximumPtr, bGrowBox ? 1 : 0);
+    }
     return ret;
   }
   [return: MarshalAs(UnmanagedType.U1)]

@@ -37,6 +37,16 @@ public partial class On3fPointArray : ArrayOn3fPoint, IOn3fPointArray {
     return ret;
   }
   [return: MarshalAs(UnmanagedType.U1)]
+  unsafe public virtual bool GetBBox(ref float[] minimum, ref float[] maximum, [MarshalAs(UnmanagedType.U1)] bool bGrowBox) {
+    if ( minimum == null || minimum.Length < 3 ) minimum = new float[3];
+    if ( maximum == null || maximum.Length < 3 ) maximum = new float[3];
+    bool ret = default(bool);
+    fixed (float* minimumPtr = minimum, maximumPtr = maximum) {
+      ret = Module.ON_3fPointArray_GetBBox(m_cptr, minimumPtr, maximumPtr, bGrowBox ? 1 : 0);
+    }
+    return ret;
+  }
+  [return: MarshalAs(UnmanagedType.U1)]
   public unsafe bool Transform(IOnXform xform) {
     OnXform m_b_xform = null;
     bool ret = default(bool);

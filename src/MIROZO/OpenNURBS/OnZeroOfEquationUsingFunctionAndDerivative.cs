@@ -107,6 +107,17 @@ namespace MIROZO.OpenNURBS
 			m_ptr = ptr;
 		}
 
+		public virtual unsafe void Dispose()
+		{
+			if (m_ptr != null && m_bDoDelete)
+			{
+				Module.ON_LocalZero1_Delete(m_ptr);
+			}
+			m_ptr = null;
+			m_cptr = null;
+			GC.SuppressFinalize(this);
+		}
+
 		~OnLocalZero1()
 		{
 			Dispose();

@@ -62,6 +62,24 @@ namespace MIROZO.OpenNURBS
 			return result;
 		}
 
+		public virtual unsafe OnInterval Domain(int parameter_index)
+		{
+			ON_Interval* ptr = Module.ON_Evaluator_Domain(m_cptr, parameter_index);
+			OnInterval result = (ptr == null) ? null : new OnInterval(ptr, true, null);
+			return result;
+		}
+
+		public virtual unsafe void Dispose()
+		{
+			if (m_ptr != null && m_bDoDelete)
+			{
+				Module.ON_Evaluator_Delete(m_ptr);
+			}
+			m_ptr = null;
+			m_cptr = null;
+			GC.SuppressFinalize(this);
+		}
+
 		~OnEvaluator()
 		{
 			Dispose();

@@ -32,6 +32,7 @@ namespace MIROZO.Rhino
         unsafe public void Regen() { if(m_ptr == null) throw new ConstException("MRhinoDoc","Regen"); Module.fpm((m_ptr)); }
         unsafe public void RedrawViewHelper(MRhinoView view, int view_redraw_display_hint){ CRhinoView* b1 = null; if(view != null) b1 = view.m_ptr; if(m_ptr == null) throw new ConstException("MRhinoDoc","RedrawViewHelper");      Module.fpn((m_ptr),b1,view_redraw_display_hint); }
         public void FlashObjectList(IRhinoObject[] obj_list){ FlashObjectList((obj_list), 1); }
+        unsafe public void FlashObjectList(IRhinoObject[] obj_list, int bCullInvisible) { if(m_ptr == null) throw new ConstException("MRhinoDoc","FlashObjectList"); int a1 = (obj_list == null ? 0 : obj_list.Length); CRhinoObject*[] b1 = new CRhinoObject*[a1]; for(int i = 0; i < a1; i++) b1[i] = ((MRhinoObject)obj_list[i]).m_cptr; fixed(CRhinoObject** a2 = b1) Module.CRhinoDoc_FlashObjectList((m_ptr),a2,a1,bCullInvisible); }
         unsafe public void DefaultViewLayout() { if(m_ptr == null) throw new ConstException("MRhinoDoc","DefaultViewLayout"); Module.fpq((m_ptr)); }
         public void FourViewLayout() { FourViewLayout(false); }
         unsafe public void FourViewLayout(bool bUseMatchingViews) {if(m_ptr == null) throw new ConstException("MRhinoDoc","FourViewLayout"); Module.fpr((m_ptr),(bUseMatchingViews?1:0)); }
@@ -45,6 +46,13 @@ namespace MIROZO.Rhino
         public bool Write3DM(OnBinaryArchive archive, string sFilename, int file_version, bool bSaveUserData, bool bExportSelected, bool bSaveMeshes, bool bPreviewImage, bool bSaveBitmaps, IOnXform xform){	bool a0 = Write3DM(archive, sFilename, file_version, bSaveUserData, bExportSelected, bSaveMeshes, bPreviewImage, bSaveBitmaps, xform, false); return a0; }
         public bool Read3DM(OnBinaryArchive archive, string sFilename, bool bMerge, bool bReference, int mark_value){	bool a0 = Read3DM(archive, sFilename, bMerge, bReference, mark_value, 1); return a0; }
         unsafe public bool Read3DM(OnBinaryArchive archive, string sFilename, bool bMerge, bool bReference, int mark_value, int scale_question){	bool a0 = Read3DM(archive, sFilename, bMerge, bReference, mark_value, scale_question, 0); return a0; }
+        unsafe public bool Write3DM(OnBinaryArchive archive, string sFilename, int file_version, bool bSaveUserData, bool bExportSelected, bool bSaveMeshes, bool bPreviewImage, bool bSaveBitmaps, IOnXform xform, bool arg9) { ON_Xform* a9 = null; if(xform != null) a9 = ((OnXform)xform).m_cptr; if(m_ptr == null) throw new ConstException("MRhinoDoc","Write3DM"); bool a0; fixed(char* a2 = sFilename) a0 = Module.CRhinoDoc_Write3DM((m_ptr),archive.m_ptr,a2,file_version,(bSaveUserData?1:0),(bExportSelected?1:0),(bSaveMeshes?1:0),(bPreviewImage?1:0),(bSaveBitmaps?1:0),a9,(arg9?1:0)) != 0; bool r = a0; return r; }
+        unsafe public bool Read3DM(OnBinaryArchive archive, string sFilename, bool bMerge, bool bReference, int mark_value, int scale_question, int arg6) { if(m_ptr == null) throw new ConstException("MRhinoDoc","Read3DM"); bool a0; fixed(char* a2 = sFilename) a0 = Module.CRhinoDoc_Read3DM((m_ptr),archive.m_ptr,a2,(bMerge?1:0),(bReference?1:0),mark_value,scale_question,arg6) != 0; bool r = a0; return r; }
+        unsafe public OnBoundingBox BoundingBox() { ON_BoundingBox* a0 = Module.CRhinoDoc_BoundingBox((m_cptr)); OnBoundingBox r = (a0 == null ? null : new OnBoundingBox(a0,true,null)); return r; }
+        unsafe public int LookupObject(IRhinoMaterial material, ref MRhinoObject[] object_list) { MRhinoMaterial b1 = (MRhinoMaterial)material; CRhinoObject** a2 = null; int a0 = Module.CRhinoDoc_LookupObject((m_cptr),(CRhinoMaterial*)b1.m_cptr,&a2); object_list = new MRhinoObject[a0]; for(int i = 0; i < a0; i++) object_list[i] = new MRhinoObject(a2[i],false,this); return a0; }
+        unsafe public int LookupObject(IRhinoGroup group, ref MRhinoObject[] object_list) { MRhinoGroup b1 = (MRhinoGroup)group; CRhinoObject** a2 = null; int a0 = Module.CRhinoDoc_LookupObject((m_cptr),(CRhinoGroup*)b1.m_cptr,&a2); object_list = new MRhinoObject[a0]; for(int i = 0; i < a0; i++) object_list[i] = new MRhinoObject(a2[i],false,this); return a0; }
+        unsafe public int LookupObject(IRhinoLayer layer, ref MRhinoObject[] object_list) { MRhinoLayer b1 = (MRhinoLayer)layer; CRhinoObject** a2 = null; int a0 = Module.CRhinoDoc_LookupObject((m_cptr),(CRhinoLayer*)b1.m_cptr,&a2); object_list = new MRhinoObject[a0]; for(int i = 0; i < a0; i++) object_list[i] = new MRhinoObject(a2[i],false,this); return a0; }
+        unsafe public MRhinoObject LookupObject(ref System.Guid id) { CRhinoObject* a0; fixed(System.Guid* a1 = &id) a0 = Module.CRhinoDoc_LookupObject((m_cptr),(_GUID*)a1); MRhinoObject r = (a0 == null ? null : new MRhinoObject(a0,false,this)); return r; }
 
         unsafe public void Destroy() { if(m_ptr == null) throw new ConstException("MRhinoDoc","Destroy"); Module.fqd((m_ptr)); }
         unsafe public double AbsoluteTolerance() { double a0 = Module.fqe((m_cptr)); double r = a0; return r; }
@@ -181,6 +189,9 @@ namespace MIROZO.Rhino
         public void SetPathName(string PathName) { SetPathName(PathName, true); }
         public void SetModifiedFlag(){ SetModifiedFlag(true); }
         public bool DoSave(string PathName) { bool b0 = DoSave(PathName, true); return b0; }
+        unsafe public void SetPathName(string PathName, bool bAddToMRU) { if(m_ptr == null) throw new ConstException("MRhinoDoc","SetPathName"); fixed(char* a1 = PathName) Module.CRhinoDoc_SetPathName((m_ptr),a1,(bAddToMRU?1:0)); }
+        unsafe public void SetModifiedFlag(bool bModified) { if(m_ptr == null) throw new ConstException("MRhinoDoc","SetModifiedFlag"); Module.CRhinoDoc_SetModifiedFlag((m_ptr),(bModified?1:0)); }
+        unsafe public bool DoSave(string PathName, bool bReplace) { if(m_ptr == null) throw new ConstException("MRhinoDoc","DoSave"); bool a0; fixed(char* a1 = PathName) a0 = Module.CRhinoDoc_DoSave((m_ptr),a1,(bReplace?1:0)) != 0; bool r = a0; return r; }
         public void __dtor() { System.GC.SuppressFinalize(this); }
 	}
 }

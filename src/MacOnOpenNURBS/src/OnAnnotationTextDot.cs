@@ -5,6 +5,8 @@ namespace MIROZO.OpenNURBS
 	{
 	public partial class OnAnnotationTextDot : OnPoint, IOnAnnotationTextDot
 		{
+		internal unsafe ON_AnnotationTextDot* m_ptr;
+		internal unsafe ON_AnnotationTextDot* m_cptr;
 		private protected unsafe OnAnnotationTextDot(ref SubClasser s) : base(ref s)
 		{
 			SetPointers(null, null);

@@ -4,6 +4,8 @@ namespace MIROZO.OpenNURBS
 	{
 	public partial class OnBitmap : OnObject, IOnBitmap
 		{
+		internal unsafe ON_Bitmap* m_ptr;
+		internal unsafe ON_Bitmap* m_cptr;
 		private protected unsafe OnBitmap(ref SubClasser s) : base(ref s)
 		{
 			SetPointers(null, null);

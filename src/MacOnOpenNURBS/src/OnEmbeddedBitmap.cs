@@ -4,6 +4,8 @@ namespace MIROZO.OpenNURBS
 	{
 	public partial class OnEmbeddedBitmap : OnBitmap, IOnEmbeddedBitmap
 		{
+		internal unsafe ON_EmbeddedBitmap* m_ptr;
+		internal unsafe ON_EmbeddedBitmap* m_cptr;
 		private protected unsafe OnEmbeddedBitmap(ref SubClasser s) : base(ref s)
 		{
 			SetPointers(null, null);

@@ -4,6 +4,8 @@ namespace MIROZO.OpenNURBS
 	{
 	public partial class OnInstanceDefinition : OnGeometry, IOnInstanceDefinition
 		{
+		internal unsafe ON_InstanceDefinition* m_ptr;
+		internal unsafe ON_InstanceDefinition* m_cptr;
 		private protected unsafe OnInstanceDefinition(ref SubClasser s) : base(ref s)
 		{
 			SetPointers(null, null);

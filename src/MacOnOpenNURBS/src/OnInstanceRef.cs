@@ -5,6 +5,8 @@ namespace MIROZO.OpenNURBS
 	{
 	public partial class OnInstanceRef : OnGeometry, IOnInstanceRef
 		{
+		internal unsafe ON_InstanceRef* m_ptr;
+		internal unsafe ON_InstanceRef* m_cptr;
 		private protected unsafe OnInstanceRef(ref SubClasser s) : base(ref s)
 		{
 			SetPointers(null, null);

@@ -4,6 +4,8 @@ namespace MIROZO.OpenNURBS
 	{
 	public partial class OnOpenGLBitmap : OnBitmap, IOnOpenGLBitmap
 		{
+		internal unsafe ON_OpenGLBitmap* m_ptr;
+		internal unsafe ON_OpenGLBitmap* m_cptr;
 		private protected unsafe OnOpenGLBitmap(ref SubClasser s) : base(ref s)
 		{
 			SetPointers(null, null);

@@ -4,6 +4,8 @@ namespace MIROZO.OpenNURBS
 	{
 	public partial class OnWindowsBitmap : OnBitmap, IOnWindowsBitmap
 		{
+		internal unsafe ON_WindowsBitmap* m_ptr;
+		internal unsafe ON_WindowsBitmap* m_cptr;
 		private protected unsafe OnWindowsBitmap(ref SubClasser s) : base(ref s)
 		{
 			SetPointers(null, null);

@@ -4,6 +4,8 @@ namespace MIROZO.OpenNURBS
 	{
 	public partial class OnWindowsBitmapEx : OnWindowsBitmap, IOnWindowsBitmapEx
 		{
+		internal unsafe ON_WindowsBitmapEx* m_ptr;
+		internal unsafe ON_WindowsBitmapEx* m_cptr;
 		private protected unsafe OnWindowsBitmapEx(ref SubClasser s) : base(ref s)
 		{
 			SetPointers(null, null);

@@ -10,6 +10,8 @@ namespace MIROZO.FeatureTools
   /// </summary>
   public partial class MRhinoFeatureMark : OnUserData, IRhinoFeatureMark, ICloneable
   {
+    internal unsafe CRhinoFeatureMark* m_ptr;
+    internal unsafe CRhinoFeatureMark* m_cptr;
     private protected unsafe MRhinoFeatureMark(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);
@@ -180,6 +182,20 @@ namespace MIROZO.FeatureTools
       MRhinoFeatureMark rc = GetFeatureMark(@object, ref feature_definition_id, ref feature_instance_id, ref empty);
       return rc;
     }
+    public static unsafe MRhinoFeatureMark GetFeatureMark(IOnObject @object, ref Guid feature_definition_id, ref Guid feature_instance_id, ref Guid feature_mark_id)
+    {
+      if (@object == null) return null;
+      OnObject __object = (OnObject)@object;
+      CRhinoFeatureMark* ret;
+      fixed (Guid* fdef_ptr = &feature_definition_id, finst_ptr = &feature_instance_id, fmark_ptr = &feature_mark_id)
+      {
+        ret = Module.CRhinoFeatureMark_GetFeatureMark(__object.m_cptr, fdef_ptr, finst_ptr, fmark_ptr);
+      }
+      return ret == null ? null : new MRhinoFeatureMark(ret, false, __object);
+    }
+    Guid IRhinoFeatureMark.FeatureDefinitionId() { return m_feature_definition_id; }
+    Guid IRhinoFeatureMark.FeatureInstanceId() { return m_feature_instance_id; }
+    Guid IRhinoFeatureMark.FeatureMarkId() { return m_feature_mark_id; }
     /// <summary>
     /// Returns the first feature mark in the linked list of feature marks or null.
     /// </summary>

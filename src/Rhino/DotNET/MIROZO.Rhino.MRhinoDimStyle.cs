@@ -9,6 +9,8 @@ namespace MIROZO.Rhino
   /// </summary>
   public partial class MRhinoDimStyle : OnDimStyle, IRhinoDimStyle
   {
+    internal unsafe CRhinoDimStyle* m_ptr;
+    internal unsafe CRhinoDimStyle* m_cptr;
     private protected unsafe MRhinoDimStyle(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);

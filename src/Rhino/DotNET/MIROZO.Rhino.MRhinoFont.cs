@@ -9,6 +9,8 @@ namespace MIROZO.Rhino
   /// </summary>
   public partial class MRhinoFont : OnFont, IRhinoFont
   {
+    internal unsafe CRhinoFont* m_ptr;
+    internal unsafe CRhinoFont* m_cptr;
     private protected unsafe MRhinoFont(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);

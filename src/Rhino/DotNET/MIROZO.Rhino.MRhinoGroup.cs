@@ -9,6 +9,8 @@ namespace MIROZO.Rhino
   /// </summary>
   public partial class MRhinoGroup : OnGroup, IRhinoGroup
   {
+    internal unsafe CRhinoGroup* m_ptr;
+    internal unsafe CRhinoGroup* m_cptr;
     private protected unsafe MRhinoGroup(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);
@@ -86,6 +88,14 @@ namespace MIROZO.Rhino
         rc = 0 != Module.CRhinoGroup_IsReference(m_cptr);
       }
       return rc;
+    }
+    public unsafe void Members(ref MRhinoObject[] members)
+    {
+      CRhinoObject** list = null;
+      int count = Module.CRhinoGroup_Members(m_cptr, &list);
+      members = new MRhinoObject[count];
+      for (int i = 0; i < count; i++)
+        members[i] = new MRhinoObject(list[i], false, this);
     }
     public void __dtor()
     {

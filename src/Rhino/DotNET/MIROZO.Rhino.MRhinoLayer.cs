@@ -9,6 +9,8 @@ namespace MIROZO.Rhino
   /// </summary>
   public partial class MRhinoLayer : OnLayer, IRhinoLayer
   {
+    internal unsafe CRhinoLayer* m_ptr;
+    internal unsafe CRhinoLayer* m_cptr;
     private protected unsafe MRhinoLayer(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);

@@ -9,6 +9,8 @@ namespace MIROZO.Rhino
   /// </summary>
   public partial class MRhinoMaterial : OnMaterial, IRhinoMaterial
   {
+    internal unsafe CRhinoMaterial* m_ptr;
+    internal unsafe CRhinoMaterial* m_cptr;
     private protected unsafe MRhinoMaterial(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);

@@ -8,6 +8,8 @@ namespace MIROZO.Rhino
   /// </summary>
   public partial class MRhinoObjectAttributes : On3dmObjectAttributes, IRhinoObjectAttributes
   {
+    internal unsafe CRhinoObjectAttributes* m_ptr;
+    internal unsafe CRhinoObjectAttributes* m_cptr;
     private protected unsafe MRhinoObjectAttributes(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);
@@ -43,6 +45,13 @@ namespace MIROZO.Rhino
         rc = DrawColor((IRhinoDoc)null);
       }
       return rc;
+    }
+    public virtual unsafe OnColor DrawColor(IRhinoDoc arg0)
+    {
+      CRhinoDoc* ptr0 = null;
+      if (arg0 != null) ptr0 = ((MRhinoDoc)arg0).m_cptr;
+      ON_Color* rc = Module.CRhinoObjectAttributes_DrawColor(m_cptr, ptr0);
+      return rc == null ? null : new OnColor(rc, true, null);
     }
     /// <summary>
     /// Dumps the content of this class in the ON_TextLog.

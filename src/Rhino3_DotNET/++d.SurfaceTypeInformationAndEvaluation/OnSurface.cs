@@ -957,7 +957,7 @@ namespace MIROZO.OpenNURBS
 
         unsafe public virtual int GetNurbForm(OnNurbsSurface nurbs_surface, double tolerance)
         {
-            ON_NurbsSurface* p1 = nurbs_surface.m_ptr;
+            ON_NurbsSurface* p1 = (ON_NurbsSurface*)nurbs_surface.m_ptr;
             int ret = Module.ON_Surface_GetNurbForm(m_cptr, p1, tolerance);
             return ret;
         }

@@ -17,6 +17,8 @@ namespace MIROZO.OpenNURBS
   ///</summary>
   public partial class OnNurbsCurve : OnCurve, IOnNurbsCurve
   {
+    internal unsafe ON_NurbsCurve* m_ptr;
+    internal unsafe ON_NurbsCurve* m_cptr;
     private protected unsafe OnNurbsCurve(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);

@@ -491,6 +491,17 @@ public virtual int VPointCount()
   int __result = __ret;
   return __result;
 }
+public virtual MIROZO.OpenNURBS.OnColor FeedbackColor()
+{
+  ON_Color* __ret = Module.CArgsRhinoGetPlane_FeedbackColor(m_cptr);
+  MIROZO.OpenNURBS.OnColor __result = (__ret == null) ? null : new MIROZO.OpenNURBS.OnColor(__ret, (BaseObject)this);
+  return __result;
+}
+public object Clone()
+{
+  CArgsRhinoGetPlane* __ret = Module.CArgsRhinoGetPlane_Duplicate(m_cptr);
+  return new MArgsRhinoGetPlane(__ret, true, null);
+}
 
     public void __dtor() { GC.SuppressFinalize(this); }
   }

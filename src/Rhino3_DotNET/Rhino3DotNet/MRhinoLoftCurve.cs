@@ -95,6 +95,10 @@ namespace MIROZO.Rhino
       }
     }
 
+    IOnCurve IRhinoLoftCurve.m_curve { get { return m_curve; } }
+    IOn3dPoint IRhinoLoftCurve.m_pick_point { get { return m_pick_point; } }
+    IOnPlane IRhinoLoftCurve.m_plane { get { return m_plane; } }
+
     public double m_pick_t
     {
       get

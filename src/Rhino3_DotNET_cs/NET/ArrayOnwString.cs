@@ -37,6 +37,11 @@ namespace MIROZO.OpenNURBS
         throw new ConstException("ArrayOnwString", "EmergencyDestroy");
       /* invoke */ Module.ON_wString_Array_EmergencyDestroy(m_ptr);
     }
+
+    public unsafe object Clone() {
+      ON_wString_Array* ptr = Module.ON_wString_Array_Duplicate(m_cptr);
+      return (ptr == null) ? null : new ArrayOnwString(ptr, true);
+    }
     public virtual unsafe int Count()
     {
       int rc_;

@@ -99,6 +99,29 @@ namespace MIROZO.Rhino
       int rc_ = FindOrCreateFont(facename, bBold, false);
       return rc_;
     }
+    public unsafe int FindOrCreateFont(string facename, bool bBold, bool bItalic)
+    {
+      if (null == m_ptr)
+        throw new ConstException("MRhinoFontTable", "FindOrCreateFont");
+      int rc_;
+      fixed (char* p_facename = facename)
+        rc_ = /* invoke */ Module.CRhinoFontTable_FindOrCreateFont(m_ptr, p_facename, bBold ? 1 : 0, bItalic ? 1 : 0);
+      int rn_ = rc_;
+      return rn_;
+    }
+    public virtual unsafe int FindFont(string name, bool bIgnoreDeletedFonts)
+    {
+      int rc_;
+      fixed (char* p_name = name)
+        rc_ = /* invoke */ Module.CRhinoFontTable_FindFont(m_cptr, p_name, bIgnoreDeletedFonts ? 1 : 0);
+      int rn_ = rc_;
+      return rn_;
+    }
+    public virtual unsafe void GetUnusedFontName(ref string result)
+    {
+      char* rc_ = /* invoke */ Module.CRhinoFontTable_GetUnusedFontName(m_cptr);
+      result = (rc_ == null) ? string.Empty : new string(rc_);
+    }
     public unsafe int AddFont(IRhinoFont font, bool bReference)
     {
       MRhinoFont clsfont;

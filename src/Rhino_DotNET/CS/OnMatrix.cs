@@ -47,6 +47,14 @@ namespace MIROZO.OpenNURBS {
       m_ptr = ptr;
     }
 
+    public virtual unsafe void Dispose() {
+      if (m_ptr!=null && m_bDoDelete)
+        UnsafeNativeMethods.ON_Matrix_Delete(m_ptr);
+      m_ptr = null;
+      m_cptr = null;
+      System.GC.SuppressFinalize(this);
+    }
+
     public unsafe void EmergencyDestroy() {
       if (m_ptr == null)
         throw new ConstException("OnMatrix", "EmergencyDestroy");
@@ -271,6 +279,22 @@ namespace MIROZO.OpenNURBS {
       }
       bool rc = 0!=UnsafeNativeMethods.ON_Matrix_BackSolve(m_cptr, arg0, arg1, __arg2, __arg3);
       return rc;
+    }
+
+    public virtual unsafe bool BackSolve(double arg0, int arg1, int arg2, int arg3, ref double arg4, int arg5, ref double arg6) {
+      fixed (double* __arg4 = &arg4)
+      fixed (double* __arg6 = &arg6) {
+        bool rc = 0!=UnsafeNativeMethods.ON_Matrix_BackSolve(m_cptr, arg0, arg1, arg2, arg3, __arg4, arg5, __arg6);
+        return rc;
+      }
+    }
+
+    public virtual unsafe bool BackSolve(double arg0, int arg1, ref double arg2, ref double arg3) {
+      fixed (double* __arg2 = &arg2)
+      fixed (double* __arg3 = &arg3) {
+        bool rc = 0!=UnsafeNativeMethods.ON_Matrix_BackSolve(m_cptr, arg0, arg1, __arg2, __arg3);
+        return rc;
+      }
     }
 
     /// <summary>

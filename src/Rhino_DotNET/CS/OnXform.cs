@@ -611,6 +611,91 @@ namespace MIROZO.OpenNURBS {
       return ret;
     }
 
+    public virtual unsafe int ClipFlag4d(int count, int stride, double[] points, bool bTestZ) {
+      fixed (double* __points = points) {
+        int ret = UnsafeNativeMethods.ON_Xform_ClipFlag4d(m_cptr, count, stride, __points, (bTestZ?1:0));
+        return ret;
+      }
+    }
+
+    public virtual unsafe int ClipFlag4d(double[] point) {
+      fixed (double* __point = point) {
+        int ret = UnsafeNativeMethods.ON_Xform_ClipFlag4d(m_cptr, __point);
+        return ret;
+      }
+    }
+
+    public virtual unsafe int ClipFlag3d(int count, int stride, double[] points, bool bTestZ) {
+      fixed (double* __points = points) {
+        int ret = UnsafeNativeMethods.ON_Xform_ClipFlag3d(m_cptr, count, stride, __points, (bTestZ?1:0));
+        return ret;
+      }
+    }
+
+    public virtual unsafe int ClipFlag3d(double[] point) {
+      fixed (double* __point = point) {
+        int ret = UnsafeNativeMethods.ON_Xform_ClipFlag3d(m_cptr, __point);
+        return ret;
+      }
+    }
+
+    public virtual unsafe int ClipFlag3dBox(double[] boxmin, double[] boxmax) {
+      fixed (double* __boxmin = boxmin, __boxmax = boxmax) {
+        int ret = UnsafeNativeMethods.ON_Xform_ClipFlag3dBox(m_cptr, __boxmin, __boxmax);
+        return ret;
+      }
+    }
+
+    public virtual int Rank() {
+      double pivot = 0.0;
+      return Rank(ref pivot);
+    }
+
+    public virtual unsafe int Rank(ref double arg0) {
+      double __arg0 = arg0;
+      int rc = UnsafeNativeMethods.ON_Xform_Rank(m_cptr, &__arg0);
+      arg0 = __arg0;
+      return rc;
+    }
+
+    public virtual double Determinant() {
+      double pivot = 0.0;
+      return Determinant(ref pivot);
+    }
+
+    public virtual unsafe double Determinant(ref double arg0) {
+      double __arg0 = arg0;
+      double rc = UnsafeNativeMethods.ON_Xform_Determinant(m_cptr, &__arg0);
+      arg0 = __arg0;
+      return rc;
+    }
+
+    public virtual OnXform Inverse() {
+      double pivot = 0.0;
+      return Inverse(ref pivot);
+    }
+
+    public virtual unsafe OnXform Inverse(ref double arg0) {
+      double __arg0 = arg0;
+      ON_Xform* ptr = UnsafeNativeMethods.ON_Xform_Inverse(m_cptr, &__arg0);
+      arg0 = __arg0;
+      if (ptr == null)
+        return null;
+      return new OnXform(ptr, true, null);
+    }
+
+    public virtual unsafe void ActOnLeft(double arg0, double arg1, double arg2, double arg3, double[] arg4) {
+      fixed (double* __arg4 = arg4) {
+        UnsafeNativeMethods.ON_Xform_ActOnLeft(m_cptr, arg0, arg1, arg2, arg3, __arg4);
+      }
+    }
+
+    public virtual unsafe void ActOnRight(double arg0, double arg1, double arg2, double arg3, double[] arg4) {
+      fixed (double* __arg4 = arg4) {
+        UnsafeNativeMethods.ON_Xform_ActOnRight(m_cptr, arg0, arg1, arg2, arg3, __arg4);
+      }
+    }
+
 
     public unsafe bool IntervalChange(int dir, IOnInterval old_interval, IOnInterval new_interval) {
       OnInterval temp_old_interval = null;

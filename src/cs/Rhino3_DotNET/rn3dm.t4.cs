@@ -5,6 +5,8 @@ namespace MIROZO.OpenNURBS
 
     public partial class OnNurbsSurface : OnSurface, IOnNurbsSurface
     {
+        internal unsafe ON_NurbsSurface* m_ptr;
+        internal unsafe ON_NurbsSurface* m_cptr;
         private protected unsafe OnNurbsSurface(ref SubClasser s) : base(ref s)
         {
             SetPointers(null, null);

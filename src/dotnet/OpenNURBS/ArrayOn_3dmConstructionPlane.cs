@@ -298,6 +298,16 @@ namespace MIROZO.OpenNURBS
 			Module.hra(m_ptr, arg0);
 		}
 
+		public unsafe object Clone()
+		{
+			ON_Array_3dmConstructionPlane* p = Module.ON_Array_3dmConstructionPlane_Duplicate(m_cptr);
+			if (p == (ON_Array_3dmConstructionPlane*)0)
+			{
+				return null;
+			}
+			return new ArrayOn3dmConstructionPlane(p, true);
+		}
+
 		public void __dtor()
 		{
 			GC.SuppressFinalize(this);

@@ -298,6 +298,16 @@ namespace MIROZO.OpenNURBS
 			Module.hrw(m_ptr, arg0);
 		}
 
+		public unsafe object Clone()
+		{
+			ON_Array_3dmView* p = Module.ON_Array_3dmView_Duplicate(m_cptr);
+			if (p == (ON_Array_3dmView*)0)
+			{
+				return null;
+			}
+			return new ArrayOn3dmView(p, true);
+		}
+
 		public void __dtor()
 		{
 			GC.SuppressFinalize(this);

@@ -63,5 +63,11 @@ using System.Windows.Forms;
       rc = _value;
       return rc;  
     }   
+
+    unsafe public object Clone()
+    {
+      MIROZO.Rhino.CRhinoMouseCallback* _rc = Module.CRhinoMouseCallback_Duplicate(m_cptr);
+      return new MRhinoMouseCallback(_rc, true, null);
+    }
   }
 }

@@ -102,5 +102,18 @@ using System.Windows.Forms;
       _t1 = _a.m_cptr;
       _t2 = _t0;
       Module.gzo(_t2, _t1);   }
+    [return: MarshalAs(UnmanagedType.U1)]
+    unsafe public bool CreateScript(ref string arg0)
+    {
+      char* _s = Module.CRhinoObjectHistory_CreateScript(m_cptr);
+      if (_s == null) return false;
+      arg0 = new string(_s);
+      return true;
+    }
+    unsafe public object Clone()
+    {
+      MIROZO.Rhino.CRhinoObjectHistory* _p = Module.CRhinoObjectHistory_Duplicate(m_cptr);
+      return (_p == null) ? null : new MRhinoObjectHistory(_p, true, null);
+    }
   }
 }

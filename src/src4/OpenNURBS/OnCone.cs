@@ -417,6 +417,87 @@ namespace MIROZO.OpenNURBS
       }
       return rc;
     }
+
+    public virtual unsafe On3dPoint BasePoint()
+    {
+      On3dPoint rc = null;
+      {
+        ON_3dPoint * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Cone_BasePoint(m_cptr);
+        rc = (rc0 == null) ? null : new On3dPoint(rc0, true, null);
+      }
+      return rc;
+    }
+
+    public virtual unsafe On3dPoint PointAt(double radial_parameter, double height_parameter)
+    {
+      On3dPoint rc = null;
+      {
+        ON_3dPoint * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Cone_PointAt(m_cptr, radial_parameter, height_parameter);
+        rc = (rc0 == null) ? null : new On3dPoint(rc0, true, null);
+      }
+      return rc;
+    }
+
+    public virtual unsafe On3dVector NormalAt(double radial_parameter, double height_parameter)
+    {
+      On3dVector rc = null;
+      {
+        ON_3dVector * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Cone_NormalAt(m_cptr, radial_parameter, height_parameter);
+        rc = (rc0 == null) ? null : new On3dVector(rc0, true, null);
+      }
+      return rc;
+    }
+
+    public virtual unsafe OnCircle CircleAt(double height_parameter)
+    {
+      OnCircle rc = null;
+      {
+        ON_Circle * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Cone_CircleAt(m_cptr, height_parameter);
+        rc = (rc0 == null) ? null : new OnCircle(rc0, true, null);
+      }
+      return rc;
+    }
+
+    public virtual unsafe OnLine LineAt(double radial_parameter)
+    {
+      OnLine rc = null;
+      {
+        ON_Line * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Cone_LineAt(m_cptr, radial_parameter);
+        rc = (rc0 == null) ? null : new OnLine(rc0, true, null);
+      }
+      return rc;
+    }
+
+    public virtual unsafe On3dPoint ClosestPointTo(IOn3dPoint arg0)
+    {
+      On3dPoint rc = null;
+      On3dPoint prm0 = null;
+      prm0 = (On3dPoint)arg0;
+      ON_3dPoint * prm0_ref = prm0.m_cptr;
+      {
+        ON_3dPoint * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Cone_ClosestPointTo1(m_cptr, prm0_ref);
+        rc = (rc0 == null) ? null : new On3dPoint(rc0, true, null);
+      }
+      return rc;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool ClosestPointTo(IOn3dPoint point, ref double radial_parameter, ref double height_parameter)
+    {
+      bool rc = false;
+      On3dPoint prm0 = null;
+      prm0 = (On3dPoint)point;
+      ON_3dPoint * prm0_ref = prm0.m_cptr;
+      double prm1 = radial_parameter;
+      double prm2 = height_parameter;
+      {
+        int rc0 = UnsafeNativeMethods.OpenNURBS_ON_Cone_ClosestPointTo2(m_cptr, prm0_ref, &prm1, &prm2);
+        rc = (rc0 != 0) ? (true) : (false);
+      }
+      radial_parameter = prm1;
+      height_parameter = prm2;
+      return rc;
+    }
     #endregion Dependent functions
 
     #region Explicit constructor

@@ -347,6 +347,77 @@ namespace MIROZO.OpenNURBS
       }
       return rc;
     }
+
+    public virtual unsafe OnCircle CircleAt(double arg0)
+    {
+      OnCircle rc = null;
+      {
+        ON_Circle * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Cylinder_CircleAt(m_cptr, arg0);
+        rc = (rc0 == null) ? null : new OnCircle(rc0, true, null);
+      }
+      return rc;
+    }
+
+    public virtual unsafe OnLine LineAt(double arg0)
+    {
+      OnLine rc = null;
+      {
+        ON_Line * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Cylinder_LineAt(m_cptr, arg0);
+        rc = (rc0 == null) ? null : new OnLine(rc0, true, null);
+      }
+      return rc;
+    }
+
+    public virtual unsafe On3dPoint PointAt(double arg0, double arg1)
+    {
+      On3dPoint rc = null;
+      {
+        ON_3dPoint * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Cylinder_PointAt(m_cptr, arg0, arg1);
+        rc = (rc0 == null) ? null : new On3dPoint(rc0, true, null);
+      }
+      return rc;
+    }
+
+    public virtual unsafe On3dPoint NormalAt(double arg0, double arg1)
+    {
+      On3dPoint rc = null;
+      {
+        ON_3dPoint * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Cylinder_NormalAt(m_cptr, arg0, arg1);
+        rc = (rc0 == null) ? null : new On3dPoint(rc0, true, null);
+      }
+      return rc;
+    }
+
+    public virtual unsafe On3dPoint ClosestPointTo(IOn3dPoint arg0)
+    {
+      On3dPoint rc = null;
+      On3dPoint prm0 = null;
+      prm0 = (On3dPoint)arg0;
+      ON_3dPoint * prm0_ref = prm0.m_cptr;
+      {
+        ON_3dPoint * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Cylinder_ClosestPointTo1(m_cptr, prm0_ref);
+        rc = (rc0 == null) ? null : new On3dPoint(rc0, true, null);
+      }
+      return rc;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool ClosestPointTo(IOn3dPoint arg0, ref double arg1, ref double arg2)
+    {
+      bool rc = false;
+      On3dPoint prm0 = null;
+      prm0 = (On3dPoint)arg0;
+      ON_3dPoint * prm0_ref = prm0.m_cptr;
+      double prm1 = arg1;
+      double prm2 = arg2;
+      {
+        int rc0 = UnsafeNativeMethods.OpenNURBS_ON_Cylinder_ClosestPointTo2(m_cptr, prm0_ref, &prm1, &prm2);
+        rc = (rc0 != 0) ? (true) : (false);
+      }
+      arg1 = prm1;
+      arg2 = prm2;
+      return rc;
+    }
     #endregion Dependent functions
 
     #region Explicit constructor

@@ -420,6 +420,49 @@ namespace MIROZO.OpenNURBS
       }
       return rc;
     }
+    public virtual unsafe OnBoundingBox BoundingBox()
+    {
+      ON_BoundingBox * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Line_BoundingBox(m_cptr);
+      return (rc0 == null) ? null : new OnBoundingBox(rc0, true, null);
+    }
+
+    public virtual unsafe On3dVector Direction()
+    {
+      ON_3dVector * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Line_Direction(m_cptr);
+      return (rc0 == null) ? null : new On3dVector(rc0, true, null);
+    }
+
+    public virtual unsafe On3dVector Tangent()
+    {
+      ON_3dVector * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Line_Tangent(m_cptr);
+      return (rc0 == null) ? null : new On3dVector(rc0, true, null);
+    }
+
+    public virtual unsafe On3dPoint PointAt(double t)
+    {
+      ON_3dPoint * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Line_PointAt(m_cptr, t);
+      return (rc0 == null) ? null : new On3dPoint(rc0, true, null);
+    }
+
+    public virtual unsafe On3dPoint ClosestPointTo(IOn3dPoint test_point)
+    {
+      ON_3dPoint * prm0 = ((On3dPoint)test_point).m_cptr;
+      ON_3dPoint * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Line_ClosestPointTo(m_cptr, prm0);
+      return (rc0 == null) ? null : new On3dPoint(rc0, true, null);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool ClosestPointTo(IOn3dPoint test_point, ref double t)
+    {
+      bool rc = false;
+      ON_3dPoint * prm0 = ((On3dPoint)test_point).m_cptr;
+      fixed (double * prm1 = &t)
+      {
+        int rc0 = UnsafeNativeMethods.OpenNURBS_ON_Line_ClosestPointTo(m_cptr, prm0, prm1);
+        rc = (rc0 != 0) ? (true) : (false);
+      }
+      return rc;
+    }
     #endregion Dependent functions
 
     #region Explicit constructor

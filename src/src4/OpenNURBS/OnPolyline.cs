@@ -291,6 +291,62 @@ namespace MIROZO.OpenNURBS
       }
       return rc;
     }
+    public virtual unsafe On3dVector SegmentDirection(int segment_index)
+    {
+      ON_3dVector * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Polyline_SegmentDirection(m_cptr, segment_index);
+      return (rc0 == null) ? null : new On3dVector(rc0, true, null);
+    }
+
+    public virtual unsafe On3dVector SegmentTangent(int segment_index)
+    {
+      ON_3dVector * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Polyline_SegmentTangent(m_cptr, segment_index);
+      return (rc0 == null) ? null : new On3dVector(rc0, true, null);
+    }
+
+    public virtual unsafe On3dPoint PointAt(double t)
+    {
+      ON_3dPoint * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Polyline_PointAt(m_cptr, t);
+      return (rc0 == null) ? null : new On3dPoint(rc0, true, null);
+    }
+
+    public virtual unsafe On3dVector DerivativeAt(double t)
+    {
+      ON_3dVector * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Polyline_DerivativeAt(m_cptr, t);
+      return (rc0 == null) ? null : new On3dVector(rc0, true, null);
+    }
+
+    public virtual unsafe On3dVector TangentAt(double t)
+    {
+      ON_3dVector * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Polyline_TangentAt(m_cptr, t);
+      return (rc0 == null) ? null : new On3dVector(rc0, true, null);
+    }
+
+    public virtual unsafe On3dPoint ClosestPointTo(IOn3dPoint test_point)
+    {
+      ON_3dPoint * prm0 = ((On3dPoint)test_point).m_cptr;
+      ON_3dPoint * rc0 = UnsafeNativeMethods.OpenNURBS_ON_Polyline_ClosestPointTo(m_cptr, prm0);
+      return (rc0 == null) ? null : new On3dPoint(rc0, true, null);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual bool ClosestPointTo(IOn3dPoint test_point, ref double t)
+    {
+      bool rc = ClosestPointTo(test_point, ref t, 0, 0);
+      return rc;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool ClosestPointTo(IOn3dPoint test_point, ref double t, int segment_index0, int segment_index1)
+    {
+      bool rc = false;
+      ON_3dPoint * prm0 = ((On3dPoint)test_point).m_cptr;
+      fixed (double * prm1 = &t)
+      {
+        int rc0 = UnsafeNativeMethods.OpenNURBS_ON_Polyline_ClosestPointTo(m_cptr, prm0, prm1, segment_index0, segment_index1);
+        rc = (rc0 != 0) ? (true) : (false);
+      }
+      return rc;
+    }
     #endregion Dependent functions
 
     #region Explicit constructor

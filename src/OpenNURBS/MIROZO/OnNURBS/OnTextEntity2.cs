@@ -7,6 +7,8 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnTextEntity2 : OnAnnotation2, IOnTextEntity2
   {
+    internal unsafe ON_TextEntity2* m_ptr;
+    internal unsafe ON_TextEntity2* m_cptr;
     private protected unsafe OnTextEntity2(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);

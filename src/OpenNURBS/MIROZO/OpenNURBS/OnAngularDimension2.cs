@@ -7,6 +7,8 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnAngularDimension2 : OnAnnotation2, IOnAngularDimension2
   {
+    internal unsafe ON_AngularDimension2* m_ptr;
+    internal unsafe ON_AngularDimension2* m_cptr;
     private protected unsafe OnAngularDimension2(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);

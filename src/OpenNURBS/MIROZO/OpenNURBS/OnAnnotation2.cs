@@ -7,6 +7,8 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnAnnotation2 : OnGeometry, IOnAnnotation2
   {
+    internal unsafe ON_Annotation2* m_ptr;
+    internal unsafe ON_Annotation2* m_cptr;
     private protected unsafe OnAnnotation2(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);

@@ -28,6 +28,8 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnDimStyle : OnObject, IOnDimStyle
   {
+    internal unsafe ON_DimStyle* m_ptr;
+    internal unsafe ON_DimStyle* m_cptr;
     private protected unsafe OnDimStyle(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);

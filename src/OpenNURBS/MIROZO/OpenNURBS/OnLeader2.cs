@@ -8,6 +8,8 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnLeader2 : OnAnnotation2, IOnLeader2
   {
+    internal unsafe ON_Leader2* m_ptr;
+    internal unsafe ON_Leader2* m_cptr;
     private protected unsafe OnLeader2(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);

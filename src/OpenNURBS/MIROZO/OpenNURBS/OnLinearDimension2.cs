@@ -29,6 +29,8 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnLinearDimension2 : OnAnnotation2, IOnLinearDimension2
   {
+    internal unsafe ON_LinearDimension2* m_ptr;
+    internal unsafe ON_LinearDimension2* m_cptr;
     private protected unsafe OnLinearDimension2(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);

@@ -7,6 +7,8 @@ namespace MIROZO.OpenNURBS
   /// </summary>
   public partial class OnRadialDimension2 : OnAnnotation2, IOnRadialDimension2
   {
+    internal unsafe ON_RadialDimension2* m_ptr;
+    internal unsafe ON_RadialDimension2* m_cptr;
     private protected unsafe OnRadialDimension2(ref SubClasser s) : base(ref s)
     {
       SetPointers(null, null);

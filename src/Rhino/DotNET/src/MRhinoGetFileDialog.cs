@@ -146,6 +146,36 @@ namespace MIROZO.Rhino
 			return rc;
 		}
 
+        public unsafe bool DisplayFileDialog(IRhinoGetFileDialog.file_dialog_type arg0, string default_file_name)
+        {
+            bool rc;
+            if (m_ptr == null)
+                throw new ConstException("MRhinoGetFileDialog", "DisplayFileDialog");
+            fixed (char* pName = default_file_name)
+            {
+                rc = ((Rhino3_DotNET.Module.CRhinoGetFileDialog_DisplayFileDialog(m_ptr, (int)arg0, pName)) != 0 ? true : false);
+            }
+            return rc;
+        }
+
+        public virtual unsafe _GUID PlugIn()
+        {
+            _GUID rc = Rhino3_DotNET.Module.CRhinoGetFileDialog_PlugIn(m_cptr);
+            return rc;
+        }
+
+        public virtual unsafe MRhinoFileReadOptions FileReadOptions()
+        {
+            CRhinoFileReadOptions* rc = Rhino3_DotNET.Module.CRhinoGetFileDialog_FileReadOptions(m_cptr);
+            return (rc == null) ? null : new MRhinoFileReadOptions(rc, this);
+        }
+
+        public virtual unsafe MRhinoFileWriteOptions FileWriteOptions()
+        {
+            CRhinoFileWriteOptions* rc = Rhino3_DotNET.Module.CRhinoGetFileDialog_FileWriteOptions(m_cptr);
+            return (rc == null) ? null : new MRhinoFileWriteOptions(rc, this);
+        }
+
         public virtual unsafe int PlugInExtensionIndex()
         {
             int rc;

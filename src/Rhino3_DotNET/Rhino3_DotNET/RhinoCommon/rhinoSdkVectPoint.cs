@@ -327,6 +327,19 @@ namespace MIROZO.OpenNURBS
       if(m_ptr==null) throw new ConstException("On2dVector", "Rotate");
       Module.ejw ( m_ptr, arg0 );
     }
+[return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool Decompose(IOn2dVector x_axis,IOn2dVector y_axis,ref double x,ref double y)
+    {
+      System.Boolean rc;
+      On2dVector tc00 = null;
+      On2dVector tc01 = null;
+      tc00=(On2dVector)x_axis; tc01=(On2dVector)y_axis;
+      double tx = x, ty = y;
+      rc = Module.ON_2dVector_Decompose ( m_cptr, tc00.m_cptr, tc01.m_cptr, &tx, &ty );
+      x = tx; y = ty;
+      Boolean Returnvalue = rc;
+      return Returnvalue;
+    }
     #endregion
 
 #region Dtors
@@ -688,6 +701,20 @@ public void __dtor() { GC.SuppressFinalize(this); }
       tc00=(On3dVector)arg1;
       if(m_ptr==null) throw new ConstException("On3dVector", "Rotate");
       Module.ekz ( m_ptr, arg0, tc00.m_cptr );
+    }
+[return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool Decompose(IOn3dVector x_axis,IOn3dVector y_axis,IOn3dVector z_axis,ref double x,ref double y,ref double z)
+    {
+      System.Boolean rc;
+      On3dVector tc00 = null;
+      On3dVector tc01 = null;
+      On3dVector tc02 = null;
+      tc00=(On3dVector)x_axis; tc01=(On3dVector)y_axis; tc02=(On3dVector)z_axis;
+      double tx = x, ty = y, tz = z;
+      rc = Module.ON_3dVector_Decompose ( m_cptr, tc00.m_cptr, tc01.m_cptr, tc02.m_cptr, &tx, &ty, &tz );
+      x = tx; y = ty; z = tz;
+      Boolean Returnvalue = rc;
+      return Returnvalue;
     }
     #endregion
 

@@ -466,6 +466,58 @@ namespace MIROZO.OpenNURBS {
     }
     #endregion
     #region Public interface methods
+    public virtual unsafe On3dPoint PointAt(double u, double v) {
+      ON_3dPoint* ptr = ON_Plane_PointAt(m_cptr, u, v);
+      On3dPoint rc = (ptr == null) ? null : new On3dPoint(ptr, true, null);
+      return rc;
+    }
+
+    public virtual unsafe On3dPoint PointAt(double u, double v, double w) {
+      ON_3dPoint* ptr = ON_Plane_PointAt(m_cptr, u, v, w);
+      On3dPoint rc = (ptr == null) ? null : new On3dPoint(ptr, true, null);
+      return rc;
+    }
+
+    public virtual unsafe OnLine IsoLine(int dir, double c) {
+      ON_Line* ptr = ON_Plane_IsoLine(m_cptr, dir, c);
+      OnLine rc = (ptr == null) ? null : new OnLine(ptr, true, null);
+      return rc;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetDistanceToBoundingBox(IOnBoundingBox arg0, ref double min, ref double max) {
+      OnBoundingBox cs_arg0 = null; 
+      cs_arg0 = (OnBoundingBox)arg0;
+      ON_BoundingBox* cptr_arg0 = cs_arg0.m_cptr;
+      double cs_min = min;
+      double cs_max = max;
+      bool rc = ON_Plane_GetDistanceToBoundingBox(m_cptr, cptr_arg0, &cs_min, &cs_max)!=0;
+      min = cs_min;
+      max = cs_max;
+      return rc;
+    }
+
+    public virtual unsafe On3dPoint ClosestPointTo(IOn3dPoint point) {
+      On3dPoint cs_arg0 = null; 
+      cs_arg0 = (On3dPoint)point;
+      ON_3dPoint* cptr_arg0 = cs_arg0.m_cptr;
+      ON_3dPoint* ptr = ON_Plane_ClosestPointTo(m_cptr, cptr_arg0);
+      On3dPoint rc = (ptr == null) ? null : new On3dPoint(ptr, true, null);
+      return rc;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool ClosestPointTo(IOn3dPoint world_point, ref double u, ref double v) {
+      On3dPoint cs_arg0 = null; 
+      cs_arg0 = (On3dPoint)world_point;
+      ON_3dPoint* cptr_arg0 = cs_arg0.m_cptr;
+      double cs_u = u;
+      double cs_v = v;
+      bool rc = ON_Plane_ClosestPointTo(m_cptr, cptr_arg0, &cs_u, &cs_v)!=0;
+      u = cs_u;
+      v = cs_v;
+      return rc;
+    }
     #endregion
   }
 }

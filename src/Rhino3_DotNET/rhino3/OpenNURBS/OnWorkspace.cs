@@ -56,13 +56,13 @@ namespace MIROZO.OpenNURBS {
 
     public unsafe On3dPoint GetPointMemory(int count) {
       if (this.m_ptr == null) { throw new ConstException(nameof(OnWorkspace), nameof(GetPointMemory)); }
-      ON_3dPoint* rc = GetPointMemory(this.m_ptr, count);
+      ON_3dPoint* rc = ON_Workspace_GetPointMemory(this.m_ptr, count);
       return rc==null ? null : new On3dPoint(rc, true, null);
     }
 
     public unsafe On3dVector GetVectorMemory(int count) {
       if (this.m_ptr == null) { throw new ConstException(nameof(OnWorkspace), nameof(GetVectorMemory)); }
-      ON_3dVector* rc = GetVectorMemory(this.m_ptr, count);
+      ON_3dVector* rc = ON_Workspace_GetVectorMemory(this.m_ptr, count);
       return rc==null ? null : new On3dVector(rc, true, null);
     }
 
@@ -71,7 +71,7 @@ namespace MIROZO.OpenNURBS {
       ON_3dPoint* ptr_arg0 = null;
       if ((object)arg0 != null) { ptr_arg0 = arg0.m_ptr; }
       if (this.m_ptr == null) { throw new ConstException(nameof(OnWorkspace), nameof(GrowPointMemory)); }
-      rc = GrowPointMemory(this.m_ptr, ptr_arg0, arg1);
+      rc = ON_Workspace_GrowPointMemory(this.m_ptr, ptr_arg0, arg1);
       return rc==null ? null : new On3dPoint(rc, true, null);
     }
 
@@ -80,7 +80,7 @@ namespace MIROZO.OpenNURBS {
       ON_3dVector* ptr_arg0 = null;
       if ((object)arg0 != null) { ptr_arg0 = arg0.m_ptr; }
       if (this.m_ptr == null) { throw new ConstException(nameof(OnWorkspace), nameof(GrowVectorMemory)); }
-      rc = GrowVectorMemory(this.m_ptr, ptr_arg0, arg1);
+      rc = ON_Workspace_GrowVectorMemory(this.m_ptr, ptr_arg0, arg1);
       return rc==null ? null : new On3dVector(rc, true, null);
     }
 
@@ -97,7 +97,7 @@ namespace MIROZO.OpenNURBS {
       _iobuf* cptr_fileptr = null;
       if (fileptr != null) { cptr_fileptr = fileptr.m_ptr; }
       int rc;
-      rc = KeepFile(this.m_ptr, cptr_fileptr);
+      rc = ON_Workspace_KeepFile(this.m_ptr, cptr_fileptr);
       return rc;
     }
     #endregion

@@ -759,6 +759,23 @@ namespace MIROZO.OpenNURBS
       return rc;
     }
 
+    public static unsafe int ON_JoinCurves(IOnCurve[] InCurves, ref OnCurve[] OutCurves, double join_tol, bool bPreserveDirection)
+    {
+      ON_Curve*[] cptr_InCurves = new ON_Curve*[InCurves.Length];
+      for (int i = 0; i < InCurves.Length; i++)
+        cptr_InCurves[i] = ((OnCurve)InCurves[i]).m_cptr;
+      ON_Curve** cptr_OutCurves = null;
+      int rc;
+      fixed (ON_Curve** cptr_in = cptr_InCurves)
+      {
+        rc = Module.ON_JoinCurves(cptr_in, cptr_InCurves.Length, &cptr_OutCurves, join_tol, bPreserveDirection?1:0);
+      }
+      OutCurves = new OnCurve[rc];
+      for (int i = 0; i < rc; i++)
+        OutCurves[i] = new OnCurve(cptr_OutCurves[i], true, null);
+      return rc;
+    }
+
     /// <summary>Creates a viewport that matches a Rhino 1.x view.</summary>
     /// <param name="projection">is the desired view port projection.</param>
     /// <param name="rhvp_target">Rhino 1.x camera target point.</param>
@@ -921,6 +938,22 @@ namespace MIROZO.OpenNURBS
       return rc;
     }
 
+    public static unsafe OnBrep ON_BrepBox(IOn3dPoint[] box_corners, OnBrep pBrep)
+    {
+      ON_Brep* cptr___retval;
+      ON_3dPoint[] points = new ON_3dPoint[box_corners.Length];
+      for (int i = 0; i < box_corners.Length; i++)
+        points[i] = *((On3dPoint)box_corners[i]).m_cptr;
+      ON_Brep* cptr_pBrep=null;
+      if (pBrep!=null) cptr_pBrep = pBrep.m_ptr;
+      fixed (ON_3dPoint* cptr_points = points)
+      {
+        cptr___retval = Module.ON_BrepBox(cptr_points,cptr_pBrep);
+      }
+      return (cptr___retval==null) ? null :
+             (pBrep!=null) ? pBrep : new OnBrep(cptr___retval,true,null);
+    }
+
     /// <summary>Create a wedge with the input corners.</summary>
     /// <param name="corners">array of corners of the wedge.</param>
     /// <returns>a reference to a brep on success.</returns>
@@ -928,6 +961,22 @@ namespace MIROZO.OpenNURBS
     {
       OnBrep rc = ON_BrepWedge(corners,null);
       return rc;
+    }
+
+    public static unsafe OnBrep ON_BrepWedge(IOn3dPoint[] corners, OnBrep pBrep)
+    {
+      ON_Brep* cptr___retval;
+      ON_3dPoint[] points = new ON_3dPoint[corners.Length];
+      for (int i = 0; i < corners.Length; i++)
+        points[i] = *((On3dPoint)corners[i]).m_cptr;
+      ON_Brep* cptr_pBrep=null;
+      if (pBrep!=null) cptr_pBrep = pBrep.m_ptr;
+      fixed (ON_3dPoint* cptr_points = points)
+      {
+        cptr___retval = Module.ON_BrepWedge(cptr_points,cptr_pBrep);
+      }
+      return (cptr___retval==null) ? null :
+             (pBrep!=null) ? pBrep : new OnBrep(cptr___retval,true,null);
     }
 
     /// <summary>Create a Brep sphere with the input center, normal, and radius.</summary>
@@ -1049,6 +1098,22 @@ namespace MIROZO.OpenNURBS
     {
       OnBrep rc = ON_BrepRevSurface(ref pRevSurface,bCapStart,bCapEnd,null);
       return rc;
+    }
+
+    public static unsafe OnBrep ON_BrepRevSurface(ref OnRevSurface pRevSurface, bool bCapStart, bool bCapEnd, OnBrep pBrep)
+    {
+      ON_Brep* cptr___retval;
+      ON_RevSurface* cptr_pRevSurface = (ON_RevSurface*)pRevSurface.m_ptr;
+      ON_Brep* cptr_pBrep=null;
+      if (pBrep!=null) cptr_pBrep = pBrep.m_ptr;
+      cptr___retval = Module.ON_BrepRevSurface(&cptr_pRevSurface,bCapStart?1:0,bCapEnd?1:0,cptr_pBrep);
+      if (cptr_pRevSurface==null)
+      {
+        pRevSurface.ReleaseOwnership();
+        pRevSurface = null;
+      }
+      return (cptr___retval==null) ? null :
+             (pBrep!=null) ? pBrep : new OnBrep(cptr___retval,true,null);
     }
 
     /// <summary>Create a 3d Brep from a polycurve on a plane.</summary>

@@ -187,5 +187,73 @@ namespace MIROZO.OpenNURBS
     {
       return Module.ON_Arc_GetNurbForm(m_cptr, nurbs_curve.m_ptr);
     }
+
+    public override unsafe OnBoundingBox BoundingBox()
+    {
+      ON_BoundingBox* pBox = Module.ON_Arc_BoundingBox(m_cptr);
+      return pBox == null ? null : new OnBoundingBox(pBox, true, null);
+    }
+
+    public virtual unsafe OnInterval Domain()
+    {
+      ON_Interval* pDomain = Module.ON_Arc_Domain(m_cptr);
+      return pDomain == null ? null : new OnInterval(pDomain, true, null);
+    }
+
+    public virtual unsafe OnInterval DomainRadians()
+    {
+      ON_Interval* pDomain = Module.ON_Arc_DomainRadians(m_cptr);
+      return pDomain == null ? null : new OnInterval(pDomain, true, null);
+    }
+
+    public virtual unsafe OnInterval DomainDegrees()
+    {
+      ON_Interval* pDomain = Module.ON_Arc_DomainDegrees(m_cptr);
+      return pDomain == null ? null : new OnInterval(pDomain, true, null);
+    }
+
+    public virtual unsafe On3dPoint StartPoint()
+    {
+      ON_3dPoint* pPoint = Module.ON_Arc_StartPoint(m_cptr);
+      return pPoint == null ? null : new On3dPoint(pPoint, true, null);
+    }
+
+    public virtual unsafe On3dPoint MidPoint()
+    {
+      ON_3dPoint* pPoint = Module.ON_Arc_MidPoint(m_cptr);
+      return pPoint == null ? null : new On3dPoint(pPoint, true, null);
+    }
+
+    public virtual unsafe On3dPoint EndPoint()
+    {
+      ON_3dPoint* pPoint = Module.ON_Arc_EndPoint(m_cptr);
+      return pPoint == null ? null : new On3dPoint(pPoint, true, null);
+    }
+
+    public override unsafe On3dPoint ClosestPointTo(IOn3dPoint test_point)
+    {
+      ON_3dPoint* pTest = ((On3dPoint)test_point).m_cptr;
+      ON_3dPoint* pPoint = Module.ON_Arc_ClosestPointTo(m_cptr, pTest);
+      return pPoint == null ? null : new On3dPoint(pPoint, true, null);
+    }
+
+    public override unsafe bool ClosestPointTo(IOn3dPoint test_point, ref double t)
+    {
+      ON_3dPoint* pTest = ((On3dPoint)test_point).m_cptr;
+      fixed (double* pT = &t)
+        return Module.ON_Arc_ClosestPointTo(m_cptr, pTest, pT) != 0;
+    }
+
+    public override unsafe bool GetRadianFromNurbFormParameter(double nurbs_parameter, ref double arc_radians_parameter)
+    {
+      fixed (double* pT = &arc_radians_parameter)
+        return Module.ON_Arc_GetRadianFromNurbFormParameter(m_cptr, nurbs_parameter, pT) != 0;
+    }
+
+    public override unsafe bool GetNurbFormParameterFromRadian(double arc_radians_parameter, ref double nurbs_parameter)
+    {
+      fixed (double* pT = &nurbs_parameter)
+        return Module.ON_Arc_GetNurbFormParameterFromRadian(m_cptr, arc_radians_parameter, pT) != 0;
+    }
   }
 };

@@ -144,7 +144,7 @@ namespace MIROZO.OpenNURBS
 
     public virtual unsafe OnBrep BrepForm(OnBrep brep)
     {
-      ON_Geometry* pBrep = null;
+      ON_Brep* pBrep = null;
       if ((object)brep != null)
         pBrep = brep.m_ptr;
       ON_Brep* pResult = Module.ON_Geometry_BrepForm(m_cptr, pBrep);

@@ -10,6 +10,8 @@ namespace MIROZO{namespace OpenNURBS
 /// </summary>
 public unsafe partial class OnCurveProxy : OnCurve, IOnCurveProxy
 {
+internal unsafe ON_CurveProxy* m_ptr;
+internal unsafe ON_CurveProxy* m_cptr;
 private protected unsafe OnCurveProxy(ref SubClasser s) : base(ref s)
 {
   SetPointers(null, null);

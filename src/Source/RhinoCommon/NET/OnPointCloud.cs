@@ -8,6 +8,8 @@ namespace MIROZO{namespace OpenNURBS
 /// </summary>
 public unsafe partial class OnPointCloud : OnGeometry, IOnPointCloud
 {
+internal unsafe ON_PointCloud* m_ptr;
+internal unsafe ON_PointCloud* m_cptr;
 private protected unsafe OnPointCloud(ref SubClasser s) : base(ref s)
 {
   SetPointers(null, null);
@@ -139,6 +141,8 @@ public virtual bool IsOrdered() {bool rc = (Module.elo(m_cptr) != 0) ? true : fa
 public virtual bool HasPlane() {bool rc = (Module.elp(m_cptr) != 0) ? true : false; return rc; }
 public void SetPlane(IOnPlane arg0){OnPlane arg0_ = (OnPlane)arg0; ON_Plane* arg0_ptr = arg0_.m_cptr; if (m_ptr == null) throw new ConstException("OnPointCloud", "SetPlane");;Module.elq(m_ptr, arg0_ptr);}
 public IOnPlane Plane() {OnPlane rc = null; if (m_ptr == null) throw new ConstException("OnPointCloud", "Plane");;ON_Plane* ptr = Module.elr(m_ptr); rc = new OnPlane(ptr, this); rc.SetOwnerReference(this); return rc; }
+[return: MarshalAs(UnmanagedType.U1)]
+public virtual bool GetClosestPoint(IOn3dPoint p, ref int i) {On3dPoint p_ = (On3dPoint)p; ON_3dPoint* p_ptr = p_.m_cptr; int index = i; bool rc = (Module.ON_PointCloud_GetClosestPoint(m_cptr, p_ptr, &index) != 0) ? true : false; i = index; return rc; }
 public double Height(int arg0) {if (m_ptr == null) throw new ConstException("OnPointCloud", "Height");; var rc = Module.els(m_ptr, arg0); return rc; }
 public void __dtor() {GC.SuppressFinalize(this);}
 }

@@ -5,6 +5,8 @@ namespace MIROZO{namespace OpenNURBS
 {
 public unsafe partial class OnSurfaceProxy : OnSurface, IOnSurfaceProxy
 {
+internal unsafe ON_SurfaceProxy* m_ptr;
+internal unsafe ON_SurfaceProxy* m_cptr;
 private protected unsafe OnSurfaceProxy(ref SubClasser s) : base(ref s)
 {
   SetPointers(null, null);

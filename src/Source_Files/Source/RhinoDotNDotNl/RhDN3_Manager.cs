@@ -27,6 +27,7 @@ namespace MIROZO
 
       m_pManager = new RhDN_Manager();
       m_pManager.m_MasterPlugIn = pPlugIn;
+      Module.RegisterCallbacks();
 
       RegistryKey pBase = GetHKLM_DotNetRoot(false);
       if (pBase != null)
@@ -348,6 +349,34 @@ namespace MIROZO
       m_UnloadedPlugIns.Remove(plugin);
     }
     #endregion // void RemovePlugIn(MRhinoPlugIn plugin)
+
+    #region GetHKLM_DotNetRoot
+    public static RegistryKey GetHKLM_DotNetRoot(bool bWritable)
+    {
+      const string sRoot = "Software\\McNeel\\Rhinoceros\\3.0\\Rhino3_DotNET";
+      if (bWritable)
+        return Registry.LocalMachine.CreateSubKey(sRoot);
+      return Registry.LocalMachine.OpenSubKey(sRoot);
+    }
+    #endregion // GetHKLM_DotNetRoot
+
+    #region CheckPlugInVersioning
+    public VersionStatus CheckPlugInVersioning(Assembly assembly)
+    {
+      AssemblyName sdk = typeof(RhDN_Manager).Assembly.GetName();
+      foreach (AssemblyName reference in assembly.GetReferencedAssemblies())
+      {
+        if (reference.Name != sdk.Name)
+          continue;
+        if (reference.Version.Major != sdk.Version.Major)
+          return VersionStatus.VSBad_FromOtherRhinoVersion;
+        if (reference.Version > sdk.Version)
+          return VersionStatus.VSBad_FromFutureServiceRelease;
+        return VersionStatus.VS_Compatible;
+      }
+      return VersionStatus.VSBad_ReferencesError;
+    }
+    #endregion // CheckPlugInVersioning
 
     #region ExtractPlugInAttributes
     public LoadPlugInFileReturnCodes ExtractPlugInAttributes(Assembly assembly, PlugInAttributeHolder attribInfo)

@@ -45,6 +45,7 @@ namespace MIROZO.OpenNURBS
     public virtual unsafe uint m_typecode { get {return *(uint*) m_cptr; } set { if (m_ptr==null) throw new ConstException("On3dmGoo","set_m_typecode"); *(int *) m_ptr=(int)value;}}
     /// <summary>Accesses an unmanaged chunk of memory as a ON_3dmGoo *</summary>
     public virtual unsafe int m_value { get {return *(int*) ((byte*)m_cptr+4); } set { if (m_ptr==null) throw new ConstException("On3dmGoo","set_m_value"); *(int *) ((byte*)m_ptr+4)=value;}}
+    public virtual unsafe string m_goo { get { sbyte* p = *(sbyte**) ((byte*)m_cptr+8); return (p==null) ? null : new string(p, 0, m_value); } }
     /// <summary>virtual functions use m_cptr and non-virtual m_ptr</summary>
     public virtual unsafe void Dump(OnTextLog arg0)
     {

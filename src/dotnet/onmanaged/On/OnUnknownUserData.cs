@@ -4,6 +4,8 @@ using MIROZO.OpenNURBS;
 namespace MIROZO.OpenNURBS {
 public partial class OnUnknownUserData : OnUserData , IOnUnknownUserData
 {
+  internal unsafe ON_UnknownUserData* m_ptr;
+  internal unsafe ON_UnknownUserData* m_cptr;
   private protected unsafe OnUnknownUserData(ref SubClasser s) : base(ref s)
   {
     SetPointers(null, null);

@@ -4,6 +4,8 @@ using MIROZO.OpenNURBS;
 namespace MIROZO.OpenNURBS {
 public partial class OnUserData : OnObject , IOnUserData
 {
+  internal unsafe ON_UserData* m_ptr;
+  internal unsafe ON_UserData* m_cptr;
   private protected unsafe OnUserData(ref SubClasser s) : base(ref s)
   {
     SetPointers(null, null);

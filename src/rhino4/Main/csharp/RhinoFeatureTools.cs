@@ -62,6 +62,133 @@ namespace MIROZO.FeatureTools
         string rvalString = new string((char*)rc);
         return rvalString;
     }
+    public virtual unsafe IRhinoFeatureParameter.TYPE Type()
+    {
+        int rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_Type(m_cptr);
+        return (IRhinoFeatureParameter.TYPE)rc;
+    }
+    public virtual unsafe MRhinoFeatureParameter Duplicate()
+    {
+        CRhinoFeatureParameter* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_Duplicate(m_cptr);
+        MRhinoFeatureParameter rr;
+        if (rc == null)
+          rr = null;
+        else
+          rr = new MRhinoFeatureParameter(rc, true, null);
+        return rr;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool Write(MIROZO.OpenNURBS.OnBinaryArchive archive)
+    {
+        bool rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_Write(m_cptr, archive.m_ptr);
+        return rc;
+    }
+    public virtual unsafe void Print(MIROZO.OpenNURBS.OnTextLog text_log)
+    {
+        ON_TextLog* text_log_ptr = null;
+        if (text_log != null) text_log_ptr = text_log.m_ptr;
+        RhinoFeatureParameterFunctions.CRhinoFeatureParameter_Print(m_cptr, text_log_ptr);
+    }
+    public virtual unsafe int Integer()
+    {
+        int rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_Integer(m_cptr);
+        return rc;
+    }
+    public virtual unsafe double Number()
+    {
+        double rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_Number(m_cptr);
+        return rc;
+    }
+    public virtual unsafe double Length()
+    {
+        double rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_Length(m_cptr);
+        return rc;
+    }
+    public virtual unsafe MIROZO.OpenNURBS.On3dPoint Point()
+    {
+        ON_3dPoint* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_Point(m_cptr);
+        return (rc == null) ? null : new MIROZO.OpenNURBS.On3dPoint(rc, this);
+    }
+    public virtual unsafe MIROZO.OpenNURBS.On3dPoint FixedPoint()
+    {
+        ON_3dPoint* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_FixedPoint(m_cptr);
+        return (rc == null) ? null : new MIROZO.OpenNURBS.On3dPoint(rc, this);
+    }
+    public virtual unsafe MIROZO.OpenNURBS.On3dVector Vector()
+    {
+        ON_3dVector* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_Vector(m_cptr);
+        return (rc == null) ? null : new MIROZO.OpenNURBS.On3dVector(rc, this);
+    }
+    public virtual unsafe MIROZO.OpenNURBS.On3dVector FixedVector()
+    {
+        ON_3dVector* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_FixedVector(m_cptr);
+        return (rc == null) ? null : new MIROZO.OpenNURBS.On3dVector(rc, this);
+    }
+    public virtual unsafe String String()
+    {
+        ushort* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_String(m_cptr);
+        string rvalString = new string((char*)rc);
+        return rvalString;
+    }
+    public virtual unsafe Guid Uuid()
+    {
+        Guid rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_Uuid(m_cptr);
+        return rc;
+    }
+    public virtual unsafe MIROZO.OpenNURBS.IArrayint IntegerList()
+    {
+        ao* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_IntegerList(m_cptr);
+        if (rc == null) return null;
+        MIROZO.OpenNURBS.Arrayint rr = new MIROZO.OpenNURBS.Arrayint(rc);
+        rr.SetOwnerReference(this);
+        return rr;
+    }
+    public virtual unsafe MIROZO.OpenNURBS.IArraydouble NumberList()
+    {
+        ON_Arraydouble* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_NumberList(m_cptr);
+        if (rc == null) return null;
+        MIROZO.OpenNURBS.Arraydouble rr = new MIROZO.OpenNURBS.Arraydouble(rc);
+        rr.SetOwnerReference(this);
+        return rr;
+    }
+    public virtual unsafe MIROZO.OpenNURBS.IArraydouble LengthList()
+    {
+        ON_Arraydouble* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_LengthList(m_cptr);
+        if (rc == null) return null;
+        MIROZO.OpenNURBS.Arraydouble rr = new MIROZO.OpenNURBS.Arraydouble(rc);
+        rr.SetOwnerReference(this);
+        return rr;
+    }
+    public virtual unsafe MIROZO.OpenNURBS.IArrayOn3dPoint PointList()
+    {
+        ab* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_PointList(m_cptr);
+        return (rc == null) ? null : new MIROZO.OpenNURBS.ArrayOn3dPoint(rc, this);
+    }
+    public virtual unsafe MIROZO.OpenNURBS.IArrayOn3dPoint FixedPointList()
+    {
+        ab* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_FixedPointList(m_cptr);
+        return (rc == null) ? null : new MIROZO.OpenNURBS.ArrayOn3dPoint(rc, this);
+    }
+    public virtual unsafe MIROZO.OpenNURBS.IArrayOn3dVector VectorList()
+    {
+        ah* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_VectorList(m_cptr);
+        return (rc == null) ? null : new MIROZO.OpenNURBS.ArrayOn3dVector(rc, this);
+    }
+    public virtual unsafe MIROZO.OpenNURBS.IArrayOn3dVector FixedVectorList()
+    {
+        ah* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_FixedVectorList(m_cptr);
+        return (rc == null) ? null : new MIROZO.OpenNURBS.ArrayOn3dVector(rc, this);
+    }
+    public virtual unsafe MIROZO.OpenNURBS.IArrayOnwString StringList()
+    {
+        ON_wString_Array* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_StringList(m_cptr);
+        return (rc == null) ? null : new MIROZO.OpenNURBS.ArrayOnwString(rc);
+    }
+    public virtual unsafe MIROZO.OpenNURBS.IArrayOnUUID UuidList()
+    {
+        ON_SimpleArray_GUID* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_UuidList(m_cptr);
+        return (rc == null) ? null : new MIROZO.OpenNURBS.ArrayOnUUID(rc);
+    }
     #region IDisposable Members
     public void __dtor()
     {
@@ -267,6 +394,40 @@ namespace MIROZO.FeatureTools
         int rval = rc;
         return rval;
     }
+    public virtual unsafe Guid FeatureDefinitionId()
+    {
+        Guid rc = RhinoFeatureDefinitionFunctions.CRhinoFeatureDefinition_FeatureDefinitionId(m_cptr);
+        return rc;
+    }
+    public virtual unsafe Guid FeaturePlugInId()
+    {
+        Guid rc = RhinoFeatureDefinitionFunctions.CRhinoFeatureDefinition_FeaturePlugInId(m_cptr);
+        return rc;
+    }
+    public virtual unsafe MRhinoFeatureInstance FindFeatureInstance(ref Guid feature_instance_id)
+    {
+        CRhinoFeatureInstance* rc;
+        fixed (Guid* id_ptr = &feature_instance_id)
+        {
+          rc = RhinoFeatureDefinitionFunctions.CRhinoFeatureDefinition_FindFeatureInstance(m_cptr, id_ptr);
+        }
+      MRhinoFeatureInstance rr;
+        if (rc == null)
+          rr = null;
+        else
+          rr = new MRhinoFeatureInstance(rc, this);
+        return rr;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool ValidateParameterTagType(String tag, IRhinoFeatureParameter.TYPE fp_type)
+    {
+        bool rc;
+        fixed (char* tag_ptr = tag)
+        {
+          rc = RhinoFeatureDefinitionFunctions.CRhinoFeatureDefinition_ValidateParameterTagType(m_cptr, tag_ptr, (int)fp_type);
+        }
+        return rc;
+    }
     #region IDisposable Members
     public void __dtor()
     {
@@ -340,6 +501,229 @@ namespace MIROZO.FeatureTools
          rr = new MRhinoFeatureParameter(rc, this);
         return rr;
     }
+    public virtual unsafe Guid FeatureDefinitionId()
+    {
+        Guid rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_FeatureDefinitionId(m_cptr);
+        return rc;
+    }
+    public virtual unsafe Guid FeatureInstanceId()
+    {
+        Guid rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_FeatureInstanceId(m_cptr);
+        return rc;
+    }
+    public virtual unsafe Guid FeatureCommandId()
+    {
+        Guid rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_FeatureCommandId(m_cptr);
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool ValidateParameterTagType(String tag, IRhinoFeatureParameter.TYPE fp_type)
+    {
+        bool rc;
+        fixed (char* tag_ptr = tag)
+        {
+          rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_ValidateParameterTagType(m_cptr, tag_ptr, (int)fp_type);
+        }
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetIntegerParameter(String tag, ref int value)
+    {
+        bool rc;
+        fixed (char* tag_ptr = tag)
+        fixed (int* value_ptr = &value)
+        {
+          rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_GetIntegerParameter(m_cptr, tag_ptr, value_ptr);
+        }
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetNumberParameter(String tag, ref double value)
+    {
+        bool rc;
+        fixed (char* tag_ptr = tag)
+        fixed (double* value_ptr = &value)
+        {
+          rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_GetNumberParameter(m_cptr, tag_ptr, value_ptr);
+        }
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetLengthParameter(IRhinoFeatureMark fmark, String tag, ref double value)
+    {
+        CRhinoFeatureMark* fmark_ptr = null;
+        if (fmark != null) fmark_ptr = (CRhinoFeatureMark*)((MRhinoFeatureMark)fmark).m_cptr;
+        bool rc;
+        fixed (char* tag_ptr = tag)
+        fixed (double* value_ptr = &value)
+        {
+          rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_GetLengthParameter(m_cptr, fmark_ptr, tag_ptr, value_ptr);
+        }
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetPointParameter(IRhinoFeatureMark fmark, String tag, MIROZO.OpenNURBS.On3dPoint value)
+    {
+        CRhinoFeatureMark* fmark_ptr = null;
+        if (fmark != null) fmark_ptr = (CRhinoFeatureMark*)((MRhinoFeatureMark)fmark).m_cptr;
+        bool rc;
+        fixed (char* tag_ptr = tag)
+        {
+          rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_GetPointParameter(m_cptr, fmark_ptr, tag_ptr, value.m_ptr);
+        }
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetVectorParameter(IRhinoFeatureMark fmark, String tag, MIROZO.OpenNURBS.On3dVector value)
+    {
+        CRhinoFeatureMark* fmark_ptr = null;
+        if (fmark != null) fmark_ptr = (CRhinoFeatureMark*)((MRhinoFeatureMark)fmark).m_cptr;
+        bool rc;
+        fixed (char* tag_ptr = tag)
+        {
+          rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_GetVectorParameter(m_cptr, fmark_ptr, tag_ptr, value.m_ptr);
+        }
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetFixedPointParameter(String tag, MIROZO.OpenNURBS.On3dPoint value)
+    {
+        bool rc;
+        fixed (char* tag_ptr = tag)
+        {
+          rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_GetFixedPointParameter(m_cptr, tag_ptr, value.m_ptr);
+        }
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetFixedVectorParameter(String tag, MIROZO.OpenNURBS.On3dVector value)
+    {
+        bool rc;
+        fixed (char* tag_ptr = tag)
+        {
+          rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_GetFixedVectorParameter(m_cptr, tag_ptr, value.m_ptr);
+        }
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetUuidParameter(String tag, ref Guid value)
+    {
+        bool rc;
+        fixed (char* tag_ptr = tag)
+        fixed (Guid* value_ptr = &value)
+        {
+          rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_GetUuidParameter(m_cptr, tag_ptr, value_ptr);
+        }
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetStringParameter(String tag, ref String value)
+    {
+        bool rc;
+        ushort* value_ptr = null;
+        fixed (char* tag_ptr = tag)
+        {
+          rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_GetStringParameter(m_cptr, tag_ptr, &value_ptr);
+        }
+        if (rc && value_ptr != null) value = new string((char*)value_ptr);
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetIntegerListParameter(String tag, MIROZO.OpenNURBS.Arrayint array)
+    {
+        bool rc;
+        fixed (char* tag_ptr = tag)
+        {
+          rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_GetIntegerListParameter(m_cptr, tag_ptr, array.m_ptr);
+        }
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetNumberListParameter(String tag, MIROZO.OpenNURBS.Arraydouble array)
+    {
+        bool rc;
+        fixed (char* tag_ptr = tag)
+        {
+          rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_GetNumberListParameter(m_cptr, tag_ptr, array.m_ptr);
+        }
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetLengthListParameter(IRhinoFeatureMark fmark, String tag, MIROZO.OpenNURBS.Arraydouble array)
+    {
+        CRhinoFeatureMark* fmark_ptr = null;
+        if (fmark != null) fmark_ptr = (CRhinoFeatureMark*)((MRhinoFeatureMark)fmark).m_cptr;
+        bool rc;
+        fixed (char* tag_ptr = tag)
+        {
+          rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_GetLengthListParameter(m_cptr, fmark_ptr, tag_ptr, array.m_ptr);
+        }
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetPointListParameter(IRhinoFeatureMark fmark, String tag, MIROZO.OpenNURBS.ArrayOn3dPoint array)
+    {
+        CRhinoFeatureMark* fmark_ptr = null;
+        if (fmark != null) fmark_ptr = (CRhinoFeatureMark*)((MRhinoFeatureMark)fmark).m_cptr;
+        bool rc;
+        fixed (char* tag_ptr = tag)
+        {
+          rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_GetPointListParameter(m_cptr, fmark_ptr, tag_ptr, array.m_ptr);
+        }
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetFixedPointListParameter(String tag, MIROZO.OpenNURBS.ArrayOn3dPoint array)
+    {
+        bool rc;
+        fixed (char* tag_ptr = tag)
+        {
+          rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_GetFixedPointListParameter(m_cptr, tag_ptr, array.m_ptr);
+        }
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetVectorListParameter(IRhinoFeatureMark fmark, String tag, MIROZO.OpenNURBS.ArrayOn3dVector array)
+    {
+        CRhinoFeatureMark* fmark_ptr = null;
+        if (fmark != null) fmark_ptr = (CRhinoFeatureMark*)((MRhinoFeatureMark)fmark).m_cptr;
+        bool rc;
+        fixed (char* tag_ptr = tag)
+        {
+          rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_GetVectorListParameter(m_cptr, fmark_ptr, tag_ptr, array.m_ptr);
+        }
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetFixedVectorListParameter(String tag, MIROZO.OpenNURBS.ArrayOn3dVector array)
+    {
+        bool rc;
+        fixed (char* tag_ptr = tag)
+        {
+          rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_GetFixedVectorListParameter(m_cptr, tag_ptr, array.m_ptr);
+        }
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetStringListParameter(String tag, MIROZO.OpenNURBS.ArrayOnwString array)
+    {
+        bool rc;
+        fixed (char* tag_ptr = tag)
+        {
+          rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_GetStringListParameter(m_cptr, tag_ptr, array.m_ptr);
+        }
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool GetUuidListParameter(String tag, MIROZO.OpenNURBS.ArrayOnUUID array)
+    {
+        bool rc;
+        fixed (char* tag_ptr = tag)
+        {
+          rc = RhinoFeatureInstanceFunctions.CRhinoFeatureInstance_GetUuidListParameter(m_cptr, tag_ptr, array.m_ptr);
+        }
+        return rc;
+    }
     #region IDisposable Members
     public void __dtor()
     {
@@ -387,6 +771,22 @@ namespace MIROZO.FeatureTools
     {
         IRhinoFeatureParameter rc = FindFeatureParameter(tag, first_fp, IRhinoFeatureParameter.TYPE.UNDEFINED_ROPARAMETER);
         return rc;
+    }
+    public static unsafe IRhinoFeatureParameter FindFeatureParameter(String tag, IRhinoFeatureParameter first_fp, IRhinoFeatureParameter.TYPE fp_type)
+    {
+        CRhinoFeatureParameter* first_fp_ptr = null;
+        if (first_fp != null) first_fp_ptr = ((MRhinoFeatureParameter)first_fp).m_cptr;
+        CRhinoFeatureParameter* rc;
+        fixed (char* tag_ptr = tag)
+        {
+          rc = RhinoFeatureToolsFunctions.CRhinoFeatureTools_FindFeatureParameter(tag_ptr, first_fp_ptr, (int)fp_type);
+        }
+        MRhinoFeatureParameter rr;
+        if (rc == null)
+          rr = null;
+        else
+          rr = new MRhinoFeatureParameter(rc, (MIROZO.BaseObject)first_fp);
+        return rr;
     }
     public static int Version()
     {
@@ -479,6 +879,53 @@ namespace MIROZO.FeatureTools
     {
         bool rv = DeleteBrepFeature(brep, ref feature_definition_id, ref feature_instance_id, ref feature_mark_id, true);
         return rv;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool DeleteBrepFeature(MIROZO.OpenNURBS.OnBrep brep, ref Guid feature_definition_id, ref Guid feature_instance_id, ref Guid feature_mark_id, [MarshalAs(UnmanagedType.U1)]bool bDeleteFeatureMark)
+    {
+        ON_Brep* brep_ptr = null;
+        if ((object)brep != null) brep_ptr = (ON_Brep*)brep.m_ptr;
+        bool rc;
+        fixed (Guid* fdef_ptr = &feature_definition_id, finst_ptr = &feature_instance_id, fmark_ptr = &feature_mark_id)
+        {
+          rc = RhinoFeatureToolsFunctions.CRhinoFeatureTools_DeleteBrepFeature(m_cptr, brep_ptr, fdef_ptr, finst_ptr, fmark_ptr, bDeleteFeatureMark);
+        }
+        return rc;
+    }
+    public virtual unsafe MRhinoFeatureDefinition FindFeatureDefinition(ref Guid feature_definition_id)
+    {
+        CRhinoFeatureDefinition* rc;
+        fixed (Guid* fdef_ptr = &feature_definition_id)
+        {
+          rc = RhinoFeatureToolsFunctions.CRhinoFeatureTools_FindFeatureDefinition(m_cptr, fdef_ptr);
+        }
+      MRhinoFeatureDefinition rr;
+        if (rc == null)
+          rr = null;
+        else
+          rr = new MRhinoFeatureDefinition(rc, this);
+        return rr;
+    }
+    public virtual unsafe int GetBrepFeatureFaces(MIROZO.OpenNURBS.IOnBrep brep, ref Guid feature_definition_id, ref Guid feature_instance_id, ref Guid feature_mark_id, MIROZO.OpenNURBS.Arrayint face_index)
+    {
+        int rc;
+        fixed (Guid* fdef_ptr = &feature_definition_id, finst_ptr = &feature_instance_id, fmark_ptr = &feature_mark_id)
+        {
+          rc = RhinoFeatureToolsFunctions.CRhinoFeatureTools_GetBrepFeatureFaces(m_cptr, (ON_Brep*)((MIROZO.OpenNURBS.OnBrep)brep).m_cptr, fdef_ptr, finst_ptr, fmark_ptr, face_index.m_ptr);
+        }
+        return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual unsafe bool UnmarkObject(MIROZO.Rhino.MRhinoObject @object, ref Guid feature_definition_id, ref Guid feature_instance_id)
+    {
+        MIROZO.Rhino.CRhinoObject* object_ptr = null;
+        if (@object != null) object_ptr = @object.m_cptr;
+        bool rc;
+        fixed (Guid* fdef_ptr = &feature_definition_id, finst_ptr = &feature_instance_id)
+        {
+          rc = RhinoFeatureToolsFunctions.CRhinoFeatureTools_UnmarkObject(m_cptr, object_ptr, fdef_ptr, finst_ptr);
+        }
+        return rc;
     }
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool Audit(MIROZO.OpenNURBS.OnTextLog text_log)
@@ -596,6 +1043,16 @@ namespace MIROZO.FeatureTools
         if (null == m_ptr) throw new MIROZO.ConstException("MRhinoGetFeatureObject", "GetFeature");
         int rc = RhinoGetFeatureObjectFunctions._RhinoGetFeatureObjectGetFeature(m_ptr, history_ptr);
         return (MIROZO.Rhino.IRhinoGet.result)rc;
+    }
+    public unsafe object Clone()
+    {
+        CRhinoGetFeatureObject* rc = RhinoGetFeatureObjectFunctions.CRhinoGetFeatureObject_Duplicate(m_cptr);
+        MRhinoGetFeatureObject rr;
+        if (rc == null)
+          rr = null;
+        else
+          rr = new MRhinoGetFeatureObject(rc, true, null);
+        return rr;
     }
     #region IDisposable Members
     public new void __dtor()

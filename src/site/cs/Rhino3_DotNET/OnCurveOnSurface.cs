@@ -2,6 +2,8 @@ namespace MIROZO.OpenNURBS
 {
 public partial class OnCurveOnSurface : OnCurve, IOnCurveOnSurface
 {
+  internal unsafe ON_CurveOnSurface* m_ptr;
+  internal unsafe ON_CurveOnSurface* m_cptr;
   private protected unsafe OnCurveOnSurface(ref SubClasser s) : base(ref s)
   {
     SetPointers(null, null);

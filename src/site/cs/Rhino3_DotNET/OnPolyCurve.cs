@@ -2,6 +2,8 @@ namespace MIROZO.OpenNURBS
 {
 public partial class OnPolyCurve : OnCurve, IOnPolyCurve
 {
+  internal unsafe ON_PolyCurve* m_ptr;
+  internal unsafe ON_PolyCurve* m_cptr;
   private protected unsafe OnPolyCurve(ref SubClasser s) : base(ref s)
   {
     SetPointers(null, null);

@@ -14,6 +14,8 @@ namespace MIROZO.OpenNURBS
 	
 	public class OnBrepEdge : OnCurveProxy, IOnBrepEdge
 	{
+		internal unsafe ON_BrepEdge* m_ptr;
+		internal unsafe ON_BrepEdge* m_cptr;
 		private protected unsafe OnBrepEdge(ref SubClasser s) : base(ref s)
 		{
 			SetPointers(null, null);
@@ -131,7 +133,7 @@ namespace MIROZO.OpenNURBS
 		{
 			get
 			{
-				double _retval = m_cptr->m_tolerance[0];
+				double _retval = m_cptr->m_tolerance;
 				return _retval;
 			}
 
@@ -139,7 +141,7 @@ namespace MIROZO.OpenNURBS
 			{
 				if( m_ptr == null )
 					throw new ConstException("OnBrepEdge","set_m_tolerance");
-				m_ptr->m_tolerance[0] = value;
+				m_ptr->m_tolerance = value;
 			}
 
 		}

@@ -12,6 +12,8 @@ namespace MIROZO.OpenNURBS
 	
 	public class OnBrepVertex : OnPoint, IOnBrepVertex
 	{
+		internal unsafe ON_BrepVertex* m_ptr;
+		internal unsafe ON_BrepVertex* m_cptr;
 		private protected unsafe OnBrepVertex(ref SubClasser s) : base(ref s)
 		{
 			SetPointers(null, null);
@@ -104,6 +106,8 @@ namespace MIROZO.OpenNURBS
 
 		}
 		
+
+		public On3dPoint Point() => (On3dPoint)((IOnPoint)this).point;
 
 		public static unsafe OnBrepVertex Cast(OnObject from)
 		{

@@ -14,6 +14,8 @@ namespace MIROZO.OpenNURBS
 	
 	public class OnSumSurface: OnSurface, IOnSumSurface
 	{
+		internal unsafe ON_SumSurface* m_ptr;
+		internal unsafe ON_SumSurface* m_cptr;
 		private protected unsafe OnSumSurface(ref SubClasser s) : base(ref s)
 		{
 			SetPointers(null, null);

@@ -103,6 +103,52 @@ namespace MIROZO.Rhino
       int rc = SelectSubObject(component_index,bSelect,true);
       return rc;
     }
+    public virtual int SelectSubObject(MRHINO_COMPONENT_INDEX component_index, [MarshalAs(UnmanagedType.U1)] bool bSelect, [MarshalAs(UnmanagedType.U1)] bool bSynchHighlight)
+    {
+      int rc = Const.All.CRhinoBrepObject_SelectSubObject(m_cptr,component_index.m_cptr,bSelect,bSynchHighlight);
+      return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual bool HighlightSubObject(MRHINO_COMPONENT_INDEX component_index, [MarshalAs(UnmanagedType.U1)] bool bHighlight)
+    {
+      bool rc = Const.All.CRhinoBrepObject_HighlightSubObject(m_cptr,component_index.m_cptr,bHighlight);
+      return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual bool IsSubObjectSelected(MRHINO_COMPONENT_INDEX component_index)
+    {
+      bool rc = Const.All.CRhinoBrepObject_IsSubObjectSelected(m_cptr,component_index.m_cptr);
+      return rc;
+    }
+    [return: MarshalAs(UnmanagedType.U1)]
+    public virtual bool IsSubObjectHighlighted(MRHINO_COMPONENT_INDEX component_index)
+    {
+      bool rc = Const.All.CRhinoBrepObject_IsSubObjectHighlighted(m_cptr,component_index.m_cptr);
+      return rc;
+    }
+    public virtual int GetSelectedSubObjects(ref MRHINO_COMPONENT_INDEX[] component_indices)
+    {
+      RHINO_COMPONENT_INDEX** list = null;
+      int rc = Const.All.CRhinoBrepObject_GetSelectedSubObjects(m_cptr,&list);
+      component_indices = new MRHINO_COMPONENT_INDEX[rc];
+      for (int i = 0; i < rc; i++)
+        component_indices[i] = new MRHINO_COMPONENT_INDEX(list[i],this);
+      return rc;
+    }
+    public virtual int GetHighlightedSubObjects(ref MRHINO_COMPONENT_INDEX[] component_indices)
+    {
+      RHINO_COMPONENT_INDEX** list = null;
+      int rc = Const.All.CRhinoBrepObject_GetHighlightedSubObjects(m_cptr,&list);
+      component_indices = new MRHINO_COMPONENT_INDEX[rc];
+      for (int i = 0; i < rc; i++)
+        component_indices[i] = new MRHINO_COMPONENT_INDEX(list[i],this);
+      return rc;
+    }
+    public virtual void DrawSubObject(MRhinoViewport arg0, MRHINO_COMPONENT_INDEX arg1)
+    {
+      Const.All.CRhinoBrepObject_DrawSubObject(m_cptr,arg0.m_ptr,arg1.m_cptr);
+      return;
+    }
     public override void EnableGrips()
     {
       EnableGrips(true);

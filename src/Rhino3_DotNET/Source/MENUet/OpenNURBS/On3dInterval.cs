@@ -110,6 +110,20 @@ namespace MIROZO.OpenNURBS
 			double __retval = UnsafeNativeMethods.ON_Interval_NormalizedParameterAt(m_cptr, interval_paramter);
 			return __retval;
 		}
+		public virtual unsafe OnInterval  ParameterAt(IOnInterval normalized_interval)
+		{
+			OnInterval arg0_A = (OnInterval) normalized_interval;
+			ON_Interval* arg0_ptr = arg0_A.m_cptr;
+			ON_Interval* __retval = UnsafeNativeMethods.ON_Interval_ParameterAt(m_cptr, arg0_ptr);
+			return (__retval == null) ? null : new OnInterval(__retval, true, null);
+		}
+		public virtual unsafe OnInterval  NormalizedParameterAt(IOnInterval interval_paramter)
+		{
+			OnInterval arg0_A = (OnInterval) interval_paramter;
+			ON_Interval* arg0_ptr = arg0_A.m_cptr;
+			ON_Interval* __retval = UnsafeNativeMethods.ON_Interval_NormalizedParameterAt(m_cptr, arg0_ptr);
+			return (__retval == null) ? null : new OnInterval(__retval, true, null);
+		}
 		public virtual unsafe double  Min()
 		{
 			double __retval = UnsafeNativeMethods.ON_Interval_Min(m_cptr);

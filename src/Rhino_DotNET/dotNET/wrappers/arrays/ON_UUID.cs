@@ -46,6 +46,11 @@ namespace MIROZO.OpenNURBS
 			UnsafeNativeMethods.ON_SimpleArray_GUID_EmergencyDestroy(m_ptr);
 		}
 
+		public unsafe object Clone() {
+		  ON_SimpleArray_GUID* ptr = UnsafeNativeMethods.ON_SimpleArray_GUID_Duplicate(m_cptr);
+		  return (ptr == null) ? null : new ArrayOnUUID(ptr, true);
+		}
+
 		public virtual int Count()
 		{
 			unsafe
@@ -280,6 +285,11 @@ namespace MIROZO.OpenNURBS
 				throw new ConstException( "ArrayOnSurfaceCurvature", "EmergencyDestroy" );
 			}
 			UnsafeNativeMethods.RHC_RhinoMeshArrayEmergencyDestroy(m_ptr);
+		}
+
+		public unsafe object Clone() {
+		  ON_SimpleArray_SurfaceCurvature* ptr = UnsafeNativeMethods.ON_SimpleArray_SurfaceCurvature_Duplicate(m_cptr);
+		  return (ptr == null) ? null : new ArrayOnSurfaceCurvature(ptr, true);
 		}
 
 		public virtual int Count()

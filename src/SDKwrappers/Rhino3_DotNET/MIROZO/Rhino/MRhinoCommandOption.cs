@@ -589,6 +589,12 @@ namespace MIROZO.Rhino
 			Module.CRhinoCommandOption_SetDisplayString(this.m_cptr, nUniqueChars);
 		}
 
+		public unsafe object Clone()
+		{
+			CRhinoCommandOption* result = Module.CRhinoCommandOption_Duplicate(this.m_cptr);
+			return new MRhinoCommandOption(result, true, null);
+		}
+
 		public void __dtor()
 		{
 			GC.SuppressFinalize(this);

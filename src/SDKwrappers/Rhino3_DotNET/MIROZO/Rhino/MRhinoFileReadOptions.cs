@@ -192,6 +192,16 @@ namespace MIROZO.Rhino
 			Module.CRhinoFileReadOptions_SetMode(this.m_ptr, mode_to_set_, bEnabled ? 1 : 0);
 		}
 
+		public unsafe object Clone()
+		{
+			CRhinoFileReadOptions* val_ = Module.CRhinoFileReadOptions_Duplicate(this.m_cptr);
+			if (val_ == null)
+			{
+				return null;
+			}
+			return new MRhinoFileReadOptions(val_, true, null);
+		}
+
 		public void __dtor()
 		{
 			GC.SuppressFinalize(this);

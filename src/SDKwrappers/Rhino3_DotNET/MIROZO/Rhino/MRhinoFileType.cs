@@ -139,6 +139,22 @@ namespace MIROZO.Rhino
 			return result;
 		}
 
+		public virtual unsafe _GUID FileTypePlugInID()
+		{
+			_GUID result = Module.CRhinoFileType_FileTypePlugInID(this.m_cptr);
+			return result;
+		}
+
+		public unsafe object Clone()
+		{
+			CRhinoFileType* val_ = Module.CRhinoFileType_Duplicate(this.m_cptr);
+			if (val_ == null)
+			{
+				return null;
+			}
+			return new MRhinoFileType(val_, true, null);
+		}
+
 		public void __dtor()
 		{
 			GC.SuppressFinalize(this);

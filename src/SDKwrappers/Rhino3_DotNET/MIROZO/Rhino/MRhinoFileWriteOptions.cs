@@ -236,6 +236,16 @@ namespace MIROZO.Rhino
 			Module.CRhinoFileWriteOptions_SetTransform(this.m_ptr, val__);
 		}
 
+		public unsafe object Clone()
+		{
+			CRhinoFileWriteOptions* val_ = Module.CRhinoFileWriteOptions_Duplicate(this.m_cptr);
+			if (val_ == null)
+			{
+				return null;
+			}
+			return new MRhinoFileWriteOptions(val_, true, null);
+		}
+
 		public void __dtor()
 		{
 			GC.SuppressFinalize(this);

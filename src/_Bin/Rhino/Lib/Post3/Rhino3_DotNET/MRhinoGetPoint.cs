@@ -497,6 +497,21 @@ MIROZO.OpenNURBS.IOnCurve __result0;
  ON_Curve* pointer__result0 = Module.gpe(this.m_cptr, t); __result0 = pointer__result0 == null ? null : new MIROZO.OpenNURBS.OnCurve(pointer__result0, (BaseObject)this); return __result0;
 		}
 
+		public virtual unsafe MIROZO.OpenNURBS.IOnSurface PointOnSurface(ref double u, ref double v) {
+MIROZO.OpenNURBS.IOnSurface __result0;
+ fixed (double* pu = &u, pv = &v) { ON_Surface* pointer__result0 = Module.CRhinoGetPoint_PointOnSurface(this.m_cptr, pu, pv); __result0 = pointer__result0 == null ? null : new MIROZO.OpenNURBS.OnSurface(pointer__result0, (BaseObject)this); } return __result0;
+		}
+
+		public virtual unsafe MIROZO.OpenNURBS.On3dPoint BasePoint() {
+MIROZO.OpenNURBS.On3dPoint __result0;
+ ON_3dPoint* pointer__result0 = Module.CRhinoGetPoint_BasePoint(this.m_cptr); __result0 = pointer__result0 == null ? null : new MIROZO.OpenNURBS.On3dPoint(pointer__result0, (BaseObject)this); return __result0;
+		}
+
+		public virtual unsafe MIROZO.OpenNURBS.OnColor DynamicDrawColor() {
+MIROZO.OpenNURBS.OnColor __result0;
+ ON_Color* pointer__result0 = Module.CRhinoGetPoint_DynamicDrawColor(this.m_cptr); __result0 = pointer__result0 == null ? null : new MIROZO.OpenNURBS.OnColor(pointer__result0, (BaseObject)this); return __result0;
+		}
+
 		[return: MarshalAs(UnmanagedType.U1)]
 		public virtual unsafe bool MouseMoved() {
 bool __result0;
