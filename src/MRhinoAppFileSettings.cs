@@ -167,7 +167,7 @@ namespace MIROZO.Rhino
 			unsafe
 			{
 				if (m_ptr == null) throw new ConstException("MRhinoAppFileSettings", "get_m_always_autosave_before_commands");
-				return new MIROZO.OpenNURBS.ArrayOnwString((ON_wStringArray*)((byte*)m_ptr + 24), false);
+				return new MIROZO.OpenNURBS.ArrayOnwString((ON_wString_Array*)((byte*)m_ptr + 24), false);
 			}
 			}
 

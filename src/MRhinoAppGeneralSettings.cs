@@ -81,7 +81,7 @@ namespace MIROZO.Rhino
       {
         CRhinoAppGeneralSettings* t = m_ptr;
         if (null == t) throw new ConstException("MRhinoAppGeneralSettings","get_m_popup_favorites");
-        ArrayOnwString g = new ArrayOnwString((bg*)((IntPtr)t + 8), false);
+        ArrayOnwString g = new ArrayOnwString((ON_wString_Array*)((IntPtr)t + 8), false);
         return g;
       }
       set

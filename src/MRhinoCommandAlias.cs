@@ -31,14 +31,14 @@ public class MRhinoCommandAlias : BaseObject, IRhinoCommandAlias, System.IClonea
     }
     public unsafe string m_alias {
       get {
-          ushort* rc = Module.iof((OpenNURBS.ON_wString*)(m_cptr));
+          ushort* rc = (ushort*)Module.iof((OpenNURBS.ON_wString*)(m_cptr));
         string rcSTR = new string((char*)rc);
         return rcSTR;
       }
     }
     public unsafe string m_macro {
       get {
-          ushort* rc = Module.iof((OpenNURBS.ON_wString*)((byte*)m_cptr + 4));
+          ushort* rc = (ushort*)Module.iof((OpenNURBS.ON_wString*)((byte*)m_cptr + 4));
         string rcSTR = new string((char*)rc);
         return rcSTR;
       }

@@ -1299,7 +1299,7 @@ Capacity is &gt;= Count()</summary>
 	 private protected unsafe void SetPointers(ON_BrepVertexArray* cptr, ON_BrepVertexArray* ptr) {
 		  m_cptr = cptr;
 		  m_ptr = ptr;
-		  base.SetPointers((ON_SimpleArray_ON_BrepVertex*)cptr, (ON_SimpleArray_ON_BrepVertex*)ptr);
+		  base.SetPointers((ON_BrepVertexPtrArray*)cptr, (ON_BrepVertexPtrArray*)ptr);
 	  }
 
 	/**<summary>Read from archive.</summary>
@@ -1384,7 +1384,7 @@ Capacity is &gt;= Count()</summary>
 	 private protected unsafe void SetPointers(ON_BrepEdgeArray* cptr, ON_BrepEdgeArray* ptr) {
 		  m_cptr = cptr;
 		  m_ptr = ptr;
-		  base.SetPointers((ON_SimpleArray_ON_BrepEdge*)cptr, (ON_SimpleArray_ON_BrepEdge*)ptr);
+		  base.SetPointers((ON_BrepEdgePtrArray*)cptr, (ON_BrepEdgePtrArray*)ptr);
 	  }
 
 	/**<summary>Read from archive.</summary>

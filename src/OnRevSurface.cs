@@ -42,7 +42,7 @@ namespace MIROZO.OpenNURBS
      ret = null;
     else
      ret = new OnCurve(
-     *(int*)((byte*)m_cptr + (int)(sizeof(ON_Surface)) ), this);
+     (ON_Curve*)(System.IntPtr)(*(int*)((byte*)m_cptr + (int)(sizeof(ON_Surface)) )), this);
     return ret;
    }
   }
@@ -61,7 +61,7 @@ namespace MIROZO.OpenNURBS
      ret = null;
     else
      ret = new OnCurve(
-     *(int*)((byte*)m_ptr + (int)(sizeof(ON_Surface)) ), false, this);
+     (ON_Curve*)(System.IntPtr)(*(int*)((byte*)m_ptr + (int)(sizeof(ON_Surface)) )), false, this);
     return ret;
    }
   }

@@ -42,7 +42,7 @@ namespace MIROZO.OpenNURBS
     private protected unsafe void SetPointers(ON_3dVectorArray* cptr, ON_3dVectorArray* ptr){
         m_cptr = cptr;
         m_ptr=ptr;
-        base.SetPointers((ON_Arrayon3dVector *)cptr,(ON_Arrayon3dVector *)ptr);}
+        base.SetPointers((ah*)cptr,(ah*)ptr);}
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool GetBBox(ref double[] minimum, ref double[] maximum) {
@@ -119,7 +119,7 @@ namespace MIROZO.OpenNURBS
     private protected unsafe void SetPointers(ON_3fVectorArray* cptr, ON_3fVectorArray* ptr){
         m_cptr = cptr;
         m_ptr=ptr;
-        base.SetPointers((ON_Arrayon3fVector *)cptr,(ON_Arrayon3fVector *)ptr);}
+        base.SetPointers((ai*)cptr,(ai*)ptr);}
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool GetBBox(ref float[] minimum, ref float[] maximum) {
@@ -187,6 +187,7 @@ namespace MIROZO.OpenNURBS
       m_ptr = ptr;
       m_cptr = ptr;
       SetOwnerReference(owner); }
+    public unsafe OnBoundingBox() : this(dlldir.ON_BoundingBox_New(), true, null) { }
     virtual internal void ReleaseOwnership() { m_bDoDelete = false; }
     private protected unsafe void SetPointers(ON_BoundingBox* cptr, ON_BoundingBox* ptr){
         m_cptr = cptr;

@@ -212,7 +212,7 @@ namespace MIROZO.Rhino {
 	ON_wString*  retVal;
 	string retString; //return value
 	retVal = NI_MArgsRhinoGetParabola.VertexPrompt(m_cptr);
-	retString = new string((char*)ON_wString.API.BytePtr(retVal));
+	retString = new string((char*)ON_wString.GetWideString(retVal));
 	return retString;
 		}
 
@@ -223,7 +223,7 @@ namespace MIROZO.Rhino {
 	ON_wString*  retVal;
 	string retString; //return value
 	retVal = NI_MArgsRhinoGetParabola.FocusPrompt(m_cptr);
-	retString = new string((char*)ON_wString.API.BytePtr(retVal));
+	retString = new string((char*)ON_wString.GetWideString(retVal));
 	return retString;
 		}
 
@@ -234,7 +234,7 @@ namespace MIROZO.Rhino {
 	ON_wString*  retVal;
 	string retString; //return value
 	retVal = NI_MArgsRhinoGetParabola.DirectionPrompt(m_cptr);
-	retString = new string((char*)ON_wString.API.BytePtr(retVal));
+	retString = new string((char*)ON_wString.GetWideString(retVal));
 	return retString;
 		}
 
@@ -245,7 +245,7 @@ namespace MIROZO.Rhino {
 	ON_wString*  retVal;
 	string retString; //return value
 	retVal = NI_MArgsRhinoGetParabola.EndPrompt(m_cptr);
-	retString = new string((char*)ON_wString.API.BytePtr(retVal));
+	retString = new string((char*)ON_wString.GetWideString(retVal));
 	return retString;
 		}
 

@@ -125,7 +125,7 @@ namespace MIROZO.OpenNURBS
 				ArrayOn3dmConstructionPlane rc = null;
 				if (m_ptr == null)
 					throw new ConstException("On3dmSettings", "get_m_named_cplanes");
-				rc = new ArrayOn3dmConstructionPlane(((ON_3dmConstructionPlaneArray*)((Byte*)m_ptr + 360)), false);
+				rc = new ArrayOn3dmConstructionPlane(((ON_Array_3dmConstructionPlane*)((Byte*)m_ptr + 360)), false);
 				rc.SetOwnerReference(this);
 				return rc;
 			}
@@ -143,7 +143,7 @@ namespace MIROZO.OpenNURBS
 				ArrayOn3dmView rc = null;
 				if (m_ptr == null)
 					throw new ConstException("On3dmSettings", "get_m_named_views");
-				rc = new ArrayOn3dmView(((ON_3dmViewArray*)((Byte*)m_ptr + 376)), false);
+				rc = new ArrayOn3dmView(((ON_Array_3dmView*)((Byte*)m_ptr + 376)), false);
 				rc.SetOwnerReference(this);
 				return rc;
 			}
@@ -161,7 +161,7 @@ namespace MIROZO.OpenNURBS
 				ArrayOn3dmView rc = null;
 				if (m_ptr == null)
 					throw new ConstException("On3dmSettings", "get_m_views");
-				rc = new ArrayOn3dmView(((ON_3dmViewArray*)((Byte*)m_ptr + 392)), false);
+				rc = new ArrayOn3dmView(((ON_Array_3dmView*)((Byte*)m_ptr + 392)), false);
 				rc.SetOwnerReference(this);
 				return rc;
 			}

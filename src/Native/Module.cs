@@ -242,6 +242,9 @@ unsafe partial class Module
   internal static extern int CRhinoCommandContext_IsInteractive(CRhinoCommandContext* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern CRhinoCommandOptionValue* CRhinoCommandOptionValue_New(MIROZO.OpenNURBS.ON_wString* m_pEnglish, MIROZO.OpenNURBS.ON_wString* m_pLocal);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern void CRhinoCommandOption_Clear(MIROZO.Rhino.CRhinoCommandOption* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
@@ -1015,6 +1018,9 @@ unsafe partial class Module
   internal static extern bool ON_2dVector_Decompose(ON_2dVector* m_cptr, ON_2dVector* m_cptr1, ON_2dVector* m_cptr2, double* tx, double* ty);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_2dVector* ON_2dVector_New(double arg0, double arg1);
+
+  [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
   internal static extern bool ON_2fPointArray_GetBBox(ON_2fPointArray* m_cptr, float* minimumPtr, float* maximumPtr, int arg3);
 
@@ -1722,6 +1728,9 @@ unsafe partial class Module
   internal static extern void ON_Object_CopyUserData(MIROZO.OpenNURBS.ON_Object* m_ptr, MIROZO.OpenNURBS.ON_Object* pSource);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern void ON_Object_Delete(MIROZO.OpenNURBS.ON_Object* m_ptr);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern void ON_Object_DestroyRuntimeCache(MIROZO.OpenNURBS.ON_Object* m_ptr, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
@@ -1911,8 +1920,14 @@ unsafe partial class Module
   internal static extern double ON_TripleProduct(ON_3dVector* cptr_arg0, ON_3dVector* cptr_arg1, ON_3dVector* cptr_arg2);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3dPoint* ON_UNSET_POINT();
+
+  [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
   internal static extern bool ON_WriteOneObjectArchive(ON_BinaryArchive* cptr_archive, int version, MIROZO.OpenNURBS.ON_Object* cptr_object);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3dPoint* ON_origin();
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void ON_wStringArray_Assign(ON_wStringArray* arg0, ON_wString_Array* m_ptr);
@@ -1982,6 +1997,12 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern char* ON_wString_DataPointer(MIROZO.OpenNURBS.ON_wString* rc_);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern MIROZO.OpenNURBS.ON_wString* ON_wString_New(string english_option_value);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Plane* ON_xy_plane();
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void ObjRefArrayAppend(ObjRefNativeArray* m_ptr, CRhinoObjRef* m_cptr);
@@ -6657,7 +6678,7 @@ unsafe partial class Module
   internal static extern ON_2dPoint* hmv(r* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2dPoint** hmw(ON_2dPoint* arg0);
+  internal static extern double* hmw(ON_2dPoint* arg0);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_2dPoint* hmx(r* m_ptr);
@@ -6723,10 +6744,10 @@ unsafe partial class Module
   internal static extern ON_2dVector* hnt(af* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2dVector** hnu(int vector);
+  internal static extern double* hnu(ON_2dVector* vector);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int hnv(af* m_ptr);
+  internal static extern ON_2dVector* hnv(af* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void hnw(af* m_ptr, ON_2dVector* arg0_ptrc);
@@ -6789,7 +6810,7 @@ unsafe partial class Module
   internal static extern ON_2fPoint* hor(aa* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2fPoint** hos(ON_2fPoint* arg0);
+  internal static extern float* hos(ON_2fPoint* arg0);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_2fPoint* hot(aa* m_ptr);
@@ -6855,10 +6876,10 @@ unsafe partial class Module
   internal static extern ON_2fVector* hpp(ag* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2fVector** hpq(int vector);
+  internal static extern float* hpq(ON_2fVector* vector);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int hpr(ag* m_ptr);
+  internal static extern ON_2fVector* hpr(ag* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void hps(ag* m_ptr, ON_2fVector* arg0_ptrc);

@@ -286,6 +286,9 @@ namespace MIROZO.OpenNURBS
     internal static extern void ArrayOnBrepTrim_Zero(ON_BrepTrimArray* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_2dPoint* ON_2dPoint_New(double arg0, double arg1);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern ON_BrepFaceArray* ON_BrepFaceArray_Duplicate(ON_BrepFaceArray* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]

@@ -161,6 +161,9 @@ namespace MIROZO.OpenNURBS
     internal static extern bool ON_BoundingBox_IsValid(ON_BoundingBox* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_BoundingBox* ON_BoundingBox_New();
+
+    [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_BoundingBox_Set(ON_BoundingBox* m_ptr, ON_2dPointArray* ppoint_array, int arg2);
 

@@ -175,6 +175,9 @@ namespace MIROZO.OpenNURBS
     internal static extern float ON_2fPoint_Multiply(ON_2fPoint* m_cptr, ON_2fPoint* m_cptr1);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_2fPoint* ON_2fPoint_New(float arg0, float arg1);
+
+    [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_2fPoint_Operator_GreaterThan(ON_2fPoint* m_cptr, ON_2fPoint* m_cptr1);
 
@@ -257,6 +260,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern float ON_2fVector_Multiply_explicit4(ON_2fVector* arg0_ptr, ON_2fVector* arg1_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_2fVector* ON_2fVector_New(float arg0, float arg1);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]

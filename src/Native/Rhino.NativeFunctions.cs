@@ -7,6 +7,9 @@ namespace MIROZO.Rhino
   internal static unsafe partial class NativeFunctions
   {
     [DllImport("Rhino3_CWrapper")]
+    internal static extern void CRhinoDisplaySettings_Delete(CRhinoDisplaySettings* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern void RhinoDisplaySettings_Defaults(CRhinoDisplaySettings* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]

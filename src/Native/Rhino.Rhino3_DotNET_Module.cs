@@ -4,7 +4,7 @@ namespace MIROZO.Rhino
   using System;
   using System.Runtime.InteropServices;
 
-  internal static unsafe partial class Rhino3_DotNET_Module
+  unsafe partial class Rhino3_DotNET_Module
   {
     [DllImport("Rhino3_CWrapper")]
     internal static extern CRhinoObjectAttributes* CRhinoObject_Attributes(CRhinoObject* m_cptr);
@@ -101,6 +101,9 @@ namespace MIROZO.Rhino
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool CRhinoObject_SupportsAnalysisMode(CRhinoObject* m_cptr, int arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern int* CRhinoObject_m_no_show_mark();
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]

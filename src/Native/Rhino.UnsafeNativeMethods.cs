@@ -31,6 +31,9 @@ namespace MIROZO.Rhino
     internal static extern int CArgsRhinoGetArc_Degree(CArgsRhinoGetArc* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern void CArgsRhinoGetArc_Delete(CArgsRhinoGetArc* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int CArgsRhinoGetArc_Dir(CArgsRhinoGetArc* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
@@ -137,6 +140,9 @@ namespace MIROZO.Rhino
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int CArgsRhinoGetCircle_Degree(CArgsRhinoGetCircle* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void CArgsRhinoGetCircle_Delete(CArgsRhinoGetCircle* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern MIROZO.OpenNURBS.ON_wString* CArgsRhinoGetCircle_DiameterPrompt(CArgsRhinoGetCircle* m_cptr);

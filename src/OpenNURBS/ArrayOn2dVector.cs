@@ -110,7 +110,7 @@ namespace MIROZO.OpenNURBS
     public unsafe On2dVector AppendNew()
     {
       if( m_ptr == null) throw new ConstException("ArrayOn2dVector", "AppendNew");
-      var vector = Module.hnv(m_ptr);
+      ON_2dVector* vector = Module.hnv(m_ptr);
       var valuePtr = Module.hnu(vector);
       var result = new On2dVector((*valuePtr), 0d);
       return result;

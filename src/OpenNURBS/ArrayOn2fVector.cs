@@ -110,7 +110,7 @@ namespace MIROZO.OpenNURBS
     public unsafe On2fVector AppendNew()
     {
       if( m_ptr == null) throw new ConstException("ArrayOn2fVector", "AppendNew");
-      var vector = Module.hpr(m_ptr);
+      ON_2fVector* vector = Module.hpr(m_ptr);
       var valuePtr = Module.hpq(vector);
       var result = new On2fVector((*valuePtr), 0f);
       return result;

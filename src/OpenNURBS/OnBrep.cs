@@ -2238,7 +2238,7 @@ namespace MIROZO.OpenNURBS {
             bool rc;
             aj* _trim_t_cpy;
             _trim_t = (Arraydouble)trim_t;
-            _trim_t_cpy = _trim_t.m_cptr;
+            _trim_t_cpy = (aj*)_trim_t.m_cptr;
             if (m_ptr == null) throw new ConstException("OnBrep", "SplitEdge");
             rc = Module.cyi(m_ptr, edge_index, edge_t, _trim_t_cpy, vertex_index, bSetTrimBoxesAndFlags);
             return rc;
@@ -2280,7 +2280,7 @@ namespace MIROZO.OpenNURBS {
             bool rc;
             aj* _trim_t_cpy;
             _trim_t = (Arraydouble)trim_t;
-            _trim_t_cpy = _trim_t.m_cptr;
+            _trim_t_cpy = (aj*)_trim_t.m_cptr;
             if (m_ptr == null) throw new ConstException("OnBrep", "SplitEdge");
             rc = Module.cyi(m_ptr, edge_index, edge_t, _trim_t_cpy, vertex_index);
             return rc;
@@ -2423,7 +2423,7 @@ namespace MIROZO.OpenNURBS {
         public virtual unsafe int GetConnectedComponents(ArrayOnBrepPtr components, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bDuplicateMeshes) {
             int rc;
             cl* _components_cpy;
-            _components_cpy = components.m_ptr;
+            _components_cpy = (cl*)components.m_ptr;
             rc = Module.cyt(m_cptr, _components_cpy, bDuplicateMeshes);
             return rc;
         }

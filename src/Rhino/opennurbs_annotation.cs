@@ -413,7 +413,7 @@ namespace MIROZO.OpenNURBS
       n_points = (ArrayOn2dPoint)points;
       unsafe
       {
-        ON_2dPointArray* n_points_cptr = n_points.m_cptr;
+        ON_2dPointArray* n_points_cptr = (ON_2dPointArray*)n_points.m_cptr;
         if( m_ptr == null ) throw new ConstException("OnAnnotation", "SetPoints");
         ON_Annotation_SetPoints(m_ptr, n_points_cptr);
       }
@@ -425,7 +425,7 @@ namespace MIROZO.OpenNURBS
       unsafe
       {
         ON_2dPointArray* rc_cptr = ON_Annotation_Points(m_cptr);
-        rc = new ArrayOn2dPoint(rc_cptr, this);
+        rc = new ArrayOn2dPoint((r*)rc_cptr, this);
         rc.SetOwnerReference(this);        return rc;
       }
     }

@@ -693,7 +693,7 @@
                 {
                     viewport = new MRhinoViewport(vp, false, null);
                     rhinoDoc = new MRhinoDoc(doc, false, null);
-                    ber((RhinoDrawCallback*) (((byte*) callback) + 4)).DrawBackground(viewport, rhinoDoc);
+                    DrawCallback_Get((RhinoDrawCallback*) (((byte*) callback) + 4)).DrawBackground(viewport, rhinoDoc);
                 }
                 catch (Exception ex)
                 {
@@ -720,7 +720,7 @@
                 {
                     viewport = new MRhinoViewport(vp, false, null);
                     rhinoDoc = new MRhinoDoc(doc, false, null);
-                    ber((RhinoDrawCallback*) (((byte*) callback) + 4)).DrawMiddleground(viewport, rhinoDoc);
+                    DrawCallback_Get((RhinoDrawCallback*) (((byte*) callback) + 4)).DrawMiddleground(viewport, rhinoDoc);
                 }
                 catch (Exception ex)
                 {
@@ -747,7 +747,7 @@
                 {
                     viewport = new MRhinoViewport(vp, false, null);
                     rhinoDoc = new MRhinoDoc(doc, false, null);
-                    ber((RhinoDrawCallback*) (((byte*) callback) + 4)).DrawForeground(viewport, rhinoDoc);
+                    DrawCallback_Get((RhinoDrawCallback*) (((byte*) callback) + 4)).DrawForeground(viewport, rhinoDoc);
                 }
                 catch (Exception ex)
                 {
@@ -783,7 +783,7 @@
                     graphics = Graphics.FromHdc(hdc);
                     viewport = new MRhinoViewport(vp, false, null);
                     rhinoDoc = new MRhinoDoc(doc, false, null);
-                    ber((RhinoDrawCallback*) (((byte*) callback) + 4)).DrawDecorations(view, graphics, viewport, rhinoDoc);
+                    DrawCallback_Get((RhinoDrawCallback*) (((byte*) callback) + 4)).DrawDecorations(view, graphics, viewport, rhinoDoc);
                 }
                 catch (Exception ex)
                 {

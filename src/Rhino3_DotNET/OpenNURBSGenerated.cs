@@ -173,6 +173,7 @@ public class On2fPoint : BaseObject, IOn2fPoint, System.IDisposable
     m_cptr = ptr;
     this.SetOwnerReference(owner);
   }
+  public unsafe On2fPoint(float x, float y) : this(UnsafeNativeMethods.ON_2fPoint_New(x, y), true, null) { }
   #endregion
   internal virtual void ReleaseOwnership()
   {

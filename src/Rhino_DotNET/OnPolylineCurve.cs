@@ -43,7 +43,7 @@ set {if (m_ptr==null) throw new ConstException("OnPolylineCurve","set_m_pline");
 public unsafe Arraydouble m_t {
 get {
 if (m_ptr==null) throw new ConstException("OnPolylineCurve","get_m_t");
-Arraydouble rc=new Arraydouble((ON_SimpleArrayDouble*)((byte*)m_ptr+28),false,this);
+Arraydouble rc=new Arraydouble((ON_Arraydouble*)((byte*)m_ptr+28),false,this);
 return rc;
 }
 }

@@ -390,6 +390,12 @@ public unsafe partial class MArgsRhinoGetArc: BaseObject, IArgsRhinoGetArc, IClo
 	}
 
 
+	private protected unsafe void Destroy() {
+		if (m_ptr != null && m_bDoDelete)
+			MIROZO.Rhino.UnsafeNativeMethods.CArgsRhinoGetArc_Delete(m_ptr);
+		m_ptr = null; m_cptr = null;
+	}
+
 	public void __dtor() {
 		GC.SuppressFinalize(this);
 		Destroy();

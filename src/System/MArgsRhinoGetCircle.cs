@@ -499,6 +499,12 @@ public unsafe partial class MArgsRhinoGetCircle: BaseObject, IArgsRhinoGetCircle
 	}
 
 
+	private protected unsafe void Destroy() {
+		if (m_ptr != null && m_bDoDelete)
+			MIROZO.Rhino.UnsafeNativeMethods.CArgsRhinoGetCircle_Delete(m_ptr);
+		m_ptr = null; m_cptr = null;
+	}
+
 	public void __dtor() {
 		GC.SuppressFinalize(this);
 		Destroy();

@@ -39,7 +39,7 @@ namespace MIROZO.Rhino
 			get
 			{
 				if (m_ptr==null) {throw new ConstException("MRhinoGroupGeometry","get_m_group");}
-				return ((*(System.Int32*)((System.Int32*)((System.Byte*) m_ptr + 8))) == 0) ? null : new MRhinoGroup((*(System.Int32*)((System.Int32*)((System.Byte*) m_ptr + 8))), this);
+				return ((*(System.Int32*)((System.Int32*)((System.Byte*) m_ptr + 8))) == 0) ? null : new MRhinoGroup((CRhinoGroup*)(System.IntPtr)(*(System.Int32*)((System.Int32*)((System.Byte*) m_ptr + 8))), this);
 			}
 			
 			
@@ -50,7 +50,7 @@ namespace MIROZO.Rhino
 			get
 			{
 				if (m_ptr==null) {throw new ConstException("MRhinoGroupGeometry","get_m_group_members");}
-				return new ArrayMRhinoObjRef((GroupMemberNativeArray*) ((System.Byte*) m_ptr + 12), null);
+				return new ArrayMRhinoObjRef((ObjRefNativeArray*) ((System.Byte*) m_ptr + 12), null);
 			}
 			
 			

@@ -26,16 +26,16 @@ RH_EXPORT void AnnotationLeaderUpdateArrow(void* a0) { }
 RH_EXPORT void Append(void* a0, void* a1) { }
 RH_EXPORT void* AppendNew(void* a0) { return 0; }
 RH_EXPORT int Append_2(void* a0, void* a1) { return 0; }
-RH_EXPORT void* ArrayOn2dPoint_Duplicate(void* a0) { return 0; }
-RH_EXPORT void* ArrayOn2dVector_Duplicate(void* a0) { return 0; }
-RH_EXPORT void* ArrayOn2fPoint_Duplicate(void* a0) { return 0; }
-RH_EXPORT void* ArrayOn2fVector_Duplicate(void* a0) { return 0; }
-RH_EXPORT void* ArrayOn3dPoint_Duplicate(void* a0) { return 0; }
-RH_EXPORT void* ArrayOn3dVector_Duplicate(void* a0) { return 0; }
-RH_EXPORT void* ArrayOn3fPoint_Duplicate(void* a0) { return 0; }
-RH_EXPORT void* ArrayOn3fVector_Duplicate(void* a0) { return 0; }
-RH_EXPORT void* ArrayOn4dPoint_Duplicate(void* a0) { return 0; }
-RH_EXPORT void* ArrayOn4fPoint_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ArrayOn2dPoint_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void* ArrayOn2dVector_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void* ArrayOn2fPoint_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void* ArrayOn2fVector_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void* ArrayOn3dPoint_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void* ArrayOn3dVector_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void* ArrayOn3fPoint_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void* ArrayOn3fVector_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void* ArrayOn4dPoint_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void* ArrayOn4fPoint_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ArrayOnBrepFace_Append(void* a0, void* a1) { }
 RH_EXPORT void* ArrayOnBrepFace_AppendNew(void* a0) { return 0; }
 RH_EXPORT void* ArrayOnBrepFace_At(void* a0, int a1) { return 0; }
@@ -136,7 +136,7 @@ RH_EXPORT void* ArrayOnColor_AtConst(void* a0, int a1) { return 0; }
 RH_EXPORT int ArrayOnColor_Capacity(void* a0) { return 0; }
 RH_EXPORT int ArrayOnColor_Count(void* a0) { return 0; }
 RH_EXPORT void ArrayOnColor_Destroy(void* a0) { }
-RH_EXPORT void* ArrayOnColor_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ArrayOnColor_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ArrayOnColor_EmergencyDestroy(void* a0) { }
 RH_EXPORT void ArrayOnColor_Empty(void* a0) { }
 RH_EXPORT void* ArrayOnColor_First(void* a0) { return 0; }
@@ -154,14 +154,14 @@ RH_EXPORT void ArrayOnColor_Shrink(void* a0) { }
 RH_EXPORT unsigned int ArrayOnColor_SizeOfArray(void* a0) { return 0; }
 RH_EXPORT void ArrayOnColor_Swap(void* a0, int a1, int a2) { }
 RH_EXPORT void ArrayOnColor_Zero(void* a0) { }
-RH_EXPORT void* ArrayOnCurvePtr_Duplicate(void* a0) { return 0; }
-RH_EXPORT void* ArrayOnMeshFace_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ArrayOnCurvePtr_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void* ArrayOnMeshFace_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* Array_nonconst_operator_index_int__to_type_refAref(void* a0, int a1) { return 0; }
 RH_EXPORT void* Arraydouble_At(void* a0, int a1) { return 0; }
 RH_EXPORT int Arraydouble_Capacity(void* a0) { return 0; }
 RH_EXPORT int Arraydouble_Count(void* a0) { return 0; }
 RH_EXPORT void Arraydouble_Destroy(void* a0) { }
-RH_EXPORT void* Arraydouble_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* Arraydouble_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void Arraydouble_EmergencyDestroy(void* a0) { }
 RH_EXPORT void Arraydouble_Empty(void* a0) { }
 RH_EXPORT void* Arraydouble_First(void* a0) { return 0; }
@@ -181,7 +181,7 @@ RH_EXPORT void* Arrayshort_At(void* a0, int a1) { return 0; }
 RH_EXPORT int Arrayshort_Capacity(void* a0) { return 0; }
 RH_EXPORT int Arrayshort_Count(void* a0) { return 0; }
 RH_EXPORT void Arrayshort_Destroy(void* a0) { }
-RH_EXPORT void* Arrayshort_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* Arrayshort_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void Arrayshort_EmergencyDestroy(void* a0) { }
 RH_EXPORT void Arrayshort_Empty(void* a0) { }
 RH_EXPORT void* Arrayshort_First(void* a0) { return 0; }
@@ -215,10 +215,11 @@ RH_EXPORT void* CArgsRhinoGetArc_CenterPrompt(void* a0) { return 0; }
 RH_EXPORT double CArgsRhinoGetArc_DefaultRadius(void* a0) { return 0; }
 RH_EXPORT int CArgsRhinoGetArc_Deformable(void* a0) { return 0; }
 RH_EXPORT int CArgsRhinoGetArc_Degree(void* a0) { return 0; }
+RH_EXPORT void CArgsRhinoGetArc_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT int CArgsRhinoGetArc_Dir(void* a0) { return 0; }
 RH_EXPORT void* CArgsRhinoGetArc_DirectionPrompt(void* a0) { return 0; }
 RH_EXPORT void CArgsRhinoGetArc_Dispose(void* a0) { }
-RH_EXPORT void* CArgsRhinoGetArc_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CArgsRhinoGetArc_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* CArgsRhinoGetArc_EndAnglePrompt(void* a0) { return 0; }
 RH_EXPORT void* CArgsRhinoGetArc_EndPrompt(void* a0) { return 0; }
 RH_EXPORT void* CArgsRhinoGetArc_Normal(void* a0) { return 0; }
@@ -252,9 +253,10 @@ RH_EXPORT int CArgsRhinoGetCircle_AllowDeformable(void* a0) { return 0; }
 RH_EXPORT double CArgsRhinoGetCircle_DefaultSize(void* a0) { return 0; }
 RH_EXPORT int CArgsRhinoGetCircle_Deformable(void* a0) { return 0; }
 RH_EXPORT int CArgsRhinoGetCircle_Degree(void* a0) { return 0; }
+RH_EXPORT void CArgsRhinoGetCircle_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void* CArgsRhinoGetCircle_DiameterPrompt(void* a0) { return 0; }
 RH_EXPORT void CArgsRhinoGetCircle_Dispose(void* a0) { }
-RH_EXPORT void* CArgsRhinoGetCircle_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CArgsRhinoGetCircle_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int CArgsRhinoGetCircle_DynamicDrawSphere(void* a0) { return 0; }
 RH_EXPORT void CArgsRhinoGetCircle_EnableDynamicDrawSphere(void* a0, int a1) { }
 RH_EXPORT void CArgsRhinoGetCircle_EnableVerticalCircleOption(void* a0, int a1) { }
@@ -298,22 +300,22 @@ RH_EXPORT int CArgsRhinoGetCircle_VerticalConeCylOptionAvailable(void* a0) { ret
 RH_EXPORT void* CArgsRhinoGetCone_ApexPrompt(void* a0) { return 0; }
 RH_EXPORT void* CArgsRhinoGetCylinder_HeightPrompt(void* a0) { return 0; }
 RH_EXPORT void CArgsRhinoGetEllipse_CArgsRhinoGetEllipse(void* a0) { }
-RH_EXPORT void* CArgsRhinoGetEllipse_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CArgsRhinoGetEllipse_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void CArgsRhinoGetFrame_CArgsRhinoGetFrame(void* a0) { }
 RH_EXPORT void CArgsRhinoGetLine_CArgsRhinoGetLine(void* a0) { }
 RH_EXPORT void* CArgsRhinoGetLine_FeedbackColor(void* a0) { return 0; }
 RH_EXPORT void CArgsRhinoGetParabola_CArgsRhinoGetParabola(void* a0) { }
 RH_EXPORT void* CArgsRhinoGetParabola_Direction(void* a0) { return 0; }
-RH_EXPORT void* CArgsRhinoGetParabola_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CArgsRhinoGetParabola_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* CArgsRhinoGetParabola_EndPoint(void* a0) { return 0; }
 RH_EXPORT void* CArgsRhinoGetParabola_FocusPoint(void* a0) { return 0; }
 RH_EXPORT void* CArgsRhinoGetParabola_VertexPoint(void* a0) { return 0; }
 RH_EXPORT void CArgsRhinoGetPlane_CArgsRhinoGetPlane(void* a0) { }
-RH_EXPORT void* CArgsRhinoGetPlane_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CArgsRhinoGetPlane_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* CArgsRhinoGetPlane_FeedbackColor(void* a0) { return 0; }
 RH_EXPORT void CArgsRhinoGetSubCurve_CArgsRhinoGetSubCurve(void* a0) { }
-RH_EXPORT void* CArgsRhinoGetSubCurve_Duplicate(void* a0) { return 0; }
-RH_EXPORT void* CArgsRhinoGetTorus_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CArgsRhinoGetSubCurve_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void* CArgsRhinoGetTorus_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void CArgsRhinoLoft_CArgsRhinoLoft(void* a0) { }
 RH_EXPORT void CArgsRhinoText_CArgsRhinoText(void* a0) { }
 RH_EXPORT void* CFont_GetHFont(void* a0) { return 0; }
@@ -329,21 +331,21 @@ RH_EXPORT void* CRhinoAnnotationObject_Point(void* a0, int a1) { return 0; }
 RH_EXPORT int CRhinoAnnotationObject_StyleIndex(void* a0) { return 0; }
 RH_EXPORT int CRhinoAppAliasList_AliasIndex(void* a0, void* a1) { return 0; }
 RH_EXPORT void CRhinoAppAliasList_Dispose(void* a0) { }
-RH_EXPORT void* CRhinoAppAliasList_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppAliasList_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* CRhinoAppAliasList_FindAlias(void* a0, void* a1) { return 0; }
 RH_EXPORT void CRhinoAppAppearanceSettings_Dispose(void* a0) { }
-RH_EXPORT void* CRhinoAppAppearanceSettings_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppAppearanceSettings_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* CRhinoAppAppearanceSettings_LockedObjectColor(void* a0, unsigned char a1) { return 0; }
 RH_EXPORT void* CRhinoAppAppearanceSettings_SelectedObjectColor(void* a0, unsigned char a1) { return 0; }
 RH_EXPORT void CRhinoAppDontRepeatCommandSettings_Dispose(void* a0) { }
-RH_EXPORT void* CRhinoAppDontRepeatCommandSettings_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppDontRepeatCommandSettings_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* CRhinoAppDontRepeatCommandSettings_GetDontRepeatList(void* a0) { return 0; }
 RH_EXPORT void CRhinoAppFileSettings_Dispose(void* a0) { }
-RH_EXPORT void* CRhinoAppFileSettings_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppFileSettings_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void CRhinoAppFonts_Dispose(void* a0) { }
 RH_EXPORT void CRhinoAppGeneralSettings_Dispose(void* a0) { }
 RH_EXPORT void CRhinoAppGridSettings_Dispose(void* a0) { }
-RH_EXPORT void* CRhinoAppGridSettings_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppGridSettings_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void CRhinoAppMouseSettings_Dispose(void* a0) { }
 RH_EXPORT void CRhinoAppRenderMeshSettings_Dispose(void* a0) { }
 RH_EXPORT void* CRhinoAppSettings_ActiveLayerColor(void* a0) { return 0; }
@@ -367,10 +369,10 @@ RH_EXPORT void* CRhinoAppSettings_WorldCoordIconXAxisColor(void* a0) { return 0;
 RH_EXPORT void* CRhinoAppSettings_WorldCoordIconYAxisColor(void* a0) { return 0; }
 RH_EXPORT void* CRhinoAppSettings_WorldCoordIconZAxisColor(void* a0) { return 0; }
 RH_EXPORT void CRhinoAppShortcutKeys_Dispose(void* a0) { }
-RH_EXPORT void* CRhinoAppShortcutKeys_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppShortcutKeys_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void CRhinoAppWarnings_Defaults(void* a0) { }
 RH_EXPORT unsigned char CRhinoAppWarnings_DisplayWarning(void* a0, int a1, unsigned char a2, void* a3, unsigned char a4) { return 0; }
-RH_EXPORT void* CRhinoAppWarnings_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoAppWarnings_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT unsigned char CRhinoAppWarnings_EnableWarning(void* a0, int a1, unsigned char a2) { return 0; }
 RH_EXPORT void CRhinoAppWarnings_LoadProfile(void* a0, void* a1) { }
 RH_EXPORT unsigned char CRhinoAppWarnings_PrintWarning(void* a0, int a1) { return 0; }
@@ -404,11 +406,12 @@ RH_EXPORT unsigned char CRhinoBrepObject_IsSubObjectHighlighted(void* a0, void* 
 RH_EXPORT unsigned char CRhinoBrepObject_IsSubObjectSelected(void* a0, void* a1) { return 0; }
 RH_EXPORT int CRhinoBrepObject_SelectSubObject(void* a0, void* a1, unsigned char a2, unsigned char a3) { return 0; }
 RH_EXPORT void CRhinoCommandAlias_Dispose(void* a0) { }
-RH_EXPORT void* CRhinoCommandAlias_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoCommandAlias_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int CRhinoCommandContext_IsInteractive(void* a0) { return 0; }
+RH_EXPORT void* CRhinoCommandOptionValue_New(void* a0, void* a1) { return rh_alloc(0); }
 RH_EXPORT void CRhinoCommandOption_Clear(void* a0) { }
 RH_EXPORT void CRhinoCommandOption_Dispose(void* a0) { }
-RH_EXPORT void* CRhinoCommandOption_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoCommandOption_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void CRhinoCommandOption_SetDisplayString(void* a0, int a1) { }
 RH_EXPORT unsigned char CRhinoCommandOption_ValidNumber(void* a0, double a1) { return 0; }
 RH_EXPORT void CRhinoCurvatureAnalysisSettings_Dispose(void* a0) { }
@@ -432,6 +435,7 @@ RH_EXPORT int CRhinoDimStyle_IsReference(void* a0) { return 0; }
 RH_EXPORT int CRhinoDimStyle_ModelIndex(void* a0) { return 0; }
 RH_EXPORT int CRhinoDimStyle_SetModelIndex(void* a0, int a1) { return 0; }
 RH_EXPORT void CRhinoDirectoryManager_Dispose(void* a0) { }
+RH_EXPORT void CRhinoDisplaySettings_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void* CRhinoDoc_BoundingBox(void* a0) { return 0; }
 RH_EXPORT int CRhinoDoc_DoSave(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT void CRhinoDoc_FlashObjectList(void* a0, void* a1, int a2, int a3) { }
@@ -471,12 +475,12 @@ RH_EXPORT unsigned char CRhinoFeatureInstance_GetVectorParameter(void* a0, void*
 RH_EXPORT unsigned char CRhinoFeatureInstance_ValidateParameterTagType(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT void* CRhinoFeatureMark_Cast(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFeatureMark_ConstCast(void* a0) { return 0; }
-RH_EXPORT void* CRhinoFeatureMark_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoFeatureMark_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* CRhinoFeatureMark_FirstFeatureMark(void) { return 0; }
 RH_EXPORT void* CRhinoFeatureMark_GetFeatureMark(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT void* CRhinoFeatureMark_NextFeatureMark(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFeatureMark_PrevFeatureMark(void* a0) { return 0; }
-RH_EXPORT void* CRhinoFeatureParameter_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoFeatureParameter_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* CRhinoFeatureParameter_FixedPoint(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFeatureParameter_FixedPointList(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFeatureParameter_FixedVector(void* a0) { return 0; }
@@ -504,11 +508,11 @@ RH_EXPORT void* CRhinoFeatureTools_FindFeatureParameter(void* a0, void* a1, int 
 RH_EXPORT int CRhinoFeatureTools_GetBrepFeatureFaces(void* a0, void* a1, void* a2, void* a3, void* a4, void* a5) { return 0; }
 RH_EXPORT unsigned char CRhinoFeatureTools_UnmarkObject(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT void CRhinoFileReadOptions_Dispose(void* a0) { }
-RH_EXPORT void* CRhinoFileReadOptions_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoFileReadOptions_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int CRhinoFileReadOptions_Mode(void* a0, int a1) { return 0; }
 RH_EXPORT void CRhinoFileReadOptions_SetMode(void* a0, int a1, int a2) { }
 RH_EXPORT void CRhinoFileType_Dispose(void* a0) { }
-RH_EXPORT void* CRhinoFileType_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoFileType_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* CRhinoFileType_FileTypeDescription(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFileType_FileTypeExtension(void* a0, int a1) { return 0; }
 RH_EXPORT RhStruct_GUID CRhinoFileType_FileTypePlugInID(void* a0) { RhStruct_GUID v; memset(&v, 0, sizeof v); return v; }
@@ -516,7 +520,7 @@ RH_EXPORT void CRhinoFileType_SetFileTypePlugInID(void* a0, void* a1) { }
 RH_EXPORT int CRhinoFileUtilities_GetDirectory(void* a0, void* a1, unsigned char a2, void* a3) { return 0; }
 RH_EXPORT unsigned char CRhinoFileUtilities_MakeFullPath(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT void CRhinoFileWriteOptions_Dispose(void* a0) { }
-RH_EXPORT void* CRhinoFileWriteOptions_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoFileWriteOptions_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* CRhinoFileWriteOptions_GetTransform(void* a0) { return 0; }
 RH_EXPORT unsigned char CRhinoFileWriteOptions_Mode(void* a0, int a1) { return 0; }
 RH_EXPORT void CRhinoFileWriteOptions_SetMode(void* a0, int a1, int a2) { }
@@ -552,12 +556,12 @@ RH_EXPORT void CRhinoFont_SetBold(void* a0, int a1) { }
 RH_EXPORT int CRhinoFont_SetModelIndex(void* a0, int a1) { return 0; }
 RH_EXPORT void CRhinoGDIPath_CRhinoGDIPath(void* a0) { }
 RH_EXPORT RhStructtagPOINT CRhinoGDIPath_Point(void* a0, int a1) { RhStructtagPOINT v; memset(&v, 0, sizeof v); return v; }
-RH_EXPORT void* CRhinoGetFeatureObject_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoGetFeatureObject_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int CRhinoGetFileDialog_DisplayFileDialog(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT void* CRhinoGetFileDialog_FileReadOptions(void* a0) { return 0; }
 RH_EXPORT void* CRhinoGetFileDialog_FileWriteOptions(void* a0) { return 0; }
 RH_EXPORT RhStruct_GUID CRhinoGetFileDialog_PlugIn(void* a0) { RhStruct_GUID v; memset(&v, 0, sizeof v); return v; }
-RH_EXPORT void* CRhinoGetNumber_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoGetNumber_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* CRhinoGetObject_Object(void* a0, int a1) { return 0; }
 RH_EXPORT void* CRhinoGetPoint_BasePoint(void* a0) { return 0; }
 RH_EXPORT void CRhinoGetPoint_DynamicDraw(void* a0, void* a1, void* a2, void* a3) { }
@@ -596,16 +600,16 @@ RH_EXPORT int CRhinoMaterial_IsDefaultMaterial(void* a0) { return 0; }
 RH_EXPORT int CRhinoMaterial_IsDeleted(void* a0) { return 0; }
 RH_EXPORT int CRhinoMaterial_IsReference(void* a0) { return 0; }
 RH_EXPORT void* CRhinoMaterial_TextureBitmap(void* a0) { return 0; }
-RH_EXPORT void* CRhinoMouseCallback_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoMouseCallback_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void CRhinoNamedColor_Dispose(void* a0) { }
-RH_EXPORT void* CRhinoNamedColor_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoNamedColor_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void CRhinoObjRef_CRhinoObjRef(void* a0) { }
-RH_EXPORT void* CRhinoObjRef_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoObjRef_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* CRhinoObjectAttributes_DrawColor(void* a0, void* a1) { return 0; }
 RH_EXPORT void CRhinoObjectAttributes_Dump(void* a0, void* a1) { }
 RH_EXPORT void CRhinoObjectHistory_CRhinoObjectHistory(void* a0) { }
 RH_EXPORT void* CRhinoObjectHistory_CreateScript(void* a0) { return 0; }
-RH_EXPORT void* CRhinoObjectHistory_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoObjectHistory_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void CRhinoObjectIterator_Dispose(void* a0) { }
 RH_EXPORT void CRhinoObjectIterator_EnableSelectedFilter_bool(void* a0, int a1) { }
 RH_EXPORT void CRhinoObjectIterator_EnableVisibleFilter_bool(void* a0, int a1) { }
@@ -645,7 +649,7 @@ RH_EXPORT void CRhinoObject_Shade(void* a0, void* a1, unsigned char a2) { }
 RH_EXPORT void* CRhinoObject_ShortDescription(void* a0, unsigned char a1) { return 0; }
 RH_EXPORT unsigned char CRhinoObject_SupportsAnalysisMode(void* a0, int a1) { return 0; }
 RH_EXPORT void CRhinoOpenGLSettings_Dispose(void* a0) { }
-RH_EXPORT void* CRhinoOpenGLSettings_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoOpenGLSettings_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT unsigned char CRhinoProfileContext_GetNextString(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT unsigned char CRhinoProfileContext_InitializeIterator(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char CRhinoProfileContext_LoadProfileString(void* a0, void* a1, void* a2, void* a3) { return 0; }
@@ -661,13 +665,13 @@ RH_EXPORT void* CRhinoText_CenterOffset(void* a0) { return 0; }
 RH_EXPORT void* CRhinoText_Offset(void* a0) { return 0; }
 RH_EXPORT void* CRhinoText_Rotation(void* a0) { return 0; }
 RH_EXPORT int CRhinoText_WorldToScreenScale(void* a0, void* a1, void* a2) { return 0; }
-RH_EXPORT void CRhinoViewportTitle_Delete(void* a0) { }
+RH_EXPORT void CRhinoViewportTitle_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void* CRhinoViewportTitle_Title(void* a0) { return 0; }
 RH_EXPORT void* CRhinoViewport_DrawColor(void* a0) { return 0; }
 RH_EXPORT void CRhinoViewport_DrawDot(void* a0, void* a1, void* a2, int a3) { }
 RH_EXPORT void CRhinoViewport_DrawDot_2(void* a0, int a1, int a2, void* a3, int a4) { }
 RH_EXPORT void CRhinoViewport_DrawString(void* a0, void* a1, int a2, void* a3, int a4, int a5, int a6) { }
-RH_EXPORT void* CRhinoViewport_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* CRhinoViewport_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT unsigned char CRhinoViewport_GetPickXform(void* a0, int a1, int a2, int a3, int a4, void* a5) { return 0; }
 RH_EXPORT unsigned char CRhinoViewport_GetZBuffer(void* a0, void* a1, int a2, int a3, int a4, int a5, void* a6, void* a7, int a8) { return 0; }
 RH_EXPORT unsigned char CRhinoViewport_MouseAdjustLensLength(void* a0, int a1, int a2, int a3, int a4, unsigned char a5) { return 0; }
@@ -903,7 +907,7 @@ RH_EXPORT unsigned char MRhinoLightTable_UndeleteLight(void* a0, int a1) { retur
 RH_EXPORT unsigned char MRhinoLightTable_UndoModifyLight(void* a0, int a1, unsigned int a2) { return 0; }
 RH_EXPORT void* MRhinoLight_Cast(void* a0) { return 0; }
 RH_EXPORT void* MRhinoLight_ConstCast(void* a0) { return 0; }
-RH_EXPORT void* MRhinoLight_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* MRhinoLight_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int MRhinoLight_GripCount(void* a0) { return 0; }
 RH_EXPORT int MRhinoLight_IsDeleted(void* a0) { return 0; }
 RH_EXPORT int MRhinoLight_IsReference(void* a0) { return 0; }
@@ -952,12 +956,12 @@ RH_EXPORT void MRhinoOpenGLSettings_SaveProfile(void* a0, void* a1) { }
 RH_EXPORT void MRhinoOpenGLSettings_Validate(void* a0) { }
 RH_EXPORT void* MRhinoPointCloudObject_Cast(void* a0) { return 0; }
 RH_EXPORT void* MRhinoPointCloudObject_ConstCast(void* a0) { return 0; }
-RH_EXPORT void* MRhinoPointCloudObject_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* MRhinoPointCloudObject_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* MRhinoPointCloudObject_PointCloud(void* a0) { return 0; }
 RH_EXPORT void MRhinoPointCloudObject_SetPointCloud(void* a0, void* a1) { }
 RH_EXPORT void* MRhinoPointObject_Cast(void* a0) { return 0; }
 RH_EXPORT void* MRhinoPointObject_ConstCast(void* a0) { return 0; }
-RH_EXPORT void* MRhinoPointObject_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* MRhinoPointObject_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* MRhinoPointObject_Point(void* a0) { return 0; }
 RH_EXPORT void MRhinoPointObject_SetPoint4(void* a0, void* a1) { }
 RH_EXPORT void* MRhinoText_BoundingBox(void* a0) { return 0; }
@@ -1017,7 +1021,7 @@ RH_EXPORT void* ONC_OnBrepFace_Cast(void* a0) { return 0; }
 RH_EXPORT unsigned char ONC_OnBrepFace_ChangeSurface(void* a0, int a1) { return 0; }
 RH_EXPORT void* ONC_OnBrepFace_ConstCast(void* a0) { return 0; }
 RH_EXPORT void ONC_OnBrepFace_DestroyMesh(void* a0, int a1, unsigned char a2) { }
-RH_EXPORT void* ONC_OnBrepFace_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ONC_OnBrepFace_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ONC_OnBrepFace_Loop(void* a0, int a1) { return 0; }
 RH_EXPORT int ONC_OnBrepFace_LoopCount(void* a0) { return 0; }
 RH_EXPORT int ONC_OnBrepFace_MaterialIndex(void* a0) { return 0; }
@@ -1032,7 +1036,7 @@ RH_EXPORT unsigned char ONC_OnBrepFace_TransformTrim(void* a0, void* a1) { retur
 RH_EXPORT void* ONC_OnBrepLoop_Brep(void* a0) { return 0; }
 RH_EXPORT void* ONC_OnBrepLoop_Cast(void* a0) { return 0; }
 RH_EXPORT void* ONC_OnBrepLoop_ConstCast(void* a0) { return 0; }
-RH_EXPORT void* ONC_OnBrepLoop_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ONC_OnBrepLoop_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ONC_OnBrepLoop_Face(void* a0) { return 0; }
 RH_EXPORT int ONC_OnBrepLoop_IndexOfTrim(void* a0, void* a1) { return 0; }
 RH_EXPORT int ONC_OnBrepLoop_SurfaceIndexOf(void* a0) { return 0; }
@@ -1045,7 +1049,7 @@ RH_EXPORT void* ONC_OnBrepTrim_Brep(void* a0) { return 0; }
 RH_EXPORT void* ONC_OnBrepTrim_Cast(void* a0) { return 0; }
 RH_EXPORT unsigned char ONC_OnBrepTrim_ChangeTrimCurve(void* a0, int a1) { return 0; }
 RH_EXPORT void* ONC_OnBrepTrim_ConstCast(void* a0) { return 0; }
-RH_EXPORT void* ONC_OnBrepTrim_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ONC_OnBrepTrim_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ONC_OnBrepTrim_Edge(void* a0) { return 0; }
 RH_EXPORT int ONC_OnBrepTrim_EdgeCurveIndexOf(void* a0) { return 0; }
 RH_EXPORT void* ONC_OnBrepTrim_EdgeCurveOf(void* a0) { return 0; }
@@ -1058,13 +1062,16 @@ RH_EXPORT unsigned char ONC_OnBrepTrim_TransformTrim(void* a0, void* a1) { retur
 RH_EXPORT int ONC_OnBrepTrim_TrimCurveIndexOf(void* a0) { return 0; }
 RH_EXPORT void* ONC_OnBrepTrim_TrimCurveOf(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_2dPointArray_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
+RH_EXPORT void* ON_2dPoint_New(double a0, double a1) { return rh_alloc(0); }
 RH_EXPORT unsigned char ON_2dVectorArray_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
 RH_EXPORT unsigned char ON_2dVector_Decompose(void* a0, void* a1, void* a2, void* a3, void* a4) { return 0; }
+RH_EXPORT void* ON_2dVector_New(double a0, double a1) { return rh_alloc(0); }
 RH_EXPORT unsigned char ON_2fPointArray_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
 RH_EXPORT double ON_2fPoint_DistanceTo(void* a0, void* a1) { return 0; }
 RH_EXPORT double ON_2fPoint_MaximumCoordinate(void* a0) { return 0; }
 RH_EXPORT int ON_2fPoint_MaximumCoordinateIndex(void* a0) { return 0; }
 RH_EXPORT float ON_2fPoint_Multiply(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_2fPoint_New(float a0, float a1) { return rh_alloc(0); }
 RH_EXPORT unsigned char ON_2fPoint_Operator_GreaterThan(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_2fPoint_Operator_GreaterThanOrEqual(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_2fPoint_Operator_Less(void* a0, void* a1) { return 0; }
@@ -1090,6 +1097,7 @@ RH_EXPORT float ON_2fVector_Multiply_explicit(void* a0, void* a1) { return 0; }
 RH_EXPORT double ON_2fVector_Multiply_explicit2(void* a0, void* a1) { return 0; }
 RH_EXPORT float ON_2fVector_Multiply_explicit3(void* a0, void* a1) { return 0; }
 RH_EXPORT float ON_2fVector_Multiply_explicit4(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_2fVector_New(float a0, float a1) { return rh_alloc(0); }
 RH_EXPORT unsigned char ON_2fVector_PerpendicularTo(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT unsigned char ON_2fVector_PerpendicularTo2(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_2fVector_Reverse(void* a0) { }
@@ -1104,7 +1112,7 @@ RH_EXPORT unsigned char ON_3dVectorArray_GetBBox(void* a0, void* a1, void* a2, i
 RH_EXPORT unsigned char ON_3dVectorArray_SwapCoordinates(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT unsigned char ON_3dVectorArray_Transform(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_3dVector_Decompose(void* a0, void* a1, void* a2, void* a3, void* a4, void* a5, void* a6) { return 0; }
-RH_EXPORT void ON_3dmGoo_Delete(void* a0, unsigned int a1) { }
+RH_EXPORT void ON_3dmGoo_Delete(void* a0, unsigned int a1) { rh_free(a0); }
 RH_EXPORT void ON_3dmGoo_Dump(void* a0, void* a1) { }
 RH_EXPORT void ON_3dmObjectAttributes_AddToGroup(void* a0, int a1) { }
 RH_EXPORT int ON_3dmObjectAttributes_ColorSource(void* a0) { return 0; }
@@ -1134,7 +1142,7 @@ RH_EXPORT int ON_3dmObjectAttributes_TopGroup(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_3dmObjectAttributes_Write(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_3dmObjectAttributes_opEQ(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_3dmRenderSettings_Default(void* a0) { }
-RH_EXPORT void ON_3dmRenderSettings_Delete(void* a0) { }
+RH_EXPORT void ON_3dmRenderSettings_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT unsigned char ON_3dmRenderSettings_Read(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_3dmRenderSettings_Write(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_3dmSettings_Default(void* a0) { }
@@ -1142,7 +1150,7 @@ RH_EXPORT void ON_3dmSettings_Dump(void* a0, void* a1) { }
 RH_EXPORT unsigned char ON_3dmSettings_Read(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_3dmSettings_Write(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_3dmView_Default(void* a0) { }
-RH_EXPORT void ON_3dmView_Delete(void* a0) { }
+RH_EXPORT void ON_3dmView_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT unsigned char ON_3dmView_Read(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_3dmView_Set_CPlane(void* a0, void* a1) { }
 RH_EXPORT void ON_3dmView_Set_Position(void* a0, void* a1) { }
@@ -1202,7 +1210,7 @@ RH_EXPORT unsigned char ON_4fPoint_op_equal(void* a0, void* a1) { return 0; }
 RH_EXPORT double ON_AngularDimension_Angle(void* a0) { return 0; }
 RH_EXPORT void* ON_AngularDimension_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_AngularDimension_ConstCast(void* a0) { return 0; }
-RH_EXPORT void* ON_AngularDimension_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_AngularDimension_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ON_AngularDimension_EmergencyDestroy(void* a0) { }
 RH_EXPORT double ON_AngularDimension_Radius(void* a0) { return 0; }
 RH_EXPORT void ON_AngularDimension_SetAngle(void* a0, double a1) { }
@@ -1211,16 +1219,16 @@ RH_EXPORT int ON_Annotation2_IsRealObject(void* a0) { return 0; }
 RH_EXPORT void* ON_Annotation2_Point(void* a0, int a1) { return 0; }
 RH_EXPORT void* ON_AnnotationArrow_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_AnnotationArrow_ConstCast(void* a0) { return 0; }
-RH_EXPORT void* ON_AnnotationArrow_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_AnnotationArrow_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_AnnotationArrow_Vector(void* a0) { return 0; }
-RH_EXPORT void* ON_AnnotationTextDot_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_AnnotationTextDot_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_Annotation_AnnotationSettings(void) { return 0; }
 RH_EXPORT void* ON_Annotation_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_Annotation_ConstCast(void* a0) { return 0; }
 RH_EXPORT void ON_Annotation_Create(void* a0) { }
 RH_EXPORT void* ON_Annotation_DefaultText(void* a0) { return 0; }
 RH_EXPORT void ON_Annotation_Destroy(void* a0) { }
-RH_EXPORT void* ON_Annotation_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_Annotation_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ON_Annotation_EmergencyDestroy(void* a0) { }
 RH_EXPORT int ON_Annotation_GeWCStoECSXform(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Annotation_GetECStoWCSXform(void* a0, void* a1) { return 0; }
@@ -1271,8 +1279,8 @@ RH_EXPORT int ON_Arc_SetAngleDegrees(void* a0, double a1) { return 0; }
 RH_EXPORT int ON_Arc_SetAngleRadians(void* a0, double a1) { return 0; }
 RH_EXPORT void* ON_Arc_StartPoint(void* a0) { return 0; }
 RH_EXPORT int ON_Arc_Trim(void* a0, void* a1) { return 0; }
-RH_EXPORT void* ON_Array_3dmConstructionPlane_Duplicate(void* a0) { return 0; }
-RH_EXPORT void* ON_Array_3dmView_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_Array_3dmConstructionPlane_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void* ON_Array_3dmView_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ON_BezierCurveArray_Append(void* a0, void* a1) { }
 RH_EXPORT void* ON_BezierCurveArray_AppendNew(void* a0) { return 0; }
 RH_EXPORT void* ON_BezierCurveArray_At(void* a0, int a1) { return 0; }
@@ -1280,7 +1288,7 @@ RH_EXPORT void* ON_BezierCurveArray_AtConst(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_BezierCurveArray_Capacity(void* a0) { return 0; }
 RH_EXPORT int ON_BezierCurveArray_Count(void* a0) { return 0; }
 RH_EXPORT void ON_BezierCurveArray_Destroy(void* a0) { }
-RH_EXPORT void* ON_BezierCurveArray_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_BezierCurveArray_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ON_BezierCurveArray_EmergencyDestroy(void* a0) { }
 RH_EXPORT void ON_BezierCurveArray_Empty(void* a0) { }
 RH_EXPORT void* ON_BezierCurveArray_First(void* a0) { return 0; }
@@ -1307,7 +1315,7 @@ RH_EXPORT unsigned char ON_BezierCurve_ChangeWeights(void* a0, int a1, double a2
 RH_EXPORT double ON_BezierCurve_ControlPolygonLength(void* a0) { return 0; }
 RH_EXPORT int ON_BezierCurve_Create(void* a0, int a1, int a2, int a3) { return 0; }
 RH_EXPORT int ON_BezierCurve_Degree(void* a0) { return 0; }
-RH_EXPORT void ON_BezierCurve_Delete(void* a0, unsigned int a1) { }
+RH_EXPORT void ON_BezierCurve_Delete(void* a0, unsigned int a1) { rh_free(a0); }
 RH_EXPORT void ON_BezierCurve_Destroy(void* a0) { }
 RH_EXPORT int ON_BezierCurve_Dimension(void* a0) { return 0; }
 RH_EXPORT void* ON_BezierCurve_Domain(void* a0) { return 0; }
@@ -1348,13 +1356,13 @@ RH_EXPORT int ON_BezierSurface_Evaluate(void* a0, double a1, double a2, int a3, 
 RH_EXPORT int ON_BezierSurface_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
 RH_EXPORT unsigned char ON_BinaryArchive_AtEnd(void* a0) { return 0; }
 RH_EXPORT int ON_BinaryArchive_CurrentPosition(void* a0) { return 0; }
-RH_EXPORT void ON_BinaryArchive_Delete(void* a0) { }
+RH_EXPORT void ON_BinaryArchive_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT int ON_BinaryArchive_Read3dmObject(void* a0, void* a1, void* a2, unsigned int a3) { return 0; }
 RH_EXPORT void ON_BinaryFile_EnableMemoryBuffer(void* a0, int a1) { }
 RH_EXPORT int ON_BinaryFile_SeekFromEnd(void* a0, int a1) { return 0; }
 RH_EXPORT double ON_BinomialCoefficient(int a0, int a1) { return 0; }
 RH_EXPORT int ON_Bitmap_BitsPerPixel(void* a0) { return 0; }
-RH_EXPORT void* ON_Bitmap_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_Bitmap_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int ON_Bitmap_Height(void* a0) { return 0; }
 RH_EXPORT int ON_Bitmap_SizeofImage(void* a0) { return 0; }
 RH_EXPORT int ON_Bitmap_SizeofScan(void* a0) { return 0; }
@@ -1363,7 +1371,7 @@ RH_EXPORT double ON_BoundingBox_Area(void* a0) { return 0; }
 RH_EXPORT void* ON_BoundingBox_Center(void* a0) { return 0; }
 RH_EXPORT void* ON_BoundingBox_ClosestPoint(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_BoundingBox_Corner(void* a0, int a1, int a2, int a3) { return 0; }
-RH_EXPORT void ON_BoundingBox_Delete(void* a0) { }
+RH_EXPORT void ON_BoundingBox_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void ON_BoundingBox_Destroy(void* a0) { }
 RH_EXPORT void* ON_BoundingBox_Diagonal(void* a0) { return 0; }
 RH_EXPORT void* ON_BoundingBox_FarPoint(void* a0, void* a1) { return 0; }
@@ -1379,6 +1387,7 @@ RH_EXPORT int ON_BoundingBox_IsDegenerate(void* a0, double a1) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_IsDisjoint(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_IsPointIn(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_IsValid(void* a0) { return 0; }
+RH_EXPORT void* ON_BoundingBox_New(void) { return rh_alloc(0); }
 RH_EXPORT unsigned char ON_BoundingBox_Set(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_Set_2(void* a0, int a1, int a2, int a3, int a4, void* a5, int a6) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_SwapCoordinates(void* a0, int a1, int a2) { return 0; }
@@ -1393,21 +1402,21 @@ RH_EXPORT int ON_BrepConeEdge(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT int ON_BrepConeFace(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT unsigned char ON_BrepConeLoop(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT void* ON_BrepCylinder(void* a0, int a1, int a2, void* a3) { return 0; }
-RH_EXPORT void* ON_BrepEdgePtrArray_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_BrepEdgePtrArray_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int ON_BrepExtrudeEdge(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT int ON_BrepExtrudeFace(void* a0, int a1, void* a2, int a3) { return 0; }
 RH_EXPORT int ON_BrepExtrudeLoop(void* a0, int a1, void* a2, int a3) { return 0; }
 RH_EXPORT int ON_BrepExtrudeVertex(void* a0, int a1, void* a2) { return 0; }
-RH_EXPORT void* ON_BrepFaceArray_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_BrepFaceArray_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_BrepFromMesh(void* a0, int a1, void* a2) { return 0; }
-RH_EXPORT void* ON_BrepLoopArray_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_BrepLoopArray_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_BrepRevSurface(void* a0, int a1, int a2, void* a3) { return 0; }
 RH_EXPORT void* ON_BrepSphere(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_BrepTorus(void* a0, void* a1) { return 0; }
-RH_EXPORT void* ON_BrepTrimArray_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_BrepTrimArray_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_BrepTrimmedPlane(void* a0, void* a1, int a2, void* a3) { return 0; }
 RH_EXPORT void* ON_BrepTrimmedPlane_2(void* a0, void* a1, void* a2) { return 0; }
-RH_EXPORT void* ON_BrepVertexPtrArray_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_BrepVertexPtrArray_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_BrepWedge(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_Brep_GetEdgeParameter(void* a0, int a1, double a2, void* a3) { return 0; }
 RH_EXPORT unsigned char ON_Brep_GetTrimParameter(void* a0, int a1, double a2, void* a3, int a4) { return 0; }
@@ -1430,7 +1439,7 @@ RH_EXPORT int ON_Circle_ClosestPointTo_2(void* a0, void* a1, void* a2) { return 
 RH_EXPORT int ON_Circle_Create(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int ON_Circle_Create_2(void* a0, void* a1, void* a2, double a3) { return 0; }
 RH_EXPORT int ON_Circle_Create_3(void* a0, void* a1, double a2) { return 0; }
-RH_EXPORT void ON_Circle_Delete(void* a0, unsigned int a1) { }
+RH_EXPORT void ON_Circle_Delete(void* a0, unsigned int a1) { rh_free(a0); }
 RH_EXPORT void* ON_Circle_DerivativeAt(void* a0, int a1, double a2) { return 0; }
 RH_EXPORT double ON_Circle_Diameter(void* a0) { return 0; }
 RH_EXPORT double ON_Circle_EquationAt(void* a0, void* a1) { return 0; }
@@ -1452,7 +1461,7 @@ RH_EXPORT int ON_Circle_Rotate_4(void* a0, double a1, double a2, void* a3) { ret
 RH_EXPORT void* ON_Circle_TangentAt(void* a0, double a1) { return 0; }
 RH_EXPORT int ON_Circle_Transform(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Circle_Translate(void* a0, void* a1) { return 0; }
-RH_EXPORT void* ON_ClassArray_CRhinoMaterial_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_ClassArray_CRhinoMaterial_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_ClassId_BaseClass(void* a0) { return 0; }
 RH_EXPORT void* ON_ClassId_BaseClassName(void* a0) { return 0; }
 RH_EXPORT void* ON_ClassId_ClassName(void* a0) { return 0; }
@@ -1467,7 +1476,7 @@ RH_EXPORT void* ON_ClassId_Uuid(void* a0) { return 0; }
 RH_EXPORT int ON_Color_Alpha(void* a0) { return 0; }
 RH_EXPORT int ON_Color_Blue(void* a0) { return 0; }
 RH_EXPORT int ON_Color_Compare(void* a0, void* a1) { return 0; }
-RH_EXPORT void ON_Color_Delete(void* a0) { }
+RH_EXPORT void ON_Color_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT double ON_Color_FractionAlpha(void* a0) { return 0; }
 RH_EXPORT double ON_Color_FractionBlue(void* a0) { return 0; }
 RH_EXPORT double ON_Color_FractionGreen(void* a0) { return 0; }
@@ -1484,7 +1493,7 @@ RH_EXPORT int ON_CurveArray_Read(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_CurveArray_Write(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_CurveOnSurface_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_CurveOnSurface_ConstCast(void* a0) { return 0; }
-RH_EXPORT void* ON_CurveOnSurface_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_CurveOnSurface_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_CurveProxy_ProxyCurveDomain(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_CurveTreeNode_Split(void* a0, double a1, void* a2, void* a3) { return 0; }
 RH_EXPORT unsigned char ON_Curve_AreaMassProperties(void* a0, void* a1, void* a2, void* a3, unsigned char a4, unsigned char a5, unsigned char a6, unsigned char a7, double a8, double a9) { return 0; }
@@ -1493,7 +1502,7 @@ RH_EXPORT void* ON_Curve_CurveTree(void* a0) { return 0; }
 RH_EXPORT int ON_Curve_Degree(void* a0) { return 0; }
 RH_EXPORT void ON_Curve_DestroyCurveTree(void* a0) { }
 RH_EXPORT void* ON_Curve_Domain(void* a0) { return 0; }
-RH_EXPORT void* ON_Curve_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_Curve_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int ON_Curve_Ev1Der(void* a0, double a1, void* a2, void* a3, int a4, void* a5) { return 0; }
 RH_EXPORT int ON_Curve_Ev2Der(void* a0, double a1, void* a2, void* a3, void* a4, int a5, void* a6) { return 0; }
 RH_EXPORT int ON_Curve_EvCurvature(void* a0, double a1, void* a2, void* a3, void* a4, int a5, void* a6) { return 0; }
@@ -1553,7 +1562,7 @@ RH_EXPORT int ON_Ellipse_ClosestPointTo_2(void* a0, void* a1, void* a2) { return
 RH_EXPORT int ON_Ellipse_Create(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Ellipse_Create_2(void* a0, void* a1, double a2, double a3) { return 0; }
 RH_EXPORT void* ON_Ellipse_CurvatureAt(void* a0, double a1) { return 0; }
-RH_EXPORT void ON_Ellipse_Delete(void* a0, unsigned int a1) { }
+RH_EXPORT void ON_Ellipse_Delete(void* a0, unsigned int a1) { rh_free(a0); }
 RH_EXPORT void* ON_Ellipse_DerivativeAt(void* a0, int a1, double a2) { return 0; }
 RH_EXPORT double ON_Ellipse_EquationAt(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Ellipse_GetNurbForm(void* a0, void* a1) { return 0; }
@@ -1572,10 +1581,10 @@ RH_EXPORT void* ON_Ellipse_TangentAt(void* a0, double a1) { return 0; }
 RH_EXPORT int ON_Ellipse_Translate(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_EmbeddedBitmap_Create(void* a0, int a1) { }
 RH_EXPORT void ON_EmbeddedBitmap_Destroy(void* a0) { }
-RH_EXPORT void* ON_EmbeddedBitmap_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_EmbeddedBitmap_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ON_EmbeddedBitmap_EmergencyDestroy(void* a0) { }
 RH_EXPORT double ON_EvaluateBernsteinBasis(int a0, int a1, double a2) { return 0; }
-RH_EXPORT void ON_Evaluator_Delete(void* a0) { }
+RH_EXPORT void ON_Evaluator_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void* ON_Evaluator_Domain(void* a0, int a1) { return 0; }
 RH_EXPORT void* ON_Font_FontFaceName(void* a0) { return 0; }
 RH_EXPORT int ON_Font_FontWeight(void* a0) { return 0; }
@@ -1586,7 +1595,7 @@ RH_EXPORT void* ON_Geometry_BrepForm(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_Geometry_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_Geometry_ConstCast(void* a0) { return 0; }
 RH_EXPORT int ON_Geometry_Dimension(void* a0) { return 0; }
-RH_EXPORT void* ON_Geometry_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_Geometry_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int ON_Geometry_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
 RH_EXPORT int ON_Geometry_GetBoundingBox(void* a0, void* a1, void* a2, int a3) { return 0; }
 RH_EXPORT int ON_Geometry_GetBoundingBox_2(void* a0, void* a1, int a2) { return 0; }
@@ -1599,7 +1608,7 @@ RH_EXPORT int ON_Geometry_Rotate_2(void* a0, double a1, double a2, void* a3, voi
 RH_EXPORT int ON_Geometry_Scale(void* a0, double a1) { return 0; }
 RH_EXPORT int ON_Geometry_Translate(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_InstanceDefinition_Description(void* a0) { return 0; }
-RH_EXPORT void* ON_InstanceDefinition_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_InstanceDefinition_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_InstanceDefinition_Name(void* a0) { return 0; }
 RH_EXPORT void ON_InstanceDefinition_SetBoundingBox(void* a0, void* a1) { }
 RH_EXPORT void ON_InstanceDefinition_SetUnitSystem(void* a0, int a1) { }
@@ -1610,7 +1619,7 @@ RH_EXPORT void* ON_InstanceDefinition_URL(void* a0) { return 0; }
 RH_EXPORT void* ON_InstanceDefinition_URL_Tag(void* a0) { return 0; }
 RH_EXPORT int ON_InstanceDefinition_UnitSystem(void* a0) { return 0; }
 RH_EXPORT void* ON_InstanceDefinition_Uuid(void* a0) { return 0; }
-RH_EXPORT void* ON_InstanceRef_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_InstanceRef_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int ON_Intersect(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int ON_Intersect_2(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int ON_Interval_Compare(void* a0, void* a1) { return 0; }
@@ -1652,7 +1661,7 @@ RH_EXPORT void* ON_Layer_Color(void* a0) { return 0; }
 RH_EXPORT void* ON_Layer_LineStyle(void* a0) { return 0; }
 RH_EXPORT void* ON_Leader_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_Leader_ConstCast(void* a0) { return 0; }
-RH_EXPORT void* ON_Leader_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_Leader_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ON_Leader_EmergencyDestroy(void* a0) { }
 RH_EXPORT void* ON_Light_Ambient(void* a0) { return 0; }
 RH_EXPORT void* ON_Light_Attenuation(void* a0) { return 0; }
@@ -1676,9 +1685,9 @@ RH_EXPORT void ON_LineStyle_delete(void* a0) { }
 RH_EXPORT unsigned char ON_LineStyle_op_equal(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_LinearDimension_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_LinearDimension_ConstCast(void* a0) { return 0; }
-RH_EXPORT void* ON_LinearDimension_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_LinearDimension_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ON_LinearDimension_EmergencyDestroy(void* a0) { }
-RH_EXPORT void ON_LocalZero1_Delete(void* a0) { }
+RH_EXPORT void ON_LocalZero1_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT double ON_MassProperties_Area(void* a0) { return 0; }
 RH_EXPORT void* ON_MassProperties_Centroid(void* a0) { return 0; }
 RH_EXPORT void* ON_MassProperties_CentroidCoordIntertiaMatrix(void* a0, void* a1) { return 0; }
@@ -1687,7 +1696,7 @@ RH_EXPORT unsigned char ON_MassProperties_CentroidCoordPrincipalMoments(void* a0
 RH_EXPORT void* ON_MassProperties_CentroidCoordRadiiOfGyration(void* a0) { return 0; }
 RH_EXPORT void* ON_MassProperties_CentroidCoordSecondMoments(void* a0) { return 0; }
 RH_EXPORT void ON_MassProperties_Create(void* a0) { }
-RH_EXPORT void ON_MassProperties_Delete(void* a0, unsigned int a1) { }
+RH_EXPORT void ON_MassProperties_Delete(void* a0, unsigned int a1) { rh_free(a0); }
 RH_EXPORT void ON_MassProperties_Dump(void* a0, void* a1) { }
 RH_EXPORT double ON_MassProperties_Length(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_MassProperties_Sum(void* a0, int a1, void* a2, unsigned char a3) { return 0; }
@@ -1705,7 +1714,7 @@ RH_EXPORT double ON_Material_BumpScale(void* a0) { return 0; }
 RH_EXPORT int ON_Material_Compare(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_Material_Default(void* a0) { }
 RH_EXPORT void* ON_Material_Diffuse(void* a0) { return 0; }
-RH_EXPORT void* ON_Material_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_Material_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_Material_EmapBitmapFileName(void* a0) { return 0; }
 RH_EXPORT int ON_Material_EmapMode(void* a0) { return 0; }
 RH_EXPORT void* ON_Material_Emission(void* a0) { return 0; }
@@ -1746,7 +1755,7 @@ RH_EXPORT void ON_Matrix_ColScale(void* a0, int a1, double a2) { }
 RH_EXPORT int ON_Matrix_Col_Count(void* a0) { return 0; }
 RH_EXPORT int ON_Matrix_Create(void* a0, int a1, int a2, int a3, int a4) { return 0; }
 RH_EXPORT int ON_Matrix_Create_2(void* a0, int a1, int a2) { return 0; }
-RH_EXPORT void ON_Matrix_Delete(void* a0) { }
+RH_EXPORT void ON_Matrix_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void ON_Matrix_Destroy(void* a0) { }
 RH_EXPORT void ON_Matrix_EmergencyDestroy(void* a0) { }
 RH_EXPORT int ON_Matrix_Invert(void* a0, double a1) { return 0; }
@@ -1771,7 +1780,7 @@ RH_EXPORT int ON_Matrix_SwapRows(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT int ON_Matrix_Transpose(void* a0) { return 0; }
 RH_EXPORT void ON_Matrix_Zero(void* a0) { }
 RH_EXPORT void ON_MeshCurvatureStats_Dispose(void* a0) { }
-RH_EXPORT void* ON_MeshCurvatureStats_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_MeshCurvatureStats_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_MeshEdgeRef_Line(void* a0) { return 0; }
 RH_EXPORT void ON_MeshPartition_Dispose(void* a0) { }
 RH_EXPORT void* ON_MeshSurface(void* a0, int a1, void* a2) { return 0; }
@@ -1802,7 +1811,7 @@ RH_EXPORT int ON_NurbsSurface_Create(void* a0, int a1, int a2, int a3, int a4, i
 RH_EXPORT int ON_NurbsSurface_CreateConeSurface_8(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int ON_NurbsSurface_CreateRuledSurface(void* a0, void* a1, void* a2, void* a3, void* a4) { return 0; }
 RH_EXPORT void ON_NurbsSurface_Destroy(void* a0) { }
-RH_EXPORT void* ON_NurbsSurface_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_NurbsSurface_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ON_NurbsSurface_EmergencyDestroy(void* a0) { }
 RH_EXPORT int ON_NurbsSurface_GetCV(void* a0, int a1, int a2, int a3, void* a4) { return 0; }
 RH_EXPORT int ON_NurbsSurface_GetCV_1(void* a0, int a1, int a2, void* a3) { return 0; }
@@ -1862,10 +1871,11 @@ RH_EXPORT void* ON_Object_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_Object_ClassId(void* a0) { return 0; }
 RH_EXPORT void* ON_Object_ConstCast(void* a0) { return 0; }
 RH_EXPORT void ON_Object_CopyUserData(void* a0, void* a1) { }
+RH_EXPORT void ON_Object_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void ON_Object_DestroyRuntimeCache(void* a0, int a1) { }
 RH_EXPORT int ON_Object_DetachUserData(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_Object_Dump(void* a0, void* a1) { }
-RH_EXPORT void* ON_Object_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_Object_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_Object_FirstUserData(void* a0) { return 0; }
 RH_EXPORT int ON_Object_IsKindOf(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Object_IsValid(void* a0, void* a1) { return 0; }
@@ -1881,7 +1891,7 @@ RH_EXPORT int ON_OpenGLBitmap_ConvertToRGBA(void* a0) { return 0; }
 RH_EXPORT int ON_OpenGLBitmap_ConvertToTextureMap(void* a0) { return 0; }
 RH_EXPORT int ON_OpenGLBitmap_Create(void* a0, int a1, int a2, int a3) { return 0; }
 RH_EXPORT void ON_OpenGLBitmap_Destroy(void* a0) { }
-RH_EXPORT void* ON_OpenGLBitmap_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_OpenGLBitmap_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ON_OpenGLBitmap_EmergencyDestroy(void* a0) { }
 RH_EXPORT void* ON_OpenGLBitmap_Pixel(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT int ON_OpenGLBitmap_SetAlpha(void* a0, int a1) { return 0; }
@@ -1926,7 +1936,7 @@ RH_EXPORT void* ON_PolyCurve_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_PolyCurve_ConstCast(void* a0) { return 0; }
 RH_EXPORT int ON_PolyCurve_Count(void* a0) { return 0; }
 RH_EXPORT void ON_PolyCurve_Destroy(void* a0) { }
-RH_EXPORT void* ON_PolyCurve_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_PolyCurve_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ON_PolyCurve_EmergencyDestroy(void* a0) { }
 RH_EXPORT void* ON_PolyCurve_FirstSegmentCurve(void* a0) { return 0; }
 RH_EXPORT void* ON_PolyCurve_HarvestSegment(void* a0, int a1) { return 0; }
@@ -1954,18 +1964,18 @@ RH_EXPORT int ON_PolynomialCurve_Create(void* a0, int a1, int a2, int a3) { retu
 RH_EXPORT void ON_PolynomialCurve_Destroy(void* a0) { }
 RH_EXPORT int ON_PolynomialCurve_Evaluate(void* a0, double a1, int a2, int a3, void* a4) { return 0; }
 RH_EXPORT int ON_PolynomialSurface_Create(void* a0, int a1, int a2, int a3, int a4) { return 0; }
-RH_EXPORT void ON_PolynomialSurface_Delete(void* a0, unsigned int a1) { }
+RH_EXPORT void ON_PolynomialSurface_Delete(void* a0, unsigned int a1) { rh_free(a0); }
 RH_EXPORT void ON_PolynomialSurface_Destroy(void* a0) { }
 RH_EXPORT int ON_PolynomialSurface_Evaluate(void* a0, double a1, double a2, int a3, int a4, void* a5) { return 0; }
 RH_EXPORT void* ON_RadialDimension_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_RadialDimension_ConstCast(void* a0) { return 0; }
-RH_EXPORT void* ON_RadialDimension_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_RadialDimension_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ON_RadialDimension_EmergencyDestroy(void* a0) { }
 RH_EXPORT void* ON_SimpleArray_GUID_At(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_SimpleArray_GUID_Capacity(void* a0) { return 0; }
 RH_EXPORT int ON_SimpleArray_GUID_Count(void* a0) { return 0; }
 RH_EXPORT void ON_SimpleArray_GUID_Destroy(void* a0) { }
-RH_EXPORT void* ON_SimpleArray_GUID_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_SimpleArray_GUID_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ON_SimpleArray_GUID_EmergencyDestroy(void* a0) { }
 RH_EXPORT void ON_SimpleArray_GUID_Empty(void* a0) { }
 RH_EXPORT void* ON_SimpleArray_GUID_First(void* a0) { return 0; }
@@ -1981,9 +1991,9 @@ RH_EXPORT void ON_SimpleArray_GUID_Shrink(void* a0) { }
 RH_EXPORT unsigned int ON_SimpleArray_GUID_SizeOfArray(void* a0) { return 0; }
 RH_EXPORT void ON_SimpleArray_GUID_Swap(void* a0, int a1, int a2) { }
 RH_EXPORT void ON_SimpleArray_GUID_Zero(void* a0) { }
-RH_EXPORT void* ON_SimpleArray_ON_BREP_Duplicate(void* a0) { return 0; }
-RH_EXPORT void* ON_SimpleArray_SurfaceCurvature_Duplicate(void* a0) { return 0; }
-RH_EXPORT void ON_SpaceMorph_Delete(void* a0) { }
+RH_EXPORT void* ON_SimpleArray_ON_BREP_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void* ON_SimpleArray_SurfaceCurvature_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void ON_SpaceMorph_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void* ON_SpaceMorph_MorphPoint(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_SpaceMorph_MorphPointList(void* a0, int a1, int a2, int a3, int a4, void* a5) { }
 RH_EXPORT void* ON_SpaceMorph_MorphVector(void* a0, void* a1, void* a2) { return 0; }
@@ -2014,7 +2024,7 @@ RH_EXPORT void* ON_SurfaceArray_AtConst(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_SurfaceArray_Capacity(void* a0) { return 0; }
 RH_EXPORT int ON_SurfaceArray_Count(void* a0) { return 0; }
 RH_EXPORT void ON_SurfaceArray_Destroy(void* a0) { }
-RH_EXPORT void* ON_SurfaceArray_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_SurfaceArray_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ON_SurfaceArray_EmergencyDestroy(void* a0) { }
 RH_EXPORT void ON_SurfaceArray_Empty(void* a0) { }
 RH_EXPORT void* ON_SurfaceArray_First(void* a0) { return 0; }
@@ -2045,7 +2055,7 @@ RH_EXPORT void* ON_SurfaceTree_Root(void* a0) { return 0; }
 RH_EXPORT void* ON_Surface_CreateMesh(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int ON_Surface_Degree(void* a0, int a1) { return 0; }
 RH_EXPORT void* ON_Surface_Domain(void* a0, int a1) { return 0; }
-RH_EXPORT void* ON_Surface_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_Surface_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT unsigned char ON_Surface_Ev1Der(void* a0, double a1, double a2, void* a3, void* a4, void* a5, int a6, void* a7) { return 0; }
 RH_EXPORT unsigned char ON_Surface_Ev2Der(void* a0, double a1, double a2, void* a3, void* a4, void* a5, void* a6, void* a7, void* a8, int a9, void* a10) { return 0; }
 RH_EXPORT unsigned char ON_Surface_EvNormal(void* a0, double a1, double a2, void* a3, void* a4, void* a5, void* a6, int a7, void* a8) { return 0; }
@@ -2081,7 +2091,7 @@ RH_EXPORT int ON_TensorProduct_DimensionB(void* a0) { return 0; }
 RH_EXPORT int ON_TensorProduct_DimensionC(void* a0) { return 0; }
 RH_EXPORT void* ON_TextDot_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_TextDot_ConstCast(void* a0) { return 0; }
-RH_EXPORT void* ON_TextDot_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_TextDot_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ON_TextDot_EmergencyDestroy(void* a0) { }
 RH_EXPORT void* ON_TextDot_FontFace(void* a0) { return 0; }
 RH_EXPORT int ON_TextDot_Height(void* a0) { return 0; }
@@ -2091,14 +2101,14 @@ RH_EXPORT void ON_TextDot_SetPoint(void* a0, void* a1) { }
 RH_EXPORT void* ON_TextDot_TextString(void* a0) { return 0; }
 RH_EXPORT void* ON_TextEntity_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_TextEntity_ConstCast(void* a0) { return 0; }
-RH_EXPORT void* ON_TextEntity_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_TextEntity_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ON_TextEntity_EmergencyDestroy(void* a0) { }
 RH_EXPORT void* ON_TextEntity_FaceName(void* a0) { return 0; }
 RH_EXPORT int ON_TextEntity_FontWeight(void* a0) { return 0; }
 RH_EXPORT double ON_TextEntity_Height(void* a0) { return 0; }
 RH_EXPORT void ON_TextEntity_SetFontWeight(void* a0, int a1) { }
 RH_EXPORT void ON_TextEntity_SetHeight(void* a0, double a1) { }
-RH_EXPORT void ON_TextLog_Delete(void* a0) { }
+RH_EXPORT void ON_TextLog_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void* ON_TextLog_GetDoubleFormat(void* a0) { return 0; }
 RH_EXPORT void* ON_TextLog_GetFloatFormat(void* a0) { return 0; }
 RH_EXPORT void ON_TextLog_PopIndent(void* a0) { }
@@ -2145,6 +2155,7 @@ RH_EXPORT int ON_Torus_Rotate_4(void* a0, double a1, double a2, void* a3) { retu
 RH_EXPORT int ON_Torus_Translate(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_TrimCurve(void* a0, void* a1) { return 0; }
 RH_EXPORT double ON_TripleProduct(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT void* ON_UNSET_POINT(void) { return 0; }
 RH_EXPORT void* ON_Viewport_CameraDirection(void* a0) { return 0; }
 RH_EXPORT void* ON_Viewport_CameraLocation(void* a0) { return 0; }
 RH_EXPORT void* ON_Viewport_CameraUp(void* a0) { return 0; }
@@ -2153,7 +2164,7 @@ RH_EXPORT void* ON_Viewport_CameraY(void* a0) { return 0; }
 RH_EXPORT void* ON_Viewport_CameraZ(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_DollyCamera(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_DollyFrustum(void* a0, double a1) { return 0; }
-RH_EXPORT void* ON_Viewport_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_Viewport_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT unsigned char ON_Viewport_Extents1(void* a0, double a1, void* a2, double a3) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_Extents2(void* a0, double a1, void* a2) { return 0; }
 RH_EXPORT double ON_Viewport_FrustumBottom(void* a0) { return 0; }
@@ -2205,10 +2216,10 @@ RH_EXPORT unsigned char ON_Viewport_SetFrustumNearFar_2(void* a0, double a1, dou
 RH_EXPORT unsigned char ON_Viewport_SetProjection(void* a0, int a1) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_SetScreenPort(void* a0, int a1, int a2, int a3, int a4, int a5, int a6) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_ZoomToScreenRect(void* a0, int a1, int a2, int a3, int a4) { return 0; }
-RH_EXPORT void* ON_WindowsBitmapEx_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_WindowsBitmapEx_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int ON_WindowsBitmap_Create(void* a0, int a1, int a2, int a3) { return 0; }
 RH_EXPORT void ON_WindowsBitmap_Destroy(void* a0) { }
-RH_EXPORT void* ON_WindowsBitmap_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_WindowsBitmap_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT unsigned char ON_WindowsBitmap_IsContiguous(void* a0) { return 0; }
 RH_EXPORT int ON_WindowsBitmap_PaletteColorCount(void* a0) { return 0; }
 RH_EXPORT void* ON_WindowsBitmap_Pixel(void* a0, int a1, int a2) { return 0; }
@@ -2265,6 +2276,7 @@ RH_EXPORT void ON_Xform_Translation_2(void* a0, void* a1) { }
 RH_EXPORT void ON_Xform_Transpose(void* a0) { }
 RH_EXPORT void ON_Xform_WorldToCamera(void* a0, void* a1, void* a2, void* a3, void* a4) { }
 RH_EXPORT void ON_Xform_Zero(void* a0) { }
+RH_EXPORT void* ON_origin(void) { return 0; }
 RH_EXPORT void ON_wStringArray_Assign(void* a0, void* a1) { }
 RH_EXPORT void ON_wStringArray_Set(void* a0, void* a1) { }
 RH_EXPORT void* ON_wString_Array(void* a0) { return 0; }
@@ -2272,7 +2284,7 @@ RH_EXPORT void* ON_wString_Array_At(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_wString_Array_Capacity(void* a0) { return 0; }
 RH_EXPORT int ON_wString_Array_Count(void* a0) { return 0; }
 RH_EXPORT void ON_wString_Array_Destroy(void* a0) { }
-RH_EXPORT void* ON_wString_Array_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ON_wString_Array_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ON_wString_Array_EmergencyDestroy(void* a0) { }
 RH_EXPORT void ON_wString_Array_Empty(void* a0) { }
 RH_EXPORT void* ON_wString_Array_First(void* a0) { return 0; }
@@ -2291,7 +2303,9 @@ RH_EXPORT void* ON_wString_ConstArray(void* a0) { return 0; }
 RH_EXPORT void* ON_wString_ConstPointer(void* a0) { return 0; }
 RH_EXPORT void* ON_wString_DataPointer(void* a0) { return 0; }
 RH_EXPORT void ON_wString_Dispose(void* a0) { }
+RH_EXPORT void* ON_wString_New(const char* a0) { return rh_alloc(0); }
 RH_EXPORT void* ON_wString_volatile_ptr(void* a0) { return 0; }
+RH_EXPORT void* ON_xy_plane(void) { return 0; }
 RH_EXPORT void ObjRefArrayAppend(void* a0, void* a1) { }
 RH_EXPORT void* ObjRefArrayAppendNew(void* a0) { return 0; }
 RH_EXPORT void* ObjRefArrayAt(void* a0, int a1) { return 0; }
@@ -2316,7 +2330,7 @@ RH_EXPORT void ObjRefArrayShrink(void* a0) { }
 RH_EXPORT unsigned int ObjRefArraySizeOfArray(void* a0) { return 0; }
 RH_EXPORT void ObjRefArraySwap(void* a0, int a1, int a2) { }
 RH_EXPORT void ObjRefArrayZero(void* a0) { }
-RH_EXPORT void* ObjRefNativeArray_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* ObjRefNativeArray_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int ObjectCount(void* a0) { return 0; }
 RH_EXPORT int ObjectPtrArray_Count(void* a0) { return 0; }
 RH_EXPORT void ObjectPtrArray_Insert(void* a0, int a1, void* a2) { }
@@ -2327,7 +2341,7 @@ RH_EXPORT void* OnArrayChar_AtSet(void* a0, int a1) { return 0; }
 RH_EXPORT int OnArrayChar_Capacity(void* a0) { return 0; }
 RH_EXPORT int OnArrayChar_Count(void* a0) { return 0; }
 RH_EXPORT void OnArrayChar_Destroy(void* a0) { }
-RH_EXPORT void* OnArrayChar_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* OnArrayChar_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void OnArrayChar_EmergencyDestroy(void* a0) { }
 RH_EXPORT void OnArrayChar_Empty(void* a0) { }
 RH_EXPORT void* OnArrayChar_First(void* a0) { return 0; }
@@ -2347,7 +2361,7 @@ RH_EXPORT void* OnArrayint_AtSet(void* a0, int a1) { return 0; }
 RH_EXPORT int OnArrayint_Capacity(void* a0) { return 0; }
 RH_EXPORT int OnArrayint_Count(void* a0) { return 0; }
 RH_EXPORT void OnArrayint_Destroy(void* a0) { }
-RH_EXPORT void* OnArrayint_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* OnArrayint_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void OnArrayint_EmergencyDestroy(void* a0) { }
 RH_EXPORT void OnArrayint_Empty(void* a0) { }
 RH_EXPORT void* OnArrayint_First(void* a0) { return 0; }
@@ -2371,7 +2385,7 @@ RH_EXPORT int OnBrepVertexArray_Write(void* a0, void* a1) { return 0; }
 RH_EXPORT void* OnFont_Cast(void* a0) { return 0; }
 RH_EXPORT void* OnFont_ConstCast(void* a0) { return 0; }
 RH_EXPORT void OnFont_Defaults(void* a0) { }
-RH_EXPORT void* OnFont_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* OnFont_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int OnFont_FontIndex(void* a0) { return 0; }
 RH_EXPORT void* OnFont_FontName(void* a0) { return 0; }
 RH_EXPORT double OnFont_LineFeed(void* a0) { return 0; }
@@ -2379,13 +2393,13 @@ RH_EXPORT void OnFont_SetFontIndex(void* a0, int a1) { }
 RH_EXPORT void OnFont_SetLineFeed(void* a0, double a1) { }
 RH_EXPORT void* OnGroup_Cast(void* a0) { return 0; }
 RH_EXPORT void* OnGroup_ConstCast(void* a0) { return 0; }
-RH_EXPORT void* OnGroup_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* OnGroup_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int OnGroup_GroupIndex(void* a0) { return 0; }
 RH_EXPORT void* OnGroup_GroupName(void* a0) { return 0; }
 RH_EXPORT void OnGroup_SetGroupIndex(void* a0, int a1) { }
 RH_EXPORT void* OnLayer_Cast(void* a0) { return 0; }
 RH_EXPORT void* OnLayer_ConstCast(void* a0) { return 0; }
-RH_EXPORT void* OnLayer_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* OnLayer_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int OnLayer_IgesLevel(void* a0) { return 0; }
 RH_EXPORT unsigned char OnLayer_IsChangeable(void* a0) { return 0; }
 RH_EXPORT unsigned char OnLayer_IsSelectable(void* a0) { return 0; }
@@ -2408,7 +2422,7 @@ RH_EXPORT void* OnLight_Cast(void* a0) { return 0; }
 RH_EXPORT void* OnLight_ConstCast(void* a0) { return 0; }
 RH_EXPORT int OnLight_CoordinateSystem(void* a0) { return 0; }
 RH_EXPORT void OnLight_Default(void* a0) { }
-RH_EXPORT void* OnLight_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* OnLight_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int OnLight_Enable(void* a0, int a1) { return 0; }
 RH_EXPORT int OnLight_GetLightXform(void* a0, void* a1, int a2, void* a3) { return 0; }
 RH_EXPORT double OnLight_HotSpot(void* a0) { return 0; }
@@ -2452,15 +2466,15 @@ RH_EXPORT double OnLight_SpotExponent(void* a0) { return 0; }
 RH_EXPORT int OnLight_Style(void* a0) { return 0; }
 RH_EXPORT void* OnPoint_Cast(void* a0) { return 0; }
 RH_EXPORT void* OnPoint_ConstCast(void* a0) { return 0; }
-RH_EXPORT void* OnPoint_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* OnPoint_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* OnUnknownUserData_Cast(void* a0) { return 0; }
 RH_EXPORT void* OnUnknownUserData_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* OnUnknownUserData_Convert(void* a0) { return 0; }
-RH_EXPORT void* OnUnknownUserData_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* OnUnknownUserData_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT unsigned char OnUserData_Archive(void* a0) { return 0; }
 RH_EXPORT void* OnUserData_Cast(void* a0) { return 0; }
 RH_EXPORT void* OnUserData_ConstCast(void* a0) { return 0; }
-RH_EXPORT void* OnUserData_Duplicate(void* a0) { return 0; }
+RH_EXPORT void* OnUserData_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT unsigned char OnUserData_IsUnknownUserData(void* a0) { return 0; }
 RH_EXPORT void* OnUserData_Next(void* a0) { return 0; }
 RH_EXPORT void* OnUserData_Owner(void* a0) { return 0; }
@@ -2475,7 +2489,7 @@ RH_EXPORT void* OpenNURBS_ON_Cone_CircleAt(void* a0, double a1) { return 0; }
 RH_EXPORT void* OpenNURBS_ON_Cone_ClosestPointTo1(void* a0, void* a1) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cone_ClosestPointTo2(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cone_Create(void* a0, void* a1, double a2, double a3) { return 0; }
-RH_EXPORT void OpenNURBS_ON_Cone_Delete(void* a0) { }
+RH_EXPORT void OpenNURBS_ON_Cone_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT int OpenNURBS_ON_Cone_GetNurbForm(void* a0, void* a1) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cone_IsValid(void* a0) { return 0; }
 RH_EXPORT void* OpenNURBS_ON_Cone_LineAt(void* a0, double a1) { return 0; }
@@ -2494,7 +2508,7 @@ RH_EXPORT void* OpenNURBS_ON_Cylinder_ClosestPointTo1(void* a0, void* a1) { retu
 RH_EXPORT int OpenNURBS_ON_Cylinder_ClosestPointTo2(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cylinder_Create1(void* a0, void* a1, double a2) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cylinder_Create2(void* a0, void* a1) { return 0; }
-RH_EXPORT void OpenNURBS_ON_Cylinder_Delete(void* a0) { }
+RH_EXPORT void OpenNURBS_ON_Cylinder_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT int OpenNURBS_ON_Cylinder_GetNurbForm(void* a0, void* a1) { return 0; }
 RH_EXPORT double OpenNURBS_ON_Cylinder_Height(void* a0) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cylinder_IsFinite(void* a0) { return 0; }
@@ -2512,7 +2526,7 @@ RH_EXPORT void* OpenNURBS_ON_Line_BoundingBox(void* a0) { return 0; }
 RH_EXPORT void* OpenNURBS_ON_Line_ClosestPointTo(void* a0, void* a1) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Line_ClosestPointTo_2(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Line_Create(void* a0, void* a1, void* a2) { return 0; }
-RH_EXPORT void OpenNURBS_ON_Line_Delete(void* a0) { }
+RH_EXPORT void OpenNURBS_ON_Line_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void* OpenNURBS_ON_Line_Direction(void* a0) { return 0; }
 RH_EXPORT double OpenNURBS_ON_Line_DistanceTo(void* a0, void* a1) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Line_GetBoundingBox(void* a0, void* a1, int a2) { return 0; }
@@ -3777,7 +3791,6 @@ RH_EXPORT void fps(void* a0, int a1) { }
 RH_EXPORT void fpv(void* a0, void* a1) { }
 RH_EXPORT void fpx(void* a0, void* a1) { }
 RH_EXPORT unsigned int fpz(void) { return 0; }
-RH_EXPORT unsigned int fqa(void* a0) { return 0; }
 RH_EXPORT void fqd(void* a0) { }
 RH_EXPORT double fqe(void* a0) { return 0; }
 RH_EXPORT double fqf(void* a0) { return 0; }
@@ -4358,8 +4371,8 @@ RH_EXPORT unsigned int hnq(void* a0) { return 0; }
 RH_EXPORT void* hnr(void* a0) { return 0; }
 RH_EXPORT void* hns(void* a0, int a1) { return 0; }
 RH_EXPORT void* hnt(void* a0) { return 0; }
-RH_EXPORT void* hnu(int a0) { return 0; }
-RH_EXPORT int hnv(void* a0) { return 0; }
+RH_EXPORT void* hnu(void* a0) { return 0; }
+RH_EXPORT void* hnv(void* a0) { return 0; }
 RH_EXPORT void hnw(void* a0, void* a1) { }
 RH_EXPORT void hnx(void* a0, int a1, void* a2) { }
 RH_EXPORT void hny(void* a0) { }
@@ -4402,8 +4415,8 @@ RH_EXPORT unsigned int hpm(void* a0) { return 0; }
 RH_EXPORT void* hpn(void* a0) { return 0; }
 RH_EXPORT void* hpo(void* a0, int a1) { return 0; }
 RH_EXPORT void* hpp(void* a0) { return 0; }
-RH_EXPORT void* hpq(int a0) { return 0; }
-RH_EXPORT int hpr(void* a0) { return 0; }
+RH_EXPORT void* hpq(void* a0) { return 0; }
+RH_EXPORT void* hpr(void* a0) { return 0; }
 RH_EXPORT void hps(void* a0, void* a1) { }
 RH_EXPORT void hpt(void* a0, int a1, void* a2) { }
 RH_EXPORT void hpu(void* a0) { }

@@ -93,6 +93,7 @@ static void* new_command(const char* name, int script)
   strncpy(c->name, name ? name : "", sizeof c->name - 1);
   c->command = rh_alloc(0);
   c->script = script;
+  c->registered = 1; /* a command registers itself when it is made, as Rhino's commands made while plug-ins load do */
   return c->command;
 }
 
@@ -138,3 +139,12 @@ RH_EXPORT int RhinoRunCommand(const char* name)
   }
   return -1;
 }
+
+/* ---- static data of the host, handed out by address ---- */
+static int no_show_mark;
+
+/* &CRhinoObject::m_no_show_mark */
+RH_EXPORT int* CRhinoObject_m_no_show_mark(void) { return &no_show_mark; }
+
+/* CRhinoDoc::ModelIndex: the one document is model 1 */
+RH_EXPORT unsigned int fqa(void* doc) { return doc && doc == the_doc ? 1 : 0; }

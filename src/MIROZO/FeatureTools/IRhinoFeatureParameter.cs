@@ -8,6 +8,7 @@ namespace MIROZO.FeatureTools
 		public enum TYPE
 		{
 			force32bits = -1,
+			UNDEFINED_ROPARAMETER = 19,
 			no_parameter = 0,
 			integer_parameter = 1,
 			number_parameter = 2,

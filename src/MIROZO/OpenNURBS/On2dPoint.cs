@@ -41,6 +41,7 @@ namespace MIROZO.OpenNURBS
 			m_cptr = ptr;
 			SetOwnerReference( owner );
 		}
+		public unsafe On2dPoint(double x, double y) : this(NativeMethods.ON_2dPoint_New(x, y), true, null) { }
 
 		internal virtual void ReleaseOwnership()
 		{

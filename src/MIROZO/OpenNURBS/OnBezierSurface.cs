@@ -207,7 +207,7 @@ namespace MIROZO.OpenNURBS
 		{
 			ArrayOnBezierCurve arrayOnBezierCurve = null;
 			arrayOnBezierCurve = (ArrayOnBezierCurve)arg0;
-			ak* cptr = arrayOnBezierCurve.m_cptr;
+			ak* cptr = (ak*)arrayOnBezierCurve.m_cptr;
 			if (m_ptr == null)
 			{
 				throw new ConstException("OnBezierSurface", "Loft");

@@ -45,7 +45,7 @@ namespace MIROZO.OpenNURBS
 					throw new ConstException("OnInstanceDefinition", "get_m_object_uuid");
 					}
 
-				ArrayOnUUID rc = new ArrayOnUUID((ON_SimpleArray_Guid*) ((byte*) m_ptr + 8), false);
+				ArrayOnUUID rc = new ArrayOnUUID((ON_SimpleArray_GUID*) ((byte*) m_ptr + 8), false);
 				return rc;
 				}
 			}

@@ -156,7 +156,7 @@ namespace MIROZO.OpenNURBS {
     public unsafe void SetDiagonal(IArraydouble arg0) {
       Arraydouble temp_arg0 = null;
       temp_arg0 = (Arraydouble)arg0;
-      ON_ArrayDouble* __arg0 = temp_arg0.m_cptr;
+      ON_ArrayDouble* __arg0 = (ON_ArrayDouble*)temp_arg0.m_cptr;
       if (m_ptr == null)
         throw new ConstException("OnMatrix", "SetDiagonal");
       UnsafeNativeMethods.ON_Matrix_SetDiagonal(m_ptr, __arg0);

@@ -54,7 +54,7 @@ public IRhinoDoc m_doc {
 	get {
 		if( m_ptr == null )
 			throw new ConstException("MRhinoObjectIterator", "get_m_doc");
-		MRhinoDoc rc = new MRhinoDoc( *(int*) m_cptr, this );
+		MRhinoDoc rc = new MRhinoDoc( (CRhinoDoc*)(IntPtr)(*(int*) m_cptr), this );
 		return rc;
 	}
 }

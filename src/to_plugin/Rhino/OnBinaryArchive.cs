@@ -329,7 +329,7 @@ namespace MIROZO.OpenNURBS
 		public unsafe bool ReadArray(ArrayOnSurfaceCurvature arg0)
 		{
 			bool rc;
-			at* a0 = arg0.m_ptr;
+			at* a0 = (at*)arg0.m_ptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -959,7 +959,7 @@ namespace MIROZO.OpenNURBS
 			ArrayOnSurfaceCurvature a0 = null;
 			a0 = (ArrayOnSurfaceCurvature)arg0;
 			bool rc;
-			at* _a0 = a0.m_cptr;
+			at* _a0 = (at*)a0.m_cptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -977,7 +977,7 @@ namespace MIROZO.OpenNURBS
 			ArrayOnUUID a0 = null;
 			a0 = (ArrayOnUUID)arg0;
 			bool rc;
-			aq* _a0 = a0.m_cptr;
+			aq* _a0 = (aq*)a0.m_cptr;
 
 			// Check object pointers
 			if (m_ptr == null)

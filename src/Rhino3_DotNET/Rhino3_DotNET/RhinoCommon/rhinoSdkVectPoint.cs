@@ -15,6 +15,7 @@ namespace MIROZO.OpenNURBS
 
     internal unsafe On2dVector(ON_2dVector* ptr, bool handleDelete, BaseObject owner)
     { m_bDoDelete=handleDelete; m_ptr = m_cptr = ptr;SetOwnerReference(owner);}
+    public unsafe On2dVector(double x, double y) : this(Module.ON_2dVector_New(x, y), true, null) { }
 
     internal virtual void ReleaseOwnership()
     {

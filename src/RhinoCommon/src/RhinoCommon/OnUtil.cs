@@ -387,6 +387,15 @@ namespace MIROZO.OpenNURBS
     /// <summary>Returns an unset color constant.</summary>
     public static uint ON_UNSET_COLOR { get { uint rc = 0xFFFFFFFFu; return rc; } }
 
+    /// <summary>Returns the point used to mark unset points (every coordinate ON_UNSET_VALUE).</summary>
+    public static unsafe IOn3dPoint ON_UNSET_POINT { get { IOn3dPoint rc = new On3dPoint(Module.ON_UNSET_POINT(), null); return rc; } }
+
+    /// <summary>Returns the origin (0,0,0).</summary>
+    public static unsafe IOn3dPoint ON_origin { get { IOn3dPoint rc = new On3dPoint(Module.ON_origin(), null); return rc; } }
+
+    /// <summary>Returns the world XY plane.</summary>
+    public static unsafe IOnPlane ON_xy_plane { get { IOnPlane rc = new OnPlane(Module.ON_xy_plane(), null); return rc; } }
+
     /// <summary>Returns a small value used when doing floating point comparisons in a case where the two floating point values could have resulted from a set of computations.</summary>
     public static double ON_ZERO_TOLERANCE { get { double rc = 1e-12; return rc; } }
 
@@ -1157,7 +1166,7 @@ namespace MIROZO.OpenNURBS
       OnPlane temp0 = null;
       temp0 = (OnPlane)plane;
       ON_Plane* cptr_plane = temp0.m_cptr;
-      ON_ArrayOnCurvePtr* cptr_boundary = boundary.m_ptr;
+      ON_ArrayOnCurvePtr* cptr_boundary = (ON_ArrayOnCurvePtr*)boundary.m_ptr;
       ON_Brep* cptr_pBrep=null;
       if (pBrep!=null) cptr_pBrep = pBrep.m_ptr;
       cptr___retval = Module.ON_BrepTrimmedPlane(cptr_plane,cptr_boundary,bDuplicateCurves?1:0,cptr_pBrep);

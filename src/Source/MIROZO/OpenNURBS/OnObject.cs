@@ -42,6 +42,13 @@ namespace MIROZO.OpenNURBS
         m_pOrigOwner.ReleaseOwnership();
     }
 
+    private protected unsafe void Dispose(bool disposing)
+    {
+      if (m_ptr != null && m_bDoDelete)
+        Module.ON_Object_Delete(m_ptr);
+      m_ptr = null; m_cptr = null;
+    }
+
     private protected unsafe void SetPointers(ON_Object* cptr, ON_Object* ptr)
     {
       m_cptr = cptr;

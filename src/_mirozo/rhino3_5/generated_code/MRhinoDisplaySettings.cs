@@ -229,6 +229,12 @@ namespace MIROZO.Rhino
 				throw new ConstException( "MRhinoDisplaySettings", "Validate" );
 			MIROZO.Rhino.NativeFunctions.RhinoDisplaySettings_Validate(this.m_ptr);
 		}
+		private protected unsafe void Dispose(bool disposing)
+		{
+			if (m_ptr != null && m_bDoDelete)
+				MIROZO.Rhino.NativeFunctions.CRhinoDisplaySettings_Delete(m_ptr);
+			m_ptr = null; m_cptr = null;
+		}
 		public unsafe void __dtor()
 		{
 			GC.SuppressFinalize( this );

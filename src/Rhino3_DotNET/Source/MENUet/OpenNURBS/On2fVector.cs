@@ -26,6 +26,7 @@ namespace MIROZO.OpenNURBS
 			m_cptr = ptr;
 			SetOwnerReference(owner);
 		}
+		public unsafe On2fVector(float x, float y) : this(UnsafeNativeMethods.ON_2fVector_New(x, y), true, null) { }
 		internal virtual void  ReleaseOwnership()
 		{
 			m_bDoDelete = false;

@@ -470,7 +470,7 @@ namespace MIROZO.Rhino
 				{
 					throw new ConstException("MRhinoCommandOption", "get_m_local_list_option_values");
 				}
-				ArrayOnwString result = new ArrayOnwString((ON_wStringArray*)((byte*)this.m_ptr + 132), false);
+				ArrayOnwString result = new ArrayOnwString((ON_wString_Array*)((byte*)this.m_ptr + 132), false);
 				return result;
 			}
 			set
@@ -501,7 +501,7 @@ namespace MIROZO.Rhino
 				{
 					throw new ConstException("MRhinoCommandOption", "get_m_english_list_option_values");
 				}
-				ArrayOnwString result = new ArrayOnwString((ON_wStringArray*)((byte*)this.m_ptr + 148), false);
+				ArrayOnwString result = new ArrayOnwString((ON_wString_Array*)((byte*)this.m_ptr + 148), false);
 				return result;
 			}
 			set

@@ -451,7 +451,7 @@ namespace MIROZO.Rhino
     }
     [CLSCompliant(false)]
     public unsafe ArrayOnwString m_ModeNames
-    { get { if (m_ptr == null) throw new ConstException("MRhinoOpenGLSettings", "get_m_ModeNames"); return new ArrayOnwString((ON_wStringArray*)((byte*)m_ptr + 20), false); } set { if (m_ptr == null) throw new ConstException("MRhinoOpenGLSettings", "set_m_ModeNames"); UnsafeNativeMethods.ON_wStringArray_Set((ON_wStringArray*)((byte*)m_ptr + 20), value.m_ptr); } }
+    { get { if (m_ptr == null) throw new ConstException("MRhinoOpenGLSettings", "get_m_ModeNames"); return new ArrayOnwString((ON_wString_Array*)((byte*)m_ptr + 20), false); } set { if (m_ptr == null) throw new ConstException("MRhinoOpenGLSettings", "set_m_ModeNames"); UnsafeNativeMethods.ON_wStringArray_Set((ON_wStringArray*)((byte*)m_ptr + 20), value.m_ptr); } }
     [CLSCompliant(false)]
     public unsafe void Defaults() 
     {
