@@ -72,6 +72,8 @@ RH_EXPORT void* RhinoApp(void)
   return the_app;
 }
 
+void* rh_doc(void) { RhinoApp(); return the_doc; }
+
 /* CRhinoApp::ActiveDoc */
 RH_EXPORT void* fbb(void* app) { return app == the_app ? the_doc : NULL; }
 

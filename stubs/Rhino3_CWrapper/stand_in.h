@@ -12,4 +12,9 @@ typedef struct { unsigned char b[16]; } RhGuid;
 void* rh_alloc(size_t size);
 void* rh_copy(const void* block);
 void rh_free(void* block);
+
+/* the application object, its one document, and the managed function handed over under a name */
+void* RhinoApp(void);
+void* rh_doc(void);
+void* rh_callback(const char* name);
 #endif
