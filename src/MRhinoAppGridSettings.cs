@@ -51,7 +51,7 @@ namespace MIROZO.Rhino
       if (null == (object)arg0 && null == src) return true;
       if (null == (object)arg0 || null == src) return false;
       bool h;
-      CRhinoAppGridSettings* t = arg0.m_ptr;
+      CRhinoAppGridSettings* t = arg0.m_cptr;
       a = (MRhinoAppGridSettings)src;
       CRhinoAppGridSettings* u = a.m_cptr;
       h = Module.fge(t, u);

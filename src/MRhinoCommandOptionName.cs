@@ -30,6 +30,13 @@ namespace MIROZO.Rhino {
 			m_ptr = null;
 			m_cptr = null;
 		}
+		public MRhinoCommandOptionName(string english_option_name, string local_option_name) {
+			m_pEnglish = Module.ON_wString_New(english_option_name);
+			m_pLocal = Module.ON_wString_New(local_option_name);
+			m_ptr = Module.CRhinoCommandOptionName_New(m_pEnglish, m_pLocal);
+			m_cptr = m_ptr;
+			m_bDoDelete = true;
+		}
 		#endregion
 		#region C++ to C# conversion functions
 		private protected virtual void ReleaseOwnership() {

@@ -57,36 +57,42 @@ namespace MIROZO.OpenNURBS
 			if(this.m_ptr == null)
 				throw new ConstException("ArrayOnCurvePtr", "First");
 			 ON_Curve* result;
-			 result = *Module.idh((au*)this.m_ptr);
+			 ON_Curve** slot = Module.idh((au*)this.m_ptr);
+			 result = slot == null ? null : *slot;
 			return result == null ? null : new OnCurve((ON_Curve*)result, false, this);
 		}
 		public virtual unsafe IOnCurve FirstConst() {
 			 ON_Curve* result;
-			 result = *Module.iub((au*)this.m_cptr);
+			 ON_Curve** slot = Module.iub((au*)this.m_cptr);
+			 result = slot == null ? null : *slot;
 			return result == null ? null : new OnCurve((ON_Curve*)result, this);
 		}
 		public unsafe OnCurve At( int index ) {
 			if(this.m_ptr == null)
 				throw new ConstException("ArrayOnCurvePtr", "At");
 			 ON_Curve* result;
-			 result = *Module.idi((au*)this.m_ptr, index);
+			 ON_Curve** slot = Module.idi((au*)this.m_ptr, index);
+			 result = slot == null ? null : *slot;
 			return result == null ? null : new OnCurve((ON_Curve*)result, false, this);
 		}
 		public virtual unsafe IOnCurve AtConst( int index ) {
 			 ON_Curve* result;
-			 result = *Module.iuc((au*)this.m_cptr, index);
+			 ON_Curve** slot = Module.iuc((au*)this.m_cptr, index);
+			 result = slot == null ? null : *slot;
 			return result == null ? null : new OnCurve((ON_Curve*)result, this);
 		}
 		public unsafe OnCurve Last() {
 			if(this.m_ptr == null)
 				throw new ConstException("ArrayOnCurvePtr", "Last");
 			 ON_Curve* result;
-			 result = *Module.idj((au*)this.m_ptr);
+			 ON_Curve** slot = Module.idj((au*)this.m_ptr);
+			 result = slot == null ? null : *slot;
 			return result == null ? null : new OnCurve((ON_Curve*)result, false, this);
 		}
 		public virtual unsafe IOnCurve LastConst() {
 			 ON_Curve* result;
-			 result = *Module.iud((au*)this.m_cptr);
+			 ON_Curve** slot = Module.iud((au*)this.m_cptr);
+			 result = slot == null ? null : *slot;
 			return result == null ? null : new OnCurve((ON_Curve*)result, this);
 		}
 		public unsafe void Remove() {

@@ -33,6 +33,8 @@ namespace MIROZO.OpenNURBS
 			base.SetOwnerReference(owner);
 		}
 
+		public unsafe OnMeshCurvatureStats() : this(Module.ON_MeshCurvatureStats_New(), true, null) { }
+
 		internal virtual void ReleaseOwnership()
 		{
 			this.m_bDoDelete = false;

@@ -34,6 +34,8 @@ namespace MIROZO.OpenNURBS
 			base.SetOwnerReference(owner);
 		}
 
+		public unsafe OnMeshParameters() : this(Module.ON_MeshParameters_New(), true, null) { }
+
 		internal virtual void ReleaseOwnership()
 		{
 			this.m_bDoDelete = false;
@@ -97,7 +99,8 @@ namespace MIROZO.OpenNURBS
 			{
 				onMeshParameters2 = (OnMeshParameters)arg0;
 				ON_MeshParameters* cptr = onMeshParameters2.m_cptr;
-				onMeshParameters = (OnMeshParameters)arg1;
+				onMeshParameters = (OnMeshParameters)arg1.MeshParameters();
+				if ((object)onMeshParameters == null) return false;
 				ON_MeshParameters* cptr2 = onMeshParameters.m_cptr;
 				bool b = Module.dvn(cptr, cptr2);
 				result = b;

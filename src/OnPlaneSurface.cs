@@ -348,6 +348,8 @@ namespace MIROZO.OpenNURBS
    ON_Interval * arg2 = ((arg1) == null) ? null : (arg1.m_cptr);
    if(m_ptr == null)
     throw new MIROZO.ConstException("OnPlaneSurface", "SetExtents");
+   if(arg2 == null)
+    return false;
    bool ret = Module.efz(m_ptr, dir, (ON_Interval)(*arg2), bSynchDomain);
    return ret;
   }

@@ -586,6 +586,11 @@ namespace MIROZO.Rhino
       SetOwnerReference(owner);
     }
 
+    public unsafe MRhinoGetXform() : this((CRhinoGetXform*)MIROZO.Rhino.UnsafeNativeMethods.NativeGetXform_New(), true, null)
+    {
+      global::Rhino.Module.InitGetXformRoot((GcRootGetXform*)((byte*)m_ptr + 1944), this);
+    }
+
     private protected unsafe void SetPointers(CRhinoGetXform* cptr, CRhinoGetXform* ptr)
     {
       m_cptr = cptr;

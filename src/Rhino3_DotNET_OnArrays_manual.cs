@@ -640,7 +640,7 @@ namespace MIROZO.OpenNURBS
     unsafe public void EmergencyDestroy()
       {
       
-      if (m_ptr == null) { throw new ConstException("Array##_type##","EmergencyDestroy"); }
+      if (m_ptr == null) { throw new ConstException("Arraydouble","EmergencyDestroy"); }
       dlldir.Arraydouble_EmergencyDestroy(m_ptr);
     }
 
@@ -683,67 +683,67 @@ namespace MIROZO.OpenNURBS
 
     unsafe public void Remove()
       {
-      if (m_ptr == null) { throw new ConstException("Array##_type##","Remove"); }
+      if (m_ptr == null) { throw new ConstException("Arraydouble","Remove"); }
       dlldir.Arraydouble_Remove(m_ptr);
     }
 
     unsafe public void Empty()
       {
-      if (m_ptr == null) { throw new ConstException("Array##_type##","Empty"); }
+      if (m_ptr == null) { throw new ConstException("Arraydouble","Empty"); }
       dlldir.Arraydouble_Empty(m_ptr);
     }
 
     unsafe public void Reverse()
       {
-      if (m_ptr == null) { throw new ConstException("Array##_type##","Reverse"); }
+      if (m_ptr == null) { throw new ConstException("Arraydouble","Reverse"); }
       dlldir.Arraydouble_Reverse(m_ptr);
     }
 
     unsafe public void Swap(int index0, int index1)
       {
-      if (m_ptr == null) { throw new ConstException("Array##_type##","Swap"); }
+      if (m_ptr == null) { throw new ConstException("Arraydouble","Swap"); }
       dlldir.Arraydouble_Swap(m_ptr,index0,index1);
     }
 
     unsafe public void Zero()
       {
-      if (m_ptr == null) { throw new ConstException("Array##_type##","Zero"); }
+      if (m_ptr == null) { throw new ConstException("Arraydouble","Zero"); }
       dlldir.Arraydouble_Zero(m_ptr);
     }
 
     unsafe public void MemSet(byte arg)
       {
-      if (m_ptr == null) { throw new ConstException("Array##_type##","MemSet"); }
+      if (m_ptr == null) { throw new ConstException("Arraydouble","MemSet"); }
       dlldir.Arraydouble_MemSet(m_ptr,arg);
     }
 
     unsafe public void Reserve(int capacity)
       {
-      if (m_ptr == null) { throw new ConstException("Array##_type##","Reserve"); }
+      if (m_ptr == null) { throw new ConstException("Arraydouble","Reserve"); }
       dlldir.Arraydouble_Reserve(m_ptr,capacity);
     }
 
     unsafe public void Shrink()
       {
-      if (m_ptr == null) { throw new ConstException("Array##_type##","Shrink"); }
+      if (m_ptr == null) { throw new ConstException("Arraydouble","Shrink"); }
       dlldir.Arraydouble_Shrink(m_ptr);
     }
 
     unsafe public void Destroy()
       {
-      if (m_ptr == null) { throw new ConstException("Array##_type##","Destroy"); }
+      if (m_ptr == null) { throw new ConstException("Arraydouble","Destroy"); }
       dlldir.Arraydouble_Destroy(m_ptr);
     }
 
     unsafe public void SetCount(int count)
       {
-      if (m_ptr == null) { throw new ConstException("Array##_type##","SetCount"); }
+      if (m_ptr == null) { throw new ConstException("Arraydouble","SetCount"); }
       dlldir.Arraydouble_SetCount(m_ptr,count);
     }
 
     unsafe public void SetCapacity(int capacity)
       {
-      if (m_ptr == null) { throw new ConstException("Array##_type##","SetCapacity"); }
+      if (m_ptr == null) { throw new ConstException("Arraydouble","SetCapacity"); }
       dlldir.Arraydouble_SetCapacity(m_ptr,capacity);
     }
 
@@ -758,7 +758,7 @@ namespace MIROZO.OpenNURBS
     [SpecialName]
     unsafe public void set_At(int index, double val)
       {
-      if (m_ptr == null) { throw new ConstException("Array##_type##","At property"); }
+      if (m_ptr == null) { throw new ConstException("Arraydouble","At property"); }
       double* pval = dlldir.Array_nonconst_operator_index_int__to_type_refAref(m_ptr, index);
       if (pval != null) { *pval = (double)val; }
       }

@@ -26,6 +26,10 @@ namespace MIROZO.Rhino {
 		SetOwnerReference(owner);
 	}
 
+	public unsafe MRhinoGetObject() : this((CRhinoGetObject*)NI_MRhinoGetObject.NativeGetObject_New(), true, null)
+	{
+		global::Rhino.Module.InitGetObjectRoot((GcRootGetObject*)((byte*)m_ptr + 1736), this);
+	}
 
 	/// <summary>
 	/// Sets cpp pointers in base classes.
@@ -89,6 +93,12 @@ namespace MIROZO.Rhino {
 	//Default virtual function.  This can be overridden in subclasses.
 	bool  retVal = true;
 	return retVal;
+		}
+
+	internal static unsafe int GetObjectCustomGeometryFilter(CRhinoGetObject* go, CRhinoObject* @object, ON_Geometry* geometry, RHINO_COMPONENT_INDEX* component_index)
+		{
+	MRhinoGetObject target = global::Rhino.Module.GetObjectTarget((GcRootGetObject*)((byte*)go + 1736));
+	return target.CustomGeometryFilter(new MRhinoObject(@object, null), new OnGeometry(geometry, null), new MRHINO_COMPONENT_INDEX(component_index, null)) ? 1 : 0;
 		}
 
 

@@ -633,7 +633,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "EmergencyDestroy");
+                throw new ConstException("Arraychar", "EmergencyDestroy");
             }
             UnsafeNativeMethods.OnArrayChar_EmergencyDestroy(m_ptr);
     }
@@ -710,7 +710,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "Remove");
+                throw new ConstException("Arraychar", "Remove");
             }
             UnsafeNativeMethods.OnArrayChar_Remove(m_ptr);
     }
@@ -720,7 +720,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "Empty");
+                throw new ConstException("Arraychar", "Empty");
             }
             UnsafeNativeMethods.OnArrayChar_Empty(m_ptr);
     }
@@ -730,7 +730,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "Reverse");
+                throw new ConstException("Arraychar", "Reverse");
             }
             UnsafeNativeMethods.OnArrayChar_Reverse(m_ptr);
     }
@@ -742,7 +742,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "Swap");
+                throw new ConstException("Arraychar", "Swap");
             }
             UnsafeNativeMethods.OnArrayChar_Swap(m_ptr, index0, index1);
     }
@@ -757,7 +757,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "Zero");
+                throw new ConstException("Arraychar", "Zero");
             }
             UnsafeNativeMethods.OnArrayChar_Zero(m_ptr);
     }
@@ -775,7 +775,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "MemSet");
+                throw new ConstException("Arraychar", "MemSet");
             }            
             unsafe
             {
@@ -791,7 +791,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "Reserve");
+                throw new ConstException("Arraychar", "Reserve");
             }            
             unsafe
             {
@@ -804,7 +804,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "Shrink");
+                throw new ConstException("Arraychar", "Shrink");
             }
             UnsafeNativeMethods.OnArrayChar_Shrink(m_ptr);
     }
@@ -823,7 +823,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "Destroy");
+                throw new ConstException("Arraychar", "Destroy");
             }
             UnsafeNativeMethods.OnArrayChar_Destroy(m_ptr);
     }
@@ -836,7 +836,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "SetCount");
+                throw new ConstException("Arraychar", "SetCount");
             }
             UnsafeNativeMethods.OnArrayChar_SetCount(m_ptr, count);
     }
@@ -846,7 +846,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "SetCapacity");
+                throw new ConstException("Arraychar", "SetCapacity");
             }
             UnsafeNativeMethods.OnArrayChar_SetCapacity(m_ptr, capacity);
     }
@@ -884,7 +884,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
       if (m_ptr == null)
       {
-        throw new ConstException("Array##_type##", "At property");
+        throw new ConstException("Arraychar", "At property");
       }
       sbyte* rc;
       rc = UnsafeNativeMethods.OnArrayChar_AtSet(m_ptr, index);
@@ -1269,7 +1269,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "EmergencyDestroy");
+                throw new ConstException("Arrayint", "EmergencyDestroy");
             }
             UnsafeNativeMethods.OnArrayint_EmergencyDestroy(m_ptr);
     }
@@ -1346,7 +1346,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "Remove");
+                throw new ConstException("Arrayint", "Remove");
             }
             UnsafeNativeMethods.OnArrayint_Remove(m_ptr);
     }
@@ -1356,7 +1356,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "Empty");
+                throw new ConstException("Arrayint", "Empty");
             }
             UnsafeNativeMethods.OnArrayint_Empty(m_ptr);
     }
@@ -1366,7 +1366,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "Reverse");
+                throw new ConstException("Arrayint", "Reverse");
             }
             UnsafeNativeMethods.OnArrayint_Reverse(m_ptr);
     }
@@ -1378,7 +1378,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "Swap");
+                throw new ConstException("Arrayint", "Swap");
             }
             UnsafeNativeMethods.OnArrayint_Swap(m_ptr, index0, index1);
     }
@@ -1393,7 +1393,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "Zero");
+                throw new ConstException("Arrayint", "Zero");
             }
             UnsafeNativeMethods.OnArrayint_Zero(m_ptr);
     }
@@ -1411,7 +1411,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "MemSet");
+                throw new ConstException("Arrayint", "MemSet");
             }            
             unsafe
             {
@@ -1427,7 +1427,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "Reserve");
+                throw new ConstException("Arrayint", "Reserve");
             }            
             unsafe
             {
@@ -1440,7 +1440,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "Shrink");
+                throw new ConstException("Arrayint", "Shrink");
             }
             UnsafeNativeMethods.OnArrayint_Shrink(m_ptr);
     }
@@ -1459,7 +1459,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "Destroy");
+                throw new ConstException("Arrayint", "Destroy");
             }
             UnsafeNativeMethods.OnArrayint_Destroy(m_ptr);
     }
@@ -1472,7 +1472,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "SetCount");
+                throw new ConstException("Arrayint", "SetCount");
             }
             UnsafeNativeMethods.OnArrayint_SetCount(m_ptr, count);
     }
@@ -1482,7 +1482,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
             if(m_ptr == null)
             {
-                throw new ConstException("Array##_type##", "SetCapacity");
+                throw new ConstException("Arrayint", "SetCapacity");
             }
             UnsafeNativeMethods.OnArrayint_SetCapacity(m_ptr, capacity);
     }
@@ -1520,7 +1520,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
       if (m_ptr == null)
       {
-        throw new ConstException("Array##_type##", "At property");
+        throw new ConstException("Arrayint", "At property");
       }
       int* rc;
       rc = UnsafeNativeMethods.OnArrayint_AtSet(m_ptr, index);

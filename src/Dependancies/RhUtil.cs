@@ -614,7 +614,7 @@ namespace MIROZO.Rhino {
 
     public static MIROZO.Rhino.IRhinoMeshDensity RhinoMeshDensity() {
       unsafe {
-        return new MIROZO.Rhino.MRhinoMeshDensity(UnsafeNativeMethods.RhinoMeshDensity(), null);
+        return new MIROZO.Rhino.MRhinoMeshDensity(UnsafeNativeMethods.RhinoMeshDensity(), false, null);
       }
     }
 

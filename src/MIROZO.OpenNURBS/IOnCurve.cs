@@ -14,6 +14,7 @@ namespace MIROZO.OpenNURBS
 		OnCurve DuplicateCurve();
 
 		OnInterval Domain();
+		On3dPoint PointAt(double t);
 		int SpanCount();
 		[return:MarshalAs(UnmanagedType.U1)]
 		bool GetSpanVector(double[] span_vector);

@@ -29,6 +29,8 @@ internal unsafe MArgsRhinoGetLine ( CArgsRhinoGetLine* ptr, [MarshalAs(Unmanaged
 	SetOwnerReference ( owner );
 }
 #endregion MArgsRhinoGetLine(CArgsRhinoGetLine*,BaseObject)
+public unsafe MArgsRhinoGetLine () : this ( Module.CArgsRhinoGetLine_New(), true, null ) {
+}
 #region vfun void ReleaseOwnership()
 internal virtual void ReleaseOwnership () {
 	m_bDoDelete=false;

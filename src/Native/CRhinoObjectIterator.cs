@@ -20,6 +20,9 @@ unsafe partial struct CRhinoObjectIterator
   internal static extern void CRhinoObjectIterator_IncludeLights_bool(CRhinoObjectIterator* m_ptr, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern CRhinoObjectIterator* CRhinoObjectIterator_New(MIROZO.Rhino.CRhinoDoc* m_cptr, int arg1, int arg2);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern MIROZO.Rhino.CRhinoObject* CRhinoObjectIterator_Next(CRhinoObjectIterator* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]

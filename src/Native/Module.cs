@@ -104,6 +104,9 @@ unsafe partial class Module
   internal static extern ON_Color* CArgsRhinoGetLine_FeedbackColor(CArgsRhinoGetLine* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern CArgsRhinoGetLine* CArgsRhinoGetLine_New();
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern CArgsRhinoGetPlane* CArgsRhinoGetPlane_Duplicate(CArgsRhinoGetPlane* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
@@ -242,6 +245,9 @@ unsafe partial class Module
   internal static extern int CRhinoCommandContext_IsInteractive(CRhinoCommandContext* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern CRhinoCommandOptionName* CRhinoCommandOptionName_New(MIROZO.OpenNURBS.ON_wString* m_pEnglish, MIROZO.OpenNURBS.ON_wString* m_pLocal);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern CRhinoCommandOptionValue* CRhinoCommandOptionValue_New(MIROZO.OpenNURBS.ON_wString* m_pEnglish, MIROZO.OpenNURBS.ON_wString* m_pLocal);
 
   [DllImport("Rhino3_CWrapper")]
@@ -341,6 +347,9 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int CRhinoDoc_Write3DM(MIROZO.Rhino.CRhinoDoc* m_ptr, ON_BinaryArchive* m_ptr1, char* a2, int file_version, int arg4, int arg5, int arg6, int arg7, int arg8, ON_Xform* a9, int arg10);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern MIROZO.Rhino.CRhinoDrawCallback* CRhinoDrawCallback_New();
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern CRhinoFeatureMark* CRhinoFeatureMark_Cast(MIROZO.OpenNURBS.ON_Object* m_ptr);
@@ -994,6 +1003,9 @@ unsafe partial class Module
   internal static extern int NVPointCount__RhinoApp_IArgsRhinoGetPlane_s(CArgsRhinoGetPlane* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern MIROZO.Rhino.CRhinoGetPoint* NativeGetPoint_New();
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern ON_NurbsCurve* New(int dimension, int arg1, int order, int cv_count);
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "New_2")]
@@ -1038,6 +1050,9 @@ unsafe partial class Module
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
   internal static extern bool ON_3dVector_Decompose(ON_3dVector* m_cptr, ON_3dVector* m_cptr1, ON_3dVector* m_cptr2, ON_3dVector* m_cptr3, double* tx, double* ty, double* tz);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3dVector* ON_3dVector_New(double arg0, double arg1, double arg2);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
@@ -1676,7 +1691,19 @@ unsafe partial class Module
   internal static extern void ON_LocalZero1_Delete(ON_LocalZero1* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern int ON_LocalZero1_FindZero(ON_LocalZero1* m_ptr, double* pt);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_LocalZero1* ON_LocalZero1_New();
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern ON_MeshCurvatureStats* ON_MeshCurvatureStats_Duplicate(ON_MeshCurvatureStats* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_MeshCurvatureStats* ON_MeshCurvatureStats_New();
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_MeshParameters* ON_MeshParameters_New();
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Mesh* ON_MeshSurface(ON_Surface* cptr_surface, int mesh_density, ON_Mesh* cptr_mesh);
@@ -1999,7 +2026,7 @@ unsafe partial class Module
   internal static extern char* ON_wString_DataPointer(MIROZO.OpenNURBS.ON_wString* rc_);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern MIROZO.OpenNURBS.ON_wString* ON_wString_New(string english_option_value);
+  internal static extern MIROZO.OpenNURBS.ON_wString* ON_wString_New(string english_option_name);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Plane* ON_xy_plane();
@@ -2098,6 +2125,9 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern CRhinoApp* RhinoApp();
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern RhinoNativeEventWatcher* RhinoNativeEventWatcher_New();
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void RhinoSetCallback(string arg0, IntPtr arg1);
@@ -6744,9 +6774,6 @@ unsafe partial class Module
   internal static extern ON_2dVector* hnt(af* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double* hnu(ON_2dVector* vector);
-
-  [DllImport("Rhino3_CWrapper")]
   internal static extern ON_2dVector* hnv(af* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
@@ -6874,9 +6901,6 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_2fVector* hpp(ag* m_ptr);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern float* hpq(ON_2fVector* vector);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_2fVector* hpr(ag* m_ptr);

@@ -289,6 +289,9 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_2dPoint* ON_2dPoint_New(double arg0, double arg1);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* ON_3dPoint_New(double arg0, double arg1, double arg2);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern ON_BrepFaceArray* ON_BrepFaceArray_Duplicate(ON_BrepFaceArray* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]

@@ -143,6 +143,9 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_NurbsCurve* ON_Curve_NurbsCurveEx(ON_Curve* m_cptr, ON_NurbsCurve* dL3_, double tolerance, ON_Interval* dL2_);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dPoint* ON_Curve_PointAt(ON_Curve* m_cptr, double arg1);
+
+    [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_Curve_RemoveShortSegments(ON_Curve* m_ptr, double tolerance, [MarshalAs(UnmanagedType.U1)] bool bRemoveShortSegments);
 

@@ -82,6 +82,9 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_Line* ON_Plane_IsoLine(ON_Plane* m_cptr, int dir, double arg2);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Plane* ON_Plane_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern ON_3dPoint* ON_Plane_PointAt(ON_Plane* m_cptr, double arg1, double arg2);
 
     [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Plane_PointAt_2")]

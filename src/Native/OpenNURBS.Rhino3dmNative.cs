@@ -127,6 +127,9 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_Circle* ON_Sphere_LongitudeRadians(ON_Sphere* m_cptr, double longitude_radians);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Sphere* ON_Sphere_New(ON_3dPoint* m_cptr, double radius);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern ON_3dVector* ON_Sphere_NormalAt(ON_Sphere* m_cptr, double longitude_radians, double latitude_radians);
 
     [DllImport("Rhino3_CWrapper")]

@@ -1705,6 +1705,9 @@ namespace MIROZO.OpenNURBS
     internal static extern void ON_Xform_Mirror(ON_Xform* m_ptr, in ON_3dPoint point_on_mirror_plane, in ON_3dVector normal_to_mirror_plane);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Xform* ON_Xform_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_Xform_PlanarProjection(ON_Xform* m_ptr, ON_Plane* plane);
 
     [DllImport("Rhino3_CWrapper")]
@@ -2040,6 +2043,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern double OpenNURBS_ON_Line_Length(ON_Line* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Line* OpenNURBS_ON_Line_New(ON_3dPoint* m_cptr, ON_3dPoint* m_cptr1);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_3dPoint* OpenNURBS_ON_Line_PointAt(ON_Line* m_cptr, double arg1);

@@ -17,11 +17,5 @@ namespace MIROZO.Rhino
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_Point* MRhinoPointObject_Point(CRhinoPointObject* m_cptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern void MRhinoPointObject_SetPoint4(CRhinoPointObject* m_ptr, ON_3dPoint* l_pt_p);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern void MRhinoPointObject_SetPoint4(CRhinoPointObject* m_ptr, ON_Point* pt_p);
   }
 }

@@ -77,6 +77,9 @@ namespace MIROZO.Rhino
     internal static extern bool GroupSelect(CRhinoGetObject* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoGetObject* NativeGetObject_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int ObjectCount(CRhinoGetObject* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]

@@ -273,7 +273,7 @@ public struct ON_3dPoint
   public double z;
 }
 public struct ON_3dPointArray { }
-public struct ON_3dVector { }
+public struct ON_3dVector { public double x; public double y; public double z; }
 public struct ON_3dVectorArray { }
 public struct ON_3dmAnnotationSettings { }
 public struct ON_3dmApplication
@@ -447,6 +447,7 @@ public struct ON_BrepVertex
 {
   public int m_vertex_user_i;
   public int m_vertex_index;
+  public ON_3dPoint point;
   public ao m_ei;
   public double m_tolerance;
 }

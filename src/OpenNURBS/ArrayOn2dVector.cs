@@ -111,8 +111,7 @@ namespace MIROZO.OpenNURBS
     {
       if( m_ptr == null) throw new ConstException("ArrayOn2dVector", "AppendNew");
       ON_2dVector* vector = Module.hnv(m_ptr);
-      var valuePtr = Module.hnu(vector);
-      var result = new On2dVector((*valuePtr), 0d);
+      var result = new On2dVector(vector, false, this);
       return result;
     }
     public unsafe void Append(IOn2dVector arg0)

@@ -111,8 +111,7 @@ namespace MIROZO.OpenNURBS
     {
       if( m_ptr == null) throw new ConstException("ArrayOn2fVector", "AppendNew");
       ON_2fVector* vector = Module.hpr(m_ptr);
-      var valuePtr = Module.hpq(vector);
-      var result = new On2fVector((*valuePtr), 0f);
+      var result = new On2fVector(vector, false, this);
       return result;
     }
     public unsafe void Append(IOn2fVector arg0)

@@ -643,6 +643,7 @@ namespace MIROZO.OpenNURBS {
             if (m_ptr == null) throw new ConstException("OnBrep", "AddTrimCurve");
             int rc;
             rc = Module.cwf(m_ptr, _arg0_cpy);
+            if (arg0 != null) arg0.ReleaseOwnership();
             return rc;
         }
         /// <summary>
@@ -659,6 +660,7 @@ namespace MIROZO.OpenNURBS {
             if (m_ptr == null) throw new ConstException("OnBrep", "AddEdgeCurve");
             int rc;
             rc = Module.cwg(m_ptr, _arg0_cpy);
+            if (arg0 != null) arg0.ReleaseOwnership();
             return rc;
         }
         /// <summary>
@@ -681,6 +683,7 @@ namespace MIROZO.OpenNURBS {
             if (m_ptr == null) throw new ConstException("OnBrep", "AddSurface");
             int rc;
             rc = Module.cwh(m_ptr, _arg0_cpy);
+            if (arg0 != null) arg0.ReleaseOwnership();
             return rc;
         }
         /// <summary>

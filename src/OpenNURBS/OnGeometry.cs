@@ -35,6 +35,8 @@ namespace MIROZO.OpenNURBS
             SetOwnerReference(owner);
         }
 
+        public unsafe OnSphere(IOn3dPoint center, double radius) : this(Rhino3dmNative.ON_Sphere_New(((On3dPoint)center).m_cptr, radius), true, null) { }
+
         internal virtual void ReleaseOwnership()
         {
             m_bDoDelete = false;

@@ -665,7 +665,7 @@ namespace MIROZO.Rhino
 				ptr = Rhino3_DotNET_Module.m_multi_History_MIROZO_Rhino_CRhinoObjectHistory_static(m_cptr);
 				{
 					if (ptr == null) return null;
-					ret = new MIROZO.Rhino.MRhinoObjectHistory(ptr, (BaseObject)(this));
+					ret = m_ptr != null ? new MIROZO.Rhino.MRhinoObjectHistory(ptr, false, (BaseObject)(this)) : new MIROZO.Rhino.MRhinoObjectHistory(ptr, (BaseObject)(this));
 				}
 			}
 			return ret;

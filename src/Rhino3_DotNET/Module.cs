@@ -671,7 +671,7 @@
         //! <summary>Gets a pointer to the element at the given index.</summary>
         public static unsafe CRhinoObject** ObjectArray_At(CRhinoObjectPointerArray* objects, int index)
         {
-            return (CRhinoObject**) (*((int*) (((byte*) objects) + 12)) + (index * 4));
+            return *((CRhinoObject***) (((byte*) objects) + 12)) + index;
         }
 		
 		/// Use NativeDrawCallback to emulate virtual function calls
@@ -780,7 +780,7 @@
                     view = new MRhinoView(pView, false, null);
                     IntPtr hdc;
                     hdc = new IntPtr(*((int*) (((byte*) pDC) + 4)));
-                    graphics = Graphics.FromHdc(hdc);
+                    graphics = (hdc == IntPtr.Zero) ? null : Graphics.FromHdc(hdc);
                     viewport = new MRhinoViewport(vp, false, null);
                     rhinoDoc = new MRhinoDoc(doc, false, null);
                     DrawCallback_Get((RhinoDrawCallback*) (((byte*) callback) + 4)).DrawDecorations(view, graphics, viewport, rhinoDoc);
@@ -792,6 +792,28 @@
                     DrawCallback_SetTarget(((RhinoDrawCallback*) (((byte*) callback) + 4)), null);
                 }
             }
+        }
+
+        /// Call MIROZO.Rhino.MRhinoDrawCallback.DrawEverything().
+        public static unsafe bool DrawCallback_DrawEverything(NativeDrawCallback* callback, CRhinoView* pView, ON_BoundingBox* bbox, CDC* pDC, CRhinoViewport* vp, CRhinoDoc* doc)
+        {
+            bool rc = false;
+
+            if (DrawCallback_Get((RhinoDrawCallback*) (((byte*) callback) + 4)) != null)
+            {
+                try
+                {
+                    IntPtr hdc = new IntPtr(*((int*) (((byte*) pDC) + 4)));
+                    Graphics graphics = (hdc == IntPtr.Zero) ? null : Graphics.FromHdc(hdc);
+                    rc = DrawCallback_Get((RhinoDrawCallback*) (((byte*) callback) + 4)).DrawEverything(new MRhinoView(pView, false, null), new OnBoundingBox(bbox, false, null), graphics, new MRhinoViewport(vp, false, null), new MRhinoDoc(doc, false, null));
+                }
+                catch (Exception ex)
+                {
+                    ExceptionHelper.DisplayMsg("MIROZO::Rhino::MRhinoDrawCallback::DrawEverything", ex);
+                    DrawCallback_SetTarget(((RhinoDrawCallback*) (((byte*) callback) + 4)), null);
+                }
+            }
+            return rc;
         }
         
         //! <summary>

@@ -134,7 +134,8 @@ public class ArrayOnSurfacePtr : BaseObject, IArrayOnSurfacePtr, System.ICloneab
     public unsafe OnSurface First() {
         OnSurface rc;
         if( m_ptr == null ) throw new ConstException("ArrayOnSurfacePtr", "First");;
-        ON_Surface* ptr = *(ON_Surface**)UnsafeNativeMethods.ON_SurfaceArray_First(m_ptr);
+        ON_Surface** slot = (ON_Surface**)UnsafeNativeMethods.ON_SurfaceArray_First(m_ptr);
+        ON_Surface* ptr = slot == null ? null : *slot;
         if( ptr==null )
         rc=null;
         else
@@ -145,7 +146,8 @@ public class ArrayOnSurfacePtr : BaseObject, IArrayOnSurfacePtr, System.ICloneab
     #region public virtual IOnSurface FirstConst()
     public virtual unsafe IOnSurface FirstConst() {
         IOnSurface rc;
-        ON_Surface* ptr = *(ON_Surface**)UnsafeNativeMethods.ON_SurfaceArray_FirstConst(m_cptr);
+        ON_Surface** slot = (ON_Surface**)UnsafeNativeMethods.ON_SurfaceArray_FirstConst(m_cptr);
+        ON_Surface* ptr = slot == null ? null : *slot;
         if( ptr==null )
         rc=null;
         else
@@ -157,7 +159,8 @@ public class ArrayOnSurfacePtr : BaseObject, IArrayOnSurfacePtr, System.ICloneab
     public unsafe OnSurface At(int index) {
         OnSurface rc;
         if( m_ptr == null ) throw new ConstException("ArrayOnSurfacePtr", "At");;
-        ON_Surface* ptr = *(ON_Surface**)UnsafeNativeMethods.ON_SurfaceArray_At(m_ptr, index);
+        ON_Surface** slot = (ON_Surface**)UnsafeNativeMethods.ON_SurfaceArray_At(m_ptr, index);
+        ON_Surface* ptr = slot == null ? null : *slot;
         if( ptr==null )
         rc=null;
         else
@@ -168,7 +171,8 @@ public class ArrayOnSurfacePtr : BaseObject, IArrayOnSurfacePtr, System.ICloneab
     #region public virtual IOnSurface AtConst(int)
     public virtual unsafe IOnSurface AtConst(int index) {
         IOnSurface rc;
-        ON_Surface* ptr = *(ON_Surface**)UnsafeNativeMethods.ON_SurfaceArray_AtConst(m_cptr, index);
+        ON_Surface** slot = (ON_Surface**)UnsafeNativeMethods.ON_SurfaceArray_AtConst(m_cptr, index);
+        ON_Surface* ptr = slot == null ? null : *slot;
         if( ptr==null )
         rc=null;
         else
@@ -180,7 +184,8 @@ public class ArrayOnSurfacePtr : BaseObject, IArrayOnSurfacePtr, System.ICloneab
     public unsafe OnSurface Last() {
         OnSurface rc;
         if( m_ptr == null ) throw new ConstException("ArrayOnSurfacePtr", "Last");;
-        ON_Surface* ptr = *(ON_Surface**)UnsafeNativeMethods.ON_SurfaceArray_Last(m_ptr);
+        ON_Surface** slot = (ON_Surface**)UnsafeNativeMethods.ON_SurfaceArray_Last(m_ptr);
+        ON_Surface* ptr = slot == null ? null : *slot;
         if( ptr==null )
         rc=null;
         else
@@ -191,7 +196,8 @@ public class ArrayOnSurfacePtr : BaseObject, IArrayOnSurfacePtr, System.ICloneab
     #region public virtual IOnSurface LastConst()
     public virtual unsafe IOnSurface LastConst() {
         IOnSurface rc;
-        ON_Surface* ptr = *(ON_Surface**)UnsafeNativeMethods.ON_SurfaceArray_LastConst(m_cptr);
+        ON_Surface** slot = (ON_Surface**)UnsafeNativeMethods.ON_SurfaceArray_LastConst(m_cptr);
+        ON_Surface* ptr = slot == null ? null : *slot;
         if( ptr==null )
         rc=null;
         else

@@ -324,6 +324,7 @@ namespace MIROZO.OpenNURBS
 			
 			if( null == m_ptr ) throw new ConstException("OnBrepFace","SetMesh");
 			rc = NativeLib.ONC_OnBrepFace_SetMesh(m_ptr ,mesh_type,mesh_ptr );
+			if( null != mesh) mesh.ReleaseOwnership();
 			return rc;
 			}
 		}	

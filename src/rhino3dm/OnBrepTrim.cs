@@ -370,7 +370,7 @@ namespace MIROZO.OpenNURBS
 		ON_Brep* rc_ptr = NativeLib.ONC_OnBrepTrim_Brep(m_cptr );
       OnBrep rc;
       if( null == rc_ptr ) return null;
-      rc = new OnBrep(rc_ptr,true,null);
+      rc = new OnBrep(rc_ptr,false,this);
       return rc;
       }
 		}	
@@ -383,7 +383,7 @@ namespace MIROZO.OpenNURBS
 		ON_BrepLoop* rc_ptr = NativeLib.ONC_OnBrepTrim_Loop(m_cptr );
       OnBrepLoop rc;
       if( null == rc_ptr ) return null;
-      rc = new OnBrepLoop(rc_ptr,true,null);
+      rc = new OnBrepLoop(rc_ptr,false,this);
       return rc;
       }
 		}	
@@ -396,7 +396,7 @@ namespace MIROZO.OpenNURBS
 		ON_BrepFace* rc_ptr = NativeLib.ONC_OnBrepTrim_Face(m_cptr );
       OnBrepFace rc;
       if( null == rc_ptr ) return null;
-      rc = new OnBrepFace(rc_ptr,true,null);
+      rc = new OnBrepFace(rc_ptr,false,this);
       return rc;
       }
 		}	
@@ -409,7 +409,7 @@ namespace MIROZO.OpenNURBS
 		ON_BrepEdge* rc_ptr = NativeLib.ONC_OnBrepTrim_Edge(m_cptr );
       OnBrepEdge rc;
       if( null == rc_ptr ) return null;
-      rc = new OnBrepEdge(rc_ptr,true,null);
+      rc = new OnBrepEdge(rc_ptr,false,this);
       return rc;
       }
 		}	

@@ -6,10 +6,6 @@
 typedef struct { unsigned int Data1; unsigned short Data2; unsigned short Data3; unsigned char Data4; } RhStruct_GUID;
 typedef struct { char empty; } RhStructtagPOINT;
 
-RH_EXPORT int AddDimStyle(void* a0, void* a1, unsigned char a2) { return 0; }
-RH_EXPORT int AddDimStyle_2(void* a0, unsigned char a1) { return 0; }
-RH_EXPORT int AddGroup(void* a0, void* a1, unsigned char a2) { return 0; }
-RH_EXPORT int AddMaterial(void* a0, void* a1, unsigned char a2) { return 0; }
 RH_EXPORT int Allow3Point__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; }
 RH_EXPORT int AllowCenter__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; }
 RH_EXPORT int AllowCorners__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; }
@@ -41,7 +37,6 @@ RH_EXPORT void* ArrayOnBrepFace_AppendNew(void* a0) { return 0; }
 RH_EXPORT void* ArrayOnBrepFace_At(void* a0, int a1) { return 0; }
 RH_EXPORT void* ArrayOnBrepFace_AtConst(void* a0, int a1) { return 0; }
 RH_EXPORT int ArrayOnBrepFace_Capacity(void* a0) { return 0; }
-RH_EXPORT int ArrayOnBrepFace_Count(void* a0) { return 0; }
 RH_EXPORT void ArrayOnBrepFace_Destroy(void* a0) { }
 RH_EXPORT void ArrayOnBrepFace_EmergencyDestroy(void* a0) { }
 RH_EXPORT void ArrayOnBrepFace_Empty(void* a0) { }
@@ -65,7 +60,6 @@ RH_EXPORT void* ArrayOnBrepLoop_AppendNew(void* a0) { return 0; }
 RH_EXPORT void* ArrayOnBrepLoop_At(void* a0, int a1) { return 0; }
 RH_EXPORT void* ArrayOnBrepLoop_AtConst(void* a0, int a1) { return 0; }
 RH_EXPORT int ArrayOnBrepLoop_Capacity(void* a0) { return 0; }
-RH_EXPORT int ArrayOnBrepLoop_Count(void* a0) { return 0; }
 RH_EXPORT void ArrayOnBrepLoop_Destroy(void* a0) { }
 RH_EXPORT void ArrayOnBrepLoop_EmergencyDestroy(void* a0) { }
 RH_EXPORT void ArrayOnBrepLoop_Empty(void* a0) { }
@@ -110,7 +104,6 @@ RH_EXPORT void* ArrayOnBrepTrim_AppendNew(void* a0) { return 0; }
 RH_EXPORT void* ArrayOnBrepTrim_At(void* a0, int a1) { return 0; }
 RH_EXPORT void* ArrayOnBrepTrim_AtConst(void* a0, int a1) { return 0; }
 RH_EXPORT int ArrayOnBrepTrim_Capacity(void* a0) { return 0; }
-RH_EXPORT int ArrayOnBrepTrim_Count(void* a0) { return 0; }
 RH_EXPORT void ArrayOnBrepTrim_Destroy(void* a0) { }
 RH_EXPORT void ArrayOnBrepTrim_EmergencyDestroy(void* a0) { }
 RH_EXPORT void ArrayOnBrepTrim_Empty(void* a0) { }
@@ -304,6 +297,7 @@ RH_EXPORT void* CArgsRhinoGetEllipse_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void CArgsRhinoGetFrame_CArgsRhinoGetFrame(void* a0) { }
 RH_EXPORT void CArgsRhinoGetLine_CArgsRhinoGetLine(void* a0) { }
 RH_EXPORT void* CArgsRhinoGetLine_FeedbackColor(void* a0) { return 0; }
+RH_EXPORT void* CArgsRhinoGetLine_New(void) { return rh_alloc(0); }
 RH_EXPORT void CArgsRhinoGetParabola_CArgsRhinoGetParabola(void* a0) { }
 RH_EXPORT void* CArgsRhinoGetParabola_Direction(void* a0) { return 0; }
 RH_EXPORT void* CArgsRhinoGetParabola_Duplicate(void* a0) { return rh_copy(a0); }
@@ -381,7 +375,6 @@ RH_EXPORT void* CRhinoAppWarnings_ScriptPrompt(void* a0, int a1) { return 0; }
 RH_EXPORT void* CRhinoAppWarnings_Warning(void* a0, int a1, unsigned char a2) { return 0; }
 RH_EXPORT unsigned char CRhinoAppWarnings_WarningDialog(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT unsigned char CRhinoAppWarnings_WarningEnabled(void* a0, int a1) { return 0; }
-RH_EXPORT unsigned char CRhinoAppWarnings__opEQ(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char CRhinoApp_AutoSave(void* a0, const char* a1, unsigned char a2) { return 0; }
 RH_EXPORT void* CRhinoApp_ExecutableFolder(void* a0) { return 0; }
 RH_EXPORT void* CRhinoApp_GetApplicationName(void* a0) { return 0; }
@@ -408,6 +401,7 @@ RH_EXPORT int CRhinoBrepObject_SelectSubObject(void* a0, void* a1, unsigned char
 RH_EXPORT void CRhinoCommandAlias_Dispose(void* a0) { }
 RH_EXPORT void* CRhinoCommandAlias_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int CRhinoCommandContext_IsInteractive(void* a0) { return 0; }
+RH_EXPORT void* CRhinoCommandOptionName_New(void* a0, void* a1) { return rh_alloc(0); }
 RH_EXPORT void* CRhinoCommandOptionValue_New(void* a0, void* a1) { return rh_alloc(0); }
 RH_EXPORT void CRhinoCommandOption_Clear(void* a0) { }
 RH_EXPORT void CRhinoCommandOption_Dispose(void* a0) { }
@@ -446,6 +440,7 @@ RH_EXPORT void CRhinoDoc_SetModifiedFlag(void* a0, int a1) { }
 RH_EXPORT void CRhinoDoc_SetPathName(void* a0, void* a1, int a2) { }
 RH_EXPORT int CRhinoDoc_Write3DM(void* a0, void* a1, void* a2, int a3, int a4, int a5, int a6, int a7, int a8, void* a9, int a10) { return 0; }
 RH_EXPORT void CRhinoDraftAngleAnalysisSettings_Dispose(void* a0) { }
+RH_EXPORT void* CRhinoDrawCallback_New(void) { return rh_alloc(0); }
 RH_EXPORT void CRhinoEmapAnalysisSettings_Dispose(void* a0) { }
 RH_EXPORT RhGuid CRhinoFeatureDefinition_FeatureDefinitionId(void* a0) { RhGuid g = { { 0 } }; return g; }
 RH_EXPORT RhGuid CRhinoFeatureDefinition_FeaturePlugInId(void* a0) { RhGuid g = { { 0 } }; return g; }
@@ -525,19 +520,12 @@ RH_EXPORT void* CRhinoFileWriteOptions_GetTransform(void* a0) { return 0; }
 RH_EXPORT unsigned char CRhinoFileWriteOptions_Mode(void* a0, int a1) { return 0; }
 RH_EXPORT void CRhinoFileWriteOptions_SetMode(void* a0, int a1, int a2) { }
 RH_EXPORT void CRhinoFileWriteOptions_SetTransform(void* a0, void* a1) { }
-RH_EXPORT int CRhinoFontTable_AddFont(void* a0, void* a1, int a2) { return 0; }
-RH_EXPORT int CRhinoFontTable_AddFont_2(void* a0, int a1) { return 0; }
-RH_EXPORT void* CRhinoFontTable_CurrentFont(void* a0) { return 0; }
-RH_EXPORT int CRhinoFontTable_CurrentFontIndex(void* a0) { return 0; }
 RH_EXPORT int CRhinoFontTable_DeleteFont(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT void* CRhinoFontTable_Document(void* a0) { return 0; }
 RH_EXPORT int CRhinoFontTable_FindFont(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT int CRhinoFontTable_FindOrCreateFont(void* a0, void* a1, int a2, int a3) { return 0; }
-RH_EXPORT int CRhinoFontTable_FontCount(void* a0) { return 0; }
 RH_EXPORT void CRhinoFontTable_GetDefaultFontProperties(void* a0, void* a1) { }
 RH_EXPORT void* CRhinoFontTable_GetUnusedFontName(void* a0) { return 0; }
-RH_EXPORT int CRhinoFontTable_ModifyFont(void* a0, void* a1, int a2, int a3) { return 0; }
-RH_EXPORT int CRhinoFontTable_SetCurrentFontIndex(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT int CRhinoFontTable_UndeleteFont(void* a0, int a1) { return 0; }
 RH_EXPORT double CRhinoFont_AscentRatio(void* a0) { return 0; }
 RH_EXPORT void CRhinoFont_CalcHeightAdjustment(void* a0) { }
@@ -570,10 +558,8 @@ RH_EXPORT void* CRhinoGetPoint_PointOnSurface(void* a0, void* a1, void* a2) { re
 RH_EXPORT int CRhinoGetXform_GetXform(void* a0, void* a1) { return 0; }
 RH_EXPORT void CRhinoGet_AddHiddenCommandOptionAlias(void* a0, int a1, void* a2, void* a3, void* a4, void* a5) { }
 RH_EXPORT void* CRhinoGet_Color(void* a0) { return 0; }
-RH_EXPORT void* CRhinoGet_Point(void* a0) { return 0; }
 RH_EXPORT void CRhinoGet_SetDefaultNumber(void* a0, double a1, void* a2) { }
 RH_EXPORT void* CRhinoGripObject_GripBasePoint(void* a0) { return 0; }
-RH_EXPORT void* CRhinoGripObject_GripLocation(void* a0) { return 0; }
 RH_EXPORT unsigned char CRhinoGripObject_GripMoved(void* a0) { return 0; }
 RH_EXPORT double CRhinoGripObject_Weight(void* a0) { return 0; }
 RH_EXPORT int CRhinoGroupTable_FindGroup(void* a0, void* a1, unsigned char a2) { return 0; }
@@ -613,26 +599,20 @@ RH_EXPORT void* CRhinoObjectHistory_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void CRhinoObjectIterator_Dispose(void* a0) { }
 RH_EXPORT void CRhinoObjectIterator_EnableSelectedFilter_bool(void* a0, int a1) { }
 RH_EXPORT void CRhinoObjectIterator_EnableVisibleFilter_bool(void* a0, int a1) { }
-RH_EXPORT void* CRhinoObjectIterator_First(void* a0) { return 0; }
 RH_EXPORT void CRhinoObjectIterator_IncludeGrips_bool(void* a0, unsigned char a1) { }
 RH_EXPORT void CRhinoObjectIterator_IncludeLights_bool(void* a0, int a1) { }
-RH_EXPORT void* CRhinoObjectIterator_Next(void* a0) { return 0; }
 RH_EXPORT void CRhinoObjectIterator_SetLayerFilter_int(void* a0, int a1) { }
 RH_EXPORT void CRhinoObjectIterator_SetObjectFilter_unsigned_int(void* a0, unsigned int a1) { }
 RH_EXPORT void CRhinoObjectMesh_CRhinoObjectMesh(void* a0) { }
-RH_EXPORT void* CRhinoObject_Attributes(void* a0) { return 0; }
 RH_EXPORT void* CRhinoObject_BoundingBox(void* a0) { return 0; }
 RH_EXPORT void* CRhinoObject_BoundingBox_2(void* a0, void* a1) { return 0; }
 RH_EXPORT void CRhinoObject_DestroyMeshes(void* a0, int a1, unsigned char a2) { }
 RH_EXPORT void CRhinoObject_Draw(void* a0, void* a1) { }
 RH_EXPORT void CRhinoObject_DrawHighlightedSubObjects(void* a0, void* a1) { }
 RH_EXPORT unsigned char CRhinoObject_EnableAnalysisMode(void* a0, int a1, unsigned char a2) { return 0; }
-RH_EXPORT void CRhinoObject_EnableGrips(void* a0, unsigned char a1) { }
 RH_EXPORT unsigned char CRhinoObject_GetFrame(void* a0, void* a1) { return 0; }
-RH_EXPORT int CRhinoObject_GetGrips(void* a0, void* a1) { return 0; }
 RH_EXPORT int CRhinoObject_GetMeshes(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT int CRhinoObject_GetWireframeCurves(void* a0, void* a1) { return 0; }
-RH_EXPORT unsigned char CRhinoObject_GripsOn(void* a0) { return 0; }
 RH_EXPORT unsigned char CRhinoObject_HighlightRequiresRedraw(void* a0) { return 0; }
 RH_EXPORT unsigned char CRhinoObject_IsDeletable(void* a0) { return 0; }
 RH_EXPORT unsigned char CRhinoObject_IsGroupObject(void* a0) { return 0; }
@@ -640,7 +620,6 @@ RH_EXPORT unsigned char CRhinoObject_IsMeshable(void* a0, int a1) { return 0; }
 RH_EXPORT unsigned char CRhinoObject_IsSolid(void* a0) { return 0; }
 RH_EXPORT unsigned char CRhinoObject_IsVisibleInView(void* a0, void* a1) { return 0; }
 RH_EXPORT int CRhinoObject_MeshCount(void* a0, int a1, void* a2) { return 0; }
-RH_EXPORT unsigned char CRhinoObject_ModifyAttributes(void* a0, void* a1, unsigned char a2, unsigned char a3) { return 0; }
 RH_EXPORT void* CRhinoObject_ObjectDrawColor(void* a0, unsigned char a1) { return 0; }
 RH_EXPORT void* CRhinoObject_ObjectShadeColor(void* a0, unsigned char a1) { return 0; }
 RH_EXPORT unsigned char CRhinoObject_PickFilter(void* a0, void* a1, unsigned char a2) { return 0; }
@@ -691,7 +670,6 @@ RH_EXPORT void CRhinoZebraAnalysisSettings_LoadProfile(void* a0, void* a1) { }
 RH_EXPORT void* CRhinoZebraAnalysisSettings_ProfileKey(void* a0) { return 0; }
 RH_EXPORT void CRhinoZebraAnalysisSettings_SaveProfile(void* a0, void* a1) { }
 RH_EXPORT void CRhinoZebraAnalysisSettings_Validate(void* a0) { }
-RH_EXPORT unsigned char CRhinoZebraAnalysisSettings__opEQ(void* a0, void* a1) { return 0; }
 RH_EXPORT int CVCount(void* a0) { return 0; }
 RH_EXPORT int CVSize(void* a0) { return 0; }
 RH_EXPORT int CVStyle(void* a0) { return 0; }
@@ -703,8 +681,6 @@ RH_EXPORT void* CastToGroupGeometry(void* a0) { return 0; }
 RH_EXPORT void* CastToGroupObject(void* a0) { return 0; }
 RH_EXPORT void* CastToLinearDimension(void* a0) { return 0; }
 RH_EXPORT void* CastToRadialDimension(void* a0) { return 0; }
-RH_EXPORT void* Cast_to_ON_NurbsCurve(void* a0) { return 0; }
-RH_EXPORT void* Cast_to_const_ON_NurbsCurve(void* a0) { return 0; }
 RH_EXPORT unsigned char ChooseOneQuestion(void* a0) { return 0; }
 RH_EXPORT int ClampEnd(void* a0, int a1) { return 0; }
 RH_EXPORT void ClearObjects(void* a0) { }
@@ -725,9 +701,6 @@ RH_EXPORT int Count(void* a0) { return 0; }
 RH_EXPORT int Create(void* a0, int a1, int a2, int a3, int a4) { return 0; }
 RH_EXPORT int CreateClampedUniformNurbs(void* a0, int a1, int a2, int a3, void* a4, double a5) { return 0; }
 RH_EXPORT int CreatePeriodicUniformNurbs(void* a0, int a1, int a2, int a3, void* a4, double a5) { return 0; }
-RH_EXPORT void* CurrentDimStyle(void* a0) { return 0; }
-RH_EXPORT int CurrentDimStyleIndex(void* a0) { return 0; }
-RH_EXPORT int CurrentMaterialIndex(void* a0) { return 0; }
 RH_EXPORT int CurrentMaterialSource(void* a0) { return 0; }
 RH_EXPORT int CurrentMode__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; }
 RH_EXPORT int CurvePtrArray_Count(void* a0) { return 0; }
@@ -769,7 +742,6 @@ RH_EXPORT unsigned char DeleteMaterial(void* a0, int a1) { return 0; }
 RH_EXPORT void Delete_2(void* a0, unsigned int a1) { }
 RH_EXPORT unsigned char DeselectAllBeforePostSelect(void* a0) { return 0; }
 RH_EXPORT void Destroy(void* a0) { }
-RH_EXPORT int DimStyleCount(void* a0) { return 0; }
 RH_EXPORT void* DirectionPrompt(void* a0) { return 0; }
 RH_EXPORT void* Document(void* a0) { return 0; }
 RH_EXPORT void* Duplicate(void* a0) { return 0; }
@@ -791,7 +763,6 @@ RH_EXPORT void EnableHighlight(void* a0, int a1) { }
 RH_EXPORT void EnableIgnoreGrips(void* a0, unsigned char a1) { }
 RH_EXPORT void EnableOneByOnePostSelect(void* a0, int a1) { }
 RH_EXPORT void EnablePostSelect(void* a0, int a1) { }
-RH_EXPORT void EnablePreSelect(void* a0, int a1, int a2) { }
 RH_EXPORT unsigned char EnablePressEnterWhenDonePrompt(void* a0, unsigned char a1) { return 0; }
 RH_EXPORT void EnableReferenceObjectSelect(void* a0, int a1) { }
 RH_EXPORT void EnableSelPrev(void* a0, int a1) { }
@@ -812,12 +783,10 @@ RH_EXPORT void GetDefaultDimStyleProperties(void* a0, void* a1) { }
 RH_EXPORT int GetGrevilleAbcissae(void* a0, void* a1) { return 0; }
 RH_EXPORT int GetInteger(void* a0, void* a1) { return 0; }
 RH_EXPORT int GetNumber(void* a0, void* a1) { return 0; }
-RH_EXPORT int GetObjects(void* a0, int a1, int a2, void* a3) { return 0; }
 RH_EXPORT int GetOption(void* a0, void* a1) { return 0; }
 RH_EXPORT int GetString(void* a0, void* a1) { return 0; }
 RH_EXPORT void* GetWideString(void* a0) { return 0; }
 RH_EXPORT double GrevilleAbcissa(void* a0, int a1) { return 0; }
-RH_EXPORT int GroupCount(void* a0) { return 0; }
 RH_EXPORT int GroupObjectCreate(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT void* GroupObjectGroup(void* a0) { return 0; }
 RH_EXPORT void* GroupObjectMember(void* a0, int a1) { return 0; }
@@ -879,7 +848,6 @@ RH_EXPORT void MRhinoAdvDisplaySettings_Validate(void* a0) { }
 RH_EXPORT void MRhinoAppAppearanceSettings_Defaults(void* a0) { }
 RH_EXPORT void MRhinoAppAppearanceSettings_Dollar_default_layer_line_style_nSet(void* a0, void* a1) { }
 RH_EXPORT void MRhinoAppAppearanceSettings_LoadProfile(void* a0, void* a1) { }
-RH_EXPORT unsigned char MRhinoAppAppearanceSettings_OperatorEqualEqual(void* a0, void* a1) { return 0; }
 RH_EXPORT void MRhinoAppAppearanceSettings_SaveProfile(void* a0, void* a1) { }
 RH_EXPORT void MRhinoAppAppearanceSettings_SetLockedObjectColor(void* a0, void* a1) { }
 RH_EXPORT void MRhinoAppAppearanceSettings_SetSelectedObjectColor(void* a0, void* a1) { }
@@ -897,7 +865,6 @@ RH_EXPORT void MRhinoAppMouseSettings_LoadProfile(void* a0, void* a1) { }
 RH_EXPORT void MRhinoAppMouseSettings_SaveProfile(void* a0, void* a1) { }
 RH_EXPORT void MRhinoAppMouseSettings_Validate(void* a0) { }
 RH_EXPORT int MRhinoLightTable_AddLight(void* a0, void* a1, void* a2) { return 0; }
-RH_EXPORT void* MRhinoLightTable_DefaultLight(void* a0) { return 0; }
 RH_EXPORT unsigned char MRhinoLightTable_DeleteLight(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT void* MRhinoLightTable_Document(void* a0) { return 0; }
 RH_EXPORT void MRhinoLightTable_DrawWireframeIcons(void* a0, void* a1) { }
@@ -905,33 +872,21 @@ RH_EXPORT int MRhinoLightTable_LightCount(void* a0) { return 0; }
 RH_EXPORT unsigned char MRhinoLightTable_ModifyLight(void* a0, void* a1, int a2, int a3, int a4) { return 0; }
 RH_EXPORT unsigned char MRhinoLightTable_UndeleteLight(void* a0, int a1) { return 0; }
 RH_EXPORT unsigned char MRhinoLightTable_UndoModifyLight(void* a0, int a1, unsigned int a2) { return 0; }
-RH_EXPORT void* MRhinoLight_Cast(void* a0) { return 0; }
-RH_EXPORT void* MRhinoLight_ConstCast(void* a0) { return 0; }
-RH_EXPORT void* MRhinoLight_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int MRhinoLight_GripCount(void* a0) { return 0; }
 RH_EXPORT int MRhinoLight_IsDeleted(void* a0) { return 0; }
 RH_EXPORT int MRhinoLight_IsReference(void* a0) { return 0; }
-RH_EXPORT void* MRhinoLight_Light(void* a0) { return 0; }
 RH_EXPORT int MRhinoLight_LightIndex(void* a0) { return 0; }
 RH_EXPORT void* MRhinoObjRef_Annotation(void* a0) { return 0; }
-RH_EXPORT void* MRhinoObjRef_Brep(void* a0) { return 0; }
-RH_EXPORT void* MRhinoObjRef_Curve(void* a0) { return 0; }
 RH_EXPORT void* MRhinoObjRef_CurveParameter(void* a0, void* a1) { return 0; }
 RH_EXPORT void* MRhinoObjRef_Edge(void* a0) { return 0; }
 RH_EXPORT void* MRhinoObjRef_Face(void* a0) { return 0; }
 RH_EXPORT int MRhinoObjRef_Flags(void* a0) { return 0; }
-RH_EXPORT void* MRhinoObjRef_Geometry(void* a0) { return 0; }
-RH_EXPORT int MRhinoObjRef_GeometryType(void* a0) { return 0; }
 RH_EXPORT unsigned char MRhinoObjRef_IsSubGeometry(void* a0) { return 0; }
 RH_EXPORT void* MRhinoObjRef_Light(void* a0) { return 0; }
 RH_EXPORT void* MRhinoObjRef_Loop(void* a0) { return 0; }
-RH_EXPORT void* MRhinoObjRef_Mesh(void* a0) { return 0; }
 RH_EXPORT void* MRhinoObjRef_MeshEdge(void* a0) { return 0; }
 RH_EXPORT void* MRhinoObjRef_MeshFace(void* a0) { return 0; }
 RH_EXPORT void* MRhinoObjRef_MeshVertex(void* a0) { return 0; }
-RH_EXPORT unsigned char MRhinoObjRef_OP_EQUALITY(void* a0, void* a1) { return 0; }
-RH_EXPORT void* MRhinoObjRef_Object(void* a0) { return 0; }
-RH_EXPORT void* MRhinoObjRef_Point(void* a0) { return 0; }
 RH_EXPORT void* MRhinoObjRef_PointCloud(void* a0) { return 0; }
 RH_EXPORT double MRhinoObjRef_SelectionDepth(void* a0) { return 0; }
 RH_EXPORT double MRhinoObjRef_SelectionDistance(void* a0) { return 0; }
@@ -944,7 +899,6 @@ RH_EXPORT void MRhinoObjRef_SetSelectionDepth(void* a0, double a1) { }
 RH_EXPORT void MRhinoObjRef_SetSelectionDistance(void* a0, double a1) { }
 RH_EXPORT void MRhinoObjRef_SetSelectionPoint(void* a0, void* a1) { }
 RH_EXPORT void MRhinoObjRef_SetSurfaceSelectionPoint(void* a0, double a1, double a2, void* a3) { }
-RH_EXPORT void* MRhinoObjRef_Surface(void* a0) { return 0; }
 RH_EXPORT void* MRhinoObjRef_SurfaceParameter(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT void* MRhinoObjRef_Trim(void* a0) { return 0; }
 RH_EXPORT void* MRhinoObjRef_TrimParameter(void* a0, void* a1) { return 0; }
@@ -959,11 +913,6 @@ RH_EXPORT void* MRhinoPointCloudObject_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* MRhinoPointCloudObject_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* MRhinoPointCloudObject_PointCloud(void* a0) { return 0; }
 RH_EXPORT void MRhinoPointCloudObject_SetPointCloud(void* a0, void* a1) { }
-RH_EXPORT void* MRhinoPointObject_Cast(void* a0) { return 0; }
-RH_EXPORT void* MRhinoPointObject_ConstCast(void* a0) { return 0; }
-RH_EXPORT void* MRhinoPointObject_Duplicate(void* a0) { return rh_copy(a0); }
-RH_EXPORT void* MRhinoPointObject_Point(void* a0) { return 0; }
-RH_EXPORT void MRhinoPointObject_SetPoint4(void* a0, void* a1) { }
 RH_EXPORT void* MRhinoText_BoundingBox(void* a0) { return 0; }
 RH_EXPORT int MRhinoText_BoundingRect(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT void* MRhinoText_BoundingRect_2(void* a0) { return 0; }
@@ -1002,59 +951,41 @@ RH_EXPORT int MakePeriodicUniformKnotVector(void* a0, double a1) { return 0; }
 RH_EXPORT unsigned char MakePiecewiseBezier(void* a0, unsigned char a1) { return 0; }
 RH_EXPORT int MakeRational(void* a0) { return 0; }
 RH_EXPORT int MarkFocus(void* a0) { return 0; }
-RH_EXPORT int MaterialCount(void* a0) { return 0; }
 RH_EXPORT void MeshPtrArray_Reserve(void* a0, int a1) { }
-RH_EXPORT unsigned char ModifyDimStyle(void* a0, void* a1, int a2, unsigned char a3) { return 0; }
-RH_EXPORT unsigned char ModifyGroup(void* a0, void* a1, int a2, unsigned char a3) { return 0; }
-RH_EXPORT unsigned char ModifyMaterial(void* a0, void* a1, int a2, unsigned char a3) { return 0; }
 RH_EXPORT double NLength__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; }
 RH_EXPORT int NUDegree__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; }
 RH_EXPORT int NUPointCount__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; }
 RH_EXPORT int NVDegree__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; }
 RH_EXPORT int NVPointCount__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; }
-RH_EXPORT void* New(int a0, int a1, int a2, int a3) { return 0; }
+RH_EXPORT void* NativeGetObject_New(void) { return rh_alloc(0); }
+RH_EXPORT void* NativeGetPoint_New(void) { return rh_alloc(0); }
+RH_EXPORT void* NativeGetXform_New(void) { return rh_alloc(0); }
 RH_EXPORT void* New_2(void* a0) { return 0; }
-RH_EXPORT void* New_3(void) { return 0; }
 RH_EXPORT int Number(void* a0) { return 0; }
-RH_EXPORT void* ONC_OnBrepFace_Brep(void* a0) { return 0; }
 RH_EXPORT void* ONC_OnBrepFace_Cast(void* a0) { return 0; }
 RH_EXPORT unsigned char ONC_OnBrepFace_ChangeSurface(void* a0, int a1) { return 0; }
 RH_EXPORT void* ONC_OnBrepFace_ConstCast(void* a0) { return 0; }
-RH_EXPORT void ONC_OnBrepFace_DestroyMesh(void* a0, int a1, unsigned char a2) { }
 RH_EXPORT void* ONC_OnBrepFace_Duplicate(void* a0) { return rh_copy(a0); }
-RH_EXPORT void* ONC_OnBrepFace_Loop(void* a0, int a1) { return 0; }
-RH_EXPORT int ONC_OnBrepFace_LoopCount(void* a0) { return 0; }
 RH_EXPORT int ONC_OnBrepFace_MaterialIndex(void* a0) { return 0; }
-RH_EXPORT void* ONC_OnBrepFace_Mesh(void* a0, int a1) { return 0; }
-RH_EXPORT void* ONC_OnBrepFace_OuterLoop(void* a0) { return 0; }
 RH_EXPORT unsigned char ONC_OnBrepFace_SetDomain(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT void ONC_OnBrepFace_SetMaterialIndex(void* a0, int a1) { }
-RH_EXPORT unsigned char ONC_OnBrepFace_SetMesh(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT int ONC_OnBrepFace_SurfaceIndexOf(void* a0) { return 0; }
 RH_EXPORT void* ONC_OnBrepFace_SurfaceOf(void* a0) { return 0; }
 RH_EXPORT unsigned char ONC_OnBrepFace_TransformTrim(void* a0, void* a1) { return 0; }
-RH_EXPORT void* ONC_OnBrepLoop_Brep(void* a0) { return 0; }
 RH_EXPORT void* ONC_OnBrepLoop_Cast(void* a0) { return 0; }
 RH_EXPORT void* ONC_OnBrepLoop_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ONC_OnBrepLoop_Duplicate(void* a0) { return rh_copy(a0); }
-RH_EXPORT void* ONC_OnBrepLoop_Face(void* a0) { return 0; }
 RH_EXPORT int ONC_OnBrepLoop_IndexOfTrim(void* a0, void* a1) { return 0; }
 RH_EXPORT int ONC_OnBrepLoop_SurfaceIndexOf(void* a0) { return 0; }
 RH_EXPORT void* ONC_OnBrepLoop_SurfaceOf(void* a0) { return 0; }
 RH_EXPORT unsigned char ONC_OnBrepLoop_TransformTrim(void* a0, void* a1) { return 0; }
-RH_EXPORT void* ONC_OnBrepLoop_Trim(void* a0, int a1) { return 0; }
-RH_EXPORT int ONC_OnBrepLoop_TrimCount(void* a0) { return 0; }
 RH_EXPORT unsigned char ONC_OnBrepTrim_AttachToEdge(void* a0, int a1, unsigned char a2) { return 0; }
-RH_EXPORT void* ONC_OnBrepTrim_Brep(void* a0) { return 0; }
 RH_EXPORT void* ONC_OnBrepTrim_Cast(void* a0) { return 0; }
 RH_EXPORT unsigned char ONC_OnBrepTrim_ChangeTrimCurve(void* a0, int a1) { return 0; }
 RH_EXPORT void* ONC_OnBrepTrim_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ONC_OnBrepTrim_Duplicate(void* a0) { return rh_copy(a0); }
-RH_EXPORT void* ONC_OnBrepTrim_Edge(void* a0) { return 0; }
 RH_EXPORT int ONC_OnBrepTrim_EdgeCurveIndexOf(void* a0) { return 0; }
 RH_EXPORT void* ONC_OnBrepTrim_EdgeCurveOf(void* a0) { return 0; }
-RH_EXPORT void* ONC_OnBrepTrim_Face(void* a0) { return 0; }
-RH_EXPORT void* ONC_OnBrepTrim_Loop(void* a0) { return 0; }
 RH_EXPORT unsigned char ONC_OnBrepTrim_RemoveFromEdge(void* a0, unsigned char a1, unsigned char a2) { return 0; }
 RH_EXPORT int ONC_OnBrepTrim_SurfaceIndexOf(void* a0) { return 0; }
 RH_EXPORT void* ONC_OnBrepTrim_SurfaceOf(void* a0) { return 0; }
@@ -1114,15 +1045,11 @@ RH_EXPORT unsigned char ON_3dVectorArray_Transform(void* a0, void* a1) { return 
 RH_EXPORT unsigned char ON_3dVector_Decompose(void* a0, void* a1, void* a2, void* a3, void* a4, void* a5, void* a6) { return 0; }
 RH_EXPORT void ON_3dmGoo_Delete(void* a0, unsigned int a1) { rh_free(a0); }
 RH_EXPORT void ON_3dmGoo_Dump(void* a0, void* a1) { }
-RH_EXPORT void ON_3dmObjectAttributes_AddToGroup(void* a0, int a1) { }
 RH_EXPORT int ON_3dmObjectAttributes_ColorSource(void* a0) { return 0; }
 RH_EXPORT void ON_3dmObjectAttributes_Default(void* a0) { }
 RH_EXPORT int ON_3dmObjectAttributes_DisplayMode(void* a0) { return 0; }
 RH_EXPORT void ON_3dmObjectAttributes_Dump(void* a0, void* a1) { }
 RH_EXPORT int ON_3dmObjectAttributes_GetGroupList(void* a0, void* a1) { return 0; }
-RH_EXPORT int ON_3dmObjectAttributes_GroupCount(void* a0) { return 0; }
-RH_EXPORT void* ON_3dmObjectAttributes_GroupList(void* a0) { return 0; }
-RH_EXPORT int ON_3dmObjectAttributes_IsInGroup(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_3dmObjectAttributes_IsInGroups(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_3dmObjectAttributes_IsVisible(void* a0) { return 0; }
 RH_EXPORT int ON_3dmObjectAttributes_LineStyleSource(void* a0) { return 0; }
@@ -1396,7 +1323,6 @@ RH_EXPORT unsigned char ON_BoundingBox_Transform(void* a0, void* a1) { return 0;
 RH_EXPORT unsigned char ON_BoundingBox_Union(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_Union_2(void* a0, void* a1) { return 0; }
 RH_EXPORT double ON_BoundingBox_Volume(void* a0) { return 0; }
-RH_EXPORT void* ON_BrepBox(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_BrepCone(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT int ON_BrepConeEdge(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT int ON_BrepConeFace(void* a0, int a1, void* a2) { return 0; }
@@ -1411,7 +1337,6 @@ RH_EXPORT void* ON_BrepFaceArray_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_BrepFromMesh(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT void* ON_BrepLoopArray_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_BrepRevSurface(void* a0, int a1, int a2, void* a3) { return 0; }
-RH_EXPORT void* ON_BrepSphere(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_BrepTorus(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_BrepTrimArray_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_BrepTrimmedPlane(void* a0, void* a1, int a2, void* a3) { return 0; }
@@ -1497,7 +1422,6 @@ RH_EXPORT void* ON_CurveOnSurface_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_CurveProxy_ProxyCurveDomain(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_CurveTreeNode_Split(void* a0, double a1, void* a2, void* a3) { return 0; }
 RH_EXPORT unsigned char ON_Curve_AreaMassProperties(void* a0, void* a1, void* a2, void* a3, unsigned char a4, unsigned char a5, unsigned char a6, unsigned char a7, double a8, double a9) { return 0; }
-RH_EXPORT void* ON_Curve_ConstFromObject(void* a0) { return 0; }
 RH_EXPORT void* ON_Curve_CurveTree(void* a0) { return 0; }
 RH_EXPORT int ON_Curve_Degree(void* a0) { return 0; }
 RH_EXPORT void ON_Curve_DestroyCurveTree(void* a0) { }
@@ -1510,7 +1434,6 @@ RH_EXPORT int ON_Curve_EvPoint(void* a0, double a1, void* a2, int a3, void* a4) 
 RH_EXPORT int ON_Curve_EvTangent(void* a0, double a1, void* a2, void* a3, int a4, void* a5) { return 0; }
 RH_EXPORT unsigned char ON_Curve_Evaluate(void* a0, double a1, int a2, int a3, void* a4, int a5, void* a6) { return 0; }
 RH_EXPORT int ON_Curve_FrameAt(void* a0, double a1, void* a2) { return 0; }
-RH_EXPORT void* ON_Curve_FromObject(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_Curve_GetClosestPoint(void* a0, void* a1, void* a2, double a3, void* a4) { return 0; }
 RH_EXPORT unsigned char ON_Curve_GetCurveParameterFromNurbFormParameter(void* a0, double a1, void* a2) { return 0; }
 RH_EXPORT unsigned char ON_Curve_GetLength(void* a0, void* a1, double a2, void* a3) { return 0; }
@@ -1533,7 +1456,7 @@ RH_EXPORT unsigned char ON_Curve_IsPlanar(void* a0, void* a1, double a2) { retur
 RH_EXPORT int ON_Curve_IsPolyline(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT unsigned char ON_Curve_IsShort(void* a0, double a1, void* a2) { return 0; }
 RH_EXPORT unsigned char ON_Curve_LengthMassProperties(void* a0, void* a1, unsigned char a2, unsigned char a3, unsigned char a4, unsigned char a5, double a6, double a7) { return 0; }
-RH_EXPORT void* ON_Curve_NurbsCurveEx(void* a0, void* a1, double a2, void* a3) { return 0; }
+RH_EXPORT void* ON_Curve_PointAt(void* a0, double a1) { return 0; }
 RH_EXPORT unsigned char ON_Curve_RemoveShortSegments(void* a0, double a1, unsigned char a2) { return 0; }
 RH_EXPORT unsigned char ON_Curve_SetDomain(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Curve_SpanCount(void* a0) { return 0; }
@@ -1688,6 +1611,7 @@ RH_EXPORT void* ON_LinearDimension_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ON_LinearDimension_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ON_LinearDimension_EmergencyDestroy(void* a0) { }
 RH_EXPORT void ON_LocalZero1_Delete(void* a0) { rh_free(a0); }
+RH_EXPORT void* ON_LocalZero1_New(void) { return rh_alloc(0); }
 RH_EXPORT double ON_MassProperties_Area(void* a0) { return 0; }
 RH_EXPORT void* ON_MassProperties_Centroid(void* a0) { return 0; }
 RH_EXPORT void* ON_MassProperties_CentroidCoordIntertiaMatrix(void* a0, void* a1) { return 0; }
@@ -1781,7 +1705,9 @@ RH_EXPORT int ON_Matrix_Transpose(void* a0) { return 0; }
 RH_EXPORT void ON_Matrix_Zero(void* a0) { }
 RH_EXPORT void ON_MeshCurvatureStats_Dispose(void* a0) { }
 RH_EXPORT void* ON_MeshCurvatureStats_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void* ON_MeshCurvatureStats_New(void) { return rh_alloc(0); }
 RH_EXPORT void* ON_MeshEdgeRef_Line(void* a0) { return 0; }
+RH_EXPORT void* ON_MeshParameters_New(void) { return rh_alloc(0); }
 RH_EXPORT void ON_MeshPartition_Dispose(void* a0) { }
 RH_EXPORT void* ON_MeshSurface(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT void ON_MeshTopology_Dispose(void* a0) { }
@@ -1800,11 +1726,9 @@ RH_EXPORT int ON_NurbsSurface_CVCount_2(void* a0) { return 0; }
 RH_EXPORT int ON_NurbsSurface_CVCount_3(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_NurbsSurface_CVSize(void* a0) { return 0; }
 RH_EXPORT int ON_NurbsSurface_CVStyle(void* a0) { return 0; }
-RH_EXPORT void* ON_NurbsSurface_Cast(void* a0) { return 0; }
 RH_EXPORT int ON_NurbsSurface_ChangeSurfaceSeam(void* a0, int a1, double a2) { return 0; }
 RH_EXPORT int ON_NurbsSurface_ClampEnd_1(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT unsigned char ON_NurbsSurface_CollapseSide_9(void* a0, int a1, void* a2) { return 0; }
-RH_EXPORT void* ON_NurbsSurface_ConstCast(void* a0) { return 0; }
 RH_EXPORT double ON_NurbsSurface_ControlPolygonLength(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_NurbsSurface_ConvertSpanToBezier(void* a0, int a1, int a2, void* a3) { return 0; }
 RH_EXPORT int ON_NurbsSurface_Create(void* a0, int a1, int a2, int a3, int a4, int a5, int a6) { return 0; }
@@ -1833,8 +1757,6 @@ RH_EXPORT unsigned char ON_NurbsSurface_MakePeriodicUniformKnotVector(void* a0, 
 RH_EXPORT int ON_NurbsSurface_MakeRational(void* a0) { return 0; }
 RH_EXPORT void* ON_NurbsSurface_New_1(void* a0) { return 0; }
 RH_EXPORT void* ON_NurbsSurface_New_2(void* a0) { return 0; }
-RH_EXPORT void* ON_NurbsSurface_New_3(void) { return 0; }
-RH_EXPORT void* ON_NurbsSurface_New_6(int a0, int a1, int a2, int a3, int a4, int a5) { return 0; }
 RH_EXPORT int ON_NurbsSurface_Order_1(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_NurbsSurface_ReserveCVCapacity(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_NurbsSurface_ReserveKnotCapacity(void* a0, int a1, int a2) { return 0; }
@@ -1852,24 +1774,7 @@ RH_EXPORT double ON_NurbsSurface_SuperfluousKnot(void* a0, int a1, int a2) { ret
 RH_EXPORT int ON_NurbsSurface_TensorProduct(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT double ON_NurbsSurface_Weight(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT int ON_NurbsSurface_ZeroCVs(void* a0) { return 0; }
-RH_EXPORT void ON_NurbsSurface_m_cv_capacity_get(void* a0, void* a1) { }
-RH_EXPORT void ON_NurbsSurface_m_cv_capacity_set(void* a0, int a1) { }
-RH_EXPORT void ON_NurbsSurface_m_cv_count_4_get(void* a0, int a1, void* a2) { }
-RH_EXPORT void ON_NurbsSurface_m_cv_count_4_set(void* a0, int a1, int a2) { }
-RH_EXPORT void ON_NurbsSurface_m_cv_stride_4_get(void* a0, int a1, void* a2) { }
-RH_EXPORT void ON_NurbsSurface_m_cv_stride_4_set(void* a0, int a1, int a2) { }
-RH_EXPORT void ON_NurbsSurface_m_dim_get(void* a0, void* a1) { }
-RH_EXPORT void ON_NurbsSurface_m_dim_set(void* a0, int a1) { }
-RH_EXPORT void ON_NurbsSurface_m_is_rat_get(void* a0, void* a1) { }
-RH_EXPORT void ON_NurbsSurface_m_is_rat_set(void* a0, int a1) { }
-RH_EXPORT void ON_NurbsSurface_m_knot_capacity_4_get(void* a0, int a1, void* a2) { }
-RH_EXPORT void ON_NurbsSurface_m_knot_capacity_4_set(void* a0, int a1, int a2) { }
-RH_EXPORT void ON_NurbsSurface_m_order_4_get(void* a0, int a1, void* a2) { }
-RH_EXPORT void ON_NurbsSurface_m_order_4_set(void* a0, int a1, int a2) { }
 RH_EXPORT int ON_Object_AttachUserData(void* a0, void* a1) { return 0; }
-RH_EXPORT void* ON_Object_Cast(void* a0) { return 0; }
-RH_EXPORT void* ON_Object_ClassId(void* a0) { return 0; }
-RH_EXPORT void* ON_Object_ConstCast(void* a0) { return 0; }
 RH_EXPORT void ON_Object_CopyUserData(void* a0, void* a1) { }
 RH_EXPORT void ON_Object_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void ON_Object_DestroyRuntimeCache(void* a0, int a1) { }
@@ -1924,28 +1829,22 @@ RH_EXPORT void* ON_Plane_ClosestPointTo(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Plane_ClosestPointTo_2(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int ON_Plane_GetDistanceToBoundingBox(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT void* ON_Plane_IsoLine(void* a0, int a1, double a2) { return 0; }
+RH_EXPORT void* ON_Plane_New(void) { return rh_alloc(0); }
 RH_EXPORT void* ON_Plane_PointAt(void* a0, double a1, double a2) { return 0; }
 RH_EXPORT void* ON_Plane_PointAt_2(void* a0, double a1, double a2, double a3) { return 0; }
 RH_EXPORT void ON_Plane_delete(void* a0) { }
 RH_EXPORT int ON_PlaneequalEq(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_PointCloud_GetClosestPoint(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT void* ON_PointGrid_Point(void* a0, int a1, int a2) { return 0; }
-RH_EXPORT int ON_PolyCurve_Append(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_PolyCurve_AppendAndMatch(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_PolyCurve_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_PolyCurve_ConstCast(void* a0) { return 0; }
-RH_EXPORT int ON_PolyCurve_Count(void* a0) { return 0; }
 RH_EXPORT void ON_PolyCurve_Destroy(void* a0) { }
 RH_EXPORT void* ON_PolyCurve_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ON_PolyCurve_EmergencyDestroy(void* a0) { }
-RH_EXPORT void* ON_PolyCurve_FirstSegmentCurve(void* a0) { return 0; }
-RH_EXPORT void* ON_PolyCurve_HarvestSegment(void* a0, int a1) { return 0; }
-RH_EXPORT int ON_PolyCurve_Insert(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT unsigned char ON_PolyCurve_IsShort(void* a0, double a1, void* a2) { return 0; }
-RH_EXPORT void* ON_PolyCurve_LastSegmentCurve(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_PolyCurve_ParameterSearch(void* a0, double a1, void* a2, unsigned char a3) { return 0; }
 RH_EXPORT double ON_PolyCurve_PolyCurveParameter(void* a0, int a1, double a2) { return 0; }
-RH_EXPORT int ON_PolyCurve_Prepend(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_PolyCurve_PrependAndMatch(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_PolyCurve_Remove(void* a0) { return 0; }
 RH_EXPORT void ON_PolyCurve_RemoveNesting(void* a0) { }
@@ -1953,12 +1852,10 @@ RH_EXPORT unsigned char ON_PolyCurve_RemoveNestingEx(void* a0) { return 0; }
 RH_EXPORT int ON_PolyCurve_RemoveSegment_At_Int(void* a0, int a1) { return 0; }
 RH_EXPORT unsigned char ON_PolyCurve_RemoveShortSegments(void* a0, double a1, unsigned char a2) { return 0; }
 RH_EXPORT void ON_PolyCurve_Reserve(void* a0, int a1) { }
-RH_EXPORT void* ON_PolyCurve_SegmentCurve(void* a0, int a1) { return 0; }
 RH_EXPORT double ON_PolyCurve_SegmentCurveParameter(void* a0, double a1) { return 0; }
 RH_EXPORT void* ON_PolyCurve_SegmentDomain(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_PolyCurve_SegmentIndex(void* a0, double a1) { return 0; }
 RH_EXPORT int ON_PolyCurve_SegmentIndex_2(void* a0, void* a1, void* a2, void* a3) { return 0; }
-RH_EXPORT void ON_PolyCurve_SetSegment(void* a0, int a1, void* a2) { }
 RH_EXPORT unsigned char ON_PolylineCurve_ParameterSearch(void* a0, double a1, void* a2, unsigned char a3) { return 0; }
 RH_EXPORT int ON_PolynomialCurve_Create(void* a0, int a1, int a2, int a3) { return 0; }
 RH_EXPORT void ON_PolynomialCurve_Destroy(void* a0) { }
@@ -2012,7 +1909,6 @@ RH_EXPORT void* ON_Sphere_NormalAt(void* a0, double a1, double a2) { return 0; }
 RH_EXPORT void* ON_Sphere_NorthPole(void* a0) { return 0; }
 RH_EXPORT void* ON_Sphere_PointAt(void* a0, double a1, double a2) { return 0; }
 RH_EXPORT double ON_Sphere_Radius(void* a0) { return 0; }
-RH_EXPORT void* ON_Sphere_RevSurfaceForm(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Sphere_Rotate(void* a0, double a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int ON_Sphere_Rotate_2(void* a0, double a1, double a2, void* a3, void* a4) { return 0; }
 RH_EXPORT int ON_Sphere_Rotate_3(void* a0, double a1, void* a2) { return 0; }
@@ -2052,7 +1948,6 @@ RH_EXPORT void* ON_SurfaceTreeNode_WestNode(void* a0) { return 0; }
 RH_EXPORT void* ON_SurfaceTree_FirstLeaf(void* a0) { return 0; }
 RH_EXPORT void* ON_SurfaceTree_LastLeaf(void* a0) { return 0; }
 RH_EXPORT void* ON_SurfaceTree_Root(void* a0) { return 0; }
-RH_EXPORT void* ON_Surface_CreateMesh(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int ON_Surface_Degree(void* a0, int a1) { return 0; }
 RH_EXPORT void* ON_Surface_Domain(void* a0, int a1) { return 0; }
 RH_EXPORT void* ON_Surface_Duplicate(void* a0) { return rh_copy(a0); }
@@ -2147,7 +2042,6 @@ RH_EXPORT void* ON_Torus_MinorCircleRadians(void* a0, double a1) { return 0; }
 RH_EXPORT double ON_Torus_MinorRadius(void* a0) { return 0; }
 RH_EXPORT void* ON_Torus_NormalAt(void* a0, double a1, double a2) { return 0; }
 RH_EXPORT void* ON_Torus_PointAt(void* a0, double a1, double a2) { return 0; }
-RH_EXPORT void* ON_Torus_RevSurfaceForm(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Torus_Rotate(void* a0, double a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int ON_Torus_Rotate_2(void* a0, double a1, double a2, void* a3, void* a4) { return 0; }
 RH_EXPORT int ON_Torus_Rotate_3(void* a0, double a1, void* a2) { return 0; }
@@ -2258,6 +2152,7 @@ RH_EXPORT unsigned char ON_Xform_IsIdentity(void* a0, double a1) { return 0; }
 RH_EXPORT int ON_Xform_IsSimilarity(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_Xform_IsZero(void* a0) { return 0; }
 RH_EXPORT void ON_Xform_Mirror(void* a0, void* a1, void* a2) { }
+RH_EXPORT void* ON_Xform_New(void) { return rh_alloc(0); }
 RH_EXPORT void ON_Xform_PlanarProjection(void* a0, void* a1) { }
 RH_EXPORT int ON_Xform_Rank(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_Xform_Rotation(void* a0, void* a1, void* a2) { }
@@ -2382,8 +2277,6 @@ RH_EXPORT int OnBrepEdgeArray_Write(void* a0, void* a1) { return 0; }
 RH_EXPORT int OnBrepVertexArray_Read(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned int OnBrepVertexArray_SizeOf(void* a0) { return 0; }
 RH_EXPORT int OnBrepVertexArray_Write(void* a0, void* a1) { return 0; }
-RH_EXPORT void* OnFont_Cast(void* a0) { return 0; }
-RH_EXPORT void* OnFont_ConstCast(void* a0) { return 0; }
 RH_EXPORT void OnFont_Defaults(void* a0) { }
 RH_EXPORT void* OnFont_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int OnFont_FontIndex(void* a0) { return 0; }
@@ -2397,8 +2290,6 @@ RH_EXPORT void* OnGroup_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int OnGroup_GroupIndex(void* a0) { return 0; }
 RH_EXPORT void* OnGroup_GroupName(void* a0) { return 0; }
 RH_EXPORT void OnGroup_SetGroupIndex(void* a0, int a1) { }
-RH_EXPORT void* OnLayer_Cast(void* a0) { return 0; }
-RH_EXPORT void* OnLayer_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* OnLayer_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int OnLayer_IgesLevel(void* a0) { return 0; }
 RH_EXPORT unsigned char OnLayer_IsChangeable(void* a0) { return 0; }
@@ -2435,7 +2326,6 @@ RH_EXPORT int OnLight_IsRectangularLight(void* a0) { return 0; }
 RH_EXPORT int OnLight_IsSpotLight(void* a0) { return 0; }
 RH_EXPORT int OnLight_LightIndex(void* a0) { return 0; }
 RH_EXPORT void* OnLight_LightName(void* a0) { return 0; }
-RH_EXPORT void* OnLight_LightUuid(void* a0) { return 0; }
 RH_EXPORT double OnLight_PowerCandela(void* a0) { return 0; }
 RH_EXPORT double OnLight_PowerLumens(void* a0) { return 0; }
 RH_EXPORT double OnLight_PowerWatts(void* a0) { return 0; }
@@ -2495,7 +2385,6 @@ RH_EXPORT int OpenNURBS_ON_Cone_IsValid(void* a0) { return 0; }
 RH_EXPORT void* OpenNURBS_ON_Cone_LineAt(void* a0, double a1) { return 0; }
 RH_EXPORT void* OpenNURBS_ON_Cone_NormalAt(void* a0, double a1, double a2) { return 0; }
 RH_EXPORT void* OpenNURBS_ON_Cone_PointAt(void* a0, double a1, double a2) { return 0; }
-RH_EXPORT void* OpenNURBS_ON_Cone_RevSurfaceForm(void* a0, void* a1) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cone_Rotate1(void* a0, double a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cone_Rotate2(void* a0, double a1, double a2, void* a3, void* a4) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cone_Rotate3(void* a0, double a1, void* a2) { return 0; }
@@ -2516,7 +2405,6 @@ RH_EXPORT int OpenNURBS_ON_Cylinder_IsValid(void* a0) { return 0; }
 RH_EXPORT void* OpenNURBS_ON_Cylinder_LineAt(void* a0, double a1) { return 0; }
 RH_EXPORT void* OpenNURBS_ON_Cylinder_NormalAt(void* a0, double a1, double a2) { return 0; }
 RH_EXPORT void* OpenNURBS_ON_Cylinder_PointAt(void* a0, double a1, double a2) { return 0; }
-RH_EXPORT void* OpenNURBS_ON_Cylinder_RevSurfaceForm(void* a0, void* a1) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cylinder_Rotate1(void* a0, double a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cylinder_Rotate2(void* a0, double a1, double a2, void* a3, void* a4) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cylinder_Rotate3(void* a0, double a1, void* a2) { return 0; }
@@ -2567,7 +2455,6 @@ RH_EXPORT void* RHC_RhinoArrayOnBrepEdgeAppendNew(void* a0) { return 0; }
 RH_EXPORT void* RHC_RhinoArrayOnBrepEdgeAt(void* a0, int a1) { return 0; }
 RH_EXPORT void* RHC_RhinoArrayOnBrepEdgeAtConst(void* a0, int a1) { return 0; }
 RH_EXPORT int RHC_RhinoArrayOnBrepEdgeCapacity(void* a0) { return 0; }
-RH_EXPORT int RHC_RhinoArrayOnBrepEdgeCount(void* a0) { return 0; }
 RH_EXPORT void RHC_RhinoArrayOnBrepEdgeDestroy(void* a0) { }
 RH_EXPORT void RHC_RhinoArrayOnBrepEdgeEmergencyDestroy(void* a0) { }
 RH_EXPORT void RHC_RhinoArrayOnBrepEdgeEmpty(void* a0) { }
@@ -2591,7 +2478,6 @@ RH_EXPORT void* RHC_RhinoArrayOnBrepVertexAppendNew(void* a0) { return 0; }
 RH_EXPORT void* RHC_RhinoArrayOnBrepVertexAt(void* a0, int a1) { return 0; }
 RH_EXPORT void* RHC_RhinoArrayOnBrepVertexAtConst(void* a0, int a1) { return 0; }
 RH_EXPORT int RHC_RhinoArrayOnBrepVertexCapacity(void* a0) { return 0; }
-RH_EXPORT int RHC_RhinoArrayOnBrepVertexCount(void* a0) { return 0; }
 RH_EXPORT void RHC_RhinoArrayOnBrepVertexDestroy(void* a0) { }
 RH_EXPORT void RHC_RhinoArrayOnBrepVertexEmergencyDestroy(void* a0) { }
 RH_EXPORT void RHC_RhinoArrayOnBrepVertexEmpty(void* a0) { }
@@ -2657,9 +2543,7 @@ RH_EXPORT int ReserveCVCapacity(void* a0, int a1) { return 0; }
 RH_EXPORT int ReserveKnotCapacity(void* a0, int a1) { return 0; }
 RH_EXPORT void Reverse(void* a0) { }
 RH_EXPORT void* RhinoActiveCPlane(void) { return 0; }
-RH_EXPORT void* RhinoAppSettings_AdvDisplaySettings(void* a0) { return 0; }
 RH_EXPORT void* RhinoAppSettings_Aliases(void* a0) { return 0; }
-RH_EXPORT void* RhinoAppSettings_AppearanceSettings(void* a0, unsigned char a1) { return 0; }
 RH_EXPORT unsigned char RhinoAppSettings_CommandPromptIsVisible(void* a0) { return 0; }
 RH_EXPORT int RhinoAppSettings_CommandPromptPosition(void* a0) { return 0; }
 RH_EXPORT void* RhinoAppSettings_CurvatureAnalysisSettings(void* a0) { return 0; }
@@ -2672,7 +2556,6 @@ RH_EXPORT void RhinoAppSettings_Defaults(void* a0) { }
 RH_EXPORT int RhinoAppSettings_DirectionArrowIconHeadSize(void* a0) { return 0; }
 RH_EXPORT int RhinoAppSettings_DirectionArrowIconShaftSize(void* a0) { return 0; }
 RH_EXPORT unsigned char RhinoAppSettings_DisplayCurvesAndIsocurvesInRenderedViews(void* a0, void* a1) { return 0; }
-RH_EXPORT void* RhinoAppSettings_DisplaySettings(void* a0) { return 0; }
 RH_EXPORT unsigned char RhinoAppSettings_DisplayTextAndDimensionsInRenderedViews(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char RhinoAppSettings_DisplayViewportTitles(void* a0) { return 0; }
 RH_EXPORT void* RhinoAppSettings_DontRepeatCommands(void* a0) { return 0; }
@@ -2690,17 +2573,14 @@ RH_EXPORT void* RhinoAppSettings_GeneralSettings(void* a0) { return 0; }
 RH_EXPORT unsigned char RhinoAppSettings_GetRenderedViewSettingsFromDoc(void* a0) { return 0; }
 RH_EXPORT int RhinoAppSettings_GridAxisLineWidth(void* a0) { return 0; }
 RH_EXPORT unsigned int RhinoAppSettings_GridLineStipplePattern(void* a0) { return 0; }
-RH_EXPORT void* RhinoAppSettings_GridSettings(void* a0) { return 0; }
 RH_EXPORT unsigned char RhinoAppSettings_GridSnap(void* a0) { return 0; }
 RH_EXPORT int RhinoAppSettings_GridThickLineWidth(void* a0) { return 0; }
 RH_EXPORT void RhinoAppSettings_LoadProfile(void* a0, void* a1) { }
 RH_EXPORT void RhinoAppSettings_LoadRepeatCommandSettings(void* a0, void* a1) { }
 RH_EXPORT void RhinoAppSettings_LocalizeColorList(void* a0) { }
 RH_EXPORT void* RhinoAppSettings_LockedObjectMaterial(void* a0) { return 0; }
-RH_EXPORT void* RhinoAppSettings_ModelAidSettings(void* a0) { return 0; }
 RH_EXPORT int RhinoAppSettings_MousePickboxRadius(void* a0) { return 0; }
 RH_EXPORT void* RhinoAppSettings_MouseSettings(void* a0) { return 0; }
-RH_EXPORT void* RhinoAppSettings_OpenGLSettings(void* a0) { return 0; }
 RH_EXPORT unsigned char RhinoAppSettings_Ortho(void* a0) { return 0; }
 RH_EXPORT unsigned char RhinoAppSettings_OsnapDialogVisible(void* a0) { return 0; }
 RH_EXPORT unsigned char RhinoAppSettings_OsnapEnabled(void* a0) { return 0; }
@@ -2717,7 +2597,6 @@ RH_EXPORT unsigned char RhinoAppSettings_SaveViewChanges(void* a0) { return 0; }
 RH_EXPORT void RhinoAppSettings_SetAdvDisplaySettings(void* a0, void* a1) { }
 RH_EXPORT unsigned char RhinoAppSettings_SetAdvDisplayShowWires(void* a0, unsigned char a1) { return 0; }
 RH_EXPORT void RhinoAppSettings_SetAliases(void* a0, void* a1) { }
-RH_EXPORT void RhinoAppSettings_SetAppearanceSettings(void* a0, void* a1) { }
 RH_EXPORT void RhinoAppSettings_SetCurvatureAnalysisSettings(void* a0, void* a1) { }
 RH_EXPORT void RhinoAppSettings_SetCurvatureGraphSettings(void* a0, void* a1) { }
 RH_EXPORT void RhinoAppSettings_SetDisplaySettings(void* a0, void* a1) { }
@@ -2729,8 +2608,6 @@ RH_EXPORT unsigned char RhinoAppSettings_SetEnableOsnaps(void* a0, int a1) { ret
 RH_EXPORT void RhinoAppSettings_SetFileSettings(void* a0, void* a1) { }
 RH_EXPORT void RhinoAppSettings_SetGeneralSettings(void* a0, void* a1) { }
 RH_EXPORT unsigned char RhinoAppSettings_SetGetRenderedViewSettingsFromDoc(void* a0, unsigned char a1) { return 0; }
-RH_EXPORT void RhinoAppSettings_SetGridSettings(void* a0, void* a1) { }
-RH_EXPORT void RhinoAppSettings_SetModelAidSettings(void* a0, void* a1) { }
 RH_EXPORT void RhinoAppSettings_SetMouseSettings(void* a0, void* a1) { }
 RH_EXPORT void RhinoAppSettings_SetOpenGLSettings(void* a0, void* a1) { }
 RH_EXPORT void RhinoAppSettings_SetOsnapMode(void* a0, int a1, int a2) { }
@@ -2739,8 +2616,6 @@ RH_EXPORT void RhinoAppSettings_SetRenderMeshSettings(void* a0, void* a1) { }
 RH_EXPORT void RhinoAppSettings_SetShortCutKeys(void* a0, void* a1) { }
 RH_EXPORT void RhinoAppSettings_SetSpaceBallSettings(void* a0, void* a1) { }
 RH_EXPORT void RhinoAppSettings_SetViewSettings(void* a0, void* a1) { }
-RH_EXPORT void RhinoAppSettings_SetWarnings(void* a0, void* a1) { }
-RH_EXPORT void RhinoAppSettings_SetZebraAnalysisSettings(void* a0, void* a1) { }
 RH_EXPORT void* RhinoAppSettings_ShortCutKeys(void* a0) { return 0; }
 RH_EXPORT void RhinoAppSettings_ShowOsnapDialog(void* a0, int a1) { }
 RH_EXPORT unsigned char RhinoAppSettings_ShowStatusBar(void* a0, int a1) { return 0; }
@@ -2749,15 +2624,12 @@ RH_EXPORT unsigned char RhinoAppSettings_StatusBarIsVisisble(void* a0) { return 
 RH_EXPORT unsigned char RhinoAppSettings_UseDontRepeatList(void* a0) { return 0; }
 RH_EXPORT unsigned char RhinoAppSettings_UseHiddenLightsInRenderedViews(void* a0, void* a1) { return 0; }
 RH_EXPORT void* RhinoAppSettings_ViewSettings(void* a0) { return 0; }
-RH_EXPORT void* RhinoAppSettings_Warnings(void* a0) { return 0; }
 RH_EXPORT int RhinoAppSettings_WorldCoordIconAxisSize(void* a0) { return 0; }
 RH_EXPORT int RhinoAppSettings_WorldCoordIconLabelSize(void* a0) { return 0; }
 RH_EXPORT unsigned char RhinoAppSettings_WorldCoordIconMoveLabels(void* a0) { return 0; }
-RH_EXPORT void* RhinoAppSettings_ZebraAnalysisSettings(void* a0) { return 0; }
 RH_EXPORT int RhinoArePointsCoplanar(void* a0, void* a1, void* a2, double a3) { return 0; }
 RH_EXPORT int RhinoColorDialog(void* a0, void* a1, unsigned char a2) { return 0; }
 RH_EXPORT void* RhinoCreate1FaceBrepFromPoints(void* a0, int a1, double a2) { return 0; }
-RH_EXPORT void* RhinoCreateSurfaceFromCorners(void* a0, void* a1, void* a2, void* a3, double a4) { return 0; }
 RH_EXPORT void RhinoDisplaySettings_Defaults(void* a0) { }
 RH_EXPORT unsigned char RhinoDisplaySettings_Equals(void* a0, void* a1) { return 0; }
 RH_EXPORT void RhinoDisplaySettings_LoadProfile(void* a0, void* a1) { }
@@ -2829,9 +2701,7 @@ RH_EXPORT int RhinoMakeCurveEndsMeet(void* a0, int a1, void* a2, int a3) { retur
 RH_EXPORT unsigned char RhinoMergeCurves(void* a0, int a1, void* a2, void* a3, double a4, unsigned char a5) { return 0; }
 RH_EXPORT void* RhinoMeshCone(void* a0, void* a1) { return 0; }
 RH_EXPORT void* RhinoMeshCylinder(void* a0, void* a1) { return 0; }
-RH_EXPORT void* RhinoMeshDensity(void) { return 0; }
 RH_EXPORT void* RhinoMeshPlane(void* a0, void* a1, void* a2, void* a3) { return 0; }
-RH_EXPORT void* RhinoMeshSphere(void* a0, void* a1) { return 0; }
 RH_EXPORT void* RhinoNurbsCurveInterpolant(int a0, void* a1, void* a2, void* a3, int a4, void* a5) { return 0; }
 RH_EXPORT int RhinoPlanarClosedCurveContainmentTest(void* a0, void* a1, void* a2, double a3) { return 0; }
 RH_EXPORT unsigned char RhinoPlanarCurveCollisionTest(void* a0, void* a1, void* a2, double a3) { return 0; }
@@ -2843,7 +2713,6 @@ RH_EXPORT unsigned char RhinoRepairBrep(void* a0, double a1) { return 0; }
 RH_EXPORT unsigned char RhinoRepairCurve(void* a0, double a1, int a2) { return 0; }
 RH_EXPORT unsigned char RhinoRepairMesh(void* a0, double a1) { return 0; }
 RH_EXPORT unsigned char RhinoRepairSurface(void* a0, double a1) { return 0; }
-RH_EXPORT void* RhinoRevolve(void* a0, void* a1, void* a2, unsigned char a3, int a4) { return 0; }
 RH_EXPORT int RhinoScriptGetMeshParameters(void* a0) { return 0; }
 RH_EXPORT unsigned char RhinoSdkLoft(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int RhinoSelectDimstyle(unsigned char a0) { return 0; }
@@ -2856,8 +2725,6 @@ RH_EXPORT int SetCV_2(void* a0, int a1, int a2, void* a3) { return 0; }
 RH_EXPORT void SetCapMode(void* a0, int a1) { }
 RH_EXPORT void SetCapacity(void* a0, int a1) { }
 RH_EXPORT void SetCount(void* a0, int a1) { }
-RH_EXPORT unsigned char SetCurrentDimStyleIndex(void* a0, int a1, unsigned char a2) { return 0; }
-RH_EXPORT unsigned char SetCurrentMaterialIndex(void* a0, int a1, unsigned char a2) { return 0; }
 RH_EXPORT unsigned char SetCurrentMaterialSource(void* a0, int a1) { return 0; }
 RH_EXPORT void SetDirection(void* a0, void* a1) { }
 RH_EXPORT void SetEndPoint(void* a0, void* a1) { }
@@ -2920,7 +2787,6 @@ RH_EXPORT int _RhinoGetFeatureObjectGetFeature(void* a0, void* a1) { return 0; }
 RH_EXPORT void aiu(void* a0, unsigned int a1) { }
 RH_EXPORT void aja(void* a0, unsigned int a1) { }
 RH_EXPORT void ajb(void* a0, unsigned int a1) { }
-RH_EXPORT void ajo(void* a0, unsigned int a1) { }
 RH_EXPORT void* aku(void* a0, unsigned int a1) { return 0; }
 RH_EXPORT void* akv(void* a0, unsigned int a1) { return 0; }
 RH_EXPORT void amg(void* a0, int a1) { }
@@ -3200,16 +3066,11 @@ RH_EXPORT double csn(void* a0) { return 0; }
 RH_EXPORT int cso(void* a0) { return 0; }
 RH_EXPORT void* css(void* a0) { return 0; }
 RH_EXPORT void* cst(void* a0) { return 0; }
-RH_EXPORT void* csv(void* a0, int a1) { return 0; }
-RH_EXPORT int csw(void* a0) { return 0; }
 RH_EXPORT unsigned char csx(void* a0, double a1) { return 0; }
 RH_EXPORT int csy(void* a0) { return 0; }
 RH_EXPORT void* csz(void* a0) { return 0; }
 RH_EXPORT unsigned char cta(void* a0, int a1) { return 0; }
 RH_EXPORT void* cvp(void* a0) { return 0; }
-RH_EXPORT void* cvq(void* a0) { return 0; }
-RH_EXPORT void* cvr(void* a0) { return 0; }
-RH_EXPORT void* cvr_2(void) { return 0; }
 RH_EXPORT unsigned char cvs(void* a0, void* a1, double a2) { return 0; }
 RH_EXPORT void cvt(void* a0) { }
 RH_EXPORT void cvu(void* a0) { }
@@ -3223,26 +3084,12 @@ RH_EXPORT unsigned char cwc(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char cwc_2(void* a0) { return 0; }
 RH_EXPORT unsigned char cwd(void* a0) { return 0; }
 RH_EXPORT void cwe(void* a0, void* a1, void* a2) { }
-RH_EXPORT int cwf(void* a0, void* a1) { return 0; }
-RH_EXPORT int cwg(void* a0, void* a1) { return 0; }
-RH_EXPORT int cwh(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char cwi(void* a0, void* a1, int a2, void* a3) { return 0; }
 RH_EXPORT unsigned char cwj(void* a0, void* a1, int a2, void* a3) { return 0; }
-RH_EXPORT void* cwk(void* a0, void* a1, double a2) { return 0; }
-RH_EXPORT void* cwk_2(void* a0) { return 0; }
-RH_EXPORT void* cwl(void* a0, void* a1, void* a2, int a3, void* a4) { return 0; }
-RH_EXPORT void* cwl_2(void* a0, int a1) { return 0; }
 RH_EXPORT void* cwm(void* a0, void* a1) { return 0; }
-RH_EXPORT void* cwm_2(void* a0, int a1) { return 0; }
 RH_EXPORT void* cwn(void* a0, void* a1, unsigned char a2, void* a3, unsigned char a4) { return 0; }
 RH_EXPORT void* cwo(void* a0, void* a1, void* a2, unsigned char a3) { return 0; }
-RH_EXPORT void* cwp(void* a0, int a1) { return 0; }
-RH_EXPORT void* cwq(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT void* cwr(void* a0, int a1) { return 0; }
-RH_EXPORT void* cws(void* a0, void* a1, int a2, void* a3, int a4) { return 0; }
-RH_EXPORT void* cws_2(void* a0, void* a1, int a2, int a3) { return 0; }
-RH_EXPORT void* cws_3(void* a0, int a1, void* a2, int a3) { return 0; }
-RH_EXPORT void* cws_4(void* a0, int a1) { return 0; }
 RH_EXPORT void* cwt(void* a0, void* a1, void* a2, int a3, int a4) { return 0; }
 RH_EXPORT void* cwu(void* a0, void* a1, double a2, double a3) { return 0; }
 RH_EXPORT void* cwv(void* a0, void* a1, void* a2, int a3, int a4) { return 0; }
@@ -3250,7 +3097,6 @@ RH_EXPORT void cww(void* a0, void* a1) { }
 RH_EXPORT void cwx(void* a0) { }
 RH_EXPORT unsigned char cwy(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char cwy_2(void* a0) { return 0; }
-RH_EXPORT int cwz(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT unsigned char cxa(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT unsigned char cxa_2(void* a0, int a1) { return 0; }
 RH_EXPORT unsigned char cxb(void* a0, int a1, void* a2) { return 0; }
@@ -3300,7 +3146,6 @@ RH_EXPORT void cyr(void* a0, int a1, int a2) { }
 RH_EXPORT int cys(void* a0) { return 0; }
 RH_EXPORT int cyt(void* a0, void* a1, unsigned char a2) { return 0; }
 RH_EXPORT void* cyu(void* a0, int a1, int a2) { return 0; }
-RH_EXPORT void* cyw(void* a0, int a1) { return 0; }
 RH_EXPORT unsigned char cyx(void* a0, int a1) { return 0; }
 RH_EXPORT void cyy(void* a0) { }
 RH_EXPORT unsigned char cyz(void* a0, int a1) { return 0; }
@@ -3323,11 +3168,6 @@ RH_EXPORT int czp(void* a0, int a1) { return 0; }
 RH_EXPORT int czq(void* a0, int a1) { return 0; }
 RH_EXPORT int czt(void* a0, void* a1) { return 0; }
 RH_EXPORT int czu(void* a0, int a1) { return 0; }
-RH_EXPORT void* czv(void* a0, int a1) { return 0; }
-RH_EXPORT void* czw(void* a0, int a1) { return 0; }
-RH_EXPORT void* czx(void* a0, int a1) { return 0; }
-RH_EXPORT void* czy(void* a0, int a1) { return 0; }
-RH_EXPORT void* czz(void* a0, int a1) { return 0; }
 RH_EXPORT unsigned char daa(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char daa_2(void* a0) { return 0; }
 RH_EXPORT unsigned char dab(void* a0, unsigned char a1, unsigned char a2, unsigned char a3) { return 0; }
@@ -3397,7 +3237,6 @@ RH_EXPORT int dgz(int a0) { return 0; }
 RH_EXPORT int dha(int a0) { return 0; }
 RH_EXPORT int dhb(int a0) { return 0; }
 RH_EXPORT int dhc(int a0) { return 0; }
-RH_EXPORT void* dhe(void* a0) { return 0; }
 RH_EXPORT void* dhf(void* a0) { return 0; }
 RH_EXPORT void* dqx(void* a0) { return 0; }
 RH_EXPORT void* dqy(void* a0) { return 0; }
@@ -3407,9 +3246,7 @@ RH_EXPORT void dud(void* a0, double a1) { }
 RH_EXPORT int duf(void* a0) { return 0; }
 RH_EXPORT unsigned char dug(void* a0) { return 0; }
 RH_EXPORT unsigned char duh(void* a0, int a1) { return 0; }
-RH_EXPORT unsigned char dvn(void* a0, void* a1) { return 0; }
 RH_EXPORT void dvo(void* a0) { }
-RH_EXPORT void dvp(void* a0, double a1, double a2) { }
 RH_EXPORT int dvq(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char dvr(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char dvs(void* a0, void* a1) { return 0; }
@@ -3445,8 +3282,6 @@ RH_EXPORT unsigned char dxf(void* a0, int a1, double a2, double a3) { return 0; 
 RH_EXPORT unsigned char dxg(void* a0, int a1, int a2, int a3, int a4) { return 0; }
 RH_EXPORT unsigned char dxh(void* a0, int a1, int a2, int a3, int a4, int a5) { return 0; }
 RH_EXPORT int dxl(int a0) { return 0; }
-RH_EXPORT int dxm(void* a0) { return 0; }
-RH_EXPORT int dxn(void* a0) { return 0; }
 RH_EXPORT int dxo(void* a0) { return 0; }
 RH_EXPORT int dxp(void* a0) { return 0; }
 RH_EXPORT unsigned char dxq(void* a0) { return 0; }
@@ -3464,8 +3299,6 @@ RH_EXPORT void dyb(void* a0) { }
 RH_EXPORT void dyc(void* a0) { }
 RH_EXPORT void dyd(void* a0) { }
 RH_EXPORT void dye(void* a0) { }
-RH_EXPORT void dyf(void* a0, void* a1) { }
-RH_EXPORT void* dyg(void* a0) { return 0; }
 RH_EXPORT void dyh(void* a0) { }
 RH_EXPORT unsigned char dyi(void* a0) { return 0; }
 RH_EXPORT unsigned char dyj(void* a0) { return 0; }
@@ -3495,7 +3328,6 @@ RH_EXPORT unsigned char dzi(void* a0, int a1) { return 0; }
 RH_EXPORT unsigned char dzj(void* a0, int a1) { return 0; }
 RH_EXPORT unsigned char dzk(void* a0, int a1) { return 0; }
 RH_EXPORT unsigned char dzl(void* a0, int a1) { return 0; }
-RH_EXPORT void* dzm(void* a0) { return 0; }
 RH_EXPORT void dzn(void* a0) { }
 RH_EXPORT void* dzo(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT void* dzp(void* a0) { return 0; }
@@ -3631,28 +3463,22 @@ RH_EXPORT void eog(void* a0) { }
 RH_EXPORT unsigned char eoh(void* a0, double a1, void* a2) { return 0; }
 RH_EXPORT unsigned char eoi(void* a0, double a1, unsigned char a2) { return 0; }
 RH_EXPORT int eok(void* a0) { return 0; }
-RH_EXPORT void* eom(void* a0) { return 0; }
 RH_EXPORT void* eon(void* a0) { return 0; }
 RH_EXPORT void* eoo(void* a0) { return 0; }
-RH_EXPORT void* eoo_2(void) { return 0; }
 RH_EXPORT void eop(void* a0) { }
 RH_EXPORT int eoq(void* a0, double a1, double a2) { return 0; }
 RH_EXPORT int eor(void* a0, double a1, double a2) { return 0; }
 RH_EXPORT int eos(void* a0, void* a1, double a2) { return 0; }
 RH_EXPORT int eot(void* a0, void* a1, double a2) { return 0; }
 RH_EXPORT int eou(void* a0, void* a1, double a2) { return 0; }
-RH_EXPORT void* epq(void* a0) { return 0; }
 RH_EXPORT void* epr(void* a0) { return 0; }
 RH_EXPORT void* eps(void* a0) { return 0; }
-RH_EXPORT void* eps_2(void) { return 0; }
 RH_EXPORT int ept(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT void epu(void* a0) { }
 RH_EXPORT void epv(void* a0) { }
-RH_EXPORT void* eqj(void* a0) { return 0; }
 RH_EXPORT void* eqk(void* a0) { return 0; }
 RH_EXPORT unsigned char eqm(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT int eqq(void* a0, double a1, double a2, void* a3) { return 0; }
-RH_EXPORT void* eqv(void* a0, void* a1, double a2, void* a3, void* a4) { return 0; }
 RH_EXPORT void eqw(void* a0) { }
 RH_EXPORT void* eqx(void* a0) { return 0; }
 RH_EXPORT unsigned char eqy(void* a0, void* a1, unsigned char a2, unsigned char a3, unsigned char a4, unsigned char a5, double a6, double a7) { return 0; }
@@ -3717,13 +3543,11 @@ RH_EXPORT void* ezl(void* a0) { return 0; }
 RH_EXPORT int faj(void* a0) { return 0; }
 RH_EXPORT int fak(void* a0) { return 0; }
 RH_EXPORT void fal(void* a0, void* a1) { }
-RH_EXPORT void* fas(void* a0) { return 0; }
 RH_EXPORT int fau(void* a0) { return 0; }
 RH_EXPORT int fav(void* a0, unsigned char a1) { return 0; }
 RH_EXPORT unsigned char faw(void* a0) { return 0; }
 RH_EXPORT unsigned char faz(void* a0) { return 0; }
 RH_EXPORT unsigned char fba(void* a0) { return 0; }
-RH_EXPORT void* fbc(void* a0) { return 0; }
 RH_EXPORT void fbd(void* a0, void* a1) { }
 RH_EXPORT void* fbe(void* a0) { return 0; }
 RH_EXPORT unsigned char fbl(void* a0) { return 0; }
@@ -3737,7 +3561,6 @@ RH_EXPORT void fga(void* a0, void* a1) { }
 RH_EXPORT void fgb(void* a0, void* a1) { }
 RH_EXPORT void fgc(void* a0) { }
 RH_EXPORT int fgd(void* a0, void* a1) { return 0; }
-RH_EXPORT unsigned char fge(void* a0, void* a1) { return 0; }
 RH_EXPORT void fgg(void* a0, void* a1) { }
 RH_EXPORT void fgh(void* a0, void* a1) { }
 RH_EXPORT void fgi(void* a0) { }
@@ -3769,20 +3592,6 @@ RH_EXPORT void* fhw(void* a0) { return 0; }
 RH_EXPORT void fhx(void* a0, void* a1) { }
 RH_EXPORT void* fhy(void* a0) { return 0; }
 RH_EXPORT void fhz(void* a0, void* a1) { }
-RH_EXPORT void* fmv(void* a0) { return 0; }
-RH_EXPORT void* fmw(void* a0) { return 0; }
-RH_EXPORT void fmx(void* a0, void* a1) { }
-RH_EXPORT void* fmy(void* a0) { return 0; }
-RH_EXPORT void* fna(void* a0) { return 0; }
-RH_EXPORT void* fnb(void* a0) { return 0; }
-RH_EXPORT void fnc(void* a0, void* a1) { }
-RH_EXPORT void* fnd(void* a0) { return 0; }
-RH_EXPORT void* fnt(void* a0) { return 0; }
-RH_EXPORT void* fnu(void* a0) { return 0; }
-RH_EXPORT void* fnv(void* a0, void* a1) { return 0; }
-RH_EXPORT void* fnw(void* a0) { return 0; }
-RH_EXPORT void fpl(void* a0, unsigned int a1) { }
-RH_EXPORT void fpl_2(void* a0) { }
 RH_EXPORT void fpm(void* a0) { }
 RH_EXPORT void fpn(void* a0, void* a1, int a2) { }
 RH_EXPORT void fpq(void* a0) { }
@@ -3801,27 +3610,14 @@ RH_EXPORT void* fqk(void* a0) { return 0; }
 RH_EXPORT void fql(void* a0, int a1) { }
 RH_EXPORT void fqm(void* a0, void* a1) { }
 RH_EXPORT int fqn(void* a0) { return 0; }
-RH_EXPORT void* fqo(void* a0) { return 0; }
-RH_EXPORT void* fqp(void* a0) { return 0; }
-RH_EXPORT void* fqr(void* a0, void* a1, void* a2, void* a3, int a4) { return 0; }
 RH_EXPORT void* fqs(void* a0, int a1, void* a2, void* a3, void* a4, int a5) { return 0; }
 RH_EXPORT void* fqt(void* a0) { return 0; }
-RH_EXPORT void* fqu(void* a0, void* a1, void* a2, void* a3, int a4) { return 0; }
-RH_EXPORT void* fqv(void* a0, void* a1, void* a2, void* a3, int a4) { return 0; }
-RH_EXPORT void* fqw(void* a0, void* a1, void* a2, void* a3, int a4) { return 0; }
-RH_EXPORT void* fqx(void* a0, void* a1, void* a2, void* a3, int a4) { return 0; }
-RH_EXPORT unsigned char fqy(void* a0, void* a1, unsigned char a2, unsigned char a3) { return 0; }
 RH_EXPORT unsigned char fqz(void* a0, void* a1, unsigned char a2) { return 0; }
 RH_EXPORT unsigned char fra(void* a0, void* a1, unsigned char a2) { return 0; }
 RH_EXPORT unsigned char frb(void* a0, void* a1, unsigned char a2) { return 0; }
 RH_EXPORT unsigned char frc(void* a0, void* a1, unsigned char a2) { return 0; }
-RH_EXPORT unsigned char frd(void* a0, void* a1, int a2, unsigned char a3) { return 0; }
 RH_EXPORT unsigned char fre(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char frg(void* a0, void* a1, void* a2, int a3) { return 0; }
-RH_EXPORT void* frh(void* a0, void* a1, void* a2) { return 0; }
-RH_EXPORT unsigned char frh_2(void* a0, void* a1, void* a2, unsigned char a3) { return 0; }
-RH_EXPORT void* fri(void* a0, void* a1, void* a2, int a3, unsigned char a4) { return 0; }
-RH_EXPORT int frj(void* a0, void* a1, void* a2, int a3, unsigned char a4) { return 0; }
 RH_EXPORT void* frk(void* a0, void* a1, void* a2, int a3) { return 0; }
 RH_EXPORT int frl(void* a0, int a1) { return 0; }
 RH_EXPORT void frm(void* a0, void* a1, int a2) { }
@@ -3849,10 +3645,6 @@ RH_EXPORT unsigned int fsi(void* a0) { return 0; }
 RH_EXPORT int fsj(void* a0, int a1, unsigned int a2) { return 0; }
 RH_EXPORT unsigned char fsk(void* a0) { return 0; }
 RH_EXPORT void fsl(void* a0) { }
-RH_EXPORT void fta(void* a0) { }
-RH_EXPORT void ftb(void* a0) { }
-RH_EXPORT unsigned char ftc(void* a0) { return 0; }
-RH_EXPORT void ftd(void* a0, int a1) { }
 RH_EXPORT unsigned int fte(void* a0) { return 0; }
 RH_EXPORT unsigned char fvj(void* a0) { return 0; }
 RH_EXPORT unsigned char fvk(void* a0) { return 0; }
@@ -4069,9 +3861,7 @@ RH_EXPORT void gom(void* a0, int a1, int a2) { }
 RH_EXPORT void gon(void* a0, int a1, int a2) { }
 RH_EXPORT void goo(void* a0, int a1, int a2) { }
 RH_EXPORT void gop(void* a0, int a1) { }
-RH_EXPORT int goq(void* a0, void* a1, unsigned char a2) { return 0; }
 RH_EXPORT int goq_2(void* a0, void* a1) { return 0; }
-RH_EXPORT int goq_3(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT int goq_4(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int gor(void* a0, int a1) { return 0; }
 RH_EXPORT int gos(void* a0) { return 0; }
@@ -4111,21 +3901,10 @@ RH_EXPORT int grc(void* a0) { return 0; }
 RH_EXPORT void grd(void* a0, int a1) { }
 RH_EXPORT void* gsp(void* a0) { return 0; }
 RH_EXPORT void gsq(void* a0, void* a1) { }
-RH_EXPORT int gsr(void* a0) { return 0; }
-RH_EXPORT int gss(void* a0) { return 0; }
-RH_EXPORT int gst(void* a0, int a1, int a2) { return 0; }
-RH_EXPORT void* gsu(void* a0) { return 0; }
-RH_EXPORT int gsw(void* a0, int a1) { return 0; }
-RH_EXPORT int gsw_2(void* a0, void* a1, int a2) { return 0; }
-RH_EXPORT int gsx(void* a0, void* a1, int a2, int a3) { return 0; }
 RH_EXPORT int gsy(void* a0, int a1, unsigned int a2) { return 0; }
 RH_EXPORT int gsz(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT int gtb(void* a0, int a1) { return 0; }
 RH_EXPORT int gub(void* a0) { return 0; }
-RH_EXPORT void* gvr(void* a0) { return 0; }
-RH_EXPORT void* gvs(void* a0) { return 0; }
-RH_EXPORT void gvt(void* a0, void* a1) { }
-RH_EXPORT void* gvu(void* a0) { return 0; }
 RH_EXPORT int gvw(void* a0) { return 0; }
 RH_EXPORT int gvy(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char gvz(void* a0) { return 0; }
@@ -4146,14 +3925,8 @@ RH_EXPORT void gzl(void* a0, void* a1) { }
 RH_EXPORT void gzm(void* a0, double a1) { }
 RH_EXPORT void gzn(void* a0, void* a1) { }
 RH_EXPORT void gzo(void* a0, void* a1) { }
-RH_EXPORT void* hac(void* a0) { return 0; }
-RH_EXPORT void* had(void* a0) { return 0; }
 RH_EXPORT unsigned int hai(void* a0) { return 0; }
-RH_EXPORT int haj(void* a0) { return 0; }
-RH_EXPORT void* hak(void* a0) { return 0; }
 RH_EXPORT void hal(void* a0, void* a1) { }
-RH_EXPORT void* ham(void* a0, unsigned char a1) { return 0; }
-RH_EXPORT void* han(void* a0, unsigned char a1) { return 0; }
 RH_EXPORT void* hao(void* a0, unsigned char a1) { return 0; }
 RH_EXPORT void* hap(void* a0, unsigned char a1) { return 0; }
 RH_EXPORT void* haq(void* a0, unsigned char a1) { return 0; }
@@ -4188,21 +3961,15 @@ RH_EXPORT int hbw(void* a0) { return 0; }
 RH_EXPORT int hbx(void* a0, int a1) { return 0; }
 RH_EXPORT void hby(void* a0, int a1, int a2, int a3, int a4) { }
 RH_EXPORT void* hbz(void* a0) { return 0; }
-RH_EXPORT void hdx(void* a0, unsigned int a1) { }
 RH_EXPORT void hdy(void* a0, unsigned int a1) { }
 RH_EXPORT unsigned char hdz(int a0) { return 0; }
 RH_EXPORT void* hea(void* a0) { return 0; }
 RH_EXPORT unsigned char heb(void* a0) { return 0; }
 RH_EXPORT unsigned char hec(void* a0) { return 0; }
 RH_EXPORT void hed(void* a0, void* a1) { }
-RH_EXPORT void* hee(void* a0) { return 0; }
 RH_EXPORT void* hef(void* a0) { return 0; }
 RH_EXPORT unsigned char heg(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT void* heh(void* a0) { return 0; }
-RH_EXPORT void hei(void* a0) { }
-RH_EXPORT void hej(void* a0) { }
-RH_EXPORT int hek(void) { return 0; }
-RH_EXPORT void hel(int a0) { }
 RH_EXPORT void hem(void* a0, int a1) { }
 RH_EXPORT void hen(void* a0, int a1) { }
 RH_EXPORT unsigned char heo(void* a0) { return 0; }
@@ -4210,8 +3977,6 @@ RH_EXPORT void hep(void* a0) { }
 RH_EXPORT void het(void* a0) { }
 RH_EXPORT void* heu(void* a0) { return 0; }
 RH_EXPORT unsigned int hev(void* a0) { return 0; }
-RH_EXPORT unsigned char hew(void* a0, int a1) { return 0; }
-RH_EXPORT int hex(void* a0) { return 0; }
 RH_EXPORT void hey(void* a0, unsigned char a1) { }
 RH_EXPORT void hez(void* a0, unsigned char a1) { }
 RH_EXPORT void hfa(void* a0, unsigned char a1) { }
@@ -4220,8 +3985,6 @@ RH_EXPORT unsigned char hfc(void* a0) { return 0; }
 RH_EXPORT unsigned char hfd(void* a0) { return 0; }
 RH_EXPORT unsigned char hfe(void* a0) { return 0; }
 RH_EXPORT unsigned char hff(void* a0) { return 0; }
-RH_EXPORT unsigned char hfg(void* a0, int a1) { return 0; }
-RH_EXPORT int hfh(void* a0) { return 0; }
 RH_EXPORT void hfi(void* a0, unsigned char a1) { }
 RH_EXPORT unsigned char hfj(void* a0) { return 0; }
 RH_EXPORT int hfk(void* a0, int a1) { return 0; }
@@ -4245,8 +4008,6 @@ RH_EXPORT void hgg(void* a0, int a1, int a2) { }
 RH_EXPORT void hgh(void* a0, void* a1) { }
 RH_EXPORT void hgi(void* a0, unsigned int a1) { }
 RH_EXPORT void hgj(void* a0) { }
-RH_EXPORT void hgk(void* a0, int a1) { }
-RH_EXPORT int hgl(void* a0) { return 0; }
 RH_EXPORT int hgm(void* a0) { return 0; }
 RH_EXPORT int hgn(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT int hgo(void* a0) { return 0; }
@@ -4292,7 +4053,6 @@ RH_EXPORT void hie(void* a0, void* a1, void* a2, void* a3) { }
 RH_EXPORT void hif(void* a0) { }
 RH_EXPORT void hig(void* a0, void* a1, void* a2, void* a3) { }
 RH_EXPORT void hih(void* a0, void* a1, void* a2, void* a3, void* a4) { }
-RH_EXPORT void* hik(void* a0) { return 0; }
 RH_EXPORT unsigned char hil(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT unsigned char him(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char hin(void* a0) { return 0; }
@@ -4371,7 +4131,6 @@ RH_EXPORT unsigned int hnq(void* a0) { return 0; }
 RH_EXPORT void* hnr(void* a0) { return 0; }
 RH_EXPORT void* hns(void* a0, int a1) { return 0; }
 RH_EXPORT void* hnt(void* a0) { return 0; }
-RH_EXPORT void* hnu(void* a0) { return 0; }
 RH_EXPORT void* hnv(void* a0) { return 0; }
 RH_EXPORT void hnw(void* a0, void* a1) { }
 RH_EXPORT void hnx(void* a0, int a1, void* a2) { }
@@ -4415,7 +4174,6 @@ RH_EXPORT unsigned int hpm(void* a0) { return 0; }
 RH_EXPORT void* hpn(void* a0) { return 0; }
 RH_EXPORT void* hpo(void* a0, int a1) { return 0; }
 RH_EXPORT void* hpp(void* a0) { return 0; }
-RH_EXPORT void* hpq(void* a0) { return 0; }
 RH_EXPORT void* hpr(void* a0) { return 0; }
 RH_EXPORT void hps(void* a0, void* a1) { }
 RH_EXPORT void hpt(void* a0, int a1, void* a2) { }
@@ -4651,7 +4409,6 @@ RH_EXPORT void* ipf(void* a0) { return 0; }
 RH_EXPORT void* ipg(void* a0) { return 0; }
 RH_EXPORT void* ipk(void* a0) { return 0; }
 RH_EXPORT void* ipn(void* a0) { return 0; }
-RH_EXPORT void* ipo(void* a0) { return 0; }
 RH_EXPORT void* iptr_cast(void* a0) { return 0; }
 RH_EXPORT void* ipw(void* a0) { return 0; }
 RH_EXPORT void* ipy(void* a0) { return 0; }
@@ -4659,21 +4416,12 @@ RH_EXPORT void* iqf(void* a0) { return 0; }
 RH_EXPORT void* iqg(void* a0) { return 0; }
 RH_EXPORT void* iqi(void* a0) { return 0; }
 RH_EXPORT void* iqk(void* a0) { return 0; }
-RH_EXPORT void* iql(void* a0) { return 0; }
-RH_EXPORT void* iqm(void* a0) { return 0; }
 RH_EXPORT int iqn(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int iqo(void* a0, void* a1, void* a2) { return 0; }
-RH_EXPORT void* iqp(void* a0) { return 0; }
 RH_EXPORT void* iqq(void* a0) { return 0; }
 RH_EXPORT void* iqu(void* a0) { return 0; }
 RH_EXPORT void* iqv(void* a0) { return 0; }
 RH_EXPORT void* iqw(void* a0) { return 0; }
-RH_EXPORT void* irb(void* a0) { return 0; }
-RH_EXPORT void* irc(void* a0) { return 0; }
-RH_EXPORT void* ird(void* a0) { return 0; }
-RH_EXPORT void ire(void* a0, void* a1) { }
-RH_EXPORT void* iri(void* a0) { return 0; }
-RH_EXPORT void* irn(void* a0) { return 0; }
 RH_EXPORT void* iro(void* a0) { return 0; }
 RH_EXPORT void* irv(void* a0) { return 0; }
 RH_EXPORT void* irw(void* a0, int a1) { return 0; }
@@ -4720,18 +4468,13 @@ RH_EXPORT void* iug(void* a0) { return 0; }
 RH_EXPORT void load(void) { }
 RH_EXPORT unsigned char m_multi_AnalysisMode_MIROZO_Rhino_CRhinoObject_static(void* a0, int a1) { return 0; }
 RH_EXPORT int m_multi_AttachUserData_MIROZO_Rhino_CRhinoObject_static(void* a0, void* a1) { return 0; }
-RH_EXPORT void* m_multi_Cast_MIROZO_OpenNURBS_OnObject_MIROZO_Rhino_CRhinoObject_static(void* a0) { return 0; }
 RH_EXPORT void* m_multi_Cast_MIROZO_OpenNURBS_OnObject_MIROZO_Rhino_CRhinoProxyObject_static(void* a0) { return 0; }
-RH_EXPORT void* m_multi_ConstCast_MIROZO_OpenNURBS_IOnObject_MIROZO_Rhino_IRhinoObject_static(void* a0) { return 0; }
 RH_EXPORT void* m_multi_ConstCast_MIROZO_OpenNURBS_IOnObject_MIROZO_Rhino_IRhinoProxyObject_static(void* a0) { return 0; }
 RH_EXPORT int m_multi_DetachUserData_MIROZO_Rhino_CRhinoObject_static(void* a0, void* a1) { return 0; }
 RH_EXPORT void* m_multi_Document_MIROZO_Rhino_CRhinoDoc_static(void* a0) { return 0; }
-RH_EXPORT void* m_multi_Duplicate_MIROZO_Rhino_CRhinoObject_static(void* a0) { return 0; }
 RH_EXPORT void* m_multi_Duplicate_MIROZO_Rhino_CRhinoProxyObject_static(void* a0) { return 0; }
-RH_EXPORT void* m_multi_Geometry_MIROZO_OpenNURBS_ON_Geometry_static(void* a0) { return 0; }
 RH_EXPORT unsigned char m_multi_GripsSelected_MIROZO_Rhino_CRhinoObject_static(void* a0) { return 0; }
 RH_EXPORT unsigned char m_multi_Highlight_MIROZO_Rhino_CRhinoObject_static(void* a0, unsigned char a1) { return 0; }
-RH_EXPORT void* m_multi_History_MIROZO_Rhino_CRhinoObjectHistory_static(void* a0) { return 0; }
 RH_EXPORT unsigned char m_multi_IsDeleted_MIROZO_Rhino_CRhinoObject_static(void* a0) { return 0; }
 RH_EXPORT unsigned char m_multi_IsHidden_MIROZO_Rhino_CRhinoObject_static(void* a0) { return 0; }
 RH_EXPORT int m_multi_IsHighlighted_MIROZO_Rhino_CRhinoObject_static(void* a0, int a1) { return 0; }
@@ -4767,7 +4510,6 @@ RH_EXPORT void raw_SetRef_ON_3dmRevisionHistory(void* a0, void* a1) { }
 RH_EXPORT void raw_SetRef_ON_WindowsBitmap(void* a0, void* a1) { }
 RH_EXPORT unsigned int raw_SizeOf(void* a0) { return 0; }
 RH_EXPORT int raw_Write(void* a0, void* a1) { return 0; }
-RH_EXPORT void rh_delete(void* a0) { }
 RH_EXPORT void rh_memcpy(void* a0, void* a1, unsigned int a2) { }
 RH_EXPORT void rh_memmove(void* a0, void* a1, unsigned int a2) { }
 RH_EXPORT void rh_memset(void* a0, int a1, unsigned int a2) { }

@@ -41,6 +41,7 @@ namespace MIROZO.OpenNURBS
 			m_cptr = ptr;
 			SetOwnerReference( owner );
 		}
+		public unsafe On3dPoint(double x, double y, double z) : this(NativeMethods.ON_3dPoint_New(x, y, z), true, null) { }
 
 		internal virtual void ReleaseOwnership()
 		{

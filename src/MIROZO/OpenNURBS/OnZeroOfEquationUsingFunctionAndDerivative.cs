@@ -19,6 +19,7 @@ namespace MIROZO.OpenNURBS
 			}
 			set
 			{
+				if (m_ptr == null) throw new ConstException("OnLocalZero1", "set_m_t0");
 				*(double*)((IntPtr)m_ptr + 8) = value;
 			}
 		}
@@ -31,6 +32,7 @@ namespace MIROZO.OpenNURBS
 			}
 			set
 			{
+				if (m_ptr == null) throw new ConstException("OnLocalZero1", "set_m_t1");
 				*(double*)((IntPtr)m_ptr + 16) = value;
 			}
 		}
@@ -43,6 +45,7 @@ namespace MIROZO.OpenNURBS
 			}
 			set
 			{
+				if (m_ptr == null) throw new ConstException("OnLocalZero1", "set_m_f_tolerance");
 				*(double*)((IntPtr)m_ptr + 24) = value;
 			}
 		}
@@ -55,6 +58,7 @@ namespace MIROZO.OpenNURBS
 			}
 			set
 			{
+				if (m_ptr == null) throw new ConstException("OnLocalZero1", "set_m_t_tolerance");
 				*(double*)((IntPtr)m_ptr + 32) = value;
 			}
 		}
@@ -67,6 +71,7 @@ namespace MIROZO.OpenNURBS
 			}
 			set
 			{
+				if (m_ptr == null) throw new ConstException("OnLocalZero1", "set_m_k_count");
 				*(int*)((IntPtr)m_ptr + 44) = value;
 			}
 		}
@@ -93,8 +98,29 @@ namespace MIROZO.OpenNURBS
 			SetOwnerReference(owner);
 		}
 
+		public unsafe OnLocalZero1() : this(Module.ON_LocalZero1_New(), true, null)
+		{
+			*(int*)((IntPtr)m_ptr + 48) = GCHandle.ToIntPtr(GCHandle.Alloc(this)).ToInt32();
+		}
+
 		[return: MarshalAs(UnmanagedType.U1)]
 		public abstract unsafe bool Evaluate(double arg0, double* arg1, double* arg2, int arg3);
+
+		internal unsafe delegate int EvaluateFunction(ON_LocalZero1* zero, double t, double* f, double* d, int side);
+
+		internal static unsafe int EvaluateFromHost(ON_LocalZero1* zero, double t, double* f, double* d, int side)
+		{
+			OnLocalZero1 target = (OnLocalZero1)GCHandle.FromIntPtr(new IntPtr(*(int*)((IntPtr)zero + 48))).Target;
+			return target.Evaluate(t, f, d, side) ? 1 : 0;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool FindZero(ref double t)
+		{
+			if (m_ptr == null) throw new ConstException("OnLocalZero1", "FindZero");
+			fixed (double* pt = &t)
+				return Module.ON_LocalZero1_FindZero(m_ptr, pt) != 0;
+		}
 
 		internal virtual void ReleaseOwnership()
 		{
@@ -111,6 +137,7 @@ namespace MIROZO.OpenNURBS
 		{
 			if (m_ptr != null && m_bDoDelete)
 			{
+				if (*(int*)((IntPtr)m_ptr + 48) != 0) GCHandle.FromIntPtr(new IntPtr(*(int*)((IntPtr)m_ptr + 48))).Free();
 				Module.ON_LocalZero1_Delete(m_ptr);
 			}
 			m_ptr = null;

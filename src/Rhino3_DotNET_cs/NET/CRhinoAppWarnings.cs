@@ -47,7 +47,7 @@ namespace MIROZO.Rhino
         return true;
       if (arg0 is null || arg1 is null)
         return false;
-      CRhinoAppWarnings* p_arg0 = arg0.m_ptr;
+      CRhinoAppWarnings* p_arg0 = arg0.m_cptr;
       clsarg1 = (MRhinoAppWarnings)arg1;
       CRhinoAppWarnings* p_arg1 = clsarg1.m_cptr;
       rc_ = /* invoke */ Module.CRhinoAppWarnings__opEQ(p_arg0, p_arg1);

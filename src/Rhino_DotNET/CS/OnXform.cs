@@ -37,6 +37,7 @@ namespace MIROZO.OpenNURBS {
       m_cptr = ptr;
       SetOwnerReference(owner);
     }
+    public unsafe OnXform() : this(UnsafeNativeMethods.ON_Xform_New(), true, null) { }
     public virtual unsafe void Dispose() {
       if (m_ptr!=null && m_bDoDelete)
         UnsafeNativeMethods.RHC_DeleteObject(m_ptr);

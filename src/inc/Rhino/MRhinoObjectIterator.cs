@@ -20,6 +20,12 @@ public unsafe class MRhinoObjectIterator : BaseObject, IRhinoObjectIterator {
 		m_ptr = null; m_cptr = null;
 	}
 
+	public MRhinoObjectIterator(MRhinoDoc doc) : this(doc, IRhinoObjectIterator.object_state.normal_objects, IRhinoObjectIterator.object_category.active_and_reference_objects) { }
+	public MRhinoObjectIterator(MRhinoDoc doc, IRhinoObjectIterator.object_state s, IRhinoObjectIterator.object_category c) {
+		CRhinoObjectIterator* it = CRhinoObjectIterator.CRhinoObjectIterator_New(doc.m_cptr, (int)s, (int)c);
+		m_bDoDelete = true; m_ptr = it; m_cptr = it;
+	}
+
 	internal MRhinoObjectIterator(CRhinoObjectIterator* ptr, BaseObject owner) {
 		m_cptr = ptr; m_ptr = null; m_bDoDelete = false;
 		SetOwnerReference(owner);
@@ -54,7 +60,7 @@ public IRhinoDoc m_doc {
 	get {
 		if( m_ptr == null )
 			throw new ConstException("MRhinoObjectIterator", "get_m_doc");
-		MRhinoDoc rc = new MRhinoDoc( (CRhinoDoc*)(IntPtr)(*(int*) m_cptr), this );
+		MRhinoDoc rc = new MRhinoDoc( *(CRhinoDoc**) m_cptr, this );
 		return rc;
 	}
 }

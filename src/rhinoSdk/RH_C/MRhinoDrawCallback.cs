@@ -12,6 +12,13 @@ using System.Drawing;
     {
       m_ptr = null; m_cptr = null;
     }
+
+    unsafe public MRhinoDrawCallback ()
+    {
+      m_ptr = m_cptr = Module.CRhinoDrawCallback_New();
+      Module.DrawCallback_Init((RhinoDrawCallback*)((byte*)m_ptr + 4), this);
+      m_bDoDelete = true;
+    }
    
     unsafe internal MRhinoDrawCallback (MIROZO.Rhino.CRhinoDrawCallback* ptr, BaseObject owner)
     { 

@@ -13,6 +13,14 @@ namespace MIROZO.Rhino {
       m_ptr = null; m_cptr = null;
     }
    
+    unsafe public MRhinoEventWatcher ()
+    {
+      RhinoNativeEventWatcher* w = Module.RhinoNativeEventWatcher_New();
+      rhutl.magic.New((EventWatcherHandle*)((byte*)w + 12), this);
+      SetPointers((MIROZO.Rhino.CRhinoEventWatcher*)w, (MIROZO.Rhino.CRhinoEventWatcher*)w);
+      m_bDoDelete = true;
+    }
+
     unsafe internal MRhinoEventWatcher (MIROZO.Rhino.CRhinoEventWatcher* ptr, BaseObject owner)
     { 
       m_cptr = ptr; 

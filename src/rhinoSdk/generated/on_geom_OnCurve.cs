@@ -606,6 +606,12 @@ namespace MIROZO.OpenNURBS
 			if (rc_ptr == null) return null;
 			return new OnCurve(rc_ptr, true, null);
 		}
+		public virtual unsafe On3dPoint PointAt(double t)
+		{
+			ON_3dPoint* rc_ptr = ON_Curve_PointAt(m_cptr, t);
+			if (rc_ptr == null) return null;
+			return new On3dPoint(rc_ptr, true, null);
+		}
 		public virtual unsafe OnInterval Domain()
 		{
 			ON_Interval* rc_ptr = ON_Curve_Domain(m_cptr);

@@ -41,6 +41,8 @@ namespace MIROZO.OpenNURBS
 
     }
 
+    public unsafe OnLine(IOn3dPoint from, IOn3dPoint to) : this(UnsafeNativeMethods.OpenNURBS_ON_Line_New(((On3dPoint)from).m_cptr, ((On3dPoint)to).m_cptr), true, null) { }
+
     internal virtual void ReleaseOwnership()
     {
       m_bDoDelete = false;

@@ -360,6 +360,7 @@ public void __dtor() { GC.SuppressFinalize(this); }
 
     internal unsafe On3dVector(ON_3dVector* ptr, bool handleDelete, BaseObject owner)
     { m_bDoDelete=handleDelete; m_ptr = m_cptr = ptr;SetOwnerReference(owner);}
+    public unsafe On3dVector(double x, double y, double z) : this(Module.ON_3dVector_New(x, y, z), true, null) { }
 
     internal virtual void ReleaseOwnership()
     {

@@ -24,6 +24,7 @@ namespace MIROZO.OpenNURBS {
       this.m_ptr = this.m_cptr = ptr;
       this.SetOwnerReference(owner);
     }
+    public unsafe OnPlane() : this(ON_Plane_New(), true, null) { }
     internal virtual void ReleaseOwnership() {
       this.m_bDoDelete = false;
     }

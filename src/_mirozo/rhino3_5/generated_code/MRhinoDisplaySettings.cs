@@ -184,7 +184,7 @@ namespace MIROZO.Rhino
 		public unsafe MIROZO.OpenNURBS.OnColor m_ambient_light_color_in_rendered_views {
 			get {
 				if( this.m_ptr == (void*)IntPtr.Zero )
-					throw new ConstException( "MRhinoDisplaySettings", "get_m_ambient_light_color_in_rendered_views" );
+					return new MIROZO.OpenNURBS.OnColor( ((ON_Color*)((IntPtr)this.m_cptr + 24)), (BaseObject)this );
 				MIROZO.OpenNURBS.OnColor ret_val = new MIROZO.OpenNURBS.OnColor( ((ON_Color*)((IntPtr)this.m_ptr + 24)), false, (BaseObject)this );
 				return ret_val;
 			}
@@ -193,7 +193,7 @@ namespace MIROZO.Rhino
 		public unsafe MIROZO.OpenNURBS.OnColor m_background_color_in_rendered_views {
 			get {
 				if( this.m_ptr == (void*)IntPtr.Zero )
-					throw new ConstException( "MRhinoDisplaySettings", "get_m_background_color_in_rendered_views" );
+					return new MIROZO.OpenNURBS.OnColor( ((ON_Color*)((IntPtr)this.m_cptr + 28)), (BaseObject)this );
 				MIROZO.OpenNURBS.OnColor ret_val = new MIROZO.OpenNURBS.OnColor( ((ON_Color*)((IntPtr)this.m_ptr + 28)), false, (BaseObject)this );
 				return ret_val;
 			}

@@ -321,7 +321,7 @@ public partial class OnPolyCurve : OnCurve, IOnPolyCurve
       ON_Curve* ptr = UnsafeNativeMethods.ON_PolyCurve_SegmentCurve(m_cptr, segment_index);
       if( ptr==null)
         return null;
-      return new OnCurve(ptr, true, null);
+      return new OnCurve(ptr, false, this);
     }
   }
 
@@ -409,7 +409,7 @@ public partial class OnPolyCurve : OnCurve, IOnPolyCurve
       if( m_ptr == null)
         throw new ConstException("OnPolyCurve", "Prepend");
       bool rc = (UnsafeNativeMethods.ON_PolyCurve_Prepend(m_ptr, arg0_ptr)!=0);
-      arg0.ReleaseOwnership();
+      if (rc) arg0.ReleaseOwnership();
       return rc;
     }
   }
@@ -423,7 +423,7 @@ public partial class OnPolyCurve : OnCurve, IOnPolyCurve
       if( m_ptr == null)
         throw new ConstException("OnPolyCurve", "Append");
       bool rc = (UnsafeNativeMethods.ON_PolyCurve_Append(m_ptr, arg0_ptr)!=0);
-      arg0.ReleaseOwnership();
+      if (rc) arg0.ReleaseOwnership();
       return rc;
     }
   }
@@ -437,7 +437,7 @@ public partial class OnPolyCurve : OnCurve, IOnPolyCurve
       if( m_ptr == null)
         throw new ConstException("OnPolyCurve", "Insert");
       bool rc = (UnsafeNativeMethods.ON_PolyCurve_Insert(m_ptr, arg0, arg1_ptr)!=0);
-      arg1.ReleaseOwnership();
+      if (rc) arg1.ReleaseOwnership();
       return rc;
     }
   }
@@ -451,7 +451,7 @@ public partial class OnPolyCurve : OnCurve, IOnPolyCurve
       if( m_ptr == null)
         throw new ConstException("OnPolyCurve", "PrependAndMatch");
       bool rc = (UnsafeNativeMethods.ON_PolyCurve_PrependAndMatch(m_ptr, arg0_ptr)!=0);
-      arg0.ReleaseOwnership();
+      if (rc) arg0.ReleaseOwnership();
       return rc;
     }
   }
@@ -465,7 +465,7 @@ public partial class OnPolyCurve : OnCurve, IOnPolyCurve
       if( m_ptr == null)
         throw new ConstException("OnPolyCurve", "AppendAndMatch");
       bool rc = (UnsafeNativeMethods.ON_PolyCurve_AppendAndMatch(m_ptr, arg0_ptr)!=0);
-      arg0.ReleaseOwnership();
+      if (rc) arg0.ReleaseOwnership();
       return rc;
     }
   }
@@ -525,6 +525,7 @@ public partial class OnPolyCurve : OnCurve, IOnPolyCurve
       if (m_ptr==null)
         throw new ConstException("OnPolyCurve","SetSegment");
       UnsafeNativeMethods.ON_PolyCurve_SetSegment(m_ptr, index, crv_ptr);
+      if (crv != null) crv.ReleaseOwnership();
     }
   }
   #endregion methods

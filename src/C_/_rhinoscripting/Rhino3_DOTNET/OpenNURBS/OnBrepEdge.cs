@@ -193,7 +193,7 @@ namespace MIROZO.OpenNURBS
 			ON_BrepTrim* retval = Module.csv(m_cptr,eti);
 			if( retval == null )
 				return null;
-			return new OnBrepTrim(retval,true,null);
+			return new OnBrepTrim(retval,false,this);
 		}
 		
 		public unsafe int TrimCount()

@@ -214,37 +214,37 @@ namespace MIROZO.Rhino
     [CLSCompliant(false)]
     public unsafe OnColor m_WireColor
     {
-      get { if (m_ptr == null) throw new ConstException("MRhinoAdvDisplaySettings", "get_m_WireColor"); return new OnColor((ON_Color*)((byte*)m_ptr + 44), false, this); }
+      get { if (m_ptr == null) return new OnColor((ON_Color*)((byte*)m_cptr + 44), this); return new OnColor((ON_Color*)((byte*)m_ptr + 44), false, this); }
     }
     [CLSCompliant(false)]
     public unsafe OnColor m_StaticBackgroundColor
     {
-      get { if (m_ptr == null) throw new ConstException("MRhinoAdvDisplaySettings", "get_m_StaticBackgroundColor"); return new OnColor((ON_Color*)((byte*)m_ptr + 48), false, this); }
+      get { if (m_ptr == null) return new OnColor((ON_Color*)((byte*)m_cptr + 48), this); return new OnColor((ON_Color*)((byte*)m_ptr + 48), false, this); }
     }
     [CLSCompliant(false)]
     public unsafe OnColor m_ShadedColor
     {
-      get { if (m_ptr == null) throw new ConstException("MRhinoAdvDisplaySettings", "get_m_ShadedColor"); return new OnColor((ON_Color*)((byte*)m_ptr + 52), false, this); }
+      get { if (m_ptr == null) return new OnColor((ON_Color*)((byte*)m_cptr + 52), this); return new OnColor((ON_Color*)((byte*)m_ptr + 52), false, this); }
     }
     [CLSCompliant(false)]
     public unsafe OnColor m_HighlightColor
     {
-      get { if (m_ptr == null) throw new ConstException("MRhinoAdvDisplaySettings", "get_m_HighlightColor"); return new OnColor((ON_Color*)((byte*)m_ptr + 56), false, this); }
+      get { if (m_ptr == null) return new OnColor((ON_Color*)((byte*)m_cptr + 56), this); return new OnColor((ON_Color*)((byte*)m_ptr + 56), false, this); }
     }
     [CLSCompliant(false)]
     public unsafe OnColor m_ControlPolygonColor
     {
-      get { if (m_ptr == null) throw new ConstException("MRhinoAdvDisplaySettings", "get_m_ControlPolygonColor"); return new OnColor((ON_Color*)((byte*)m_ptr + 60), false, this); }
+      get { if (m_ptr == null) return new OnColor((ON_Color*)((byte*)m_cptr + 60), this); return new OnColor((ON_Color*)((byte*)m_ptr + 60), false, this); }
     }
     [CLSCompliant(false)]
     public unsafe OnColor m_BackfaceColor
     {
-      get { if (m_ptr == null) throw new ConstException("MRhinoAdvDisplaySettings", "get_m_BackfaceColor"); return new OnColor((ON_Color*)((byte*)m_ptr + 64), false, this); }
+      get { if (m_ptr == null) return new OnColor((ON_Color*)((byte*)m_cptr + 64), this); return new OnColor((ON_Color*)((byte*)m_ptr + 64), false, this); }
     }
     [CLSCompliant(false)]
     public unsafe OnColor m_EmissiveColor
     {
-      get { if (m_ptr == null) throw new ConstException("MRhinoAdvDisplaySettings", "get_m_EmissiveColor"); return new OnColor((ON_Color*)((byte*)m_ptr + 68), false, this); }
+      get { if (m_ptr == null) return new OnColor((ON_Color*)((byte*)m_cptr + 68), this); return new OnColor((ON_Color*)((byte*)m_ptr + 68), false, this); }
     }
     [CLSCompliant(false)]
     public unsafe bool m_bInAmSrfMode
@@ -451,7 +451,7 @@ namespace MIROZO.Rhino
     }
     [CLSCompliant(false)]
     public unsafe ArrayOnwString m_ModeNames
-    { get { if (m_ptr == null) throw new ConstException("MRhinoOpenGLSettings", "get_m_ModeNames"); return new ArrayOnwString((ON_wString_Array*)((byte*)m_ptr + 20), false); } set { if (m_ptr == null) throw new ConstException("MRhinoOpenGLSettings", "set_m_ModeNames"); UnsafeNativeMethods.ON_wStringArray_Set((ON_wStringArray*)((byte*)m_ptr + 20), value.m_ptr); } }
+    { get { if (m_ptr == null) return new ArrayOnwString((ON_wString_Array*)((byte*)m_cptr + 20)); return new ArrayOnwString((ON_wString_Array*)((byte*)m_ptr + 20), false); } set { if (m_ptr == null) throw new ConstException("MRhinoOpenGLSettings", "set_m_ModeNames"); UnsafeNativeMethods.ON_wStringArray_Set((ON_wStringArray*)((byte*)m_ptr + 20), value.m_ptr); } }
     [CLSCompliant(false)]
     public unsafe void Defaults() 
     {

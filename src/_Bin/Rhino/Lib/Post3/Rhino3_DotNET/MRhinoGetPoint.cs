@@ -26,6 +26,10 @@ namespace MIROZO.Rhino {
                         SetOwnerReference(owner);
                 }
 
+                public unsafe MRhinoGetPoint() : this((CRhinoGetPoint*)Module.NativeGetPoint_New(), true, null)
+                {
+                        global::Rhino.Module.InitGetPointRoot((GcRootGetPoint*)((byte*)m_ptr + 1736), this);
+                }
 
                 private protected unsafe void SetPointers(CRhinoGetPoint* cptr, CRhinoGetPoint* ptr)
                 {

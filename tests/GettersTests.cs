@@ -1,0 +1,90 @@
+using System;
+using System.Reflection;
+using MIROZO;
+using MIROZO.OpenNURBS;
+using MIROZO.Rhino;
+using Xunit;
+
+// Prompting the user: getters, command options and argument blocks, as a plug-in's command uses them.
+public class GettersTests
+{
+  [Fact]
+  public void APlugInCommandPromptsThroughTheHostsGetters()
+  {
+    string output = Host.RunCommands("TestGetters");
+    Assert.Contains("TestGetters GetPoint: no_result, point 0,0,0, option index 0", output);
+    Assert.Contains("TestGetters Option: none, View: none", output);
+    Assert.Contains("TestGetters GetObjects: no_result, 0 objects, Object(0): none", output);
+    Assert.Contains("TestGetters RhinoGetLine: success", output);
+  }
+
+  [Theory]
+  [InlineData("alias", -1)]
+  [InlineData("alias", 4)]
+  [InlineData("local toggle", -1)]
+  [InlineData("local toggle", 2)]
+  [InlineData("english toggle", -1)]
+  [InlineData("english toggle", 2)]
+  public unsafe void AnOptionNameIndexOutsideItsListGivesNullWithoutAskingTheHost(string list, int i)
+  {
+    // no native object: an index inside the list would hand the host a pointer it answers with ""
+    var option = new MRhinoCommandOption((CRhinoCommandOption*)null, null);
+    string name = list == "alias" ? option.get_m_local_option_alias(i) : list == "local toggle" ? option.get_m_local_toggle_option_OffOn(i) : option[i];
+    Assert.Null(name);
+  }
+
+  [Theory]
+  [InlineData("m_color_option_value")]
+  [InlineData("m_local_list_option_values")]
+  public unsafe void TheOptionAGetterHandsOutRefusesItsWritableParts(string member)
+  {
+    fixed (byte* block = new byte[256])
+    {
+      var option = new MRhinoCommandOption((CRhinoCommandOption*)block, new MRhinoGetPoint());
+      var e = Assert.Throws<TargetInvocationException>(() => typeof(MRhinoCommandOption).GetProperty(member).GetValue(option));
+      Assert.IsType<ConstException>(e.InnerException);
+    }
+  }
+
+  // where the stand-in's getter keeps what it is told (stubs/Rhino3_CWrapper/getters.c)
+  const int Preselect = 96, Numbers = 104, Constraint = 112;
+
+  [Theory]
+  [InlineData("GetObjects()", Numbers, 1, 1)]
+  [InlineData("EnablePreSelect()", Preselect, 1, 1)]
+  [InlineData("Constrain(line)", Constraint, 1)]
+  [InlineData("Constrain(plane)", Constraint, 0)]
+  [InlineData("Constrain(curve)", Constraint, 0)]
+  public unsafe void AShortCallHandsTheHostItsDefaults(string call, int kept, params int[] expected)
+  {
+    var go = new MRhinoGetObject();
+    var gp = new MRhinoGetPoint();
+    byte* getter = call.StartsWith("Constrain") ? (byte*)gp.m_ptr : (byte*)go.m_ptr;
+    fixed (byte* geometry = new byte[256])
+    {
+      if (call == "GetObjects()") go.GetObjects();
+      if (call == "EnablePreSelect()") go.EnablePreSelect();
+      if (call == "Constrain(line)") gp.Constrain(new OnLine((ON_Line*)geometry, null));
+      if (call == "Constrain(plane)") gp.Constrain(new OnPlane((ON_Plane*)geometry, null));
+      if (call == "Constrain(curve)") gp.Constrain(new OnCurve((ON_Curve*)geometry, null));
+    }
+    for (int i = 0; i < expected.Length; i++)
+      Assert.Equal(expected[i], ((int*)(getter + kept))[i]);
+  }
+
+  [Theory]
+  [InlineData("Option")]
+  [InlineData("View")]
+  public void AGetterWithNothingChosenHandsOutNull(string member)
+  {
+    var gp = new MRhinoGetPoint();
+    Assert.Null(member == "Option" ? (object)gp.Option() : gp.View());
+  }
+
+  [Fact]
+  public unsafe void AnEmptyTransformListHasNoObjectArray()
+  {
+    fixed (byte* block = new byte[64])
+      Assert.Null(new MRhinoXformObjectList((CRhinoXformObjectList*)block, true, null).m_objects);
+  }
+}

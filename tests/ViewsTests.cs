@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using MIROZO;
+using MIROZO.Rhino;
+using Xunit;
+
+// Views and display: the active view's viewport, draw callbacks run by a redraw, the display settings.
+public class ViewsTests
+{
+  [Fact]
+  public void APlugInCommandDrawsThroughTheActiveViewAndReadsTheDisplaySettings()
+  {
+    string output = Host.RunCommands("TestViews");
+    Assert.Contains("TestViews: active viewport shaded_display, display_engine_OpenGL, front_buffer, drag plane view_plane, VP handed out", output);
+    Assert.Contains("TestViews: a new getter's view none", output);
+    Assert.Contains("TestViews: document redraw drew background, middleground, foreground in shaded_display of document 1, decorations, everything\n", output);
+    Assert.Contains("TestViews: a view redraw then, after RemoveDrawCallback, a document redraw drew 5 steps", output);
+    Assert.Contains("TestViews: display settings engine windows_gdi_display, rendered background red 0, shaded colour red 0, OpenGL mode names 0", output);
+  }
+
+  [Theory]
+  [InlineData(0, 0, true)]
+  [InlineData(8, 0, false)]
+  [InlineData(0, 8, false)]
+  [InlineData(8, 8, true)]
+  [InlineData(8, 16, false)]
+  public unsafe void ViewsAreEqualWhenTheyWrapOneNativeViewOrAreBothNull(int a, int b, bool equal)
+  {
+    // op_Equality only compares the native pointers: they are never followed here
+    MRhinoView view(int p) => p == 0 ? null : new MRhinoView((CRhinoView*)p, null);
+    Assert.Equal(equal, MRhinoView.op_Equality(view(a), view(b)));
+    Assert.Equal(!equal, MRhinoView.op_Inequality(view(a), view(b)));
+  }
+
+  public static IEnumerable<object[]> Mutators()
+  {
+    var viewport = typeof(MRhinoViewport).GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+      .Where(m => (m.Name.StartsWith("Set") || m.Name.StartsWith("Draw")) && !(m.GetParameters().Length == 0 && m.ReturnType != typeof(void)));
+    var view = typeof(MRhinoView).GetMethods().Where(m => m.Name == "Redraw" || m.Name == "ShowTitle");
+    return viewport.Concat(view).Select(m => new object[] { m.DeclaringType.Name, m.ToString() });
+  }
+
+  [Theory]
+  [MemberData(nameof(Mutators))]
+  public unsafe void SettersAndDrawingOfAConstViewportAndRedrawOfAConstViewThrow(string type, string method)
+  {
+    CRhinoView* native = RhUtil.RhinoApp().ActiveView().m_cptr;
+    object target = type == "MRhinoView" ? (object)new MRhinoView(native, null) : new MRhinoViewport(Module.hee(native), null);
+    MethodInfo m = target.GetType().GetMethods().Single(x => x.ToString() == method);
+    object[] args = m.GetParameters().Select(p => p.ParameterType.IsByRef ? (p.ParameterType.GetElementType().IsValueType ? Activator.CreateInstance(p.ParameterType.GetElementType()) : null)
+      : p.ParameterType.IsValueType && !p.ParameterType.IsPointer ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
+    Assert.IsType<ConstException>(Assert.Throws<TargetInvocationException>(() => m.Invoke(target, args)).InnerException);
+  }
+
+  [Theory]
+  [InlineData(0, true)]
+  [InlineData(127, true)]
+  [InlineData(-1, false)]
+  [InlineData(128, false)]
+  public unsafe void TheReservedBytesOfTheAdvancedDisplaySettingsAreIndexes0To127(int i, bool inside)
+  {
+    byte* block = (byte*)((MRhinoAdvDisplaySettings)RhUtil.RhinoApp().AppSettings().AdvDisplaySettings()).m_cptr;
+    var settings = new MRhinoAdvDisplaySettings((CRhinoAdvDisplaySettings*)block, false, null);
+    settings[i] = 7;
+    Assert.Equal(inside ? 7 : 0, settings[i]);
+    Assert.Equal(inside ? 7 : 0, block[80 + i]);
+    settings[i] = 0;
+    var constant = new MRhinoAdvDisplaySettings((CRhinoAdvDisplaySettings*)block, null);
+    if (inside) Assert.Throws<ConstException>(() => constant[i] = 7); else constant[i] = 7;
+  }
+
+  class Throwing : MRhinoDrawCallback
+  {
+    public readonly string Step;
+    public int Draws;
+    public Throwing(string step) { Step = step; }
+    void Draw(string step) { if (step != Step) return; Draws++; throw new InvalidOperationException(step); }
+    public override void DrawBackground(MRhinoViewport vp, MRhinoDoc doc) { Draw("background"); }
+    public override void DrawMiddleground(MRhinoViewport vp, MRhinoDoc doc) { Draw("middleground"); }
+    public override void DrawForeground(MRhinoViewport vp, MRhinoDoc doc) { Draw("foreground"); }
+    public override void DrawDecorations(MRhinoView view, System.Drawing.Graphics g, MRhinoViewport vp, MRhinoDoc doc) { Draw("decorations"); }
+    public override bool DrawEverything(MRhinoView view, MIROZO.OpenNURBS.OnBoundingBox bbox, System.Drawing.Graphics g, MRhinoViewport vp, MRhinoDoc doc) { Draw("everything"); return false; }
+  }
+
+  [Theory]
+  [InlineData("background")]
+  [InlineData("middleground")]
+  [InlineData("foreground")]
+  [InlineData("decorations")]
+  [InlineData("everything")]
+  public unsafe void ADrawCallbackThatThrowsIsNotDrawnAgain(string step)
+  {
+    var callback = new Throwing(step);
+    var native = (NativeDrawCallback*)callback.m_ptr;
+    CRhinoView* view = RhUtil.RhinoApp().ActiveView().m_cptr;
+    CRhinoViewport* vp = Module.hee(view);
+    CRhinoDoc* doc = RhUtil.RhinoApp().ActiveDoc().m_cptr;
+    byte* dc = stackalloc byte[16], bbox = stackalloc byte[48]; // a device context with no device, as the stand-in's redraw hands out
+    ClosingMessageBoxes(() =>
+    {
+      for (int redraw = 0; redraw < 2; redraw++)
+      {
+        Module.DrawCallback_DrawBackground(native, vp, doc);
+        Module.DrawCallback_DrawMiddleground(native, vp, doc);
+        Module.DrawCallback_DrawForeground(native, vp, doc);
+        Module.DrawCallback_DrawDecorations(native, view, (CDC*)dc, vp, doc);
+        Module.DrawCallback_DrawEverything(native, view, (ON_BoundingBox*)bbox, (CDC*)dc, vp, doc);
+      }
+    });
+    Assert.Equal(1, callback.Draws);
+  }
+
+  // runs the action, closing each message box it shows as a user would
+  static void ClosingMessageBoxes(Action action)
+  {
+    using (var timer = new Timer { Interval = 50 })
+    {
+      timer.Tick += (s, e) => { foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) f.Close(); };
+      timer.Start();
+      action();
+    }
+  }
+}
