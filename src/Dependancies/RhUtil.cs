@@ -169,7 +169,7 @@ namespace MIROZO.Rhino {
     public static bool RhinoColorDialog(System.Windows.Forms.IWin32Window parent, MIROZO.OpenNURBS.OnColor color, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     bool include_button_colors) {
       unsafe {
-        return UnsafeNativeMethods.RhinoColorDialog(parent.Handle, color.m_ptr, include_button_colors) != 0;
+        return UnsafeNativeMethods.RhinoColorDialog(parent != null ? parent.Handle : IntPtr.Zero, color.m_ptr, include_button_colors) != 0;
       }
     }
 

@@ -4,7 +4,7 @@ namespace MIROZO.FeatureTools
   using System;
   using System.Runtime.InteropServices;
 
-  internal static unsafe partial class RhinoFeatureToolsFunctions
+  unsafe partial class RhinoFeatureToolsFunctions
   {
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -28,18 +28,6 @@ namespace MIROZO.FeatureTools
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_Brep* _RhinoFeatureToolsAddBrepFeature(CRhinoFeatureTools* m_cptr, ON_Brep* m_cptr1, ON_Brep* m_cptr2, CRhinoFeatureInstance* feature_instance_ptr, int boolean_operation, double tolerance);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern CRhinoCurveObject* _RhinoFeatureToolsAddFeatureObject(CRhinoFeatureTools* m_ptr, ON_Curve* curve_ptr, CRhinoFeatureInstance* feature_instance_ptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern CRhinoMeshObject* _RhinoFeatureToolsAddFeatureObject(CRhinoFeatureTools* m_ptr, ON_Mesh* mesh_ptr, CRhinoFeatureInstance* feature_instance_ptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern CRhinoBrepObject* _RhinoFeatureToolsAddFeatureObject(CRhinoFeatureTools* m_ptr, ON_Surface* surface_ptr, CRhinoFeatureInstance* feature_instance_ptr);
-
-    [DllImport("Rhino3_CWrapper")]
-    internal static extern CRhinoBrepObject* _RhinoFeatureToolsAddFeatureObject(CRhinoFeatureTools* m_ptr, ON_Brep* brep_ptr, CRhinoFeatureInstance* feature_instance_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]

@@ -20,12 +20,6 @@ unsafe partial class Module
   internal static extern int AllowVertical__RhinoApp_IArgsRhinoGetPlane_s(CArgsRhinoGetPlane* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void AnnotationLeaderAddPoint(CRhinoAnnotationLeader* m_ptr, ON_2dPoint* tmp1_);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern void AnnotationLeaderAddPoint(CRhinoAnnotationLeader* m_ptr, ON_3dPoint* tmp1_);
-
-  [DllImport("Rhino3_CWrapper")]
   internal static extern CRhinoArrowhead* AnnotationLeaderArrow(CRhinoAnnotationLeader* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
@@ -39,12 +33,6 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int AnnotationLeaderRemovePoint(CRhinoAnnotationLeader* m_ptr, int index);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern void AnnotationLeaderSetPoint(CRhinoAnnotationLeader* m_ptr, int index, ON_2dPoint* tmp1_);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern void AnnotationLeaderSetPoint(CRhinoAnnotationLeader* m_ptr, int index, ON_3dPoint* tmp1_);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void AnnotationLeaderUpdateArrow(CRhinoAnnotationLeader* m_ptr);
@@ -1797,6 +1785,9 @@ unsafe partial class Module
   internal static extern int ON_Object_Write(MIROZO.OpenNURBS.ON_Object* m_cptr, ON_BinaryArchive* pArchive);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern _iobuf* ON_OpenFile(char* name, char* mode);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern MIROZO.OpenNURBS.ON_Interval* ON_PlaneSurface_Extents(ON_PlaneSurface* m_cptr, int dir);
 
   [DllImport("Rhino3_CWrapper")]
@@ -2128,6 +2119,9 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern RhinoNativeEventWatcher* RhinoNativeEventWatcher_New();
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern RhinoNativeFeatureEditor* RhinoNativeFeatureEditor_New();
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void RhinoSetCallback(string arg0, IntPtr arg1);

@@ -41,6 +41,9 @@ namespace MIROZO.OpenNURBS
     internal static extern double ON_MassProperties_Length(ON_MassProperties* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_MassProperties* ON_MassProperties_New();
+
+    [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_MassProperties_Sum(ON_MassProperties* m_ptr, int count, ON_MassProperties* a1, [MarshalAs(UnmanagedType.U1)] bool bAddTo);
 

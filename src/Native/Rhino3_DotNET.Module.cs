@@ -16,6 +16,9 @@ namespace Rhino3_DotNET
     internal static extern CRhinoFileWriteOptions* CRhinoGetFileDialog_FileWriteOptions(CRhinoGetFileDialog* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoGetFileDialog* CRhinoGetFileDialog_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern _GUID CRhinoGetFileDialog_PlugIn(CRhinoGetFileDialog* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]

@@ -117,6 +117,9 @@ internal partial class Module
 
     private static MIROZO.OpenNURBS.OnLocalZero1.EvaluateFunction m_LocalZero1Evaluate;
 
+    private unsafe delegate int EditFeatureCallback(RhinoNativeFeatureEditor* nativeEditor, CRhinoCommandContext* context, bi* or, CRhinoFeatureDefinition* fdef, CRhinoFeatureInstance* finst, CRhinoFeatureMark* fmark);
+    private static EditFeatureCallback m_EditFeature;
+
     // Hands the host the addresses of the managed functions it calls back.
     public static unsafe void RegisterCallbacks()
     {
@@ -124,6 +127,8 @@ internal partial class Module
         RhinoSetCallback("LocalZero1_Evaluate", System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(m_LocalZero1Evaluate));
         m_RunCommand = RunCommand;
         RhinoSetCallback("RunCommand", System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(m_RunCommand));
+        m_EditFeature = EditFeature;
+        RhinoSetCallback("EditFeature", System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(m_EditFeature));
         m_GetPointOnMouseMove = global::Rhino.Module.GetPointOnMouseMove;
         RhinoSetCallback("GetPointOnMouseMove", System.Runtime.InteropServices.Marshal.GetFunctionPointerForDelegate(m_GetPointOnMouseMove));
         m_GetPointOnMouseDown = global::Rhino.Module.GetPointOnMouseDown;

@@ -11,13 +11,12 @@ RH_EXPORT int AllowCenter__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; }
 RH_EXPORT int AllowCorners__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; }
 RH_EXPORT int AllowRounded__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; }
 RH_EXPORT int AllowVertical__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; }
-RH_EXPORT void AnnotationLeaderAddPoint(void* a0, void* a1) { }
+RH_EXPORT void AnnotationLeaderAddPoint_2(void* a0, void* a1) { }
 RH_EXPORT void* AnnotationLeaderArrow(void* a0) { return 0; }
 RH_EXPORT int AnnotationLeaderDisplayPointsECS(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int AnnotationLeaderDisplayPointsWCS(void* a0, void* a1, void* a2) { return 0; }
-RH_EXPORT int AnnotationLeaderPointCount(void* a0) { return 0; }
-RH_EXPORT int AnnotationLeaderRemovePoint(void* a0, int a1) { return 0; }
 RH_EXPORT void AnnotationLeaderSetPoint(void* a0, int a1, void* a2) { }
+RH_EXPORT void AnnotationLeaderSetPoint_2(void* a0, int a1, void* a2) { }
 RH_EXPORT void AnnotationLeaderUpdateArrow(void* a0) { }
 RH_EXPORT void Append(void* a0, void* a1) { }
 RH_EXPORT void* AppendNew(void* a0) { return 0; }
@@ -321,7 +320,6 @@ RH_EXPORT void* CRhinoAnnotationLeader_TextNormal(void* a0) { return 0; }
 RH_EXPORT void* CRhinoAnnotationLeader_TextRight(void* a0) { return 0; }
 RH_EXPORT void* CRhinoAnnotationLeader_TextUp(void* a0) { return 0; }
 RH_EXPORT int CRhinoAnnotationObject_FontIndex(void* a0) { return 0; }
-RH_EXPORT void* CRhinoAnnotationObject_Point(void* a0, int a1) { return 0; }
 RH_EXPORT int CRhinoAnnotationObject_StyleIndex(void* a0) { return 0; }
 RH_EXPORT int CRhinoAppAliasList_AliasIndex(void* a0, void* a1) { return 0; }
 RH_EXPORT void CRhinoAppAliasList_Dispose(void* a0) { }
@@ -387,7 +385,6 @@ RH_EXPORT unsigned char CRhinoApp_IsRhino3UUID(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char CRhinoApp_IsRhinoUUID(void* a0, void* a1) { return 0; }
 RH_EXPORT RhGuid CRhinoApp_Rhino2_UUID(void* a0) { RhGuid g = { { 0 } }; return g; }
 RH_EXPORT RhGuid CRhinoApp_Rhino3_UUID(void* a0) { RhGuid g = { { 0 } }; return g; }
-RH_EXPORT unsigned char CRhinoApp_RunScript(void* a0, const char* a1, int a2) { return 0; }
 RH_EXPORT void CRhinoApp_SetCommandPrompt(void* a0, const char* a1, const char* a2) { }
 RH_EXPORT void* CRhinoArrowhead_Direction(void* a0) { return 0; }
 RH_EXPORT void* CRhinoArrowhead_Point(void* a0) { return 0; }
@@ -442,13 +439,9 @@ RH_EXPORT int CRhinoDoc_Write3DM(void* a0, void* a1, void* a2, int a3, int a4, i
 RH_EXPORT void CRhinoDraftAngleAnalysisSettings_Dispose(void* a0) { }
 RH_EXPORT void* CRhinoDrawCallback_New(void) { return rh_alloc(0); }
 RH_EXPORT void CRhinoEmapAnalysisSettings_Dispose(void* a0) { }
-RH_EXPORT RhGuid CRhinoFeatureDefinition_FeatureDefinitionId(void* a0) { RhGuid g = { { 0 } }; return g; }
 RH_EXPORT RhGuid CRhinoFeatureDefinition_FeaturePlugInId(void* a0) { RhGuid g = { { 0 } }; return g; }
-RH_EXPORT void* CRhinoFeatureDefinition_FindFeatureInstance(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char CRhinoFeatureDefinition_ValidateParameterTagType(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT RhGuid CRhinoFeatureInstance_FeatureCommandId(void* a0) { RhGuid g = { { 0 } }; return g; }
-RH_EXPORT RhGuid CRhinoFeatureInstance_FeatureDefinitionId(void* a0) { RhGuid g = { { 0 } }; return g; }
-RH_EXPORT RhGuid CRhinoFeatureInstance_FeatureInstanceId(void* a0) { RhGuid g = { { 0 } }; return g; }
 RH_EXPORT unsigned char CRhinoFeatureInstance_GetFixedPointListParameter(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT unsigned char CRhinoFeatureInstance_GetFixedPointParameter(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT unsigned char CRhinoFeatureInstance_GetFixedVectorListParameter(void* a0, void* a1, void* a2) { return 0; }
@@ -471,10 +464,6 @@ RH_EXPORT unsigned char CRhinoFeatureInstance_ValidateParameterTagType(void* a0,
 RH_EXPORT void* CRhinoFeatureMark_Cast(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFeatureMark_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFeatureMark_Duplicate(void* a0) { return rh_copy(a0); }
-RH_EXPORT void* CRhinoFeatureMark_FirstFeatureMark(void) { return 0; }
-RH_EXPORT void* CRhinoFeatureMark_GetFeatureMark(void* a0, void* a1, void* a2, void* a3) { return 0; }
-RH_EXPORT void* CRhinoFeatureMark_NextFeatureMark(void* a0) { return 0; }
-RH_EXPORT void* CRhinoFeatureMark_PrevFeatureMark(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFeatureParameter_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* CRhinoFeatureParameter_FixedPoint(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFeatureParameter_FixedPointList(void* a0) { return 0; }
@@ -498,14 +487,9 @@ RH_EXPORT void* CRhinoFeatureParameter_Vector(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFeatureParameter_VectorList(void* a0) { return 0; }
 RH_EXPORT unsigned char CRhinoFeatureParameter_Write(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char CRhinoFeatureTools_DeleteBrepFeature(void* a0, void* a1, void* a2, void* a3, void* a4, unsigned char a5) { return 0; }
-RH_EXPORT void* CRhinoFeatureTools_FindFeatureDefinition(void* a0, void* a1) { return 0; }
 RH_EXPORT void* CRhinoFeatureTools_FindFeatureParameter(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT int CRhinoFeatureTools_GetBrepFeatureFaces(void* a0, void* a1, void* a2, void* a3, void* a4, void* a5) { return 0; }
-RH_EXPORT unsigned char CRhinoFeatureTools_UnmarkObject(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT void CRhinoFileReadOptions_Dispose(void* a0) { }
-RH_EXPORT void* CRhinoFileReadOptions_Duplicate(void* a0) { return rh_copy(a0); }
-RH_EXPORT int CRhinoFileReadOptions_Mode(void* a0, int a1) { return 0; }
-RH_EXPORT void CRhinoFileReadOptions_SetMode(void* a0, int a1, int a2) { }
 RH_EXPORT void CRhinoFileType_Dispose(void* a0) { }
 RH_EXPORT void* CRhinoFileType_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* CRhinoFileType_FileTypeDescription(void* a0) { return 0; }
@@ -515,11 +499,6 @@ RH_EXPORT void CRhinoFileType_SetFileTypePlugInID(void* a0, void* a1) { }
 RH_EXPORT int CRhinoFileUtilities_GetDirectory(void* a0, void* a1, unsigned char a2, void* a3) { return 0; }
 RH_EXPORT unsigned char CRhinoFileUtilities_MakeFullPath(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT void CRhinoFileWriteOptions_Dispose(void* a0) { }
-RH_EXPORT void* CRhinoFileWriteOptions_Duplicate(void* a0) { return rh_copy(a0); }
-RH_EXPORT void* CRhinoFileWriteOptions_GetTransform(void* a0) { return 0; }
-RH_EXPORT unsigned char CRhinoFileWriteOptions_Mode(void* a0, int a1) { return 0; }
-RH_EXPORT void CRhinoFileWriteOptions_SetMode(void* a0, int a1, int a2) { }
-RH_EXPORT void CRhinoFileWriteOptions_SetTransform(void* a0, void* a1) { }
 RH_EXPORT int CRhinoFontTable_DeleteFont(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT void* CRhinoFontTable_Document(void* a0) { return 0; }
 RH_EXPORT int CRhinoFontTable_FindFont(void* a0, void* a1, int a2) { return 0; }
@@ -546,8 +525,7 @@ RH_EXPORT void CRhinoGDIPath_CRhinoGDIPath(void* a0) { }
 RH_EXPORT RhStructtagPOINT CRhinoGDIPath_Point(void* a0, int a1) { RhStructtagPOINT v; memset(&v, 0, sizeof v); return v; }
 RH_EXPORT void* CRhinoGetFeatureObject_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int CRhinoGetFileDialog_DisplayFileDialog(void* a0, int a1, void* a2) { return 0; }
-RH_EXPORT void* CRhinoGetFileDialog_FileReadOptions(void* a0) { return 0; }
-RH_EXPORT void* CRhinoGetFileDialog_FileWriteOptions(void* a0) { return 0; }
+RH_EXPORT void* CRhinoGetFileDialog_New(void) { return rh_alloc(0); }
 RH_EXPORT RhStruct_GUID CRhinoGetFileDialog_PlugIn(void* a0) { RhStruct_GUID v; memset(&v, 0, sizeof v); return v; }
 RH_EXPORT void* CRhinoGetNumber_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* CRhinoGetObject_Object(void* a0, int a1) { return 0; }
@@ -637,7 +615,6 @@ RH_EXPORT void CRhinoProfileContext_SaveProfileString(void* a0, void* a1, void* 
 RH_EXPORT void CRhinoSdkRender_CRhinoSdkRender(void* a0) { }
 RH_EXPORT void* CRhinoSdkRender_Document(void* a0) { return 0; }
 RH_EXPORT void* CRhinoTextDot_BoundingBox(void* a0, void* a1) { return 0; }
-RH_EXPORT void* CRhinoTextDot_Point(void* a0) { return 0; }
 RH_EXPORT void CRhinoTextLine_Dispose(void* a0) { }
 RH_EXPORT void CRhinoText_CRhinoText(void* a0) { }
 RH_EXPORT void* CRhinoText_CenterOffset(void* a0) { return 0; }
@@ -675,22 +652,14 @@ RH_EXPORT int CVSize(void* a0) { return 0; }
 RH_EXPORT int CVStyle(void* a0) { return 0; }
 RH_EXPORT int CapMode(void* a0) { return 0; }
 RH_EXPORT int Capacity(void* a0) { return 0; }
-RH_EXPORT void* CastToAngularDimension(void* a0) { return 0; }
-RH_EXPORT void* CastToAnnotationLeader(void* a0) { return 0; }
 RH_EXPORT void* CastToGroupGeometry(void* a0) { return 0; }
 RH_EXPORT void* CastToGroupObject(void* a0) { return 0; }
-RH_EXPORT void* CastToLinearDimension(void* a0) { return 0; }
-RH_EXPORT void* CastToRadialDimension(void* a0) { return 0; }
 RH_EXPORT unsigned char ChooseOneQuestion(void* a0) { return 0; }
 RH_EXPORT int ClampEnd(void* a0, int a1) { return 0; }
 RH_EXPORT void ClearObjects(void* a0) { }
 RH_EXPORT void ComponentIndexArray_Reserve(void* a0, int a1) { }
-RH_EXPORT void* ConstCastToAngularDimension(void* a0) { return 0; }
-RH_EXPORT void* ConstCastToAnnotationLeader(void* a0) { return 0; }
 RH_EXPORT void* ConstCastToGroupGeometry(void* a0) { return 0; }
 RH_EXPORT void* ConstCastToGroupObject(void* a0) { return 0; }
-RH_EXPORT void* ConstCastToLinearDimension(void* a0) { return 0; }
-RH_EXPORT void* ConstCastToRadialDimension(void* a0) { return 0; }
 RH_EXPORT void* Const_Dynamic_Cast_OnMaterial(void* a0) { return 0; }
 RH_EXPORT void* Const_Dynamic_Cast_OnViewport(void* a0) { return 0; }
 RH_EXPORT double ControlPolygonLength(void* a0) { return 0; }
@@ -745,12 +714,8 @@ RH_EXPORT void Destroy(void* a0) { }
 RH_EXPORT void* DirectionPrompt(void* a0) { return 0; }
 RH_EXPORT void* Document(void* a0) { return 0; }
 RH_EXPORT void* Duplicate(void* a0) { return 0; }
-RH_EXPORT void* DuplicateAngularDimension(void* a0) { return 0; }
-RH_EXPORT void* DuplicateAnnotationLeader(void* a0) { return 0; }
 RH_EXPORT void* DuplicateGroupGeometry(void* a0) { return 0; }
 RH_EXPORT void* DuplicateGroupObject(void* a0) { return 0; }
-RH_EXPORT void* DuplicateLinearDimension(void* a0) { return 0; }
-RH_EXPORT void* DuplicateRadialDimension(void* a0) { return 0; }
 RH_EXPORT void* Dynamic_Cast_OnMaterial(void* a0) { return 0; }
 RH_EXPORT void* Dynamic_Cast_OnViewport(void* a0) { return 0; }
 RH_EXPORT void EmergencyDestroy(void* a0) { }
@@ -924,19 +889,13 @@ RH_EXPORT void* MRhinoText_Font(void* a0) { return 0; }
 RH_EXPORT int MRhinoText_FontIndex(void* a0) { return 0; }
 RH_EXPORT double MRhinoText_Height(void* a0) { return 0; }
 RH_EXPORT void MRhinoText_InvalidateRegen(void* a0) { }
-RH_EXPORT int MRhinoText_IsBold(void* a0) { return 0; }
-RH_EXPORT int MRhinoText_IsItalic(void* a0) { return 0; }
-RH_EXPORT double MRhinoText_Linefeed(void* a0) { return 0; }
 RH_EXPORT double MRhinoText_NormalScale(void* a0) { return 0; }
 RH_EXPORT void* MRhinoText_Parent(void* a0) { return 0; }
 RH_EXPORT int MRhinoText_ParseTextLines(void* a0) { return 0; }
 RH_EXPORT void* MRhinoText_Path(void* a0) { return 0; }
 RH_EXPORT void MRhinoText_Regen(void* a0) { }
 RH_EXPORT int MRhinoText_ScreenHeight(void* a0, void* a1) { return 0; }
-RH_EXPORT void MRhinoText_SetBold(void* a0, int a1) { }
 RH_EXPORT int MRhinoText_SetHeight(void* a0, double a1) { return 0; }
-RH_EXPORT void MRhinoText_SetItalic(void* a0, int a1) { }
-RH_EXPORT int MRhinoText_SetLinefeed(void* a0, double a1) { return 0; }
 RH_EXPORT void MRhinoText_SetOffset(void* a0, void* a1) { }
 RH_EXPORT void MRhinoText_SetParent(void* a0, void* a1) { }
 RH_EXPORT void MRhinoText_SetRotation(void* a0, void* a1) { }
@@ -993,7 +952,6 @@ RH_EXPORT unsigned char ONC_OnBrepTrim_TransformTrim(void* a0, void* a1) { retur
 RH_EXPORT int ONC_OnBrepTrim_TrimCurveIndexOf(void* a0) { return 0; }
 RH_EXPORT void* ONC_OnBrepTrim_TrimCurveOf(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_2dPointArray_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
-RH_EXPORT void* ON_2dPoint_New(double a0, double a1) { return rh_alloc(0); }
 RH_EXPORT unsigned char ON_2dVectorArray_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
 RH_EXPORT unsigned char ON_2dVector_Decompose(void* a0, void* a1, void* a2, void* a3, void* a4) { return 0; }
 RH_EXPORT void* ON_2dVector_New(double a0, double a1) { return rh_alloc(0); }
@@ -1149,7 +1107,6 @@ RH_EXPORT void* ON_AnnotationArrow_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ON_AnnotationArrow_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_AnnotationArrow_Vector(void* a0) { return 0; }
 RH_EXPORT void* ON_AnnotationTextDot_Duplicate(void* a0) { return rh_copy(a0); }
-RH_EXPORT void* ON_Annotation_AnnotationSettings(void) { return 0; }
 RH_EXPORT void* ON_Annotation_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_Annotation_ConstCast(void* a0) { return 0; }
 RH_EXPORT void ON_Annotation_Create(void* a0) { }
@@ -1167,16 +1124,9 @@ RH_EXPORT void* ON_Annotation_Plane(void* a0) { return 0; }
 RH_EXPORT void* ON_Annotation_Point(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_Annotation_PointCount(void* a0) { return 0; }
 RH_EXPORT void* ON_Annotation_Points(void* a0) { return 0; }
-RH_EXPORT void ON_Annotation_SetAnnotationSettings(void* a0) { }
 RH_EXPORT void ON_Annotation_SetPlane(void* a0, void* a1) { }
 RH_EXPORT void ON_Annotation_SetPoint(void* a0, int a1, void* a2) { }
 RH_EXPORT void ON_Annotation_SetPoints(void* a0, void* a1) { }
-RH_EXPORT void ON_Annotation_SetTextDisplayMode(void* a0, int a1) { }
-RH_EXPORT void ON_Annotation_SetType(void* a0, int a1) { }
-RH_EXPORT void ON_Annotation_SetUserPositionedText(void* a0, int a1) { }
-RH_EXPORT int ON_Annotation_TextDisplayMode(void* a0) { return 0; }
-RH_EXPORT int ON_Annotation_Type(void* a0) { return 0; }
-RH_EXPORT int ON_Annotation_UserPositionedText(void* a0) { return 0; }
 RH_EXPORT void* ON_Annotation_UserText(void* a0) { return 0; }
 RH_EXPORT double ON_Arc_AngleDegrees(void* a0) { return 0; }
 RH_EXPORT double ON_Arc_AngleRadians(void* a0) { return 0; }
@@ -1613,14 +1563,12 @@ RH_EXPORT void ON_LinearDimension_EmergencyDestroy(void* a0) { }
 RH_EXPORT void ON_LocalZero1_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void* ON_LocalZero1_New(void) { return rh_alloc(0); }
 RH_EXPORT double ON_MassProperties_Area(void* a0) { return 0; }
-RH_EXPORT void* ON_MassProperties_Centroid(void* a0) { return 0; }
 RH_EXPORT void* ON_MassProperties_CentroidCoordIntertiaMatrix(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_MassProperties_CentroidCoordMomentsOfInertia(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_MassProperties_CentroidCoordPrincipalMoments(void* a0, void* a1, void* a2, void* a3, void* a4, void* a5, void* a6) { return 0; }
 RH_EXPORT void* ON_MassProperties_CentroidCoordRadiiOfGyration(void* a0) { return 0; }
 RH_EXPORT void* ON_MassProperties_CentroidCoordSecondMoments(void* a0) { return 0; }
 RH_EXPORT void ON_MassProperties_Create(void* a0) { }
-RH_EXPORT void ON_MassProperties_Delete(void* a0, unsigned int a1) { rh_free(a0); }
 RH_EXPORT void ON_MassProperties_Dump(void* a0, void* a1) { }
 RH_EXPORT double ON_MassProperties_Length(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_MassProperties_Sum(void* a0, int a1, void* a2, unsigned char a3) { return 0; }
@@ -1709,7 +1657,6 @@ RH_EXPORT void* ON_MeshCurvatureStats_New(void) { return rh_alloc(0); }
 RH_EXPORT void* ON_MeshEdgeRef_Line(void* a0) { return 0; }
 RH_EXPORT void* ON_MeshParameters_New(void) { return rh_alloc(0); }
 RH_EXPORT void ON_MeshPartition_Dispose(void* a0) { }
-RH_EXPORT void* ON_MeshSurface(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT void ON_MeshTopology_Dispose(void* a0) { }
 RH_EXPORT void* ON_MeshTopology_EdgeRef(void* a0, int a1) { return 0; }
 RH_EXPORT void* ON_MeshTopology_FaceRef(void* a0, int a1) { return 0; }
@@ -1990,9 +1937,7 @@ RH_EXPORT void* ON_TextDot_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ON_TextDot_EmergencyDestroy(void* a0) { }
 RH_EXPORT void* ON_TextDot_FontFace(void* a0) { return 0; }
 RH_EXPORT int ON_TextDot_Height(void* a0) { return 0; }
-RH_EXPORT void* ON_TextDot_Point(void* a0) { return 0; }
 RH_EXPORT void ON_TextDot_SetHeight(void* a0, int a1) { }
-RH_EXPORT void ON_TextDot_SetPoint(void* a0, void* a1) { }
 RH_EXPORT void* ON_TextDot_TextString(void* a0) { return 0; }
 RH_EXPORT void* ON_TextEntity_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_TextEntity_ConstCast(void* a0) { return 0; }
@@ -2542,7 +2487,6 @@ RH_EXPORT void Reserve(void* a0, int a1) { }
 RH_EXPORT int ReserveCVCapacity(void* a0, int a1) { return 0; }
 RH_EXPORT int ReserveKnotCapacity(void* a0, int a1) { return 0; }
 RH_EXPORT void Reverse(void* a0) { }
-RH_EXPORT void* RhinoActiveCPlane(void) { return 0; }
 RH_EXPORT void* RhinoAppSettings_Aliases(void* a0) { return 0; }
 RH_EXPORT unsigned char RhinoAppSettings_CommandPromptIsVisible(void* a0) { return 0; }
 RH_EXPORT int RhinoAppSettings_CommandPromptPosition(void* a0) { return 0; }
@@ -2672,7 +2616,6 @@ RH_EXPORT int RhinoDotNET_MRhinoXformObjectList_AddObject(void* a0, void* a1, un
 RH_EXPORT int RhinoDotNET_MRhinoXformObjectList_AddObjects(void* a0, void* a1, unsigned char a2) { return 0; }
 RH_EXPORT void RhinoDotNET_MRhinoXformObjectList_Empty(void* a0) { }
 RH_EXPORT int RhinoExtendLineThroughBox(void* a0, void* a1, void* a2) { return 0; }
-RH_EXPORT void* RhinoExtrudeCurveStraight(void* a0, void* a1, double a2) { return 0; }
 RH_EXPORT void* RhinoExtrudeCurveToPoint(void* a0, void* a1) { return 0; }
 RH_EXPORT int RhinoFitPlaneToPoints(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT void RhinoFormatNumber(double a0, void* a1, int a2, int a3, int a4) { }
@@ -2702,7 +2645,6 @@ RH_EXPORT unsigned char RhinoMergeCurves(void* a0, int a1, void* a2, void* a3, d
 RH_EXPORT void* RhinoMeshCone(void* a0, void* a1) { return 0; }
 RH_EXPORT void* RhinoMeshCylinder(void* a0, void* a1) { return 0; }
 RH_EXPORT void* RhinoMeshPlane(void* a0, void* a1, void* a2, void* a3) { return 0; }
-RH_EXPORT void* RhinoNurbsCurveInterpolant(int a0, void* a1, void* a2, void* a3, int a4, void* a5) { return 0; }
 RH_EXPORT int RhinoPlanarClosedCurveContainmentTest(void* a0, void* a1, void* a2, double a3) { return 0; }
 RH_EXPORT unsigned char RhinoPlanarCurveCollisionTest(void* a0, void* a1, void* a2, double a3) { return 0; }
 RH_EXPORT int RhinoPointInPlanarClosedCurve(void* a0, void* a1, void* a2, double a3) { return 0; }
@@ -2760,27 +2702,20 @@ RH_EXPORT double Weight(void* a0, int a1) { return 0; }
 RH_EXPORT unsigned char Write(void* a0, void* a1) { return 0; }
 RH_EXPORT void Zero(void* a0) { }
 RH_EXPORT int ZeroCVs(void* a0) { return 0; }
-RH_EXPORT void* _RhinoFeatureDefinitionAddFeatureInstance(void* a0, void* a1) { return 0; }
 RH_EXPORT int _RhinoFeatureDefinitionCompareDefinitionId(void* a0, void* a1) { return 0; }
-RH_EXPORT unsigned char _RhinoFeatureDefinitionDeleteFeatureInstance(void* a0, void* a1) { return 0; }
 RH_EXPORT void* _RhinoFeatureDefinitionFeatureDeveloperInformation(void* a0) { return 0; }
-RH_EXPORT int _RhinoFeatureDefinitionFeatureInstanceCount(void* a0) { return 0; }
 RH_EXPORT void* _RhinoFeatureDefinitionFeatureParamtersTemplate(void* a0) { return 0; }
 RH_EXPORT unsigned char _RhinoFeatureDefinitionValidateParameters(void* a0, void* a1) { return 0; }
 RH_EXPORT int _RhinoFeatureInstanceCompareDefinitionId(void* a0, void* a1) { return 0; }
 RH_EXPORT int _RhinoFeatureInstanceCompareInstanceId(void* a0, void* a1) { return 0; }
-RH_EXPORT void* _RhinoFeatureInstanceFeatureDefinition(void* a0) { return 0; }
 RH_EXPORT void* _RhinoFeatureInstanceFeatureInstanceParameters(void* a0) { return 0; }
 RH_EXPORT void* _RhinoFeatureParameterNextFeatureParameter(void* a0) { return 0; }
 RH_EXPORT void* _RhinoFeatureParameterTag(void* a0) { return 0; }
 RH_EXPORT void* _RhinoFeatureParameterTemplateNext(void* a0) { return 0; }
 RH_EXPORT void* _RhinoFeatureParameterTypeName(int a0) { return 0; }
-RH_EXPORT void* _RhinoFeatureTools(void) { return 0; }
 RH_EXPORT void* _RhinoFeatureToolsAddBrepFeature(void* a0, void* a1, void* a2, void* a3, int a4, double a5) { return 0; }
-RH_EXPORT void* _RhinoFeatureToolsAddFeatureObject(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT unsigned char _RhinoFeatureToolsAudit(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char _RhinoFeatureToolsRead(void* a0, void* a1) { return 0; }
-RH_EXPORT void* _RhinoFeatureToolsRegisterFeatureEditor(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int _RhinoFeatureToolsVersion(void) { return 0; }
 RH_EXPORT unsigned char _RhinoFeatureToolsWrite(void* a0, void* a1) { return 0; }
 RH_EXPORT int _RhinoGetFeatureObjectGetFeature(void* a0, void* a1) { return 0; }
@@ -2810,7 +2745,6 @@ RH_EXPORT void bni(void* a0, void* a1) { }
 RH_EXPORT void bnj(void* a0, void* a1) { }
 RH_EXPORT void bnk(void* a0, void* a1) { }
 RH_EXPORT void bnl(void* a0, void* a1) { }
-RH_EXPORT int bvb(void* a0) { return 0; }
 RH_EXPORT void bwz(void* a0) { }
 RH_EXPORT unsigned char bxa(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char bxb(void* a0, void* a1) { return 0; }
@@ -2832,8 +2766,6 @@ RH_EXPORT int cbu(void* a0) { return 0; }
 RH_EXPORT void cbv(void* a0, int a1) { }
 RH_EXPORT void cbw(void* a0, double a1) { }
 RH_EXPORT double cbx(void* a0) { return 0; }
-RH_EXPORT void cby(void* a0, int a1) { }
-RH_EXPORT int cbz(void* a0) { return 0; }
 RH_EXPORT void cca(void* a0, void* a1) { }
 RH_EXPORT void* ccb(void* a0) { return 0; }
 RH_EXPORT int ccc(void* a0) { return 0; }
@@ -2842,10 +2774,6 @@ RH_EXPORT void cce(void* a0, void* a1) { }
 RH_EXPORT void* ccf(void* a0) { return 0; }
 RH_EXPORT void ccg(void* a0, int a1, void* a2) { }
 RH_EXPORT void* ccj(void* a0) { return 0; }
-RH_EXPORT void cck(void* a0, int a1) { }
-RH_EXPORT int ccl(void* a0) { return 0; }
-RH_EXPORT void ccm(void* a0, int a1) { }
-RH_EXPORT int ccn(void* a0) { return 0; }
 RH_EXPORT int cco(void* a0, void* a1) { return 0; }
 RH_EXPORT int ccp(void* a0, void* a1) { return 0; }
 RH_EXPORT void ccq(void* a0, int a1) { }
@@ -2893,8 +2821,6 @@ RH_EXPORT unsigned char cfk(void* a0) { return 0; }
 RH_EXPORT double cfl(void* a0) { return 0; }
 RH_EXPORT double cfm(void* a0) { return 0; }
 RH_EXPORT double cfn(void* a0) { return 0; }
-RH_EXPORT unsigned char cfo(void* a0) { return 0; }
-RH_EXPORT unsigned char cfp(void* a0) { return 0; }
 RH_EXPORT int cfq(void* a0) { return 0; }
 RH_EXPORT int cfr(void* a0) { return 0; }
 RH_EXPORT unsigned char cga(void* a0, void* a1) { return 0; }
@@ -2933,12 +2859,6 @@ RH_EXPORT unsigned char che(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char chf(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char chi(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char chk(void* a0, void* a1) { return 0; }
-RH_EXPORT unsigned char chl(void* a0, int a1) { return 0; }
-RH_EXPORT unsigned char chm(void* a0) { return 0; }
-RH_EXPORT unsigned char chn(void* a0, int a1) { return 0; }
-RH_EXPORT unsigned char cho(void* a0) { return 0; }
-RH_EXPORT unsigned char chp(void* a0, int a1) { return 0; }
-RH_EXPORT unsigned char chq(void* a0) { return 0; }
 RH_EXPORT unsigned char chv(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char chw(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char chx(void* a0, void* a1) { return 0; }
@@ -3500,17 +3420,12 @@ RH_EXPORT void exn(void* a0, void* a1) { }
 RH_EXPORT void* exo(void* a0) { return 0; }
 RH_EXPORT int exp(void* a0, void* a1) { return 0; }
 RH_EXPORT int exq(void* a0, void* a1) { return 0; }
-RH_EXPORT void* exr(void* a0) { return 0; }
-RH_EXPORT void* exs(void* a0) { return 0; }
-RH_EXPORT void exu(void* a0, void* a1) { }
 RH_EXPORT void exv(void* a0, void* a1) { }
 RH_EXPORT void* exy(void* a0) { return 0; }
 RH_EXPORT void* eya(void* a0) { return 0; }
 RH_EXPORT void eyb(void* a0, int a1) { }
 RH_EXPORT int eyc(void* a0) { return 0; }
 RH_EXPORT int eyd(void* a0, void* a1) { return 0; }
-RH_EXPORT void* eye(void* a0) { return 0; }
-RH_EXPORT void* eyf(void* a0) { return 0; }
 RH_EXPORT int eyg(void* a0) { return 0; }
 RH_EXPORT void eyh(void* a0, int a1) { }
 RH_EXPORT void* eyi(void* a0) { return 0; }
@@ -3532,8 +3447,6 @@ RH_EXPORT void eyz(void* a0) { }
 RH_EXPORT void eza(void* a0) { }
 RH_EXPORT double ezb(void* a0) { return 0; }
 RH_EXPORT int ezc(void* a0, void* a1) { return 0; }
-RH_EXPORT void* ezd(void* a0) { return 0; }
-RH_EXPORT void* eze(void* a0) { return 0; }
 RH_EXPORT void ezf(void* a0, int a1) { }
 RH_EXPORT void* ezg(void* a0) { return 0; }
 RH_EXPORT void ezh(void* a0, double a1) { }
@@ -3714,8 +3627,6 @@ RH_EXPORT void gcw(void* a0, void* a1) { }
 RH_EXPORT int gcx(void* a0) { return 0; }
 RH_EXPORT int gcy(void* a0) { return 0; }
 RH_EXPORT int gcz(void* a0) { return 0; }
-RH_EXPORT int gda(void* a0) { return 0; }
-RH_EXPORT void gdb(void* a0, int a1) { }
 RH_EXPORT double gdc(void* a0) { return 0; }
 RH_EXPORT void gdd(void* a0, double a1) { }
 RH_EXPORT unsigned char gde(void* a0) { return 0; }
@@ -4058,15 +3969,11 @@ RH_EXPORT unsigned char him(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char hin(void* a0) { return 0; }
 RH_EXPORT unsigned char hio(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char hip(void* a0) { return 0; }
-RH_EXPORT void* hiq(void* a0) { return 0; }
-RH_EXPORT void hir(void* a0, void* a1) { }
 RH_EXPORT void* his(void* a0) { return 0; }
 RH_EXPORT void hit(void* a0, void* a1, int a2) { }
 RH_EXPORT void hiu(void* a0, void* a1, void* a2, int a3) { }
 RH_EXPORT void hiv(void* a0, void* a1, int a2) { }
 RH_EXPORT void hiw(void* a0, void* a1, int a2) { }
-RH_EXPORT void* hix(void* a0) { return 0; }
-RH_EXPORT void hiy(void* a0, void* a1) { }
 RH_EXPORT void hiz(void* a0, void* a1) { }
 RH_EXPORT unsigned char hja(void* a0) { return 0; }
 RH_EXPORT unsigned char hjb(void* a0) { return 0; }
@@ -4419,9 +4326,6 @@ RH_EXPORT void* iqk(void* a0) { return 0; }
 RH_EXPORT int iqn(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int iqo(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT void* iqq(void* a0) { return 0; }
-RH_EXPORT void* iqu(void* a0) { return 0; }
-RH_EXPORT void* iqv(void* a0) { return 0; }
-RH_EXPORT void* iqw(void* a0) { return 0; }
 RH_EXPORT void* iro(void* a0) { return 0; }
 RH_EXPORT void* irv(void* a0) { return 0; }
 RH_EXPORT void* irw(void* a0, int a1) { return 0; }

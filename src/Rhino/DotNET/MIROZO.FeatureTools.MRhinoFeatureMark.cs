@@ -42,10 +42,9 @@ namespace MIROZO.FeatureTools
     {
       get
       {
-        if (m_ptr == null) throw new ConstException("MRhinoFeatureMark", "get_m_feature_mark_id");
         Guid _m_feature_mark_id = new Guid();
         {
-          _m_feature_mark_id = new Guid((uint)(*((int*)m_ptr + 42)), *((ushort*)m_ptr + 86), *((ushort*)m_ptr + 87), *((byte*)m_ptr + 176), *((byte*)m_ptr + 177), *((byte*)m_ptr + 178), *((byte*)m_ptr + 179), *((byte*)m_ptr + 180), *((byte*)m_ptr + 181), *((byte*)m_ptr + 182), *((byte*)m_ptr + 183));
+          _m_feature_mark_id = new Guid((uint)(*((int*)m_cptr + 42)), *((ushort*)m_cptr + 86), *((ushort*)m_cptr + 87), *((byte*)m_cptr + 176), *((byte*)m_cptr + 177), *((byte*)m_cptr + 178), *((byte*)m_cptr + 179), *((byte*)m_cptr + 180), *((byte*)m_cptr + 181), *((byte*)m_cptr + 182), *((byte*)m_cptr + 183));
         }
         Guid rc = _m_feature_mark_id;
         return rc;
@@ -59,10 +58,9 @@ namespace MIROZO.FeatureTools
     {
       get
       {
-        if (m_ptr == null) throw new ConstException("MRhinoFeatureMark", "get_m_feature_instance_id");
         Guid _m_feature_instance_id = new Guid();
         {
-          _m_feature_instance_id = new Guid((uint)(*((int*)m_ptr + 46)), *((ushort*)m_ptr + 94), *((ushort*)m_ptr + 95), *((byte*)m_ptr + 192), *((byte*)m_ptr + 193), *((byte*)m_ptr + 194), *((byte*)m_ptr + 195), *((byte*)m_ptr + 196), *((byte*)m_ptr + 197), *((byte*)m_ptr + 198), *((byte*)m_ptr + 199));
+          _m_feature_instance_id = new Guid((uint)(*((int*)m_cptr + 46)), *((ushort*)m_cptr + 94), *((ushort*)m_cptr + 95), *((byte*)m_cptr + 192), *((byte*)m_cptr + 193), *((byte*)m_cptr + 194), *((byte*)m_cptr + 195), *((byte*)m_cptr + 196), *((byte*)m_cptr + 197), *((byte*)m_cptr + 198), *((byte*)m_cptr + 199));
         }
         Guid rc = _m_feature_instance_id;
         return rc;
@@ -75,10 +73,9 @@ namespace MIROZO.FeatureTools
     {
       get
       {
-        if (m_ptr == null) throw new ConstException("MRhinoFeatureMark", "get_m_feature_definition_id");
         Guid _m_feature_definition_id = new Guid();
         {
-          _m_feature_definition_id = new Guid((uint)(*((int*)m_ptr + 50)), *((ushort*)m_ptr + 102), *((ushort*)m_ptr + 103), *((byte*)m_ptr + 208), *((byte*)m_ptr + 209), *((byte*)m_ptr + 210), *((byte*)m_ptr + 211), *((byte*)m_ptr + 212), *((byte*)m_ptr + 213), *((byte*)m_ptr + 214), *((byte*)m_ptr + 215));
+          _m_feature_definition_id = new Guid((uint)(*((int*)m_cptr + 50)), *((ushort*)m_cptr + 102), *((ushort*)m_cptr + 103), *((byte*)m_cptr + 208), *((byte*)m_cptr + 209), *((byte*)m_cptr + 210), *((byte*)m_cptr + 211), *((byte*)m_cptr + 212), *((byte*)m_cptr + 213), *((byte*)m_cptr + 214), *((byte*)m_cptr + 215));
         }
         Guid rc = _m_feature_definition_id;
         return rc;

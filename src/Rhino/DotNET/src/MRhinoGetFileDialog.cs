@@ -33,6 +33,8 @@ namespace MIROZO.Rhino
 			SetOwnerReference(owner);
 		}
  
+		public unsafe MRhinoGetFileDialog() : this(Rhino3_DotNET.Module.CRhinoGetFileDialog_New(), true, null) { }
+
 		internal virtual void ReleaseOwnership()
 		{
 			m_bDoDelete = false;

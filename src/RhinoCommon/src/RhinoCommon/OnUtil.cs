@@ -41,6 +41,13 @@ namespace MIROZO.OpenNURBS
       return rc;
     }
 
+    public static unsafe OnFileHandle OpenFile(string filename, string filemode)
+    {
+      _iobuf* fp;
+      fixed (char* name = filename, mode = filemode) fp = Module.ON_OpenFile(name, mode);
+      return (fp == null) ? null : new OnFileHandle(fp);
+    }
+
     public static unsafe int CloseFile(OnFileHandle arg0)
     {
       _iobuf* cptr_arg0 = (arg0==null) ? null : arg0.m_ptr;

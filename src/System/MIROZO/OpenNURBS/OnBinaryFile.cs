@@ -32,6 +32,8 @@ namespace MIROZO.OpenNURBS
       SetOwnerReference(owner);
     }
 
+    public unsafe OnBinaryFile(IOn.archive_mode mode, OnFileHandle fp) : this(ON_BinaryFile_New((int)mode, (fp == null) ? null : fp.m_ptr), true, null) { }
+
     private protected unsafe void SetPointers(ON_BinaryFile* cptr, ON_BinaryFile* ptr) { m_cptr = cptr; m_ptr = ptr; base.SetPointers((ON_BinaryArchive*) cptr, (ON_BinaryArchive*) ptr);}
     /// <summary>
     /// Call this function when you wish to change the current

@@ -17,6 +17,12 @@ namespace MIROZO.OpenNURBS
     /// <summary>For internal use only. If true, this object is responsible for freeing the memory pointed to by m_ptr when disposed</summary>
     private protected bool m_bDoDelete = false;
     private protected unsafe OnMassProperties(ref SubClasser s) : base(ref s) {}
+    /// <summary>Creates empty mass properties for a plug-in to have filled in.</summary>
+    public unsafe OnMassProperties()
+    {
+      m_ptr = m_cptr = ON_MassProperties_New();
+      m_bDoDelete = true;
+    }
     internal unsafe OnMassProperties(ON_MassProperties* ptr, BaseObject owner)
     {
       m_cptr = ptr;

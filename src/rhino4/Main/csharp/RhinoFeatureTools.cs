@@ -264,6 +264,13 @@ namespace MIROZO.FeatureTools
         m_cptr = cptr;
         m_ptr = ptr;
     }
+    public unsafe MRhinoFeatureEditor()
+    {
+        RhinoNativeFeatureEditor* e = Module.RhinoNativeFeatureEditor_New();
+        Module.InitFeatureEditorHandle((ei*)((byte*)e + 4), this);
+        SetPointers((CRhinoFeatureEditor*)e, (CRhinoFeatureEditor*)e);
+        m_bDoDelete = true;
+    }
     internal unsafe MRhinoFeatureEditor(CRhinoFeatureEditor* ptr, MIROZO.BaseObject owner)
     {
         m_bDoDelete = false;
@@ -487,7 +494,7 @@ namespace MIROZO.FeatureTools
         if (rc == null)
           rr = null;
         else
-          rr = new MRhinoFeatureDefinition(rc, true, null);
+          rr = new MRhinoFeatureDefinition(rc, false, this);
         return rr;
     }
 
@@ -807,7 +814,7 @@ namespace MIROZO.FeatureTools
         if (rc == null)
           rr = null;
         else
-          rr = new MIROZO.Rhino.MRhinoCurveObject(rc, true, null);
+          rr = new MIROZO.Rhino.MRhinoCurveObject(rc, false, this);
         return rr;
     }
     public unsafe MIROZO.Rhino.MRhinoMeshObject AddFeatureObject(MIROZO.OpenNURBS.OnMesh mesh, MRhinoFeatureInstance feature_instance)
@@ -823,7 +830,7 @@ namespace MIROZO.FeatureTools
         if (rc == null)
           rr = null;
         else
-          rr = new MIROZO.Rhino.MRhinoMeshObject(rc, true, null);
+          rr = new MIROZO.Rhino.MRhinoMeshObject(rc, false, this);
         return rr;
     }
     public unsafe MIROZO.Rhino.MRhinoBrepObject AddFeatureObject(MIROZO.OpenNURBS.OnSurface surface, MRhinoFeatureInstance feature_instance)
@@ -838,7 +845,7 @@ namespace MIROZO.FeatureTools
         if (rc == null)
           rr = null;
         else
-          rr = new MIROZO.Rhino.MRhinoBrepObject(rc, true, null);
+          rr = new MIROZO.Rhino.MRhinoBrepObject(rc, false, this);
         return rr;
     }
     public unsafe MIROZO.Rhino.MRhinoBrepObject AddFeatureObject(MIROZO.OpenNURBS.OnBrep brep, MRhinoFeatureInstance feature_instance)
@@ -853,7 +860,7 @@ namespace MIROZO.FeatureTools
         if (rc == null)
           rr = null;
         else
-          rr = new MIROZO.Rhino.MRhinoBrepObject(rc, true, null);
+          rr = new MIROZO.Rhino.MRhinoBrepObject(rc, false, this);
         return rr;
     }
     public virtual MIROZO.OpenNURBS.OnBrep AddBrepFeature(MIROZO.OpenNURBS.IOnBrep brep, MIROZO.OpenNURBS.IOnBrep feature, MRhinoFeatureInstance feature_instance, int boolean_operation)
@@ -903,7 +910,7 @@ namespace MIROZO.FeatureTools
         if (rc == null)
           rr = null;
         else
-          rr = new MRhinoFeatureDefinition(rc, this);
+          rr = new MRhinoFeatureDefinition(rc, false, this);
         return rr;
     }
     public virtual unsafe int GetBrepFeatureFaces(MIROZO.OpenNURBS.IOnBrep brep, ref Guid feature_definition_id, ref Guid feature_instance_id, ref Guid feature_mark_id, MIROZO.OpenNURBS.Arrayint face_index)

@@ -1,0 +1,137 @@
+using System;
+using System.Reflection;
+using MIROZO.OpenNURBS;
+using MIROZO.Rhino;
+using Xunit;
+
+// Annotations (issue 17): the TestAnnotations command in the host, and the managed rules of the annotation wrappers over blocks the stand-in makes.
+public unsafe class AnnotationsTests
+{
+  static void* Block() => OpenNurbsDynamicLinkLibraryManual.ON_BoundingBox_New();
+  static bool Owns(OnObject o) => (bool)typeof(OnObject).GetField("m_bDoDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+
+  // an annotation object of that class, as the stand-in makes it when duplicating one
+  static MRhinoObject New(string kind)
+  {
+    switch (kind)
+    {
+      case "annotation": return new MRhinoAnnotationObject((CRhinoAnnotationObject*)Block(), true, null).Duplicate();
+      case "text": return new MRhinoAnnotationText((CRhinoAnnotationText*)Block(), true, null).Duplicate();
+      case "leader": return new MRhinoAnnotationLeader((CRhinoAnnotationLeader*)Block(), true, null).Duplicate();
+      case "linear dimension": return new MRhinoLinearDimension((CRhinoLinearDimension*)Block(), true, null).Duplicate();
+      default: return new MRhinoTextDot((CRhinoTextDot*)Block(), true, null).Duplicate();
+    }
+  }
+
+  [Fact]
+  public void TestAnnotationsAsksWhatAPlugInReaches()
+  {
+    string output = Host.RunCommands("TestAnnotations");
+    Assert.Contains("GetObjects(annotations): no_result, 0 picked", output);
+    Assert.Contains("point object: MRhinoAnnotationObject.ConstCast null, MRhinoLinearDimension.ConstCast null, MRhinoTextDot.ConstCast null", output);
+    Assert.Contains("AnnotationSettings: dimscale 0, text height 0, face name ''", output);
+    Assert.Contains("OnAnnotation2.DefaultText '', MRhinoText.DefaultHeight 0", output);
+  }
+
+  [Theory]
+  [InlineData("OnAnnotation.UserText")]
+  [InlineData("OnAnnotation.DefaultText")]
+  [InlineData("OnAnnotation2.UserText")]
+  [InlineData("OnTextDot.TextString")]
+  [InlineData("MRhinoAnnotationObject.TextString")]
+  [InlineData("MRhinoAnnotationObject.UserText")]
+  public void ANativeStringTheHostAnswersWithNullReadsAsEmpty(string member)
+  {
+    var v1 = new OnAnnotation((ON_Annotation*)Block(), null);
+    var annotation = (MRhinoAnnotationObject)New("annotation");
+    string text =
+      member == "OnAnnotation.UserText" ? v1.UserText() :
+      member == "OnAnnotation.DefaultText" ? v1.DefaultText() :
+      member == "OnAnnotation2.UserText" ? new OnAnnotation2((ON_Annotation2*)Block(), null).UserText() :
+      member == "OnTextDot.TextString" ? new OnTextDot((ON_TextDot*)Block(), null).TextString() :
+      member == "MRhinoAnnotationObject.TextString" ? annotation.TextString() : annotation.UserText();
+    Assert.Equal("", text);
+  }
+
+  [Theory]
+  [InlineData("OnAnnotation.SetType")]
+  [InlineData("OnAnnotation.SetTextDisplayMode")]
+  [InlineData("OnAnnotation.SetUserPositionedText")]
+  [InlineData("OnAnnotation2.SetType")]
+  [InlineData("OnAnnotation2.SetTextDisplayMode")]
+  [InlineData("OnAnnotation2.SetUserPositionedText")]
+  [InlineData("MRhinoText.SetBold(false)")]
+  [InlineData("MRhinoText.SetItalic(false)")]
+  [InlineData("MArgsRhinoDimLinear.SetStyle")]
+  public void AValueSetComesBackAsTheSameValue(string setter)
+  {
+    var v1 = new OnAnnotation((ON_Annotation*)Block(), true, null);
+    var v2 = new OnAnnotation2((ON_Annotation2*)Block(), true, null);
+    var text = new MRhinoText((CRhinoText*)Block(), true, null);
+    var args = new MArgsRhinoDimLinear((CArgsRhinoDimLinear*)Block(), true, null);
+    text.SetBold();
+    text.SetItalic();
+    object expected, got;
+    switch (setter)
+    {
+      case "OnAnnotation.SetType": v1.SetType(IOn.eAnnotationType.dtLeader); expected = IOn.eAnnotationType.dtLeader; got = v1.Type(); break;
+      case "OnAnnotation.SetTextDisplayMode": v1.SetTextDisplayMode(IOn.eTextDisplayMode.dtInLine); expected = IOn.eTextDisplayMode.dtInLine; got = v1.TextDisplayMode(); break;
+      case "OnAnnotation.SetUserPositionedText": v1.SetUserPositionedText(true); expected = true; got = v1.UserPositionedText(); break;
+      case "OnAnnotation2.SetType": v2.SetType(IOn.eAnnotationType.dtTextBlock); expected = IOn.eAnnotationType.dtTextBlock; got = v2.Type(); break;
+      case "OnAnnotation2.SetTextDisplayMode": v2.SetTextDisplayMode(IOn.eTextDisplayMode.dtAboveLine); expected = IOn.eTextDisplayMode.dtAboveLine; got = v2.TextDisplayMode(); break;
+      case "OnAnnotation2.SetUserPositionedText": v2.SetUserPositionedText(true); expected = true; got = v2.UserPositionedText(); break;
+      case "MRhinoText.SetBold(false)": text.SetBold(false); expected = false; got = text.IsBold(); break;
+      case "MRhinoText.SetItalic(false)": text.SetItalic(false); expected = false; got = text.IsItalic(); break;
+      default: args.SetStyle(IArgsRhinoDimLinear.eStyle.aligned); expected = IArgsRhinoDimLinear.eStyle.aligned; got = args.Style(); break;
+    }
+    Assert.Equal(expected, got);
+  }
+
+  [Theory]
+  [InlineData("SetBold()")]
+  [InlineData("SetItalic()")]
+  [InlineData("SetLinefeed()")]
+  [InlineData("RemovePoint()")]
+  public void AShortOverloadHandsTheHostItsDefault(string call)
+  {
+    var text = new MRhinoText((CRhinoText*)Block(), true, null);
+    var leader = (MRhinoAnnotationLeader)New("leader");
+    leader.AddPoint(new On2dPoint(1, 0));
+    leader.AddPoint(new On2dPoint(2, 0));
+    switch (call)
+    {
+      case "SetBold()": text.SetBold(); Assert.True(text.IsBold()); break;
+      case "SetItalic()": text.SetItalic(); Assert.True(text.IsItalic()); break;
+      case "SetLinefeed()": Assert.True(text.SetLinefeed()); Assert.Equal(1.0, text.Linefeed()); break;
+      default: Assert.True(leader.RemovePoint()); Assert.Equal(1, leader.PointCount()); Assert.Equal(1.0, leader.Point(0).x); break;
+    }
+  }
+
+  [Fact]
+  public void SetDotHandsTheDotToTheObjectAndReleasesIt()
+  {
+    var textDot = (MRhinoTextDot)New("text dot");
+    var dot = new OnTextDot((ON_TextDot*)Block(), true, null);
+    dot.SetPoint(new On3dPoint(1, 2, 3));
+    textDot.SetDot(dot);
+    Assert.False(Owns(dot));
+    Assert.Equal(3.0, textDot.Point().z);
+  }
+
+  [Theory]
+  [InlineData(typeof(MRhinoAnnotationObject), "annotation")]
+  [InlineData(typeof(MRhinoAnnotationText), "text")]
+  [InlineData(typeof(MRhinoAnnotationLeader), "leader")]
+  [InlineData(typeof(MRhinoLinearDimension), "linear dimension")]
+  [InlineData(typeof(MRhinoTextDot), "text dot")]
+  public void CastTakesTheWritablePointerAndConstCastTheConstOne(Type type, string kind)
+  {
+    MRhinoObject o = New(kind);
+    var constant = new MRhinoObject(o.m_cptr, null);
+    var writable = new MRhinoObject(o.m_cptr, false, null);
+    Func<string, Type, object, OnObject> call = (name, parameter, from) => (OnObject)type.GetMethod(name, new[] { parameter }).Invoke(null, new[] { from });
+    Assert.Null(call("Cast", typeof(OnObject), constant));
+    Assert.True(call("Cast", typeof(OnObject), writable).m_ptr == o.m_cptr);
+    Assert.True(call("ConstCast", typeof(IOnObject), constant).m_cptr == o.m_cptr);
+  }
+}
