@@ -17,6 +17,7 @@ public class BrepsTests
     Assert.Contains("duplicate V2 E1 T1 L1 F1, its trim 0 edge 0, shares components False", output);
     Assert.Contains("extracted face 0: V0 E0 T0 L0 F0", output);
     Assert.Contains("added to the document: brep object with V2 E1 T1 L1 F1", output);
+    Assert.Contains("go.Object(0): Brep() OnBrep, Face() face 0, Edge() null", output);
   }
 
   // a brep with one face, loop, trim, edge and two vertices, built as a plug-in builds it

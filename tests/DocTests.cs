@@ -49,6 +49,11 @@ public unsafe class DocTests
     Assert.Contains("fonts: added 1, count 2, current 0", output);
     Assert.Contains("dim styles: added 1, count 2, current 0", output);
     Assert.Contains("watcher: enabled False", output);
+    Assert.Contains("GetObjects(1, 0) with every object selected: object, 3 objects", output);
+    Assert.Contains("TransformObject(Object(0)): object 7 replacing 4", output);
+    Assert.Contains("ReplaceObject(Object(1), curve): object 8", output);
+    Assert.Contains("DeleteObject(Object(2)): True, again: False", output);
+    Assert.Contains("UnselectAll: 1 objects, then GetObjects: no_result", output);
   }
 
   static readonly Dictionary<string, Action> ChangesOfAConstDocument = new Dictionary<string, Action>

@@ -16,6 +16,7 @@ public class GettersTests
     Assert.Contains("TestGetters Option: none, View: none", output);
     Assert.Contains("TestGetters GetObjects: no_result, 0 objects, Object(0): none", output);
     Assert.Contains("TestGetters RhinoGetLine: success", output);
+    Assert.Contains("TestGetters GetObjects(1, 1) with a point and three curves selected, curves only, the first refused: object, 1 objects, pre-selected True, custom filter asked 2 times, Object(0).Object() is the second curve True", output);
   }
 
   [Theory]

@@ -13,6 +13,7 @@ public class MeshesTests
     Assert.Contains("sphere mesh: vertices 0, faces 0, mesh density around 24", output);
     Assert.Contains("face mesh: made True, kept as the render mesh True, no analysis mesh True, parameters' minimum edge length 0.0001", output);
     Assert.Contains("added to the document: mesh object with 0 faces", output);
+    Assert.Contains("go.Object(0): Mesh() 0 faces, MeshVertex() null", output);
   }
 
   // a mesh as a plug-in gets one: meshing a brep face

@@ -57,6 +57,7 @@ public unsafe class ObjectsTests
     Assert.Contains("AddPointObject then SetPoint: 4,5,6", output);
     Assert.Contains("DefaultLight: light, Light() OnLight, index 0", output);
     Assert.Contains("EnableGrips: GripsOn True, 1 grip at 4,5,6, NextGrip() null, NextGrip(true) grip 0", output);
+    Assert.Contains("GetObjects: 2 objects; Object(0).Object() 1 IsSelected 2, Curve() dimension 3, Brep() null, Mesh() null; Object(1).Brep() OnBrep, Curve() null", output);
   }
 
   [Theory]

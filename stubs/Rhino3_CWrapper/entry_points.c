@@ -528,7 +528,6 @@ RH_EXPORT int CRhinoGetFileDialog_DisplayFileDialog(void* a0, int a1, void* a2) 
 RH_EXPORT void* CRhinoGetFileDialog_New(void) { return rh_alloc(0); }
 RH_EXPORT RhStruct_GUID CRhinoGetFileDialog_PlugIn(void* a0) { RhStruct_GUID v; memset(&v, 0, sizeof v); return v; }
 RH_EXPORT void* CRhinoGetNumber_Duplicate(void* a0) { return rh_copy(a0); }
-RH_EXPORT void* CRhinoGetObject_Object(void* a0, int a1) { return 0; }
 RH_EXPORT void* CRhinoGetPoint_BasePoint(void* a0) { return 0; }
 RH_EXPORT void CRhinoGetPoint_DynamicDraw(void* a0, void* a1, void* a2, void* a3) { }
 RH_EXPORT void* CRhinoGetPoint_DynamicDrawColor(void* a0) { return 0; }
@@ -656,7 +655,6 @@ RH_EXPORT void* CastToGroupGeometry(void* a0) { return 0; }
 RH_EXPORT void* CastToGroupObject(void* a0) { return 0; }
 RH_EXPORT unsigned char ChooseOneQuestion(void* a0) { return 0; }
 RH_EXPORT int ClampEnd(void* a0, int a1) { return 0; }
-RH_EXPORT void ClearObjects(void* a0) { }
 RH_EXPORT void ComponentIndexArray_Reserve(void* a0, int a1) { }
 RH_EXPORT void* ConstCastToGroupGeometry(void* a0) { return 0; }
 RH_EXPORT void* ConstCastToGroupObject(void* a0) { return 0; }
@@ -739,7 +737,6 @@ RH_EXPORT void* First(void* a0) { return 0; }
 RH_EXPORT void* FirstConst(void* a0) { return 0; }
 RH_EXPORT void* FocusPrompt(void* a0) { return 0; }
 RH_EXPORT unsigned int GeometryAttributeFilter(void* a0) { return 0; }
-RH_EXPORT unsigned int GeometryFilter(void* a0) { return 0; }
 RH_EXPORT int GetCV(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT int GetCV_2(void* a0, int a1, int a2, void* a3) { return 0; }
 RH_EXPORT void GetClientRect(int a0, void* a1) { }
@@ -844,7 +841,6 @@ RH_EXPORT int MRhinoLight_LightIndex(void* a0) { return 0; }
 RH_EXPORT void* MRhinoObjRef_Annotation(void* a0) { return 0; }
 RH_EXPORT void* MRhinoObjRef_CurveParameter(void* a0, void* a1) { return 0; }
 RH_EXPORT void* MRhinoObjRef_Edge(void* a0) { return 0; }
-RH_EXPORT void* MRhinoObjRef_Face(void* a0) { return 0; }
 RH_EXPORT int MRhinoObjRef_Flags(void* a0) { return 0; }
 RH_EXPORT unsigned char MRhinoObjRef_IsSubGeometry(void* a0) { return 0; }
 RH_EXPORT void* MRhinoObjRef_Light(void* a0) { return 0; }
@@ -2171,11 +2167,9 @@ RH_EXPORT unsigned int ObjRefArraySizeOfArray(void* a0) { return 0; }
 RH_EXPORT void ObjRefArraySwap(void* a0, int a1, int a2) { }
 RH_EXPORT void ObjRefArrayZero(void* a0) { }
 RH_EXPORT void* ObjRefNativeArray_Duplicate(void* a0) { return rh_copy(a0); }
-RH_EXPORT int ObjectCount(void* a0) { return 0; }
 RH_EXPORT int ObjectPtrArray_Count(void* a0) { return 0; }
 RH_EXPORT void ObjectPtrArray_Insert(void* a0, int a1, void* a2) { }
 RH_EXPORT void ObjectPtrArray_Reserve(void* a0, int a1) { }
-RH_EXPORT unsigned char ObjectsWerePreSelected(void* a0) { return 0; }
 RH_EXPORT void* OnArrayChar_At(void* a0, int a1) { return 0; }
 RH_EXPORT void* OnArrayChar_AtSet(void* a0, int a1) { return 0; }
 RH_EXPORT int OnArrayChar_Capacity(void* a0) { return 0; }
@@ -2672,7 +2666,6 @@ RH_EXPORT void SetDirection(void* a0, void* a1) { }
 RH_EXPORT void SetEndPoint(void* a0, void* a1) { }
 RH_EXPORT void SetFocusPoint(void* a0, void* a1) { }
 RH_EXPORT void SetGeometryAttributeFilter(void* a0, unsigned int a1) { }
-RH_EXPORT void SetGeometryFilter(void* a0, unsigned int a1) { }
 RH_EXPORT void SetHalfMode(void* a0, int a1) { }
 RH_EXPORT int SetKnot(void* a0, int a1, double a2) { return 0; }
 RH_EXPORT void SetLowerLimit(void* a0, double a1, int a2) { }
@@ -3532,7 +3525,6 @@ RH_EXPORT unsigned char frc(void* a0, void* a1, unsigned char a2) { return 0; }
 RH_EXPORT unsigned char fre(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char frg(void* a0, void* a1, void* a2, int a3) { return 0; }
 RH_EXPORT void* frk(void* a0, void* a1, void* a2, int a3) { return 0; }
-RH_EXPORT int frl(void* a0, int a1) { return 0; }
 RH_EXPORT void frm(void* a0, void* a1, int a2) { }
 RH_EXPORT void frn(void* a0, unsigned int a1, int a2) { }
 RH_EXPORT void* fro(void* a0) { return 0; }
@@ -4389,14 +4381,11 @@ RH_EXPORT unsigned char m_multi_IsNormal_MIROZO_Rhino_CRhinoObject_static(void* 
 RH_EXPORT unsigned char m_multi_IsReference_MIROZO_Rhino_CRhinoObject_static(void* a0) { return 0; }
 RH_EXPORT unsigned char m_multi_IsSelectable_MIROZO_Rhino_CRhinoObject_static(void* a0, unsigned char a1, unsigned char a2, unsigned char a3, unsigned char a4) { return 0; }
 RH_EXPORT unsigned char m_multi_IsSelectable_MIROZO_Rhino_CRhinoObject_static_2(void* a0, unsigned char a1, unsigned char a2) { return 0; }
-RH_EXPORT int m_multi_IsSelected_MIROZO_Rhino_CRhinoObject_static(void* a0, unsigned char a1) { return 0; }
 RH_EXPORT unsigned char m_multi_IsVisible_MIROZO_Rhino_CRhinoObject_static(void* a0) { return 0; }
 RH_EXPORT void m_multi_Mark_MIROZO_Rhino_CRhinoObject_static(void* a0, int a1) { }
 RH_EXPORT unsigned int m_multi_NextRuntimeObjectSerialNumber_unsigned_int_static(void) { return 0; }
 RH_EXPORT void* m_multi_ObjectLayer_MIROZO_Rhino_CRhinoLayer_static(void* a0) { return 0; }
 RH_EXPORT void* m_multi_ObjectMaterial_MIROZO_Rhino_IRhinoObject_static(void* a0, unsigned char a1) { return 0; }
-RH_EXPORT int m_multi_Select_MIROZO_Rhino_CRhinoObject_static(void* a0, unsigned char a1, unsigned char a2, unsigned char a3, unsigned char a4, unsigned char a5, unsigned char a6) { return 0; }
-RH_EXPORT int m_multi_Select_MIROZO_Rhino_CRhinoObject_static_2(void* a0, unsigned char a1, unsigned char a2, unsigned char a3, unsigned char a4) { return 0; }
 RH_EXPORT void m_multi_SetHistory_MIROZO_Rhino_CRhinoObject_static(void* a0, void* a1) { }
 RH_EXPORT unsigned char m_multi_UndoModifyAttributes_MIROZO_Rhino_CRhinoObject_static(void* a0, unsigned int a1) { return 0; }
 RH_EXPORT void m_multi_UpdateBoundingBox_MIROZO_Rhino_CRhinoObject_static(void* a0) { }

@@ -16,12 +16,12 @@ RH_EXPORT void EnablePreSelect(void* go, int enable, int ignore_unacceptable)
   kept(go, GET_PRESELECT)[1] = ignore_unacceptable;
 }
 
-/* CRhinoGetObject::GetObjects: the getter keeps how many objects it asks for; no one picks any, so no result */
+/* CRhinoGetObject::GetObjects: the getter keeps how many objects it asks for and takes the pre-selected ones (picks.c) */
 RH_EXPORT int GetObjects(void* go, int minimum_number, int maximum_number, void* history)
 {
   kept(go, GET_NUMBERS)[0] = minimum_number;
   kept(go, GET_NUMBERS)[1] = maximum_number;
-  return 0;
+  return rh_pick_selected(go, minimum_number, maximum_number, kept(go, GET_PRESELECT)[0]);
 }
 
 /* CRhinoGetPoint::Constrain(curve, surface or plane, flag) and Constrain(line, bTrackFromStart): the getter keeps the constraint's flag */

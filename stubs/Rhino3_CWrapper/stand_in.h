@@ -20,4 +20,6 @@ void* rh_callback(const char* name);
 /* a Rhino object (CRhinoObject) of an ON::object_type (4 curve, 8 surface, 16 brep, 32 mesh, 1 point,
    256 light, 16384 grip) holding geometry and a copy of attributes (may be NULL): objects.c */
 void* rh_object_new(int object_type, void* geometry, const void* attributes);
+/* an object getter's pick of the document's selected objects, as GetObjects answers it: picks.c */
+int rh_pick_selected(void* go, int minimum_number, int maximum_number, int preselect);
 #endif

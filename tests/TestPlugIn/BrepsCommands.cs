@@ -43,6 +43,15 @@ public class TestBrepsCommand : MRhinoCommand
 
     MRhinoBrepObject added = context.m_doc().AddBrepObject(brep);
     Print("added to the document: " + (added == null ? "null" : "brep object with " + (added.Brep() == null ? "no brep" : Counts((OnBrep)added.Brep()))));
+
+    context.m_doc().UnselectAll();
+    added.Select();
+    MRhinoGetObject go = new MRhinoGetObject();
+    go.SetGeometryFilter((uint)IRhinoObject.GEOMETRY_TYPE.polysrf_object);
+    go.EnablePreSelect();
+    go.GetObjects(1, 1);
+    IRhinoObjRef picked = go.Object(0);
+    Print("go.Object(0): Brep() " + (picked.Brep() == null ? "null" : "OnBrep") + ", Face() " + (picked.Face() == null ? "null" : "face " + picked.Face().m_face_index) + ", Edge() " + (picked.Edge() == null ? "null" : "edge"));
     return IRhinoCommand.result.success;
   }
 }

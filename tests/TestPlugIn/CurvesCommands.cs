@@ -29,6 +29,16 @@ public class TestCurvesCommand : MRhinoCommand
       Print("NurbsCurve(): " + (nurbsForm == null ? "null" : "new OnNurbsCurve"));
     }
 
+    doc.UnselectAll();
+    added.Select();
+    MRhinoGetObject go = new MRhinoGetObject();
+    go.SetGeometryFilter((uint)IRhinoObject.GEOMETRY_TYPE.curve_object);
+    go.EnablePreSelect();
+    go.GetObjects(1, 1);
+    IOnCurve picked = go.Object(0).Curve();
+    IOnNurbsCurve pickedNurbs = OnNurbsCurve.ConstCast(picked);
+    Print("go.Object(0).Curve(): ConstCast to OnNurbsCurve: dimension " + pickedNurbs.m_dim + ", order " + pickedNurbs.m_order + ", IsClosed " + picked.IsClosed());
+
     OnLine line = new OnLine(new On3dPoint(0, 0, 0), new On3dPoint(1, 1, 0));
     Print("OnLine to " + line.to.x + "," + line.to.y + "," + line.to.z + "; AddCurveObject(line): " + (doc.AddCurveObject(line) == null ? "null" : "curve object"));
     return IRhinoCommand.result.success;

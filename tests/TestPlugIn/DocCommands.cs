@@ -54,6 +54,18 @@ public class TestDocCommand : MRhinoCommand
     Print("MRhinoObjectIterator: " + Count(it) + " deleted objects");
     doc.Redraw();
 
+    doc.UnselectAll();
+    it = new MRhinoObjectIterator(doc);
+    for (MRhinoObject o = it.First(); o != null; o = it.Next()) o.Select();
+    MRhinoGetObject go = new MRhinoGetObject();
+    go.EnablePreSelect();
+    Print("GetObjects(1, 0) with every object selected: " + go.GetObjects(1, 0) + ", " + go.ObjectCount() + " objects");
+    Print("TransformObject(Object(0)): object " + doc.TransformObject(go.Object(0), new OnXform()).m_runtime_object_serial_number
+      + " replacing " + go.Object(0).Object().m_runtime_object_serial_number);
+    Print("ReplaceObject(Object(1), curve): object " + doc.ReplaceObject(go.Object(1), OnNurbsCurve.New(3, false, 2, 2)).m_runtime_object_serial_number);
+    Print("DeleteObject(Object(2)): " + doc.DeleteObject(go.Object(2)) + ", again: " + doc.DeleteObject(go.Object(2)));
+    Print("UnselectAll: " + doc.UnselectAll() + " objects, then GetObjects: " + go.GetObjects(1, 0));
+
     MRhinoLayerTable layers = doc.m_layer_table;
     int first = layers.AddLayer();
     layers.SetCurrentLayerIndex(first);

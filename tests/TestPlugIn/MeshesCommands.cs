@@ -29,6 +29,15 @@ public class TestMeshesCommand : MRhinoCommand
 
     MRhinoMeshObject added = context.m_doc().AddMeshObject(mesh);
     Print("added to the document: " + (added == null ? "null" : "mesh object with " + (added.Mesh() == null ? "no mesh" : added.Mesh().FaceCount() + " faces")));
+
+    context.m_doc().UnselectAll();
+    added.Select();
+    MRhinoGetObject go = new MRhinoGetObject();
+    go.SetGeometryFilter((uint)IRhinoObject.GEOMETRY_TYPE.mesh_object);
+    go.EnablePreSelect();
+    go.GetObjects(1, 1);
+    IRhinoObjRef picked = go.Object(0);
+    Print("go.Object(0): Mesh() " + (picked.Mesh() == null ? "null" : picked.Mesh().FaceCount() + " faces") + ", MeshVertex() " + (picked.MeshVertex() == null ? "null" : "vertex"));
     return IRhinoCommand.result.success;
   }
 }

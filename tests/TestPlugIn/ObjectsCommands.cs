@@ -42,6 +42,17 @@ public class TestObjectsCommand : MRhinoCommand
     On3dPoint location = grips[0].GripLocation();
     Print("EnableGrips: GripsOn " + point.GripsOn() + ", " + count + " grip at " + location.x + "," + location.y + "," + location.z
       + ", NextGrip() " + (grips[0].NextGrip() == null ? "null" : "grip") + ", NextGrip(true) grip " + grips[0].NextGrip(true).GripIndex());
+
+    doc.UnselectAll();
+    obj.Select();
+    brep.Select();
+    MRhinoGetObject go = new MRhinoGetObject();
+    go.EnablePreSelect();
+    go.GetObjects(1, 0);
+    IRhinoObjRef first = go.Object(0), second = go.Object(1);
+    Print("GetObjects: " + go.ObjectCount() + " objects; Object(0).Object() " + first.Object().m_runtime_object_serial_number + " IsSelected " + first.Object().IsSelected()
+      + ", Curve() dimension " + OnNurbsCurve.ConstCast(first.Curve()).m_dim + ", Brep() " + (first.Brep() == null ? "null" : "OnBrep") + ", Mesh() " + (first.Mesh() == null ? "null" : "OnMesh")
+      + "; Object(1).Brep() " + (second.Brep() == null ? "null" : "OnBrep") + ", Curve() " + (second.Curve() == null ? "null" : "OnCurve"));
     return IRhinoCommand.result.success;
   }
 }
