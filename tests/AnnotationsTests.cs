@@ -17,17 +17,30 @@ public unsafe class AnnotationsTests
     {
       case "annotation": return new MRhinoAnnotationObject((CRhinoAnnotationObject*)Block(), true, null).Duplicate();
       case "text": return new MRhinoAnnotationText((CRhinoAnnotationText*)Block(), true, null).Duplicate();
-      case "leader": return new MRhinoAnnotationLeader((CRhinoAnnotationLeader*)Block(), true, null).Duplicate();
+      case "leader": return HoldingAnAnnotation(new MRhinoAnnotationLeader((CRhinoAnnotationLeader*)Block(), true, null).Duplicate());
       case "linear dimension": return new MRhinoLinearDimension((CRhinoLinearDimension*)Block(), true, null).Duplicate();
       default: return new MRhinoTextDot((CRhinoTextDot*)Block(), true, null).Duplicate();
     }
   }
 
+  // the object given an annotation to hold (its geometry, at 256 as objects.c keeps it), as the host's commands make one
+  static MRhinoObject HoldingAnAnnotation(MRhinoObject o)
+  {
+    *(void**)((byte*)o.m_ptr + 256) = Block();
+    return o;
+  }
+
   [Fact]
   public void TestAnnotationsAsksWhatAPlugInReaches()
   {
-    string output = Host.RunCommands("TestAnnotations");
-    Assert.Contains("GetObjects(annotations): no_result, 0 picked", output);
+    string output = Host.RunCommands("Dot Hello 1,2,3", "Text Note", "Leader Look here 0,0 5,5", "Dim 0,0 10,0", "TestAnnotations");
+    Assert.Contains("GetObjects(annotations): object, 4 picked", output);
+    Assert.Contains("picked text dot 'Hello' (its dot 'Hello') at 1,2,3; a copy given a dot at 4,5,6 by SetDot: at 4,5,6, the picked one at 1,2,3", output);
+    Assert.Contains("picked dtTextBlock: user text 'Note' (its annotation's 'Note'), 0 points (Points 0), text entity OnTextEntity2, linear dimension null, "
+      + "text bold False italic False linefeed 0, text path 0 points", output);
+    Assert.Contains("picked dtLeader: user text 'Look here' (its annotation's 'Look here'), 2 points (Points 2), text entity null", output);
+    Assert.Contains("picked leader: 2 points, arrow MRhinoArrowhead; a copy: AddPoint 3 points, RemovePoint() True 2 points, the last at 5,5; the picked one 2 points", output);
+    Assert.Contains("picked dtDimLinear: user text '' (its annotation's ''), 2 points (Points 2), text entity null, linear dimension MRhinoLinearDimension", output);
     Assert.Contains("point object: MRhinoAnnotationObject.ConstCast null, MRhinoLinearDimension.ConstCast null, MRhinoTextDot.ConstCast null", output);
     Assert.Contains("AnnotationSettings: dimscale 0, text height 0, face name ''", output);
     Assert.Contains("OnAnnotation2.DefaultText '', MRhinoText.DefaultHeight 0", output);

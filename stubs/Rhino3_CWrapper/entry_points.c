@@ -12,7 +12,6 @@ RH_EXPORT int AllowCorners__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; 
 RH_EXPORT int AllowRounded__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; }
 RH_EXPORT int AllowVertical__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; }
 RH_EXPORT void AnnotationLeaderAddPoint_2(void* a0, void* a1) { }
-RH_EXPORT void* AnnotationLeaderArrow(void* a0) { return 0; }
 RH_EXPORT int AnnotationLeaderDisplayPointsECS(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int AnnotationLeaderDisplayPointsWCS(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT void AnnotationLeaderSetPoint(void* a0, int a1, void* a2) { }
@@ -888,7 +887,6 @@ RH_EXPORT void MRhinoText_InvalidateRegen(void* a0) { }
 RH_EXPORT double MRhinoText_NormalScale(void* a0) { return 0; }
 RH_EXPORT void* MRhinoText_Parent(void* a0) { return 0; }
 RH_EXPORT int MRhinoText_ParseTextLines(void* a0) { return 0; }
-RH_EXPORT void* MRhinoText_Path(void* a0) { return 0; }
 RH_EXPORT void MRhinoText_Regen(void* a0) { }
 RH_EXPORT int MRhinoText_ScreenHeight(void* a0, void* a1) { return 0; }
 RH_EXPORT int MRhinoText_SetHeight(void* a0, double a1) { return 0; }
@@ -1097,7 +1095,6 @@ RH_EXPORT double ON_AngularDimension_Radius(void* a0) { return 0; }
 RH_EXPORT void ON_AngularDimension_SetAngle(void* a0, double a1) { }
 RH_EXPORT void ON_AngularDimension_SetRadius(void* a0, double a1) { }
 RH_EXPORT int ON_Annotation2_IsRealObject(void* a0) { return 0; }
-RH_EXPORT void* ON_Annotation2_Point(void* a0, int a1) { return 0; }
 RH_EXPORT void* ON_AnnotationArrow_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_AnnotationArrow_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ON_AnnotationArrow_Duplicate(void* a0) { return rh_copy(a0); }
@@ -1723,7 +1720,6 @@ RH_EXPORT void ON_Object_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void ON_Object_DestroyRuntimeCache(void* a0, int a1) { }
 RH_EXPORT int ON_Object_DetachUserData(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_Object_Dump(void* a0, void* a1) { }
-RH_EXPORT void* ON_Object_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_Object_FirstUserData(void* a0) { return 0; }
 RH_EXPORT int ON_Object_IsKindOf(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Object_IsValid(void* a0, void* a1) { return 0; }
@@ -1927,14 +1923,11 @@ RH_EXPORT unsigned char ON_Surface_Split(void* a0, int a1, double a2, void* a3, 
 RH_EXPORT int ON_TensorProduct_DimensionA(void* a0) { return 0; }
 RH_EXPORT int ON_TensorProduct_DimensionB(void* a0) { return 0; }
 RH_EXPORT int ON_TensorProduct_DimensionC(void* a0) { return 0; }
-RH_EXPORT void* ON_TextDot_Cast(void* a0) { return 0; }
-RH_EXPORT void* ON_TextDot_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ON_TextDot_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ON_TextDot_EmergencyDestroy(void* a0) { }
 RH_EXPORT void* ON_TextDot_FontFace(void* a0) { return 0; }
 RH_EXPORT int ON_TextDot_Height(void* a0) { return 0; }
 RH_EXPORT void ON_TextDot_SetHeight(void* a0, int a1) { }
-RH_EXPORT void* ON_TextDot_TextString(void* a0) { return 0; }
 RH_EXPORT void* ON_TextEntity_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_TextEntity_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ON_TextEntity_Duplicate(void* a0) { return rh_copy(a0); }
@@ -2725,7 +2718,6 @@ RH_EXPORT void apv(void* a0, void* a1) { }
 RH_EXPORT void bai(void* a0, int a1) { }
 RH_EXPORT void* bfi(void* a0) { return 0; }
 RH_EXPORT void bfk(void* a0, void* a1) { }
-RH_EXPORT void* bka(void* a0) { return 0; }
 RH_EXPORT void blb(void* a0, void* a1) { }
 RH_EXPORT void blm(void* a0, void* a1) { }
 RH_EXPORT void bln(void* a0, void* a1) { }
@@ -2761,12 +2753,9 @@ RH_EXPORT void cbw(void* a0, double a1) { }
 RH_EXPORT double cbx(void* a0) { return 0; }
 RH_EXPORT void cca(void* a0, void* a1) { }
 RH_EXPORT void* ccb(void* a0) { return 0; }
-RH_EXPORT int ccc(void* a0) { return 0; }
 RH_EXPORT void ccd(void* a0, int a1) { }
 RH_EXPORT void cce(void* a0, void* a1) { }
-RH_EXPORT void* ccf(void* a0) { return 0; }
 RH_EXPORT void ccg(void* a0, int a1, void* a2) { }
-RH_EXPORT void* ccj(void* a0) { return 0; }
 RH_EXPORT int cco(void* a0, void* a1) { return 0; }
 RH_EXPORT int ccp(void* a0, void* a1) { return 0; }
 RH_EXPORT void ccq(void* a0, int a1) { }
@@ -2797,7 +2786,6 @@ RH_EXPORT void cdr(void* a0, int a1) { }
 RH_EXPORT void* cds(void) { return 0; }
 RH_EXPORT void cdt(void* a0, void* a1) { }
 RH_EXPORT void cdu(void* a0, void* a1) { }
-RH_EXPORT void* cdw(void* a0) { return 0; }
 RH_EXPORT void* cdx(void* a0) { return 0; }
 RH_EXPORT int cdy(void* a0) { return 0; }
 RH_EXPORT void cdz(void* a0, int a1) { }
@@ -3414,7 +3402,6 @@ RH_EXPORT void* exo(void* a0) { return 0; }
 RH_EXPORT int exp(void* a0, void* a1) { return 0; }
 RH_EXPORT int exq(void* a0, void* a1) { return 0; }
 RH_EXPORT void exv(void* a0, void* a1) { }
-RH_EXPORT void* exy(void* a0) { return 0; }
 RH_EXPORT void* eya(void* a0) { return 0; }
 RH_EXPORT void eyb(void* a0, int a1) { }
 RH_EXPORT int eyc(void* a0) { return 0; }
@@ -3428,10 +3415,7 @@ RH_EXPORT void eym(void* a0, void* a1) { }
 RH_EXPORT void* eyn(void* a0) { return 0; }
 RH_EXPORT void eyo(void* a0, int a1) { }
 RH_EXPORT int eyp(void* a0) { return 0; }
-RH_EXPORT void* eyr(void* a0) { return 0; }
 RH_EXPORT void* eys(void* a0) { return 0; }
-RH_EXPORT void* eyt(void* a0) { return 0; }
-RH_EXPORT void* eyu(void* a0) { return 0; }
 RH_EXPORT void eyv(void* a0, int a1) { }
 RH_EXPORT int eyw(void* a0) { return 0; }
 RH_EXPORT double eyx(void* a0) { return 0; }
@@ -3853,7 +3837,6 @@ RH_EXPORT unsigned char hbh(void* a0, void* a1, void* a2, void* a3) { return 0; 
 RH_EXPORT void hbi(void* a0, void* a1, void* a2, void* a3) { }
 RH_EXPORT unsigned char hbj(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT void hbm(void* a0) { }
-RH_EXPORT int hbn(void* a0) { return 0; }
 RH_EXPORT void hbo(void* a0, int a1) { }
 RH_EXPORT unsigned char hbq(void* a0, int a1) { return 0; }
 RH_EXPORT void* hbs(void* a0) { return 0; }
@@ -4002,7 +3985,6 @@ RH_EXPORT void hkv(void* a0, void* a1, void* a2) { }
 RH_EXPORT unsigned char hkw(void* a0, int a1, int a2, void* a3) { return 0; }
 RH_EXPORT void hls(void* a0) { }
 RH_EXPORT void hmp(void* a0) { }
-RH_EXPORT int hmq(void* a0) { return 0; }
 RH_EXPORT int hmr(void* a0) { return 0; }
 RH_EXPORT unsigned int hms(void* a0) { return 0; }
 RH_EXPORT void* hmt(void* a0) { return 0; }
@@ -4300,7 +4282,6 @@ RH_EXPORT void* ios(void* a0) { return 0; }
 RH_EXPORT void* iot(void* a0) { return 0; }
 RH_EXPORT void* iou(void* a0) { return 0; }
 RH_EXPORT void* iov(void* a0) { return 0; }
-RH_EXPORT void* iow(void* a0) { return 0; }
 RH_EXPORT void* iox(void* a0) { return 0; }
 RH_EXPORT void* ioy(void* a0) { return 0; }
 RH_EXPORT unsigned char ioz(void* a0, void* a1) { return 0; }

@@ -125,7 +125,8 @@ RH_EXPORT unsigned char exg(void* command)
 
 /* What Rhino does when a command name is typed: runs the registered command of that name through
    the managed command callback, with a context whose document is the application's. Returns the
-   command's result, or -1 when no registered command has that name. */
+   command's result, or -1 when no registered command has that name. A name no plug-in registered goes to the
+   stand-in's own commands. */
 RH_EXPORT int RhinoRunCommand(const char* name)
 {
   int (*run)(void*, void*) = (int (*)(void*, void*))rh_callback("RunCommand");
@@ -139,7 +140,7 @@ RH_EXPORT int RhinoRunCommand(const char* name)
     rh_free(context);
     return rc;
   }
-  return -1;
+  return rh_builtin_command(name);
 }
 
 /* ---- static data of the host, handed out by address ---- */

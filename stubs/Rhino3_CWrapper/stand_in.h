@@ -22,4 +22,6 @@ void* rh_callback(const char* name);
 void* rh_object_new(int object_type, void* geometry, const void* attributes);
 /* an object getter's pick of the document's selected objects, as GetObjects answers it: picks.c */
 int rh_pick_selected(void* go, int minimum_number, int maximum_number, int preselect);
+/* the stand-in's own commands (Dot, Text, Leader, Dim) run from a typed line: the result, -1 for a name they do not know: annotations.c */
+int rh_builtin_command(const char* line);
 #endif
