@@ -3,12 +3,11 @@ using System.Reflection;
 using MIROZO.OpenNURBS;
 using MIROZO.Rhino;
 using Xunit;
+using static Blocks;
 
 // Annotations (issue 17): the TestAnnotations command in the host, and the managed rules of the annotation wrappers over blocks the stand-in makes.
 public unsafe class AnnotationsTests
 {
-  static void* Block() => OpenNurbsDynamicLinkLibraryManual.ON_BoundingBox_New();
-  static bool Owns(OnObject o) => (bool)typeof(OnObject).GetField("m_bDoDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
   // an annotation object of that class, as the stand-in makes it when duplicating one
   static MRhinoObject New(string kind)

@@ -5,6 +5,7 @@ using System.Reflection;
 using MIROZO;
 using MIROZO.OpenNURBS;
 using Xunit;
+using static Blocks;
 
 public class BrepsTests
 {
@@ -108,8 +109,6 @@ public class BrepsTests
     Assert.Equal(0, brep.Face(0).m_ptr->m_bRev);
   }
 
-  static bool Owning(object wrapper) => (bool)typeof(OnObject).GetField("m_bDoDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wrapper);
-  static object Owner(object wrapper) => typeof(BaseObject).GetField("m_pOwnerObject", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wrapper);
 
   [Theory]
   [InlineData("Duplicate", true)] [InlineData("ExtractFace", true)]
@@ -128,7 +127,7 @@ public class BrepsTests
     };
     OnObject wrapper = paths[path]();
     Assert.NotNull(wrapper);
-    Assert.Equal(owned, Owning(wrapper));
+    Assert.Equal(owned, Owns(wrapper));
     Assert.Equal(owned, Owner(wrapper) == null);
   }
 
@@ -143,6 +142,6 @@ public class BrepsTests
     if (call == "AddEdgeCurve") Assert.Equal(0, brep.AddEdgeCurve((OnCurve)given));
     if (call == "AddSurface") Assert.Equal(0, brep.AddSurface((OnSurface)given));
     if (call == "SetMesh") Assert.True(brep.Face(0).SetMesh(IOn.mesh_type.render_mesh, (OnMesh)given));
-    Assert.False(Owning(given));
+    Assert.False(Owns(given));
   }
 }

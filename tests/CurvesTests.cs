@@ -2,12 +2,11 @@ using System;
 using System.Reflection;
 using MIROZO.OpenNURBS;
 using Xunit;
+using static Blocks;
 
 // Curves (issue 13): the TestCurves command in the host, and the managed rules of the curve wrappers over blocks the stand-in makes.
 public unsafe class CurvesTests
 {
-  static bool Owns(OnObject o) => (bool)typeof(OnObject).GetField("m_bDoDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-  static void* Block() => OpenNurbsDynamicLinkLibraryManual.ON_BoundingBox_New();
   static OnPolyCurve NewPolyCurve() => new OnPolyCurve((ON_PolyCurve*)Block(), true, null);
   static OnNurbsCurve NewNurbsCurve() => OnNurbsCurve.New(3, false, 4, 4);
 

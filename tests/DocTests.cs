@@ -6,12 +6,11 @@ using MIROZO;
 using MIROZO.OpenNURBS;
 using MIROZO.Rhino;
 using Xunit;
+using static Blocks;
 
 // The document (issue 8): the TestDoc command in the host, and the managed rules of the document, its tables, records and events over blocks the stand-in makes.
 public unsafe class DocTests
 {
-  static bool Owns(OnObject o) => (bool)typeof(OnObject).GetField("m_bDoDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-  static void* Block() => OpenNurbsDynamicLinkLibraryManual.ON_BoundingBox_New();
   static MRhinoDoc Doc() => RhUtil.RhinoApp().ActiveDoc();
   static MRhinoDoc ConstDoc() => new MRhinoDoc(Doc().m_cptr, null);
   static MRhinoCurveObject AddCurve() => Doc().AddCurveObject(OnNurbsCurve.New(3, false, 2, 2));

@@ -5,11 +5,11 @@ using MIROZO.FeatureTools;
 using MIROZO.OpenNURBS;
 using MIROZO.Rhino;
 using Xunit;
+using static Blocks;
 
 // Feature tools (issue 20): the TestFeatures command in the host, and the managed rules of the feature wrappers over blocks the stand-in makes.
 public unsafe class FeaturesTests
 {
-  static byte* Block() => (byte*)OpenNurbsDynamicLinkLibraryManual.ON_BoundingBox_New();
   static MRhinoFeatureDefinition Definition() { Guid id = TestFeaturesCommand.HostFeature; return FtUtil.RhinoFeatureTools().FindFeatureDefinition(ref id); }
 
   [Fact]
@@ -117,7 +117,7 @@ public unsafe class FeaturesTests
       call == "AddFeatureObject(mesh)" ? tools.AddFeatureObject(new OnMesh((ON_Mesh*)Block(), true, null), finst) :
       call == "AddFeatureObject(surface)" ? tools.AddFeatureObject(OnNurbsSurface.New(), finst) :
       call == "AddFeatureObject(brep)" ? (MRhinoObject)tools.AddFeatureObject(OnBrep.New(), finst) : null;
-    bool owns = call == "FeatureDefinition()" ? finst.FeatureDefinition().m_bDoDelete : (bool)typeof(OnObject).GetField("m_bDoDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(added);
+    bool owns = call == "FeatureDefinition()" ? finst.FeatureDefinition().m_bDoDelete : Owns(added);
     Assert.False(owns);
   }
 }

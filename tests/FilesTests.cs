@@ -4,6 +4,7 @@ using MIROZO;
 using MIROZO.OpenNURBS;
 using MIROZO.Rhino;
 using Xunit;
+using static Blocks;
 
 // Files (issue 18): file options, 3dm views and settings, archives on files and the file dialog, through the host; then the managed rules of the 3dm settings and archives.
 public unsafe class FilesTests
@@ -25,7 +26,6 @@ public unsafe class FilesTests
   }
 
   // a zeroed block the stand-in made, big enough for every offset the 3dm wrappers read
-  static byte* Block() => (byte*)Module.ON_MeshParameters_New();
   static IntPtr Cptr(object wrapper) => (IntPtr)Pointer.Unbox(wrapper.GetType().GetField("m_cptr", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(wrapper));
 
   [Theory]

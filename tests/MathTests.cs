@@ -3,11 +3,11 @@ using System;
 using MIROZO;
 using MIROZO.OpenNURBS;
 using Xunit;
+using static Blocks;
 
 public unsafe class MathTests
 {
   // a zeroed block the stand-in made, as the host hands out native objects
-  static byte* Block() => (byte*)UnsafeNativeMethods.ON_Xform_New();
 
   [Fact]
   public void TestMathMakesPointsVectorsATransformAPlaneAndABox()

@@ -4,12 +4,11 @@ using MIROZO;
 using MIROZO.OpenNURBS;
 using MIROZO.Rhino;
 using Xunit;
+using static Blocks;
 
 // Rhino objects (issue 9): the TestObjects command in the host, and the managed rules of the object wrappers over objects the stand-in's document makes.
 public unsafe class ObjectsTests
 {
-  static bool Owns(OnObject o) => (bool)typeof(OnObject).GetField("m_bDoDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-  static void* Block() => OpenNurbsDynamicLinkLibraryManual.ON_BoundingBox_New();
   static MRhinoDoc Doc => RhUtil.RhinoApp().ActiveDoc();
 
   static OnGeometry NewGeometry(string kind)
@@ -163,7 +162,7 @@ public unsafe class ObjectsTests
   public void DisposeDeletesTheAttributesOnlyWhenTheWrapperOwnsThem(bool owned)
   {
     var o = Add("curve");
-    var attributes = (ON_3dmObjectAttributes*)(owned ? Block() : ((On3dmObjectAttributes)o.Attributes()).m_cptr);
+    var attributes = (ON_3dmObjectAttributes*)(owned ? (void*)Block() : ((On3dmObjectAttributes)o.Attributes()).m_cptr);
     var wrapper = new On3dmObjectAttributes(attributes, owned, null);
     wrapper.Dispose();
     Assert.True(wrapper.m_ptr == null && wrapper.m_cptr == null);

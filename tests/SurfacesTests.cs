@@ -3,12 +3,11 @@ using System.Reflection;
 using MIROZO;
 using MIROZO.OpenNURBS;
 using Xunit;
+using static Blocks;
 
 // Surfaces (issue 14): the TestSurfaces command in the host, and the managed rules of the surface wrappers over blocks the stand-in makes.
 public unsafe class SurfacesTests
 {
-  static bool Owns(OnObject o) => (bool)typeof(OnObject).GetField("m_bDoDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-  static void* Block() => OpenNurbsDynamicLinkLibraryManual.ON_BoundingBox_New();
 
   [Fact]
   public void TestSurfacesMakesSurfacesAddsThemAndQueriesTheAddedSurface()

@@ -8,12 +8,11 @@ using MIROZO.OpenNURBS;
 using MIROZO.Rhino;
 using MIROZO.UI;
 using Xunit;
+using static Blocks;
 
 // Utilities (issue 20): the TestUtilities command in the host, and the managed rules of RhUtil, OnUtil, OnMassProperties and RhinoDialog.
 public unsafe class UtilitiesTests
 {
-  static void* Block() => OpenNurbsDynamicLinkLibraryManual.ON_BoundingBox_New();
-  static bool Owns(OnObject o) => (bool)typeof(OnObject).GetField("m_bDoDelete", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
   static readonly Dictionary<ushort, OpCode> OpCodesByValue = typeof(OpCodes).GetFields().Select(f => (OpCode)f.GetValue(null)).ToDictionary(o => (ushort)o.Value);
 
