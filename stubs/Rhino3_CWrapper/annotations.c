@@ -14,9 +14,8 @@
 enum { ANNOTATION = 512, TEXT_DOT = 8192 };
 enum { ANY, TEXT, LEADER, LINEAR, RADIAL, ANGULAR };
 
-/* the geometry they hold keeps its class at 1024 too (a vtable's job): an ON_Annotation2 of a kind, or an ON_TextDot */
-enum { GEOMETRY = 0x41000000, TEXT_ENTITY2 = GEOMETRY | TEXT, DOT = 0x44000000 };
-#define MARK(b) (*(int*)((char*)(b) + 1024))
+/* the classes the geometry they hold is made as (rh_made_as): an ON_Annotation2 of a kind, or an ON_TextDot */
+enum { GEOMETRY = 0x41000000, TEXT_ENTITY2 = GEOMETRY | TEXT, DOT = 0x44000001 };
 
 /* ON_Annotation and ON_Annotation2: the type, text display mode and user positioned flag they store, their points (an
    ON_2dPointArray as ON_SimpleArray keeps it) and user text (an ON_wString: its one pointer to the characters), the
@@ -143,7 +142,7 @@ RH_EXPORT void* ccj(RhAnnotation* a)
 RH_EXPORT unsigned short* bka(unsigned short** s) { return s ? *s : NULL; }
 
 /* ON_TextEntity2::Cast, ConstCast: an annotation made as a text entity */
-RH_EXPORT void* cdw(void* a) { return a && MARK(a) == TEXT_ENTITY2 ? a : NULL; }
+RH_EXPORT void* cdw(void* a) { return rh_cast(a, TEXT_ENTITY2); }
 RH_EXPORT void* iow(void* a) { return cdw(a); }
 
 /* ON_Object::Duplicate: an annotation object or text dot is duplicated as its own class is, any other block copied */
@@ -169,7 +168,7 @@ RH_EXPORT void* ON_TextDot_Point(RhTextDot* d) { return d ? d->point : NULL; }
 RH_EXPORT void ON_TextDot_SetPoint(RhTextDot* d, const double* point) { if (d && point) memcpy(d->point, point, sizeof d->point); }
 RH_EXPORT unsigned short* ON_TextDot_TextString(RhTextDot* d) { return d ? d->text : NULL; }
 RH_EXPORT unsigned short* exy(void* o) { return ON_TextDot_TextString(dot_of(o)); }
-RH_EXPORT void* ON_TextDot_Cast(void* d) { return d && MARK(d) == DOT ? d : NULL; }
+RH_EXPORT void* ON_TextDot_Cast(void* d) { return rh_cast(d, DOT); }
 RH_EXPORT void* ON_TextDot_ConstCast(void* d) { return ON_TextDot_Cast(d); }
 
 /* ---- ON_Annotation and ON_Annotation2: the type, text display mode and user positioned flag they store ---- */
@@ -240,9 +239,8 @@ static void hear(const char* words, RhTold* t)
 
 static void* annotation_new(int cls, int type, const RhTold* t)
 {
-  RhAnnotation* a = rh_alloc(0);
+  RhAnnotation* a = rh_made_as(rh_alloc(0), GEOMETRY | cls);
   if (!a) return NULL;
-  MARK(a) = GEOMETRY | cls;
   a->type = type;
   for (a->points.count = 0; a->points.count < t->count; a->points.count++)
     memcpy(a->point[a->points.count], t->point[a->points.count], sizeof a->point[0]);
@@ -252,9 +250,8 @@ static void* annotation_new(int cls, int type, const RhTold* t)
 
 static void* dot_new(const RhTold* t)
 {
-  RhTextDot* d = rh_alloc(0);
+  RhTextDot* d = rh_made_as(rh_alloc(0), DOT);
   if (!d) return NULL;
-  MARK(d) = DOT;
   memcpy(d->point, t->point[0], sizeof d->point);
   memcpy(d->text, t->text, sizeof d->text);
   return d;

@@ -1,22 +1,10 @@
 /* Plain stand-in for openNURBS curves (see stand_in.c): what acts in the curves area. */
 #include "stand_in.h"
 
-/* a curve block keeps the class it was made as here, past every field the managed code reads (a vtable's job) */
-#define CLASS_AT 1024
+/* the classes a curve block is made as (rh_made_as) */
 enum { CURVE = 0x43000000, NURBS_CURVE };
 
-static void* new_curve(int cls)
-{
-  char* block = rh_alloc(0);
-  if (block) *(int*)(block + CLASS_AT) = cls;
-  return block;
-}
-
-static int is_a(const void* object, int cls)
-{
-  int own = object ? *(const int*)((const char*)object + CLASS_AT) : 0;
-  return cls == CURVE ? (own & 0xFF000000) == CURVE : own == cls;
-}
+static void* new_curve(int cls) { return rh_made_as(rh_alloc(0), cls); }
 
 /* ON_NurbsCurve(dim, is_rat, order, cv_count) stores its arguments in m_dim, m_is_rat, m_order, m_cv_count */
 RH_EXPORT void* New(int dim, int is_rat, int order, int cv_count)
@@ -30,10 +18,10 @@ RH_EXPORT void* New(int dim, int is_rat, int order, int cv_count)
 RH_EXPORT void* New_3(void) { return new_curve(NURBS_CURVE); }
 
 /* the casts answer the object itself when it was made as that class */
-RH_EXPORT void* ON_Curve_FromObject(void* o) { return is_a(o, CURVE) ? o : NULL; }
-RH_EXPORT void* ON_Curve_ConstFromObject(void* o) { return is_a(o, CURVE) ? o : NULL; }
-RH_EXPORT void* Cast_to_ON_NurbsCurve(void* o) { return is_a(o, NURBS_CURVE) ? o : NULL; }
-RH_EXPORT void* Cast_to_const_ON_NurbsCurve(void* o) { return is_a(o, NURBS_CURVE) ? o : NULL; }
+RH_EXPORT void* ON_Curve_FromObject(void* o) { return rh_cast(o, CURVE); }
+RH_EXPORT void* ON_Curve_ConstFromObject(void* o) { return rh_cast(o, CURVE); }
+RH_EXPORT void* Cast_to_ON_NurbsCurve(void* o) { return rh_cast(o, NURBS_CURVE); }
+RH_EXPORT void* Cast_to_const_ON_NurbsCurve(void* o) { return rh_cast(o, NURBS_CURVE); }
 
 /* ON_Curve::NurbsCurve fills the NURBS curve it is given, else makes a new one */
 RH_EXPORT void* ON_Curve_NurbsCurveEx(void* curve, void* nurbs_curve, double tolerance, void* subdomain)
@@ -51,7 +39,7 @@ RH_EXPORT void* OpenNURBS_ON_Line_New(const void* from, const void* to)
 }
 
 /* ---- a polycurve owns its segments: their count at 64, the pointers from 72 ---- */
-#define SEGMENTS_MAX ((CLASS_AT - 72) / 8)
+#define SEGMENTS_MAX ((1024 - 72) / 8) /* below the class */
 typedef struct { char head[64]; int count; int pad; void* segment[SEGMENTS_MAX]; } PolyCurve;
 
 RH_EXPORT int ON_PolyCurve_Count(PolyCurve* pc) { return pc ? pc->count : 0; }

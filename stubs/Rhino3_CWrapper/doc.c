@@ -228,7 +228,6 @@ enum { LAYERS, MATERIALS, LIGHTS, GROUPS, FONTS, DIMSTYLES };
 typedef struct { void** records; int count, capacity, current; } RhTable;
 static RhTable tables[6];
 /* a record keeps the table it was made for here, past every field the managed code reads (a vtable's job) */
-#define RECORD_CLASS 1024
 static const char* table_events[6] = { "EventWatcher_LayerTableEvent", "EventWatcher_MaterialTableEvent", "EventWatcher_LightTableEvent",
   "EventWatcher_GroupTableEvent", "EventWatcher_FontTableEvent", "EventWatcher_DimStyleTableEvent" };
 
@@ -238,9 +237,8 @@ static void* table_ptr(int t) { return (char*)rh_doc() + t; }
 static int add_record(int t, const void* record)
 {
   RhTable* table = &tables[t];
-  void* copy = record ? rh_copy(record) : rh_alloc(0);
+  void* copy = rh_made_as(record ? rh_copy(record) : rh_alloc(0), t + 1);
   if (!copy) return -1;
-  *(int*)((char*)copy + RECORD_CLASS) = t + 1;
   if (table->count == table->capacity)
   {
     int capacity = table->capacity ? 2 * table->capacity : 16;
@@ -261,8 +259,7 @@ static int modify_record(int t, const void* record, int index)
   RhTable* table = &tables[t];
   if (!record || index < 0 || index >= table->count) return 0;
   void* old_settings = table->records[index];
-  table->records[index] = rh_copy(record);
-  *(int*)((char*)table->records[index] + RECORD_CLASS) = t + 1;
+  table->records[index] = rh_made_as(rh_copy(record), t + 1);
   fire_table(table_events[t], 3, table_ptr(t), index, old_settings);
   rh_free(old_settings);
   return 1;
@@ -321,7 +318,7 @@ RH_EXPORT int AddDimStyle_2(void* table, unsigned char reference) { return add_r
 RH_EXPORT unsigned char ModifyDimStyle(void* table, void* style, int index, unsigned char quiet) { return modify_record(DIMSTYLES, style, index); }
 
 /* the records' casts answer the record itself when it was made for that table */
-static void* cast(void* record, int t) { return record && *(int*)((char*)record + RECORD_CLASS) == t + 1 ? record : NULL; }
+static void* cast(void* record, int t) { return rh_cast(record, t + 1); }
 RH_EXPORT void* OnLayer_Cast(void* o) { return cast(o, LAYERS); }
 RH_EXPORT void* OnLayer_ConstCast(void* o) { return cast(o, LAYERS); }
 RH_EXPORT void* OnFont_Cast(void* o) { return cast(o, FONTS); }

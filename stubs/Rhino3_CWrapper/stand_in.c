@@ -36,6 +36,20 @@ void rh_free(void* block)
   if (block) free((RhHeader*)block - 1);
 }
 
+#define RH_CLASS_AT 1024
+
+void* rh_made_as(void* block, int cls)
+{
+  if (block) *(int*)((char*)block + RH_CLASS_AT) = cls;
+  return block;
+}
+
+void* rh_cast(void* block, int cls)
+{
+  int own = block ? *(const int*)((const char*)block + RH_CLASS_AT) : 0;
+  return (cls & 0xFFFFFF ? own == cls : (own & 0xFF000000) == cls) ? block : NULL;
+}
+
 /* ---- the managed functions the host calls back, handed over at start ---- */
 typedef struct { char name[64]; void* function; } RhCallback;
 static RhCallback callbacks[64];

@@ -13,6 +13,12 @@ void* rh_alloc(size_t size);
 void* rh_copy(const void* block);
 void rh_free(void* block);
 
+/* The class a block is made as, kept past every field the managed code reads (a vtable's job): a family
+   in the high byte and a member of it below. rh_made_as stamps it and answers the block; rh_cast answers
+   the block when it is of that class or, for a family (no member bits), of any class of the family. */
+void* rh_made_as(void* block, int cls);
+void* rh_cast(void* block, int cls);
+
 /* the application object, its one document, and the managed function handed over under a name */
 void* RhinoApp(void);
 void* rh_doc(void);

@@ -1,22 +1,10 @@
 /* Plain stand-in for openNURBS surfaces (see stand_in.c): what acts in the surfaces area. */
 #include "stand_in.h"
 
-/* a surface block keeps the class it was made as here, past every field the managed code reads (a vtable's job) */
-#define CLASS_AT 1024
+/* the classes a surface block is made as (rh_made_as) */
 enum { SURFACE = 0x53000000, NURBS_SURFACE, REV_SURFACE, SUM_SURFACE };
 
-static void* new_surface(int cls)
-{
-  char* block = rh_alloc(0);
-  if (block) *(int*)(block + CLASS_AT) = cls;
-  return block;
-}
-
-static void* as(void* object, int cls)
-{
-  int own = object ? *(const int*)((const char*)object + CLASS_AT) : 0;
-  return (cls == SURFACE ? (own & 0xFF000000) == SURFACE : own == cls) ? object : NULL;
-}
+static void* new_surface(int cls) { return rh_made_as(rh_alloc(0), cls); }
 
 /* ---- ON_NurbsSurface: its fields are read and written through these functions only ---- */
 typedef struct { char head[8]; int dim, is_rat, order[2], cv_count[2], knot_capacity[2], cv_stride[2], cv_capacity; } NurbsSurface;
@@ -51,14 +39,14 @@ RH_EXPORT void* eoo_2(void) { return new_surface(REV_SURFACE); }
 RH_EXPORT void* eps_2(void) { return new_surface(SUM_SURFACE); }
 
 /* the casts answer the object itself when it was made as that class: OnSurface, OnNurbsSurface, OnRevSurface, OnSumSurface */
-RH_EXPORT void* eqj(void* o) { return as(o, SURFACE); }
-RH_EXPORT void* iqp(void* o) { return as(o, SURFACE); }
-RH_EXPORT void* ON_NurbsSurface_Cast(void* o) { return as(o, NURBS_SURFACE); }
-RH_EXPORT void* ON_NurbsSurface_ConstCast(void* o) { return as(o, NURBS_SURFACE); }
-RH_EXPORT void* eom(void* o) { return as(o, REV_SURFACE); }
-RH_EXPORT void* iql(void* o) { return as(o, REV_SURFACE); }
-RH_EXPORT void* epq(void* o) { return as(o, SUM_SURFACE); }
-RH_EXPORT void* iqm(void* o) { return as(o, SUM_SURFACE); }
+RH_EXPORT void* eqj(void* o) { return rh_cast(o, SURFACE); }
+RH_EXPORT void* iqp(void* o) { return rh_cast(o, SURFACE); }
+RH_EXPORT void* ON_NurbsSurface_Cast(void* o) { return rh_cast(o, NURBS_SURFACE); }
+RH_EXPORT void* ON_NurbsSurface_ConstCast(void* o) { return rh_cast(o, NURBS_SURFACE); }
+RH_EXPORT void* eom(void* o) { return rh_cast(o, REV_SURFACE); }
+RH_EXPORT void* iql(void* o) { return rh_cast(o, REV_SURFACE); }
+RH_EXPORT void* epq(void* o) { return rh_cast(o, SUM_SURFACE); }
+RH_EXPORT void* iqm(void* o) { return rh_cast(o, SUM_SURFACE); }
 
 /* ON_Surface::NurbsSurface fills the NURBS surface it is given, else makes a new one */
 RH_EXPORT void* eqv(void* surface, void* nurbs_surface, double tolerance, void* s_subdomain, void* t_subdomain)
