@@ -40,19 +40,7 @@ static void* at(const void* brep, int off, int i)
   return t && i >= 0 && i < t->count ? t->a[i] : NULL;
 }
 
-static int append(RhTable* t, void* item)
-{
-  if (t->count == t->capacity)
-  {
-    int capacity = t->capacity ? 2 * t->capacity : 8;
-    void** a = realloc(t->a, capacity * sizeof(void*));
-    if (!a) return -1;
-    t->a = a;
-    t->capacity = capacity;
-  }
-  t->a[t->count] = item;
-  return t->count++;
-}
+static int append(RhTable* t, void* item) { return rh_append(&t->a, &t->count, &t->capacity, item); }
 
 static void add_link(void* component, int index)
 {

@@ -239,18 +239,10 @@ static int add_record(int t, const void* record)
   RhTable* table = &tables[t];
   void* copy = rh_made_as(record ? rh_copy(record) : rh_alloc(0), t + 1);
   if (!copy) return -1;
-  if (table->count == table->capacity)
-  {
-    int capacity = table->capacity ? 2 * table->capacity : 16;
-    void** grown = rh_alloc(capacity * sizeof(void*));
-    if (table->records) memcpy(grown, table->records, table->count * sizeof(void*));
-    rh_free(table->records);
-    table->records = grown;
-    table->capacity = capacity;
-  }
-  table->records[table->count] = copy;
-  fire_table(table_events[t], 0, table_ptr(t), table->count, NULL);
-  return table->count++;
+  int index = rh_append(&table->records, &table->count, &table->capacity, copy);
+  if (index < 0) return -1;
+  fire_table(table_events[t], 0, table_ptr(t), index, NULL);
+  return index;
 }
 
 /* copies the record over the one at index and tells the watchers, with the old settings */

@@ -36,6 +36,20 @@ void rh_free(void* block)
   if (block) free((RhHeader*)block - 1);
 }
 
+int rh_append(void*** items, int* count, int* capacity, void* item)
+{
+  if (*count == *capacity)
+  {
+    int grown = *capacity ? 2 * *capacity : 8;
+    void** a = realloc(*items, grown * sizeof(void*));
+    if (!a) return -1;
+    *items = a;
+    *capacity = grown;
+  }
+  (*items)[*count] = item;
+  return (*count)++;
+}
+
 #define RH_CLASS_AT 1024
 
 void* rh_made_as(void* block, int cls)

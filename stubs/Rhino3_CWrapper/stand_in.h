@@ -19,6 +19,9 @@ void rh_free(void* block);
 void* rh_made_as(void* block, int cls);
 void* rh_cast(void* block, int cls);
 
+/* appends an item to a growing list of pointers (items, count, capacity); its index, -1 out of memory */
+int rh_append(void*** items, int* count, int* capacity, void* item);
+
 /* the application object, its one document, and the managed function handed over under a name */
 void* RhinoApp(void);
 void* rh_doc(void);
