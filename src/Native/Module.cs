@@ -2124,7 +2124,7 @@ unsafe partial class Module
   internal static extern RhinoNativeFeatureEditor* RhinoNativeFeatureEditor_New();
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void RhinoSetCallback(string arg0, IntPtr arg1);
+  internal static extern void RhinoSetCallback(string name, IntPtr arg1);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int Rounded__RhinoApp_IArgsRhinoGetPlane_s(CArgsRhinoGetPlane* m_ptr);
