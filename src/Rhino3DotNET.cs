@@ -351,6 +351,11 @@ namespace MIROZO.Rhino
       SetOwnerReference(owner);
     }
 
+    public unsafe MRhinoGetView() : this((CRhinoGetView*)MIROZO.Rhino.UnsafeNativeMethods.NativeGetView_New(), true, null)
+    {
+      global::Rhino.Module.InitGetViewRoot((GcRootGetView*)((byte*)m_ptr + 1744), this);
+    }
+
     private protected unsafe void SetPointers(CRhinoGetView* cptr, CRhinoGetView* ptr)
     {
       m_cptr = cptr;

@@ -28,6 +28,10 @@ namespace MIROZO.Rhino {
 		SetOwnerReference(owner);
 	}
 
+	public unsafe MRhinoGetColor() : this(NI_MRhinoGetColor.CRhinoGetColor_New(), true, null)
+	{
+	}
+
 
 	/// <summary>
 	/// Sets cpp pointers in base classes.

@@ -25,6 +25,10 @@ namespace MIROZO.Rhino {
 		SetOwnerReference(owner);
 	}
 
+	public unsafe MRhinoGetInteger() : this(NI_MRhinoGetInteger.CRhinoGetInteger_New(), true, null)
+	{
+	}
+
 
 	/// <summary>
 	/// Sets cpp pointers in base classes.

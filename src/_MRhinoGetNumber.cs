@@ -29,6 +29,10 @@ namespace MIROZO.Rhino {
 		SetOwnerReference(owner);
 	}
 
+	public unsafe MRhinoGetNumber() : this(NI_MRhinoGetNumber.CRhinoGetNumber_New(), true, null)
+	{
+	}
+
 
 	/// <summary>
 	/// Sets cpp pointers in base classes.

@@ -46,6 +46,10 @@ namespace MIROZO.Rhino {
 		SetOwnerReference(owner);
 	}
 
+	public unsafe MRhinoGetOption() : this(NI_MRhinoGetOption.CRhinoGetOption_New(), true, null)
+	{
+	}
+
 
 	/// <summary>
 	/// Sets cpp pointers in base classes.

@@ -28,6 +28,10 @@ namespace MIROZO.Rhino {
 		SetOwnerReference(owner);
 	}
 
+	public unsafe MRhinoGetString() : this(NI_MRhinoGetString.CRhinoGetString_New(), true, null)
+	{
+	}
+
 
 	/// <summary>
 	/// Sets cpp pointers in base classes.

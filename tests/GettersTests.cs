@@ -9,14 +9,16 @@ using Xunit;
 public class GettersTests
 {
   [Fact]
-  public void APlugInCommandPromptsThroughTheHostsGetters()
+  public void APlugInCommandPromptsThroughTheHostsGettersAndTakesTheTypedAnswers()
   {
-    string output = Host.RunCommands("TestGetters");
-    Assert.Contains("TestGetters GetPoint: no_result, point 0,0,0, option index 0", output);
-    Assert.Contains("TestGetters Option: none, View: none", output);
-    Assert.Contains("TestGetters GetObjects: no_result, 0 objects, Object(0): none", output);
-    Assert.Contains("TestGetters RhinoGetLine: success", output);
+    // 12 is outside the number getter's limits: the host asks again
+    string output = Host.RunCommands("TestGetters", "1,2,3", "12", "2.5", "hello", "sharp", "4,5,6");
+    Assert.Contains("TestGetters OnMouseMove 1,2,3\nTestGetters DynamicDraw 1,2,3\nTestGetters OnMouseDown 1,2,3\nTestGetters GetPoint: point 1,2,3\n", output);
+    Assert.Contains("12 is outside the limits.\nTestGetters GetNumber from 0 to 10: number 2.5\n", output);
+    Assert.Contains("TestGetters GetString: string hello\n", output);
+    Assert.Contains("TestGetters GetOption: option Sharp, index 2 of 2\n", output);
     Assert.Contains("TestGetters GetObjects(1, 1) with a point and three curves selected, curves only, the first refused: object, 1 objects, pre-selected True, custom filter asked 2 times, Object(0).Object() is the second curve True", output);
+    Assert.Contains("TestGetters GetXform: point 4,5,6, the host called CalculateTransform at 4,5,6\nTestGetters moved the second curve by 4,5,6", output);
   }
 
   [Theory]

@@ -16,7 +16,7 @@ public class ViewsTests
     string output = Host.RunCommands("TestViews");
     Assert.Contains("TestViews: active viewport shaded_display, display_engine_OpenGL, front_buffer, drag plane view_plane, VP handed out", output);
     Assert.Contains("TestViews: a new getter's view none", output);
-    Assert.Contains("TestViews: document redraw drew background, middleground, foreground in shaded_display of document 1, decorations, everything\n", output);
+    Assert.Contains("TestViews: document redraw drew background, middleground, foreground in shaded_display of document 1, decorations with a line on {X=0,Y=0,Width=640,Height=480}, everything\n", output);
     Assert.Contains("TestViews: a view redraw then, after RemoveDrawCallback, a document redraw drew 5 steps", output);
     Assert.Contains("TestViews: display settings engine windows_gdi_display, rendered background red 0, shaded colour red 0, OpenGL mode names 0", output);
   }
@@ -98,9 +98,12 @@ public class ViewsTests
     CRhinoView* view = RhUtil.RhinoApp().ActiveView().m_cptr;
     CRhinoViewport* vp = Module.hee(view);
     CRhinoDoc* doc = RhUtil.RhinoApp().ActiveDoc().m_cptr;
-    byte* dc = stackalloc byte[16], bbox = stackalloc byte[48]; // a device context with no device, as the stand-in's redraw hands out
+    byte* dc = stackalloc byte[16], bbox = stackalloc byte[48];
+    using (var image = new System.Drawing.Bitmap(16, 16))
+    using (var g = System.Drawing.Graphics.FromImage(image))
     ClosingMessageBoxes(() =>
     {
+      *(IntPtr*)(dc + 4) = g.GetHdc(); // a device context on an image, as the host's view has
       for (int redraw = 0; redraw < 2; redraw++)
       {
         Module.DrawCallback_DrawBackground(native, vp, doc);
@@ -109,6 +112,7 @@ public class ViewsTests
         Module.DrawCallback_DrawDecorations(native, view, (CDC*)dc, vp, doc);
         Module.DrawCallback_DrawEverything(native, view, (ON_BoundingBox*)bbox, (CDC*)dc, vp, doc);
       }
+      g.ReleaseHdc();
     });
     Assert.Equal(1, callback.Draws);
   }

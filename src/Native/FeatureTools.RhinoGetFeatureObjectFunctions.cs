@@ -11,5 +11,8 @@ namespace MIROZO.FeatureTools
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int _RhinoGetFeatureObjectGetFeature(CRhinoGetFeatureObject* m_ptr, MIROZO.Rhino.CRhinoHistory* history_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoGetFeatureObject* CRhinoGetFeatureObject_New();
   }
 }

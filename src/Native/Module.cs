@@ -491,6 +491,9 @@ unsafe partial class Module
   internal static extern tagPOINT CRhinoGDIPath_Point(CRhinoGDIPath* m_cptr, int idx);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern CRhinoGetFrameOnObject* CRhinoGetFrameOnObject_New();
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern ON_3dPoint* CRhinoGetPoint_BasePoint(MIROZO.Rhino.CRhinoGetPoint* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
@@ -898,6 +901,9 @@ unsafe partial class Module
   internal static extern void EmergencyDestroy(ON_NurbsCurve* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern CRhinoGetAngle* GetAngleWrapper_New();
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern int GetCV(ON_NurbsCurve* m_cptr, int arg0, ON_4dPoint* argLocal1);
 
   [DllImport("Rhino3_CWrapper")]
@@ -908,6 +914,9 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void GetClientRect(int arg0, tagRECT* lpRect);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern MIROZO.Rhino.CRhinoGetDirection* GetDirectionWrapper_New();
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int GetGrevilleAbcissae(ON_NurbsCurve* m_cptr, double* arg0);
@@ -989,6 +998,9 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int NVPointCount__RhinoApp_IArgsRhinoGetPlane_s(CArgsRhinoGetPlane* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern MIROZO.Rhino.CRhinoGetDistance* NativeGetDistance_New();
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern MIROZO.Rhino.CRhinoGetPoint* NativeGetPoint_New();

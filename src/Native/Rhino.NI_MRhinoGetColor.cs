@@ -7,6 +7,9 @@ namespace MIROZO.Rhino
   internal static unsafe partial class NI_MRhinoGetColor
   {
     [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoGetColor* CRhinoGetColor_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int GetColor(CRhinoGetColor* m_ptr, CRhinoHistory* a0);
   }
 }

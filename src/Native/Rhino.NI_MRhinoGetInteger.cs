@@ -7,6 +7,9 @@ namespace MIROZO.Rhino
   internal static unsafe partial class NI_MRhinoGetInteger
   {
     [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoGetInteger* CRhinoGetInteger_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int GetInteger(CRhinoGetInteger* m_ptr, CRhinoHistory* a0);
 
     [DllImport("Rhino3_CWrapper")]

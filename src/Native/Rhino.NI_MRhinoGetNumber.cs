@@ -10,6 +10,9 @@ namespace MIROZO.Rhino
     internal static extern CRhinoGetNumber* CRhinoGetNumber_Duplicate(CRhinoGetNumber* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoGetNumber* CRhinoGetNumber_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int GetNumber(CRhinoGetNumber* m_ptr, CRhinoHistory* a0);
 
     [DllImport("Rhino3_CWrapper")]

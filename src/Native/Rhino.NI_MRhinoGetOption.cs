@@ -7,6 +7,9 @@ namespace MIROZO.Rhino
   internal static unsafe partial class NI_MRhinoGetOption
   {
     [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoGetOption* CRhinoGetOption_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int GetOption(CRhinoGetOption* m_ptr, CRhinoHistory* a0);
   }
 }

@@ -7,6 +7,9 @@ namespace MIROZO.Rhino
   internal static unsafe partial class NI_MRhinoGetString
   {
     [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoGetString* CRhinoGetString_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern int GetString(CRhinoGetString* m_ptr, CRhinoHistory* a0);
   }
 }

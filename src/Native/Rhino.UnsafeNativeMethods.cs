@@ -517,6 +517,9 @@ namespace MIROZO.Rhino
     internal static extern void MRhinoOpenGLSettings_Validate(CRhinoOpenGLSettings* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoGetView* NativeGetView_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern CRhinoGetXform* NativeGetXform_New();
 
     [DllImport("Rhino3_CWrapper")]

@@ -98,6 +98,17 @@ internal partial class Module
     private unsafe delegate void GetPointDrawCallback(NativeGetPoint* getter, HDC__* handle, CRhinoViewport* vp, ON_3dPoint* point);
     private unsafe delegate int GetObjectFilterCallback(MIROZO.Rhino.CRhinoGetObject* getter, MIROZO.Rhino.CRhinoObject* obj, ON_Geometry* geometry, RHINO_COMPONENT_INDEX* component_index);
     private unsafe delegate int GetXformTransformCallback(RhinoNativeGetXform* getter, CRhinoViewport* vp, ON_3dPoint* point, ON_Xform* xform);
+    private unsafe delegate int GetXformGetXformCallback(RhinoNativeGetXform* getter, MIROZO.Rhino.CRhinoHistory* history);
+    private unsafe delegate void GetXformMouseCallback(NativeGetXform* getter, CRhinoViewport* vp, uint nFlags, ON_3dPoint* point, CPoint* view_wnd_point);
+    private unsafe delegate void GetXformDrawCallback(NativeGetXform* getter, HDC__* handle, CRhinoViewport* vp, ON_3dPoint* point);
+    private unsafe delegate void GetViewMouseCallback(NativeGetView* getter, CRhinoViewport* vp, uint nFlags, ON_3dPoint* point, CPoint* view_wnd_point);
+    private unsafe delegate void GetViewDrawCallback(NativeGetView* getter, HDC__* handle, CRhinoViewport* vp, ON_3dPoint* point);
+    private unsafe delegate void GetDistanceMouseCallback(NativeGetDistance* getter, CRhinoViewport* vp, uint nFlags, ON_3dPoint* point, CPoint* view_wnd_point);
+    private unsafe delegate void GetDistanceDrawCallback(NativeGetDistance* getter, HDC__* handle, CRhinoViewport* vp, ON_3dPoint* point);
+    private unsafe delegate void GetAngleMouseCallback(GetAngleWrapper* getter, CRhinoViewport* vp, uint nFlags, ON_3dPoint* point, CPoint* view_wnd_point);
+    private unsafe delegate void GetAngleDrawCallback(GetAngleWrapper* getter, HDC__* handle, CRhinoViewport* vp, ON_3dPoint* point);
+    private unsafe delegate void GetDirectionMouseCallback(GetDirectionWrapper* getter, CRhinoViewport* vp, uint nFlags, ON_3dPoint* point, CPoint* view_wnd_point);
+    private unsafe delegate void GetDirectionDrawCallback(GetDirectionWrapper* getter, HDC__* handle, CRhinoViewport* vp, ON_3dPoint* point);
 
 
     private unsafe delegate int EditFeatureCallback(RhinoNativeFeatureEditor* nativeEditor, CRhinoCommandContext* context, bi* or, CRhinoFeatureDefinition* fdef, CRhinoFeatureInstance* finst, CRhinoFeatureMark* fmark);
@@ -122,6 +133,22 @@ internal partial class Module
         HandOver("GetPointDynamicDraw", new GetPointDrawCallback(global::Rhino.Module.GetPointDynamicDraw));
         HandOver("GetObjectCustomGeometryFilter", new GetObjectFilterCallback(MIROZO.Rhino.MRhinoGetObject.GetObjectCustomGeometryFilter));
         HandOver("GetXformCalculateTransform", new GetXformTransformCallback(global::Rhino.Module.GetXformCalculateTransform));
+        HandOver("GetXformGetXform", new GetXformGetXformCallback(global::Rhino.Module.GetXformGetXform));
+        HandOver("GetXformOnMouseMove", new GetXformMouseCallback(global::Rhino.Module.GetXformOnMouseMove));
+        HandOver("GetXformOnMouseDown", new GetXformMouseCallback(global::Rhino.Module.GetXformOnMouseDown));
+        HandOver("GetXformDynamicDraw", new GetXformDrawCallback(global::Rhino.Module.GetXformDynamicDraw));
+        HandOver("GetViewOnMouseMove", new GetViewMouseCallback(global::Rhino.Module.GetViewOnMouseMove));
+        HandOver("GetViewOnMouseDown", new GetViewMouseCallback(global::Rhino.Module.GetViewOnMouseDown));
+        HandOver("GetViewDynamicDraw", new GetViewDrawCallback(global::Rhino.Module.GetViewDynamicDraw));
+        HandOver("GetDistanceOnMouseMove", new GetDistanceMouseCallback(global::Rhino.Module.GetDistanceOnMouseMove));
+        HandOver("GetDistanceOnMouseDown", new GetDistanceMouseCallback(global::Rhino.Module.GetDistanceOnMouseDown));
+        HandOver("GetDistanceDynamicDraw", new GetDistanceDrawCallback(global::Rhino.Module.GetDistanceDynamicDraw));
+        HandOver("GetAngleOnMouseMove", new GetAngleMouseCallback(rhutl.magic.OnMouseMove));
+        HandOver("GetAngleOnMouseDown", new GetAngleMouseCallback(rhutl.magic.OnMouseDown));
+        HandOver("GetAngleDynamicDraw", new GetAngleDrawCallback(rhutl.magic.DynamicDraw));
+        HandOver("GetDirectionOnMouseMove", new GetDirectionMouseCallback(rhutl.magic.OnMouseMove));
+        HandOver("GetDirectionOnMouseDown", new GetDirectionMouseCallback(rhutl.magic.OnMouseDown));
+        HandOver("GetDirectionDynamicDraw", new GetDirectionDrawCallback(rhutl.magic.DynamicDraw));
         HandOver("EventWatcher_OnEnableEventWatcher", new EnableEventCallback(EventWatcher_OnEnableEventWatcher));
         HandOver("EventWatcher_OnAddObject", new ObjectEventCallback(EventWatcher_OnAddObject));
         HandOver("EventWatcher_OnDeleteObject", new ObjectEventCallback(EventWatcher_OnDeleteObject));

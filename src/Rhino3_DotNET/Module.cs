@@ -779,8 +779,8 @@
                 {
                     view = new MRhinoView(pView, false, null);
                     IntPtr hdc;
-                    hdc = new IntPtr(*((int*) (((byte*) pDC) + 4)));
-                    graphics = (hdc == IntPtr.Zero) ? null : Graphics.FromHdc(hdc);
+                    hdc = new IntPtr(*((void**) (((byte*) pDC) + 4)));
+                    graphics = Graphics.FromHdc(hdc);
                     viewport = new MRhinoViewport(vp, false, null);
                     rhinoDoc = new MRhinoDoc(doc, false, null);
                     DrawCallback_Get((RhinoDrawCallback*) (((byte*) callback) + 4)).DrawDecorations(view, graphics, viewport, rhinoDoc);
@@ -803,8 +803,8 @@
             {
                 try
                 {
-                    IntPtr hdc = new IntPtr(*((int*) (((byte*) pDC) + 4)));
-                    Graphics graphics = (hdc == IntPtr.Zero) ? null : Graphics.FromHdc(hdc);
+                    IntPtr hdc = new IntPtr(*((void**) (((byte*) pDC) + 4)));
+                    Graphics graphics = Graphics.FromHdc(hdc);
                     rc = DrawCallback_Get((RhinoDrawCallback*) (((byte*) callback) + 4)).DrawEverything(new MRhinoView(pView, false, null), new OnBoundingBox(bbox, false, null), graphics, new MRhinoViewport(vp, false, null), new MRhinoDoc(doc, false, null));
                 }
                 catch (Exception ex)

@@ -208,7 +208,7 @@ int m_multi_Select_MIROZO_Rhino_CRhinoObject_static(void* o, unsigned char on, u
 typedef struct { int count; double point[40][3]; unsigned short text[128]; } RhTold;
 
 /* a word x,y or x,y,z */
-static int point_of(const char* word, double p[3])
+int rh_point_of(const char* word, double p[3])
 {
   char* end;
   p[2] = 0;
@@ -230,7 +230,7 @@ static void hear(const char* words, RhTold* t)
   {
     size_t n = strcspn(words, " ");
     if (!n) { words++; continue; }
-    if (t->count < 40 && point_of(words, t->point[t->count])) t->count++;
+    if (t->count < 40 && rh_point_of(words, t->point[t->count])) t->count++;
     else for (size_t i = 0; i <= n && length < 127; i++) t->text[length++] = i < n ? (unsigned char)words[i] : ' ';
     words += n;
   }

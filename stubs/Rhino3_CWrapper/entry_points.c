@@ -397,7 +397,6 @@ RH_EXPORT int CRhinoBrepObject_SelectSubObject(void* a0, void* a1, unsigned char
 RH_EXPORT void CRhinoCommandAlias_Dispose(void* a0) { }
 RH_EXPORT void* CRhinoCommandAlias_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int CRhinoCommandContext_IsInteractive(void* a0) { return 0; }
-RH_EXPORT void* CRhinoCommandOptionName_New(void* a0, void* a1) { return rh_alloc(0); }
 RH_EXPORT void* CRhinoCommandOptionValue_New(void* a0, void* a1) { return rh_alloc(0); }
 RH_EXPORT void CRhinoCommandOption_Clear(void* a0) { }
 RH_EXPORT void CRhinoCommandOption_Dispose(void* a0) { }
@@ -522,18 +521,23 @@ RH_EXPORT void CRhinoFont_SetBold(void* a0, int a1) { }
 RH_EXPORT int CRhinoFont_SetModelIndex(void* a0, int a1) { return 0; }
 RH_EXPORT void CRhinoGDIPath_CRhinoGDIPath(void* a0) { }
 RH_EXPORT RhStructtagPOINT CRhinoGDIPath_Point(void* a0, int a1) { RhStructtagPOINT v; memset(&v, 0, sizeof v); return v; }
+RH_EXPORT void* CRhinoGetColor_New(void) { return rh_alloc(0); }
 RH_EXPORT void* CRhinoGetFeatureObject_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void* CRhinoGetFeatureObject_New(void) { return rh_alloc(0); }
 RH_EXPORT int CRhinoGetFileDialog_DisplayFileDialog(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT void* CRhinoGetFileDialog_New(void) { return rh_alloc(0); }
 RH_EXPORT RhStruct_GUID CRhinoGetFileDialog_PlugIn(void* a0) { RhStruct_GUID v; memset(&v, 0, sizeof v); return v; }
+RH_EXPORT void* CRhinoGetFrameOnObject_New(void) { return rh_alloc(0); }
+RH_EXPORT void* CRhinoGetInteger_New(void) { return rh_alloc(0); }
 RH_EXPORT void* CRhinoGetNumber_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void* CRhinoGetNumber_New(void) { return rh_alloc(0); }
+RH_EXPORT void* CRhinoGetOption_New(void) { return rh_alloc(0); }
 RH_EXPORT void* CRhinoGetPoint_BasePoint(void* a0) { return 0; }
 RH_EXPORT void CRhinoGetPoint_DynamicDraw(void* a0, void* a1, void* a2, void* a3) { }
 RH_EXPORT void* CRhinoGetPoint_DynamicDrawColor(void* a0) { return 0; }
 RH_EXPORT void* CRhinoGetPoint_PointOnSurface(void* a0, void* a1, void* a2) { return 0; }
-RH_EXPORT int CRhinoGetXform_GetXform(void* a0, void* a1) { return 0; }
+RH_EXPORT void* CRhinoGetString_New(void) { return rh_alloc(0); }
 RH_EXPORT void CRhinoGet_AddHiddenCommandOptionAlias(void* a0, int a1, void* a2, void* a3, void* a4, void* a5) { }
-RH_EXPORT void* CRhinoGet_Color(void* a0) { return 0; }
 RH_EXPORT void CRhinoGet_SetDefaultNumber(void* a0, double a1, void* a2) { }
 RH_EXPORT void* CRhinoGripObject_GripBasePoint(void* a0) { return 0; }
 RH_EXPORT unsigned char CRhinoGripObject_GripMoved(void* a0) { return 0; }
@@ -739,13 +743,8 @@ RH_EXPORT unsigned int GeometryAttributeFilter(void* a0) { return 0; }
 RH_EXPORT int GetCV(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT int GetCV_2(void* a0, int a1, int a2, void* a3) { return 0; }
 RH_EXPORT void GetClientRect(int a0, void* a1) { }
-RH_EXPORT int GetColor(void* a0, void* a1) { return 0; }
 RH_EXPORT void GetDefaultDimStyleProperties(void* a0, void* a1) { }
 RH_EXPORT int GetGrevilleAbcissae(void* a0, void* a1) { return 0; }
-RH_EXPORT int GetInteger(void* a0, void* a1) { return 0; }
-RH_EXPORT int GetNumber(void* a0, void* a1) { return 0; }
-RH_EXPORT int GetOption(void* a0, void* a1) { return 0; }
-RH_EXPORT int GetString(void* a0, void* a1) { return 0; }
 RH_EXPORT void* GetWideString(void* a0) { return 0; }
 RH_EXPORT double GrevilleAbcissa(void* a0, int a1) { return 0; }
 RH_EXPORT int GroupObjectCreate(void* a0, void* a1, int a2) { return 0; }
@@ -911,10 +910,7 @@ RH_EXPORT int NUPointCount__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; 
 RH_EXPORT int NVDegree__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; }
 RH_EXPORT int NVPointCount__RhinoApp_IArgsRhinoGetPlane_s(void* a0) { return 0; }
 RH_EXPORT void* NativeGetObject_New(void) { return rh_alloc(0); }
-RH_EXPORT void* NativeGetPoint_New(void) { return rh_alloc(0); }
-RH_EXPORT void* NativeGetXform_New(void) { return rh_alloc(0); }
 RH_EXPORT void* New_2(void* a0) { return 0; }
-RH_EXPORT int Number(void* a0) { return 0; }
 RH_EXPORT void* ONC_OnBrepFace_Cast(void* a0) { return 0; }
 RH_EXPORT unsigned char ONC_OnBrepFace_ChangeSurface(void* a0, int a1) { return 0; }
 RH_EXPORT void* ONC_OnBrepFace_ConstCast(void* a0) { return 0; }
@@ -1342,17 +1338,14 @@ RH_EXPORT int ON_ClassId_Mark(void* a0) { return 0; }
 RH_EXPORT int ON_ClassId_Purge(int a0) { return 0; }
 RH_EXPORT void* ON_ClassId_Uuid(void* a0) { return 0; }
 RH_EXPORT int ON_Color_Alpha(void* a0) { return 0; }
-RH_EXPORT int ON_Color_Blue(void* a0) { return 0; }
 RH_EXPORT int ON_Color_Compare(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_Color_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT double ON_Color_FractionAlpha(void* a0) { return 0; }
 RH_EXPORT double ON_Color_FractionBlue(void* a0) { return 0; }
 RH_EXPORT double ON_Color_FractionGreen(void* a0) { return 0; }
 RH_EXPORT double ON_Color_FractionRed(void* a0) { return 0; }
-RH_EXPORT int ON_Color_Green(void* a0) { return 0; }
 RH_EXPORT double ON_Color_Hue(void* a0) { return 0; }
 RH_EXPORT void* ON_Color_NewNonDeletingPointer(void* a0) { return 0; }
-RH_EXPORT int ON_Color_Red(void* a0) { return 0; }
 RH_EXPORT double ON_Color_Saturation(void* a0) { return 0; }
 RH_EXPORT double ON_Color_Value(void* a0) { return 0; }
 RH_EXPORT void ON_CurveArray_Destroy(void* a0) { }
@@ -2128,11 +2121,9 @@ RH_EXPORT void ON_wString_Array_Shrink(void* a0) { }
 RH_EXPORT unsigned int ON_wString_Array_SizeOfArray(void* a0) { return 0; }
 RH_EXPORT void ON_wString_Array_Swap(void* a0, int a1, int a2) { }
 RH_EXPORT void ON_wString_Array_Zero(void* a0) { }
-RH_EXPORT void* ON_wString_ConstArray(void* a0) { return 0; }
 RH_EXPORT void* ON_wString_ConstPointer(void* a0) { return 0; }
 RH_EXPORT void* ON_wString_DataPointer(void* a0) { return 0; }
 RH_EXPORT void ON_wString_Dispose(void* a0) { }
-RH_EXPORT void* ON_wString_New(const char* a0) { return rh_alloc(0); }
 RH_EXPORT void* ON_wString_volatile_ptr(void* a0) { return 0; }
 RH_EXPORT void* ON_xy_plane(void) { return 0; }
 RH_EXPORT void ObjRefArrayAppend(void* a0, void* a1) { }
@@ -2594,8 +2585,6 @@ RH_EXPORT int RhinoDotNET_MRhinoDirectoryManager_SearchPathCount(void* a0) { ret
 RH_EXPORT void* RhinoDotNET_MRhinoDirectoryManager_SearchPathCountEntry(void* a0) { return 0; }
 RH_EXPORT void* RhinoDotNET_MRhinoDirectoryManager_SearchPathEntryPrefix(void* a0) { return 0; }
 RH_EXPORT void* RhinoDotNET_MRhinoDirectoryManager_SearchPathKey(void* a0) { return 0; }
-RH_EXPORT int RhinoDotNET_MRhinoGetView_GetView(void* a0, void* a1) { return 0; }
-RH_EXPORT void* RhinoDotNET_MRhinoGetView_View(void* a0) { return 0; }
 RH_EXPORT void RhinoDotNET_MRhinoGetXform_AppendObject(void* a0, void* a1) { }
 RH_EXPORT void RhinoDotNET_MRhinoGetXform_AppendObjects(void* a0, void* a1) { }
 RH_EXPORT void RhinoDotNET_MRhinoGetXform_SetBasePoint(void* a0, void* a1, int a2) { }
@@ -2608,20 +2597,15 @@ RH_EXPORT int RhinoFitPlaneToPoints(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT void RhinoFormatNumber(double a0, void* a1, int a2, int a3, int a4) { }
 RH_EXPORT void RhinoFormatNumber_2(double a0, void* a1, void* a2, int a3) { }
 RH_EXPORT void RhinoFormatPoint(void* a0, void* a1, void* a2) { }
-RH_EXPORT int RhinoGetColor(void* a0, unsigned char a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int RhinoGetCone(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int RhinoGetCylinder(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int RhinoGetFilletPoints(void* a0, void* a1, double a2, double a3, double a4, void* a5, void* a6, void* a7) { return 0; }
-RH_EXPORT int RhinoGetInteger(void* a0, unsigned char a1, void* a2, double a3, double a4, void* a5) { return 0; }
 RH_EXPORT int RhinoGetLine(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int RhinoGetLineExtremes(void* a0, void* a1) { return 0; }
-RH_EXPORT int RhinoGetNumber(void* a0, unsigned char a1, unsigned char a2, void* a3, double a4, double a5, void* a6) { return 0; }
 RH_EXPORT int RhinoGetParabola(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int RhinoGetPlane(void* a0, void* a1, void* a2) { return 0; }
-RH_EXPORT int RhinoGetPoint(void* a0, unsigned char a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int RhinoGetPolyline(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT int RhinoGetSphere(void* a0, void* a1, void* a2) { return 0; }
-RH_EXPORT int RhinoGetString(void* a0, unsigned char a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int RhinoGetTcone(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT unsigned char RhinoGetTightBoundingBox(void* a0, int a1, void* a2, unsigned char a3, void* a4, unsigned char a5) { return 0; }
 RH_EXPORT int RhinoGetTube(void* a0, void* a1, void* a2) { return 0; }
@@ -2661,10 +2645,8 @@ RH_EXPORT void SetFocusPoint(void* a0, void* a1) { }
 RH_EXPORT void SetGeometryAttributeFilter(void* a0, unsigned int a1) { }
 RH_EXPORT void SetHalfMode(void* a0, int a1) { }
 RH_EXPORT int SetKnot(void* a0, int a1, double a2) { return 0; }
-RH_EXPORT void SetLowerLimit(void* a0, double a1, int a2) { }
 RH_EXPORT void SetMarkFocus(void* a0, int a1) { }
 RH_EXPORT void SetSurfaceMode(void* a0, int a1) { }
-RH_EXPORT void SetUpperLimit(void* a0, double a1, int a2) { }
 RH_EXPORT void SetVertexMode(void* a0, int a1) { }
 RH_EXPORT void SetVertexPoint(void* a0, void* a1) { }
 RH_EXPORT int SetWeight(void* a0, int a1, double a2) { return 0; }
@@ -2716,7 +2698,6 @@ RH_EXPORT void apd(void* a0, int a1) { }
 RH_EXPORT void apu(void* a0, void* a1) { }
 RH_EXPORT void apv(void* a0, void* a1) { }
 RH_EXPORT void bai(void* a0, int a1) { }
-RH_EXPORT void* bfi(void* a0) { return 0; }
 RH_EXPORT void bfk(void* a0, void* a1) { }
 RH_EXPORT void blb(void* a0, void* a1) { }
 RH_EXPORT void blm(void* a0, void* a1) { }
@@ -3547,10 +3528,7 @@ RH_EXPORT void fvu(void* a0, int a1) { }
 RH_EXPORT void fvw(void* a0, void* a1) { }
 RH_EXPORT void fvx(void* a0) { }
 RH_EXPORT int fvy(void* a0) { return 0; }
-RH_EXPORT int fvz(void* a0, void* a1, double a2) { return 0; }
-RH_EXPORT int fvz_2(void* a0, void* a1, void* a2, int a3) { return 0; }
 RH_EXPORT int fwa(void* a0, void* a1, void* a2, void* a3, unsigned char a4, void* a5) { return 0; }
-RH_EXPORT void fwb(void* a0) { }
 RH_EXPORT void fwc(void* a0, int a1) { }
 RH_EXPORT void fwd(void* a0, int a1) { }
 RH_EXPORT void fwe(void* a0, int a1) { }
@@ -3559,11 +3537,7 @@ RH_EXPORT void fwg(void* a0, int a1) { }
 RH_EXPORT void fwh(void* a0, int a1) { }
 RH_EXPORT void fwi(void* a0, int a1) { }
 RH_EXPORT void fwj(void* a0, double a1) { }
-RH_EXPORT int fwk(void* a0) { return 0; }
 RH_EXPORT int fwl(void* a0) { return 0; }
-RH_EXPORT void* fwm(void* a0) { return 0; }
-RH_EXPORT double fwn(void* a0) { return 0; }
-RH_EXPORT void* fwo(void* a0) { return 0; }
 RH_EXPORT void* fwr(void* a0) { return 0; }
 RH_EXPORT unsigned int fws(void* a0) { return 0; }
 RH_EXPORT unsigned char fwu(void* a0) { return 0; }
@@ -3576,8 +3550,6 @@ RH_EXPORT void fxh(void* a0, void* a1) { }
 RH_EXPORT void fxi(void* a0) { }
 RH_EXPORT void fxj(void* a0, double a1) { }
 RH_EXPORT void fxk(void* a0) { }
-RH_EXPORT int fxl(void* a0) { return 0; }
-RH_EXPORT double fxm(void* a0) { return 0; }
 RH_EXPORT void* gbs(void* a0) { return 0; }
 RH_EXPORT void* gbu(void* a0) { return 0; }
 RH_EXPORT void* gbw(void* a0) { return 0; }
@@ -3620,14 +3592,11 @@ RH_EXPORT void gdu(void* a0, void* a1) { }
 RH_EXPORT void gdv(void* a0) { }
 RH_EXPORT void gdw(void* a0, void* a1) { }
 RH_EXPORT void gdx(void* a0) { }
-RH_EXPORT int gdy(void* a0) { return 0; }
 RH_EXPORT void geb(void* a0, void* a1) { }
 RH_EXPORT void gec(void* a0) { }
 RH_EXPORT void ged(void* a0, double a1) { }
 RH_EXPORT void gee(void* a0) { }
 RH_EXPORT void gef(void* a0, unsigned char a1) { }
-RH_EXPORT int geg(void* a0) { return 0; }
-RH_EXPORT double geh(void* a0) { return 0; }
 RH_EXPORT void* gem(void* a0) { return 0; }
 RH_EXPORT void* gep(void* a0) { return 0; }
 RH_EXPORT void* ges(void* a0) { return 0; }
@@ -3759,7 +3728,6 @@ RH_EXPORT void* gow(void* a0, void* a1) { return 0; }
 RH_EXPORT void* gox(void* a0) { return 0; }
 RH_EXPORT void* goy(void* a0) { return 0; }
 RH_EXPORT void goz(void* a0, int a1) { }
-RH_EXPORT int gpa(void* a0, void* a1, unsigned char a2) { return 0; }
 RH_EXPORT int gpb(void* a0, void* a1, unsigned char a2) { return 0; }
 RH_EXPORT int gpd(void* a0, void* a1) { return 0; }
 RH_EXPORT void* gpe(void* a0, void* a1) { return 0; }

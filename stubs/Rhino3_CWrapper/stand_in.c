@@ -111,6 +111,15 @@ RH_EXPORT void CRhinoApp_Print(void* app, const char* message)
   fflush(stdout);
 }
 
+/* ---- the command line: the host's command names and the answers to prompts, one line each, as typed on standard input ---- */
+RH_EXPORT const char* RhinoReadLine(void)
+{
+  static char line[1024];
+  if (!fgets(line, sizeof line, stdin)) return NULL;
+  line[strcspn(line, "\r\n")] = 0;
+  return line;
+}
+
 /* ---- commands: the native command objects and the table of registered ones ---- */
 typedef struct { char name[128]; void* command; int script; int registered; } RhCommand;
 static RhCommand commands[1024];

@@ -31,6 +31,15 @@ void* rh_callback(const char* name);
 void* rh_object_new(int object_type, void* geometry, const void* attributes);
 /* an object getter's pick of the document's selected objects, as GetObjects answers it: picks.c */
 int rh_pick_selected(void* go, int minimum_number, int maximum_number, int preselect);
+/* the next line typed on standard input (the host's command names and the answers to prompts), NULL at its end: stand_in.c */
+const char* RhinoReadLine(void);
+/* a word x,y or x,y,z: annotations.c */
+int rh_point_of(const char* word, double p[3]);
+/* the application's active view, a view's viewport, and the device context of the active view's image (NULL when the host gave
+   none): views.c */
+void* fbc(void* app);
+void* hee(void* view);
+void* rh_view_dc(void);
 /* the stand-in's own commands (Dot, Text, Leader, Dim) run from a typed line: the result, -1 for a name they do not know: annotations.c */
 int rh_builtin_command(const char* line);
 #endif

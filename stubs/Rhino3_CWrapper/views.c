@@ -6,6 +6,7 @@ typedef struct { void* doc; void* viewport; } RhView;
 typedef struct { void* vp; int display_mode; int display_engine; int draw_buffer; } RhViewport;
 
 static void* the_view;
+static void* view_dc; /* the HDC of the active view's image, handed over by the host */
 static void* draw_callbacks[64];
 static int draw_callback_count;
 static int drag_plane;
@@ -41,6 +42,10 @@ RH_EXPORT int hgl(void* viewport) { return viewport ? ((RhViewport*)viewport)->d
 RH_EXPORT int hek(void) { return drag_plane; }
 RH_EXPORT void hel(int plane) { drag_plane = plane; }
 
+/* the host hands over the device context of the active view's image, on which the draw callbacks and the getters draw */
+RH_EXPORT void RhinoSetViewDC(void* hdc) { view_dc = hdc; }
+void* rh_view_dc(void) { return view_dc; }
+
 /* CRhinoView::AddDrawCallback, RemoveDrawCallback */
 RH_EXPORT void hei(void* callback)
 {
@@ -59,7 +64,8 @@ RH_EXPORT void hej(void* callback)
     }
 }
 
-/* A redraw of a view runs each draw step of every added draw callback, on a device context with no device. */
+/* A redraw of a view runs each draw step of every added draw callback; the steps that draw on a device context (a CDC with its HDC at 4)
+   run when the host gave the view an image. */
 static void redraw(RhView* view)
 {
   static const char* steps[] = { "DrawCallback_DrawBackground", "DrawCallback_DrawMiddleground", "DrawCallback_DrawForeground" };
@@ -68,15 +74,16 @@ static void redraw(RhView* view)
   void* callbacks[64];
   int count = draw_callback_count;
   memcpy(callbacks, draw_callbacks, sizeof callbacks);
-  void* dc = rh_alloc(0);
+  char* dc = rh_alloc(0);
   void* bbox = rh_alloc(0);
+  if (dc) memcpy(dc + 4, &view_dc, sizeof view_dc);
   for (int s = 0; s < 3; s++)
   {
     void (*step)(void*, void*, void*) = (void (*)(void*, void*, void*))rh_callback(steps[s]);
     for (int i = 0; step && i < count; i++) step(callbacks[i], view->viewport, view->doc);
   }
-  for (int i = 0; decorations && i < count; i++) decorations(callbacks[i], view, dc, view->viewport, view->doc);
-  for (int i = 0; everything && i < count; i++) everything(callbacks[i], view, bbox, dc, view->viewport, view->doc);
+  for (int i = 0; view_dc && decorations && i < count; i++) decorations(callbacks[i], view, dc, view->viewport, view->doc);
+  for (int i = 0; view_dc && everything && i < count; i++) everything(callbacks[i], view, bbox, dc, view->viewport, view->doc);
   rh_free(bbox);
   rh_free(dc);
 }

@@ -12,7 +12,11 @@ public class TestViewsDrawCallback : MRhinoDrawCallback
   public override void DrawBackground(MRhinoViewport vp, MRhinoDoc doc) { Steps.Add("background"); }
   public override void DrawMiddleground(MRhinoViewport vp, MRhinoDoc doc) { Steps.Add("middleground"); }
   public override void DrawForeground(MRhinoViewport vp, MRhinoDoc doc) { Steps.Add("foreground in " + vp.DisplayMode() + " of document " + doc.ModelIndex()); }
-  public override void DrawDecorations(MRhinoView view, Graphics g, MRhinoViewport vp, MRhinoDoc doc) { Steps.Add("decorations"); }
+  public override void DrawDecorations(MRhinoView view, Graphics g, MRhinoViewport vp, MRhinoDoc doc)
+  {
+    g.DrawLine(Pens.Red, 0, 0, 100, 100);
+    Steps.Add("decorations with a line on " + g.VisibleClipBounds);
+  }
   public override bool DrawEverything(MRhinoView view, OnBoundingBox bbox, Graphics g, MRhinoViewport vp, MRhinoDoc doc) { Steps.Add("everything"); return false; }
 }
 

@@ -33,6 +33,11 @@ namespace MIROZO.Rhino
       SetOwnerReference(owner);
     }
 
+    public unsafe MRhinoGetAngle() : this(Module.GetAngleWrapper_New(), true, null)
+    {
+      rhutl.magic.New(&((GetAngleWrapper*)m_ptr)->m_helpless, this);
+    }
+
 
     private protected new void SetPointers(CRhinoGetAngle* cptr, CRhinoGetAngle* ptr)
     {

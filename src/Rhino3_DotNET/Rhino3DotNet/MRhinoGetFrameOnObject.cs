@@ -30,6 +30,10 @@ namespace MIROZO.Rhino
       SetOwnerReference(owner);
     }
 
+    public unsafe MRhinoGetFrameOnObject() : this(Module.CRhinoGetFrameOnObject_New(), true, null)
+    {
+    }
+
 
     private protected new void SetPointers(CRhinoGetFrameOnObject* cptr, CRhinoGetFrameOnObject* ptr)
     {

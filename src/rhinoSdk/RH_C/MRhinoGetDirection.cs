@@ -23,6 +23,11 @@ namespace MIROZO.Rhino {
       SetOwnerReference(owner);
     }
 
+    public unsafe MRhinoGetDirection() : this(Module.GetDirectionWrapper_New(), true, null)
+    {
+      global::Rhino.Module.InitGetDirectionRoot((GcRootGetDirection*)&((GetDirectionWrapper*)m_ptr)->m_helpless, this);
+    }
+
    
     unsafe private protected void SetPointers (MIROZO.Rhino.CRhinoGetDirection* cptr, MIROZO.Rhino.CRhinoGetDirection* ptr)
     {

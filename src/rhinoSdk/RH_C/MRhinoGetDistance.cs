@@ -24,6 +24,11 @@ namespace MIROZO.Rhino {
       SetOwnerReference(owner);
     }
 
+    public unsafe MRhinoGetDistance() : this(Module.NativeGetDistance_New(), true, null)
+    {
+      global::Rhino.Module.InitGetDistanceRoot((GcRootGetDistance*)((byte*)m_ptr + 1768), this);
+    }
+
    
     unsafe private protected void SetPointers (MIROZO.Rhino.CRhinoGetDistance* cptr, MIROZO.Rhino.CRhinoGetDistance* ptr)
     {

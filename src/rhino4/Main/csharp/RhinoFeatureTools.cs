@@ -1000,6 +1000,10 @@ namespace MIROZO.FeatureTools
         SetOwnerReference(owner);
     }
 
+    public unsafe MRhinoGetFeatureObject() : this(RhinoGetFeatureObjectFunctions.CRhinoGetFeatureObject_New(), true, null)
+    {
+    }
+
     private protected unsafe void SetPointers(CRhinoGetFeatureObject* cptr, CRhinoGetFeatureObject* ptr)
     {
         m_cptr = cptr;
