@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Reflection.Emit;
+using System.Runtime.InteropServices;
 using MIROZO;
 using MIROZO.OpenNURBS;
 using MIROZO.Rhino;
@@ -137,12 +138,27 @@ public unsafe class UtilitiesTests
     public void Pick(bool show) { PushPickButton(show); }
   }
 
-  [Theory]
-  [InlineData(true)]
-  [InlineData(false)]
-  public void PushPickButtonNeedsWindowsOwnUser32(bool show)
+  // what the stand-in's window calls keep
+  [DllImport("Rhino3_CWrapper")] static extern int IsWindowEnabled(IntPtr hWnd);
+  [DllImport("Rhino3_CWrapper")] static extern int IsWindowVisible(IntPtr hWnd);
+  [DllImport("Rhino3_CWrapper")] static extern IntPtr GetActiveWindow();
+  [DllImport("Rhino3_CWrapper")] static extern int rh_pick_mode_closed();
+
+  [Fact]
+  public void PushPickButtonShowsTheDialogOverTheDisabledMainWindowAndGivesItBack()
   {
+    var main = (IntPtr)RhinoAppFunctions.iGetInterfaceHWND(RhinoAppFunctions.RhinoApp());
     using (var dialog = new PickDialog())
-      Assert.IsType<EntryPointNotFoundException>(Record.Exception(() => dialog.Pick(show)));
+    {
+      dialog.Pick(false);
+      Assert.Equal(0, IsWindowEnabled(main));
+      Assert.NotEqual(0, IsWindowVisible(dialog.Handle));
+      Assert.Equal(dialog.Handle, GetActiveWindow());
+      Assert.Equal(1, rh_pick_mode_closed());
+      dialog.Pick(true);
+      Assert.NotEqual(0, IsWindowEnabled(main));
+      Assert.Equal(0, IsWindowVisible(dialog.Handle));
+      Assert.NotEqual(dialog.Handle, GetActiveWindow());
+    }
   }
 }

@@ -4237,8 +4237,6 @@ RH_EXPORT void hxb(void* a0) { }
 RH_EXPORT void hxc(void* a0) { }
 RH_EXPORT void hxd(void* a0, int a1) { }
 RH_EXPORT void hxe(void* a0, int a1) { }
-RH_EXPORT void iClosePickMode(void* a0, int a1, int a2) { }
-RH_EXPORT void* iGetInterfaceHWND(void* a0) { return 0; }
 RH_EXPORT void ide(void* a0) { }
 RH_EXPORT int idf(void* a0) { return 0; }
 RH_EXPORT unsigned int idg(void* a0) { return 0; }
