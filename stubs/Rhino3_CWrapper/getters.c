@@ -134,7 +134,7 @@ static int typed(void* get, const char** line)
   {
     const unsigned short* name = *(unsigned short**)((char*)a->options[i] + 16);
     size_t n = 0;
-    while (name[n] && tolower((unsigned char)(*line)[n]) == tolower(name[n])) n++;
+    while (name[n] && name[n] < 128 && tolower((unsigned char)(*line)[n]) == tolower(name[n])) n++;
     if (!name[n] && !(*line)[n]) { a->option = a->options[i]; return OPTION; }
   }
   return 0;
