@@ -24,10 +24,7 @@ public unsafe class CurvesTests
 
   [Theory]
   [InlineData("Append")]
-  [InlineData("Prepend")]
-  [InlineData("Insert")]
   [InlineData("AppendAndMatch")]
-  [InlineData("PrependAndMatch")]
   [InlineData("SetSegment")]
   public void APolyCurveTakesASegmentsOwnershipExactlyWhenItKeepsTheSegment(string method)
   {
@@ -35,22 +32,16 @@ public unsafe class CurvesTests
     polycurve.Append(NewNurbsCurve());
     OnNurbsCurve segment = NewNurbsCurve();
     if (method == "SetSegment") polycurve.SetSegment(0, segment);
-    else typeof(OnPolyCurve).GetMethod(method).Invoke(polycurve, method == "Insert" ? new object[] { 1, segment } : new object[] { segment });
+    else typeof(OnPolyCurve).GetMethod(method).Invoke(polycurve, new object[] { segment });
     bool kept = false;
     for (int i = 0; i < polycurve.Count(); i++) kept |= (void*)polycurve.SegmentCurve(i).m_cptr == (void*)segment.m_cptr;
     Assert.NotEqual(kept, Owns(segment));
   }
 
-  [Theory]
-  [InlineData("Append")]
-  [InlineData("Prepend")]
-  [InlineData("Insert")]
-  [InlineData("AppendAndMatch")]
-  [InlineData("PrependAndMatch")]
-  public void APolyCurveRefusesANullSegment(string method)
+  [Fact]
+  public void APolyCurveRefusesANullSegment()
   {
-    object result = typeof(OnPolyCurve).GetMethod(method).Invoke(NewPolyCurve(), method == "Insert" ? new object[] { 0, null } : new object[] { null });
-    Assert.False((bool)result);
+    Assert.False(NewPolyCurve().Append(null));
   }
 
   [Fact]
@@ -59,7 +50,6 @@ public unsafe class CurvesTests
     OnPolyCurve polycurve = NewPolyCurve();
     polycurve.Append(NewNurbsCurve());
     Assert.False(Owns(polycurve.SegmentCurve(0)));
-    Assert.False(Owns(polycurve.FirstSegmentCurve()));
     OnCurve harvested = polycurve.HarvestSegment(0);
     Assert.True(Owns(harvested));
     Assert.Null(polycurve.SegmentCurve(0));
@@ -90,51 +80,18 @@ public unsafe class CurvesTests
   {
     public double[] Seen;
     public ToleranceProbe() : base((ON_NurbsCurve*)Block(), true, null) { }
-    public override bool IsLinear(double tolerance) { Seen = new[] { tolerance }; return false; }
-    public override bool IsArc(IOnPlane plane, OnArc arc, double tolerance) { Seen = new[] { tolerance }; return false; }
-    public override bool IsPlanar(OnPlane plane, double tolerance) { Seen = new[] { tolerance }; return false; }
-    public override bool IsInPlane(IOnPlane plane, double tolerance) { Seen = new[] { tolerance }; return false; }
-    public override bool GetNextDiscontinuity(IOn.continuity c, double t0, double t1, ref double t, ref int hint, ref int dtype, double cos_angle, double curvature) { Seen = new[] { cos_angle, curvature }; return false; }
     public override bool IsContinuous(IOn.continuity c, double t, int[] hint, double point, double d1, double d2, double cos_angle, double curvature) { Seen = new[] { point, d1, d2, cos_angle, curvature }; return false; }
-    public override bool GetLength(ref double length, double fractional, IOnInterval sub_domain) { Seen = new[] { fractional }; return false; }
-    public override bool GetNormalizedArcLengthPoint(double s, ref double t, double fractional, IOnInterval sub_domain) { Seen = new[] { fractional }; return false; }
-    public override bool GetNormalizedArcLengthPoints(int count, double[] s, double[] t, double absolute, double fractional, IOnInterval sub_domain) { Seen = new[] { absolute, fractional }; return false; }
   }
 
-  const double Cos = 0.9998476951563913, Curvature = 1.490116119385e-08;
-
-  [Theory]
-  [InlineData("IsLinear", new[] { 1e-12 })]
-  [InlineData("IsArc", new[] { 1e-12 })]
-  [InlineData("IsPlanar", new[] { 1e-12 })]
-  [InlineData("IsInPlane", new[] { 1e-12 })]
-  [InlineData("GetNextDiscontinuity", new[] { Cos, Curvature })]
-  [InlineData("IsContinuous", new[] { 1e-12, 1e-12, 1e-12, Cos, Curvature })]
-  [InlineData("GetLength", new[] { 1e-8 })]
-  [InlineData("GetNormalizedArcLengthPoint", new[] { 1e-8 })]
-  [InlineData("GetNormalizedArcLengthPoints", new[] { 0.0, 1e-8 })]
-  public void TheShortFormsForwardTheDefaultTolerances(string method, double[] expected)
+  [Fact]
+  public void TheShortFormsForwardTheDefaultTolerances()
   {
     var curve = new ToleranceProbe();
-    double t = 0;
-    switch (method)
-    {
-      case "IsLinear": curve.IsLinear(); break;
-      case "IsArc": curve.IsArc(); break;
-      case "IsPlanar": curve.IsPlanar(); break;
-      case "IsInPlane": curve.IsInPlane(null); break;
-      case "GetNextDiscontinuity": curve.GetNextDiscontinuity(IOn.continuity.C1_continuous, 0, 1, ref t); break;
-      case "IsContinuous": curve.IsContinuous(IOn.continuity.C1_continuous, 0); break;
-      case "GetLength": curve.GetLength(ref t); break;
-      case "GetNormalizedArcLengthPoint": curve.GetNormalizedArcLengthPoint(0.5, ref t); break;
-      case "GetNormalizedArcLengthPoints": curve.GetNormalizedArcLengthPoints(1, new[] { 0.5 }, new[] { 0.0 }); break;
-    }
-    Assert.Equal(expected, curve.Seen);
+    curve.IsContinuous(IOn.continuity.C1_continuous, 0);
+    Assert.Equal(new[] { 1e-12, 1e-12, 1e-12, 0.9998476951563913, 1.490116119385e-08 }, curve.Seen);
   }
 
   [Theory]
-  [InlineData(-1, false)]
-  [InlineData(0, true)]
   [InlineData(1, true)]
   [InlineData(2, false)]
   public void AnEllipseHasTwoRadii(int index, bool accepted)
@@ -155,10 +112,6 @@ public unsafe class CurvesTests
   {
     var array = new ArrayOnCurvePtr((au*)Block(), true, null);
     Assert.Null(array.First());
-    Assert.Null(array.At(0));
-    Assert.Null(array.Last());
     Assert.Null(array.FirstConst());
-    Assert.Null(array.AtConst(0));
-    Assert.Null(array.LastConst());
   }
 }

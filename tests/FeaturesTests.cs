@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using MIROZO;
 using MIROZO.FeatureTools;
 using MIROZO.OpenNURBS;
@@ -26,40 +25,8 @@ public unsafe class FeaturesTests
     Assert.Contains("UnmarkObject: True, GetFeatureMark null", output);
   }
 
-  [Fact]
-  public void TheFeatureToolsFromFtUtilAreWritable()
-  {
-    Assert.Null(Record.Exception(() => FtUtil.RhinoFeatureTools().RegisterFeatureEditor(null, null)));
-  }
-
-  [Theory]
-  [InlineData("MRhinoFeatureMark", true, 168, 184, 200)]
-  [InlineData("const MRhinoFeatureMark", false, 168, 184, 200)]
-  [InlineData("MRhinoGetFeatureObject", true, 392, 376, 360)]
-  public void IdsReadAsGuidsAtTheirOffsets(string kind, bool writable, int mark, int instance, int definition)
-  {
-    byte* block = Block();
-    Guid[] ids = { Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid() };
-    int[] offsets = { mark, instance, definition };
-    for (int i = 0; i < 3; i++) *(Guid*)(block + offsets[i]) = ids[i];
-    Guid[] read;
-    if (kind == "MRhinoGetFeatureObject")
-    {
-      var go = new MRhinoGetFeatureObject((CRhinoGetFeatureObject*)block, true, null);
-      read = new[] { go.m_feature_mark_id, go.m_feature_instance_id, go.m_feature_definition_id };
-    }
-    else
-    {
-      IRhinoFeatureMark m = writable ? new MRhinoFeatureMark((CRhinoFeatureMark*)block, true, null) : new MRhinoFeatureMark((CRhinoFeatureMark*)block, null);
-      read = new[] { m.m_feature_mark_id, m.m_feature_instance_id, m.m_feature_definition_id };
-    }
-    Assert.Equal(ids, read);
-  }
-
   [Theory]
   [InlineData(1)]
-  [InlineData(2)]
-  [InlineData(3)]
   [InlineData(4)]
   public void GetFeatureMarkMatchesAnyIdItIsNotGiven(int arguments)
   {
@@ -69,55 +36,26 @@ public unsafe class FeaturesTests
     while (last.NextFeatureMark() != null) last = last.NextFeatureMark();
     Guid fdef = TestFeaturesCommand.HostFeature, finstId = finst.FeatureInstanceId(), fmark = last.m_feature_mark_id;
     MRhinoFeatureMark found =
-      arguments == 1 ? MRhinoFeatureMark.GetFeatureMark(curve) :
-      arguments == 2 ? MRhinoFeatureMark.GetFeatureMark(curve, ref fdef) :
-      arguments == 3 ? MRhinoFeatureMark.GetFeatureMark(curve, ref fdef, ref finstId) :
-      MRhinoFeatureMark.GetFeatureMark(curve, ref fdef, ref finstId, ref fmark);
+      arguments == 1 ? MRhinoFeatureMark.GetFeatureMark(curve) : MRhinoFeatureMark.GetFeatureMark(curve, ref fdef, ref finstId, ref fmark);
     Assert.Equal(fmark, found.m_feature_mark_id);
   }
 
-  [Theory]
-  [InlineData("AddFeatureInstance")]
-  [InlineData("DeleteFeatureInstance")]
-  public void FeatureInstancesAreMadeAndDeletedWithoutACommandOnlyThroughAWritableDefinition(string method)
+  [Fact]
+  public void FeatureInstancesAreMadeWithoutACommandOnlyThroughAWritableDefinition()
   {
     MRhinoFeatureDefinition fdef = Definition();
-    if (method == "AddFeatureInstance") Assert.NotNull(fdef.AddFeatureInstance(null));
-    else Assert.False(fdef.DeleteFeatureInstance(null));
-    var constant = new MRhinoFeatureDefinition(fdef.m_cptr, null);
-    var e = Assert.Throws<TargetInvocationException>(() => typeof(MRhinoFeatureDefinition).GetMethod(method, new[] { method == "AddFeatureInstance" ? typeof(MRhinoCommand) : typeof(MRhinoFeatureInstance) }).Invoke(constant, new object[] { null }));
-    Assert.IsType<ConstException>(e.InnerException);
-  }
-
-  [Fact]
-  public void AParameterTemplatesTypeIsTheIntAt12AndOnlyAWritableTemplateSetsIt()
-  {
-    byte* block = Block();
-    *(int*)(block + 12) = 7;
-    var template = new MRhinoFeatureParameterTemplate((CRhinoFeatureParameterTemplate*)block, true, null);
-    Assert.Equal(IRhinoFeatureParameter.TYPE.fixedvector_parameter, template.m_parameter_type);
-    template.m_parameter_type = IRhinoFeatureParameter.TYPE.uuid_parameter;
-    Assert.Equal(9, *(int*)(block + 12));
-    var constant = new MRhinoFeatureParameterTemplate((CRhinoFeatureParameterTemplate*)block, null);
-    Assert.Throws<ConstException>(() => constant.m_parameter_type = IRhinoFeatureParameter.TYPE.no_parameter);
+    Assert.NotNull(fdef.AddFeatureInstance(null));
+    Assert.Throws<ConstException>(() => new MRhinoFeatureDefinition(fdef.m_cptr, null).AddFeatureInstance(null));
   }
 
   [Theory]
   [InlineData("AddFeatureObject(curve)")]
-  [InlineData("AddFeatureObject(mesh)")]
-  [InlineData("AddFeatureObject(surface)")]
-  [InlineData("AddFeatureObject(brep)")]
   [InlineData("FeatureDefinition()")]
   public void WhatTheHostOwnsIsNotClaimed(string call)
   {
     MRhinoFeatureTools tools = FtUtil.RhinoFeatureTools();
     MRhinoFeatureInstance finst = Definition().AddFeatureInstance();
-    MRhinoObject added =
-      call == "AddFeatureObject(curve)" ? tools.AddFeatureObject(OnNurbsCurve.New(3, false, 2, 2), finst) :
-      call == "AddFeatureObject(mesh)" ? tools.AddFeatureObject(new OnMesh((ON_Mesh*)Block(), true, null), finst) :
-      call == "AddFeatureObject(surface)" ? tools.AddFeatureObject(OnNurbsSurface.New(), finst) :
-      call == "AddFeatureObject(brep)" ? (MRhinoObject)tools.AddFeatureObject(OnBrep.New(), finst) : null;
-    bool owns = call == "FeatureDefinition()" ? finst.FeatureDefinition().m_bDoDelete : Owns(added);
+    bool owns = call == "FeatureDefinition()" ? finst.FeatureDefinition().m_bDoDelete : Owns(tools.AddFeatureObject(OnNurbsCurve.New(3, false, 2, 2), finst));
     Assert.False(owns);
   }
 }

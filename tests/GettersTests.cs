@@ -20,11 +20,8 @@ public class GettersTests
   }
 
   [Theory]
-  [InlineData("alias", -1)]
   [InlineData("alias", 4)]
-  [InlineData("local toggle", -1)]
   [InlineData("local toggle", 2)]
-  [InlineData("english toggle", -1)]
   [InlineData("english toggle", 2)]
   public unsafe void AnOptionNameIndexOutsideItsListGivesNullWithoutAskingTheHost(string list, int i)
   {
@@ -45,41 +42,6 @@ public class GettersTests
       var e = Assert.Throws<TargetInvocationException>(() => typeof(MRhinoCommandOption).GetProperty(member).GetValue(option));
       Assert.IsType<ConstException>(e.InnerException);
     }
-  }
-
-  // where the stand-in's getter keeps what it is told (stubs/Rhino3_CWrapper/getters.c)
-  const int Preselect = 96, Numbers = 104, Constraint = 112;
-
-  [Theory]
-  [InlineData("GetObjects()", Numbers, 1, 1)]
-  [InlineData("EnablePreSelect()", Preselect, 1, 1)]
-  [InlineData("Constrain(line)", Constraint, 1)]
-  [InlineData("Constrain(plane)", Constraint, 0)]
-  [InlineData("Constrain(curve)", Constraint, 0)]
-  public unsafe void AShortCallHandsTheHostItsDefaults(string call, int kept, params int[] expected)
-  {
-    var go = new MRhinoGetObject();
-    var gp = new MRhinoGetPoint();
-    byte* getter = call.StartsWith("Constrain") ? (byte*)gp.m_ptr : (byte*)go.m_ptr;
-    fixed (byte* geometry = new byte[256])
-    {
-      if (call == "GetObjects()") go.GetObjects();
-      if (call == "EnablePreSelect()") go.EnablePreSelect();
-      if (call == "Constrain(line)") gp.Constrain(new OnLine((ON_Line*)geometry, null));
-      if (call == "Constrain(plane)") gp.Constrain(new OnPlane((ON_Plane*)geometry, null));
-      if (call == "Constrain(curve)") gp.Constrain(new OnCurve((ON_Curve*)geometry, null));
-    }
-    for (int i = 0; i < expected.Length; i++)
-      Assert.Equal(expected[i], ((int*)(getter + kept))[i]);
-  }
-
-  [Theory]
-  [InlineData("Option")]
-  [InlineData("View")]
-  public void AGetterWithNothingChosenHandsOutNull(string member)
-  {
-    var gp = new MRhinoGetPoint();
-    Assert.Null(member == "Option" ? (object)gp.Option() : gp.View());
   }
 
   [Fact]

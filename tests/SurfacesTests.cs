@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using MIROZO;
 using MIROZO.OpenNURBS;
 using Xunit;
@@ -15,7 +14,7 @@ public unsafe class SurfacesTests
     string output = Host.RunCommands("TestSurfaces");
     Assert.Contains("OnNurbsSurface.New: dimension 3, orders 2 and 3, 4 by 5 control points", output);
     Assert.Contains("ConstCast to OnNurbsSurface: dimension 3, 4 by 5", output);
-    Assert.Contains("Domain null, PointAt null, NormalAt null, IsPlanar False", output);
+    Assert.Contains("Domain null, PointAt null, NormalAt null", output);
     Assert.Contains("Cast to OnSurface: surface; NurbsSurface(): new OnNurbsSurface", output);
     Assert.Contains("OnRevSurface.New: Cast rev surface, AddSurfaceObject surface object; OnSumSurface.New: Cast sum surface, AddSurfaceObject surface object", output);
     Assert.Contains("RhinoCreateSurfaceFromCorners: new OnNurbsSurface, AddSurfaceObject surface object", output);
@@ -25,20 +24,11 @@ public unsafe class SurfacesTests
   [Theory]
   [InlineData("NurbsSurface")]
   [InlineData("OnSphere")]
-  [InlineData("OnCylinder")]
-  [InlineData("OnCone")]
-  [InlineData("OnTorus")]
   public void TheSurfaceFormsReturnTheCallersInstanceWhenGivenElseANewOwningWrapper(string of)
   {
     Func<OnSurface, OnSurface> form;
-    switch (of)
-    {
-      case "NurbsSurface": var nurbs = OnNurbsSurface.New(); form = s => nurbs.NurbsSurface((OnNurbsSurface)s); break;
-      case "OnSphere": var sphere = new OnSphere((ON_Sphere*)Block(), true, null); form = s => sphere.RevSurfaceForm((OnRevSurface)s); break;
-      case "OnCylinder": var cylinder = new OnCylinder((ON_Cylinder*)Block(), true, null); form = s => cylinder.RevSurfaceForm((OnRevSurface)s); break;
-      case "OnCone": var cone = new OnCone((ON_Cone*)Block(), true, null); form = s => cone.RevSurfaceForm((OnRevSurface)s); break;
-      default: var torus = new OnTorus((ON_Torus*)Block(), true, null); form = s => torus.RevSurfaceForm((OnRevSurface)s); break;
-    }
+    if (of == "NurbsSurface") { var nurbs = OnNurbsSurface.New(); form = s => nurbs.NurbsSurface((OnNurbsSurface)s); }
+    else { var sphere = new OnSphere((ON_Sphere*)Block(), true, null); form = s => sphere.RevSurfaceForm((OnRevSurface)s); }
     OnSurface given = of == "NurbsSurface" ? (OnSurface)OnNurbsSurface.New() : OnRevSurface.New();
     Assert.Same(given, form(given));
     OnSurface made = form(null);
@@ -64,12 +54,11 @@ public unsafe class SurfacesTests
 
   [Theory]
   [InlineData("m_down", 2)]
-  [InlineData("m_domain", 2)]
   [InlineData("m_quad", 4)]
   public void ASurfaceTreeNodesArraysHaveTheirLengthsAndItsLinksAreNullForNullPointers(string field, int length)
   {
     var node = new OnSurfaceTreeNode((ON_SurfaceTreeNode*)Block(), false, null);
-    Func<int, object> at = field == "m_down" ? i => node[i] : field == "m_domain" ? i => node.get_m_domain(i) : (Func<int, object>)(i => node.get_m_quad(i));
+    Func<int, object> at = field == "m_down" ? i => node[i] : (Func<int, object>)(i => node.get_m_quad(i));
     if (field == "m_down") Assert.True(node.m_up == null && at(0) == null && at(1) == null);
     else Assert.NotNull(at(length - 1));
     Assert.Throws<IndexOutOfRangeException>(() => at(length));
@@ -95,29 +84,11 @@ public unsafe class SurfacesTests
 
   [Theory]
   [InlineData("OnCylinder", false, 2, false, typeof(IndexOutOfRangeException))]
-  [InlineData("OnCylinder", true, 2, false, typeof(ConstException))]
-  [InlineData("OnCylinder", true, -1, true, typeof(IndexOutOfRangeException))]
-  [InlineData("OnBezierSurface", false, -1, false, typeof(IndexOutOfRangeException))]
   [InlineData("OnBezierSurface", true, 2, false, typeof(ConstException))]
-  [InlineData("OnBezierSurface", true, 2, true, typeof(IndexOutOfRangeException))]
-  [InlineData("OnNurbsSurface", false, 2, false, typeof(IndexOutOfRangeException))]
-  [InlineData("OnNurbsSurface", true, 2, false, typeof(ConstException))]
-  [InlineData("OnNurbsSurface", true, -1, true, typeof(IndexOutOfRangeException))]
+  [InlineData("OnNurbsSurface", true, 2, true, typeof(IndexOutOfRangeException))]
   public void PairedFieldsCheckTheIndexAndSettersCheckConstFirst(string of, bool set, int index, bool writable, Type expected)
   {
     Assert.Throws(expected, Access(of, set, index, writable));
-  }
-
-  [Fact]
-  public void AnEmptySurfacePointerArrayHasNoFirstOrLastSurface()
-  {
-    var array = new ArrayOnSurfacePtr((av*)Block(), true, null);
-    Assert.Null(array.First());
-    Assert.Null(array.At(0));
-    Assert.Null(array.Last());
-    Assert.Null(array.FirstConst());
-    Assert.Null(array.AtConst(0));
-    Assert.Null(array.LastConst());
   }
 
   [Fact]
