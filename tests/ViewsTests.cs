@@ -74,7 +74,7 @@ public class ViewsTests
   [Fact]
   public unsafe void ADrawCallbackThatThrowsIsNotDrawnAgain()
   {
-    var callback = new Throwing("background");
+    var callback = new Throwing("decorations");
     var native = (NativeDrawCallback*)callback.m_ptr;
     CRhinoView* view = RhUtil.RhinoApp().ActiveView().m_cptr;
     CRhinoViewport* vp = Module.hee(view);
