@@ -31,6 +31,9 @@ namespace MIROZO.Rhino
         m_cptr = ptr;
         SetOwnerReference(owner);
     }
+    public unsafe MArgsRhinoLoft() : this(MIROZO.Rhino.UnsafeNativeMethods.CArgsRhinoLoft_New(), true, null)
+    {
+    }
     internal virtual void ReleaseOwnership()
     {
         m_bDoDelete = false;
@@ -482,6 +485,9 @@ namespace MIROZO.Rhino
         m_ptr = ptr;
         m_cptr = ptr;
         SetOwnerReference(owner);
+    }
+    public unsafe MRhinoXformObjectList() : this(MIROZO.Rhino.UnsafeNativeMethods.CRhinoXformObjectList_New(), true, null)
+    {
     }
     internal virtual void ReleaseOwnership()
     {

@@ -115,6 +115,8 @@ namespace MIROZO.OpenNURBS
         SetOwnerReference(owner);
     }
 
+    public unsafe On3fVectorArray() : this(dlldir.ON_3fVectorArray_New(), true, null) { }
+
 
     private protected unsafe void SetPointers(ON_3fVectorArray* cptr, ON_3fVectorArray* ptr){
         m_cptr = cptr;

@@ -36,6 +36,11 @@ namespace MIROZO.Rhino {
 		}
 
 	/// <summary>
+	/// Initializes a new instance of the <see cref="MArgsRhinoGetParabola"/> class that owns its C++-object.
+	/// </summary>
+	public unsafe MArgsRhinoGetParabola() : this(NI_MArgsRhinoGetParabola.CArgsRhinoGetParabola_New(), true, null) { }
+
+	/// <summary>
 	/// Releases ownership of the C++-object. This will prevent deletion of the object by the GC
 	/// </summary>
 	internal virtual void ReleaseOwnership()

@@ -25,6 +25,8 @@ namespace MIROZO.Rhino {
 		SetOwnerReference(owner);
 	}
 
+	public unsafe MArgsRhinoGetSphere() : this(MIROZO.Rhino.UnsafeNativeMethods.CArgsRhinoGetSphere_New(), true, null) { }
+
 
 	/// <summary>
 	/// Sets cpp pointers in base classes.

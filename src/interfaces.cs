@@ -777,6 +777,9 @@ namespace MIROZO.OpenNURBS {
 			SetOwnerReference(owner);
 		}
 
+		/// <summary><para>Makes an empty ON_3dmProperties that this object owns.</para></summary>
+		public unsafe On3dmProperties() : this(NativeMethods.ON_3dmProperties_New(), true, null) { }
+
 		/// <summary><para>Internal method used to ensure we don't double delete the underlying pointer.</para></summary>
 		internal virtual void ReleaseOwnership()
 		{

@@ -27,6 +27,7 @@ namespace MIROZO.OpenNURBS
 			SetPointers(ptr, ptr);
 			SetOwnerReference(owner);
 		}
+		public unsafe On3dmObjectAttributes() : this(ON_3dmObjectAttributes_New(), true, null) { }
 		#endregion
 		#region Virtual Methods
 		internal virtual void ReleaseOwnership() {

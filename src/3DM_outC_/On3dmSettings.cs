@@ -30,6 +30,7 @@ namespace MIROZO.OpenNURBS
 			SetPointers(ptr, ptr);
 			SetOwnerReference(owner);
 		}
+		public unsafe On3dmSettings() : this(ON_3dmSettings_New(), true, null) { }
 		#endregion
 		#region Virtual Methods
 		internal virtual void ReleaseOwnership() {

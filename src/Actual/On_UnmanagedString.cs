@@ -35,6 +35,8 @@ namespace MIROZO.OpenNURBS
       SetOwnerReference(owner);
     }
 
+    public unsafe OnTextLog() : this(UnsafeNativeMethods.ON_TextLog_New(), true, null) { }
+
     virtual internal void ReleaseOwnership()
     {
       m_bDoDelete = false;

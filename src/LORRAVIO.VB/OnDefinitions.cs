@@ -23,6 +23,8 @@ namespace MIROZO.OpenNURBS
 			SetOwnerReference(owner);
 		}
 
+		public unsafe OnLayer() : this(NativeMethods.OnLayer_New(), true, null) { }
+
 		new unsafe private protected void SetPointers(ON_Layer* cptr, ON_Layer* ptr)
 		{
 			m_cptr = cptr;
@@ -249,6 +251,8 @@ namespace MIROZO.OpenNURBS
 			SetOwnerReference(owner);
 		}
 
+		public unsafe OnGroup() : this(NativeMethods.OnGroup_New(), true, null) { }
+
 		new unsafe private protected void SetPointers(ON_Group* cptr, ON_Group* ptr)
 		{
 			m_cptr = cptr;
@@ -350,6 +354,8 @@ namespace MIROZO.OpenNURBS
 			SetPointers(ptr, ptr);
 			SetOwnerReference(owner);
 		}
+
+		public unsafe OnFont() : this(NativeMethods.OnFont_New(), true, null) { }
 
 		new unsafe private protected void SetPointers(ON_Font* cptr, ON_Font* ptr)
 		{
@@ -503,6 +509,8 @@ namespace MIROZO.OpenNURBS
 			SetPointers(ptr, ptr);
 			SetOwnerReference(owner);
 		}
+
+		public unsafe OnLight() : this(NativeMethods.OnLight_New(), true, null) { }
 
 		new unsafe private protected void SetPointers(ON_Light* cptr, ON_Light* ptr)
 		{
@@ -949,6 +957,8 @@ namespace MIROZO.OpenNURBS
 			SetPointers(ptr, ptr);
 			SetOwnerReference(owner);
 		}
+
+		public unsafe OnPoint() : this(NativeMethods.OnPoint_New(), true, null) { }
 
 		new unsafe private protected void SetPointers(ON_Point* cptr, ON_Point* ptr)
 		{

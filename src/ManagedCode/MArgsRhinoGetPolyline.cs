@@ -24,6 +24,8 @@ internal unsafe MArgsRhinoGetPolyline(CArgsRhinoGetPolyline* ptr, bool handleDel
 	SetPointers(ptr, ptr);
 	SetOwnerReference(owner);
 }
+public unsafe MArgsRhinoGetPolyline() : this(Module.CArgsRhinoGetPolyline_New(), true, null) {
+}
 
 #region void SetPointers(CArgsRhinoGetPolyline*,CArgsRhinoGetPolyline*)
 private protected unsafe void SetPointers ( CArgsRhinoGetPolyline* cptr, CArgsRhinoGetPolyline* ptr ) {

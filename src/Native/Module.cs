@@ -101,6 +101,12 @@ unsafe partial class Module
   internal static extern ON_Color* CArgsRhinoGetPlane_FeedbackColor(CArgsRhinoGetPlane* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern CArgsRhinoGetPlane* CArgsRhinoGetPlane_New();
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern CArgsRhinoGetPolyline* CArgsRhinoGetPolyline_New();
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern CArgsRhinoGetSubCurve* CArgsRhinoGetSubCurve_Duplicate(CArgsRhinoGetSubCurve* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
@@ -1010,6 +1016,9 @@ unsafe partial class Module
   internal static extern bool ON_2dPointArray_GetBBox(ON_2dPointArray* m_cptr, double* minimumPtr, double* maximumPtr, int arg3);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_2dPointArray* ON_2dPointArray_New();
+
+  [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
   internal static extern bool ON_2dVectorArray_GetBBox(ON_2dVectorArray* m_cptr, double* minimumPtr, double* maximumPtr, int arg3);
 
@@ -1025,6 +1034,9 @@ unsafe partial class Module
   internal static extern bool ON_2fPointArray_GetBBox(ON_2fPointArray* m_cptr, float* minimumPtr, float* maximumPtr, int arg3);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_2fPointArray* ON_2fPointArray_New();
+
+  [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
   internal static extern bool ON_2fVectorArray_GetBBox(ON_2fVectorArray* m_cptr, float* minimumPtr, float* maximumPtr, int arg3);
 
@@ -1034,6 +1046,9 @@ unsafe partial class Module
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
   internal static extern bool ON_3dPointArray_GetBBox(ON_3dPointArray* m_cptr, double* minimumPtr, double* maximumPtr, int arg3);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3dPointArray* ON_3dPointArray_New();
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
@@ -1047,7 +1062,13 @@ unsafe partial class Module
   internal static extern bool ON_3fPointArray_GetBBox(ON_3fPointArray* m_cptr, float* minimumPtr, float* maximumPtr, int arg3);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_3fPointArray* ON_3fPointArray_New();
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern void ON_4dPointArray_Assign(ON_4dPointArray* arg0, ON_4dPointArray* m_ptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_4dPointArray* ON_4dPointArray_New();
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int ON_Annotation2_IsRealObject(ON_Annotation2* m_cptr);
@@ -1135,6 +1156,9 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_3dPoint* ON_Arc_MidPoint(ON_Arc* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Arc* ON_Arc_New();
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int ON_Arc_Reverse(ON_Arc* m_ptr);
@@ -1248,6 +1272,9 @@ unsafe partial class Module
   internal static extern bool ON_BezierCurve_Morph(ON_BezierCurve* m_ptr, ON_SpaceMorph* tmp_morph);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_BezierCurve* ON_BezierCurve_New();
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern int ON_BezierCurve_Order(ON_BezierCurve* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
@@ -1311,6 +1338,9 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int ON_BezierSurface_GetBBox(ON_BezierSurface* m_cptr, double* ptr, double* ptr2, int arg3);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_BezierSurface* ON_BezierSurface_New();
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
@@ -1494,6 +1524,9 @@ unsafe partial class Module
   internal static extern double ON_Color_Hue(ON_Color* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Color* ON_Color_New();
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern int ON_Color_Red(ON_Color* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
@@ -1547,6 +1580,9 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ushort* ON_DimStyle_Name(ON_DimStyle* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_DimStyle* ON_DimStyle_New();
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int ON_DimStyle_TextAlignment(ON_DimStyle* m_cptr);
@@ -1691,6 +1727,9 @@ unsafe partial class Module
   internal static extern ON_MeshCurvatureStats* ON_MeshCurvatureStats_New();
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_MeshFace* ON_MeshFace_New();
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern ON_MeshParameters* ON_MeshParameters_New();
 
   [DllImport("Rhino3_CWrapper")]
@@ -1717,6 +1756,9 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_MeshFaceRef* ON_Mesh_FaceRef(ON_Mesh* m_cptr, int face_index);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_Mesh* ON_Mesh_New();
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_MeshVertexRef* ON_Mesh_VertexRef(ON_Mesh* m_cptr, int vertex_index);
@@ -1794,6 +1836,9 @@ unsafe partial class Module
   internal static extern int ON_PointCloud_GetClosestPoint(ON_PointCloud* m_cptr, ON_3dPoint* p_ptr, int* index);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_PointCloud* ON_PointCloud_New();
+
+  [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
   internal static extern bool ON_PolylineCurve_ParameterSearch(ON_PolylineCurve* m_cptr, double arg1, int* pindex, [MarshalAs(UnmanagedType.U1)] bool bEnableSnap);
 
@@ -1808,6 +1853,9 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int ON_PolynomialSurface_Evaluate(ON_PolynomialSurface* m_cptr, double arg0, double arg1, int arg2, int arg3, double* arg5);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern ON_SurfaceArray* ON_SurfaceArray_New();
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Mesh* ON_Surface_CreateMesh(ON_Surface* m_cptr, ON_MeshParameters* p1, ON_Mesh* p2);

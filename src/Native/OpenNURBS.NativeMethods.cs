@@ -292,6 +292,12 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_3dPoint* ON_3dPoint_New(double arg0, double arg1, double arg2);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dmProperties* ON_3dmProperties_New();
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_4dPoint* ON_4dPoint_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern ON_BrepFaceArray* ON_BrepFaceArray_Duplicate(ON_BrepFaceArray* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
@@ -388,6 +394,9 @@ namespace MIROZO.OpenNURBS
     internal static extern double OnFont_LineFeed(ON_Font* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Font* OnFont_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern void OnFont_SetFontIndex(ON_Font* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
@@ -407,6 +416,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ushort* OnGroup_GroupName(ON_Group* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Group* OnGroup_New();
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void OnGroup_SetGroupIndex(ON_Group* m_ptr, int arg0);
@@ -446,6 +458,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int OnLayer_ModelIndex(ON_Layer* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Layer* OnLayer_New();
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int OnLayer_RenderMaterialIndex(ON_Layer* m_cptr);
@@ -536,6 +551,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern _GUID* OnLight_LightUuid(ON_Light* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Light* OnLight_New();
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern double OnLight_PowerCandela(ON_Light* m_cptr);
@@ -629,6 +647,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_Point* OnPoint_Duplicate(ON_Point* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Point* OnPoint_New();
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void Unmanage(ON_2dPoint* m_ptr);

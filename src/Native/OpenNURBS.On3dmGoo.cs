@@ -11,5 +11,8 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_3dmGoo_Dump(ON_3dmGoo* m_cptr, ON_TextLog* a0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dmGoo* ON_3dmGoo_New();
   }
 }

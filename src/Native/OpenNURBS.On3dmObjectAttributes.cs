@@ -6,6 +6,9 @@ namespace MIROZO.OpenNURBS
 
   unsafe partial class On3dmObjectAttributes
   {
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dmObjectAttributes* ON_3dmObjectAttributes_New();
+
     [DllImport("Rhino3_CWrapper", EntryPoint = "rh_delete")]
     internal static extern void delete(ON_3dmObjectAttributes* m_ptr);
 

@@ -6,6 +6,9 @@ namespace MIROZO.OpenNURBS
 
   unsafe partial class On3dmSettings
   {
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3dmSettings* ON_3dmSettings_New();
+
     [DllImport("Rhino3_CWrapper", EntryPoint = "rh_delete")]
     internal static extern void delete(ON_3dmSettings* m_ptr);
 

@@ -25,6 +25,9 @@ namespace MIROZO.OpenNURBS
     internal static extern int ON_TextDot_Height(ON_TextDot* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_TextDot* ON_TextDot_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern ON_3dPoint* ON_TextDot_Point(ON_TextDot* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]

@@ -83,6 +83,9 @@ namespace MIROZO.OpenNURBS
     internal static extern bool ON_3fVectorArray_GetBBox(ON_3fVectorArray* m_cptr, float* pminimum, float* pmaximum, int arg3);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3fVectorArray* ON_3fVectorArray_New();
+
+    [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_3fVectorArray_SwapCoordinates(ON_3fVectorArray* m_ptr, int arg1, int arg2);
 

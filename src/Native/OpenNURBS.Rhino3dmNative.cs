@@ -205,6 +205,9 @@ namespace MIROZO.OpenNURBS
     internal static extern double ON_Torus_MinorRadius(ON_Torus* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Torus* ON_Torus_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern ON_3dVector* ON_Torus_NormalAt(ON_Torus* m_cptr, double major_angle_radians, double minor_angle_radians);
 
     [DllImport("Rhino3_CWrapper")]

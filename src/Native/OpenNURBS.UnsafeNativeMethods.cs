@@ -353,6 +353,9 @@ namespace MIROZO.OpenNURBS
     internal static extern float ON_3fPoint_Multiply(ON_3fPoint* m_cptr, ON_3fPoint* m_cptr1);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3fPoint* ON_3fPoint_New();
+
+    [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_3fPoint_Operator_GreaterThan(ON_3fPoint* m_cptr, ON_3fPoint* m_cptr1);
 
@@ -437,6 +440,9 @@ namespace MIROZO.OpenNURBS
     internal static extern float ON_3fVector_Multiply_explicit4(ON_3fVector* arg0_ptr, ON_3fVector* arg1_ptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_3fVector* ON_3fVector_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_3fVector_Reverse(ON_3fVector* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
@@ -463,6 +469,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern float ON_4fPoint_Multiply(ON_4fPoint* m_cptr, ON_4fPoint* m_cptr1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_4fPoint* ON_4fPoint_New();
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -557,6 +566,9 @@ namespace MIROZO.OpenNURBS
     internal static extern int ON_Circle_IsValid(ON_Circle* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Circle* ON_Circle_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern ON_3dVector* ON_Circle_Normal(ON_Circle* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
@@ -600,6 +612,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_CurveArray_Duplicate(ON_CurveArray* m_cptr, ON_CurveArray* pArg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_CurveArray* ON_CurveArray_New();
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_CurveArray_Read(ON_CurveArray* m_ptr, ON_BinaryArchive* pArg0);
@@ -744,6 +759,9 @@ namespace MIROZO.OpenNURBS
     internal static extern double ON_Interval_Min(ON_Interval* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Interval* ON_Interval_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern double ON_Interval_NormalizedParameterAt(ON_Interval* m_cptr, double interval_paramter);
 
     [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Interval_NormalizedParameterAt_2")]
@@ -780,6 +798,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_LineStyle_Default(ON_LineStyle* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_LineStyle* ON_LineStyle_New();
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_LineStyle_Pattern(ON_LineStyle* m_cptr);
@@ -859,6 +880,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern double ON_Material_MaxShine();
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Material* ON_Material_New();
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_Material_OperatorEqual(ON_Material* conv_a0, ON_Material* conv_a1);
@@ -997,6 +1021,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_Matrix_Multiply(ON_Matrix* m_ptr, ON_Matrix* arg0, ON_Matrix* arg1);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Matrix* ON_Matrix_New();
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_Matrix_RowOp(ON_Matrix* m_ptr, int arg0, double arg1, int arg2);
@@ -1310,6 +1337,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern char* ON_TextLog_GetFloatFormat(ON_TextLog* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_TextLog* ON_TextLog_New();
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_TextLog_PopIndent(ON_TextLog* m_ptr);
@@ -1925,6 +1955,9 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_Line* OpenNURBS_ON_Cone_LineAt(ON_Cone* m_cptr, double radial_parameter);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Cone* OpenNURBS_ON_Cone_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern ON_3dVector* OpenNURBS_ON_Cone_NormalAt(ON_Cone* m_cptr, double radial_parameter, double height_parameter);
 
     [DllImport("Rhino3_CWrapper")]
@@ -1986,6 +2019,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_Line* OpenNURBS_ON_Cylinder_LineAt(ON_Cylinder* m_cptr, double arg0);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Cylinder* OpenNURBS_ON_Cylinder_New();
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_3dPoint* OpenNURBS_ON_Cylinder_NormalAt(ON_Cylinder* m_cptr, double arg0, double arg1);
@@ -2097,6 +2133,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern double OpenNURBS_ON_Polyline_Length(ON_Polyline* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern ON_Polyline* OpenNURBS_ON_Polyline_New();
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_3dPoint* OpenNURBS_ON_Polyline_PointAt(ON_Polyline* m_cptr, double arg1);

@@ -19,6 +19,9 @@ namespace MIROZO.Rhino
     internal static extern ON_3dPoint* CArgsRhinoGetParabola_FocusPoint(CArgsRhinoGetParabola* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern CArgsRhinoGetParabola* CArgsRhinoGetParabola_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern ON_3dPoint* CArgsRhinoGetParabola_VertexPoint(CArgsRhinoGetParabola* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]

@@ -274,10 +274,25 @@ namespace MIROZO.Rhino
     internal static extern ushort* CArgsRhinoGetCone_ApexPrompt(CArgsRhinoGetCone* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern CArgsRhinoGetCone* CArgsRhinoGetCone_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern ushort* CArgsRhinoGetCylinder_HeightPrompt(CArgsRhinoGetCylinder* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern CArgsRhinoGetCylinder* CArgsRhinoGetCylinder_New();
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern CArgsRhinoGetSphere* CArgsRhinoGetSphere_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern CArgsRhinoGetTorus* CArgsRhinoGetTorus_Duplicate(CArgsRhinoGetTorus* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern CArgsRhinoGetTube* CArgsRhinoGetTube_New();
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern CArgsRhinoLoft* CArgsRhinoLoft_New();
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -315,10 +330,16 @@ namespace MIROZO.Rhino
     internal static extern int CRhinoGetXform_GetXform(CRhinoGetXform* m_ptr, CRhinoHistory* InMRhinoHistory1_ptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoHistory* CRhinoHistory_New();
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern CRhinoNamedColor* CRhinoNamedColor_Duplicate(CRhinoNamedColor* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern CRhinoOpenGLSettings* CRhinoOpenGLSettings_Duplicate(CRhinoOpenGLSettings* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern CRhinoXformObjectList* CRhinoXformObjectList_New();
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void MIROZO_Rhino_MRhinoCurvatureAnalysisSettings_Defaults(CRhinoCurvatureAnalysisSettings* m_ptr);

@@ -350,6 +350,8 @@ namespace MIROZO.OpenNURBS
             SetOwnerReference(owner);
         }
 
+        public unsafe OnTorus() : this(Rhino3dmNative.ON_Torus_New(), true, null) { }
+
         internal virtual void ReleaseOwnership()
         {
             m_bDoDelete = false;

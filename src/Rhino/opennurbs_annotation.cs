@@ -1099,6 +1099,8 @@ namespace MIROZO.OpenNURBS
       SetOwnerReference(owner);
     }
 
+    public unsafe OnTextDot() : this(ON_TextDot_New(), true, null) { }
+
     internal new unsafe void SetPointers(ON_TextDot* cptr, ON_TextDot* ptr) 
     {
       m_cptr = cptr;

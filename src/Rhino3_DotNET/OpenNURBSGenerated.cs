@@ -35,6 +35,7 @@ public class OnLineStyle : BaseObject, IOnLineStyle, System.IDisposable
     m_cptr = ptr;
     this.SetOwnerReference(owner);
   }
+  public unsafe OnLineStyle() : this(UnsafeNativeMethods.ON_LineStyle_New(), true, null) { }
   #endregion
   internal virtual void ReleaseOwnership()
   {
@@ -382,6 +383,7 @@ public class On3fPoint : BaseObject, IOn3fPoint, System.IDisposable
     m_cptr = ptr;
     this.SetOwnerReference(owner);
   }
+  public unsafe On3fPoint() : this(UnsafeNativeMethods.ON_3fPoint_New(), true, null) { }
   #endregion
   internal virtual void ReleaseOwnership()
   {
@@ -604,6 +606,7 @@ public class On4fPoint : BaseObject, IOn4fPoint, System.IDisposable
     m_cptr = ptr;
     this.SetOwnerReference(owner);
   }
+  public unsafe On4fPoint() : this(UnsafeNativeMethods.ON_4fPoint_New(), true, null) { }
   #endregion
   internal virtual void ReleaseOwnership()
   {

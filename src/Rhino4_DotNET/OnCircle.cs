@@ -22,6 +22,7 @@ namespace MIROZO.OpenNURBS {
 			m_cptr = m_ptr;
 			SetOwnerReference(owner);
 		}
+		public unsafe OnCircle() : this(UnsafeNativeMethods.ON_Circle_New(), true, null) { }
 		internal virtual void ReleaseOwnership() {
 			m_bDoDelete = false;
 		}

@@ -27,6 +27,8 @@ namespace MIROZO.OpenNURBS
         SetOwnerReference(owner);
       }
 
+      public unsafe OnMaterial() : this(UnsafeNativeMethods.ON_Material_New(), true, null) { }
+
       #region methods
       private protected unsafe void SetPointers(ON_Material * cptr, ON_Material * ptr)
       {

@@ -26,6 +26,8 @@ public class OnCurveArray : ArrayOnCurvePtr, IOnCurveArray {
         SetOwnerReference(owner);
     }
 
+    public unsafe OnCurveArray() : this(UnsafeNativeMethods.ON_CurveArray_New(), true, null) { }
+
     private protected unsafe void SetPointers(ON_CurveArray* cptr, ON_CurveArray* ptr) {
         m_cptr = cptr;
         m_ptr = ptr;

@@ -28,6 +28,8 @@ public unsafe partial class MArgsRhinoGetCone: MArgsRhinoGetCircle, IArgsRhinoGe
 		SetOwnerReference(owner);
 	}
 
+	public unsafe MArgsRhinoGetCone() : this(MIROZO.Rhino.UnsafeNativeMethods.CArgsRhinoGetCone_New(), true, null) { }
+
 	private protected unsafe void SetPointers(CArgsRhinoGetCone* cptr, CArgsRhinoGetCone* ptr)
 	{
 		m_cptr = cptr;

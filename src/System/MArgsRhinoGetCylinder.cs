@@ -29,6 +29,8 @@ public unsafe partial class MArgsRhinoGetCylinder: MArgsRhinoGetCircle, IArgsRhi
 		SetOwnerReference(owner);
 	}
 
+	public unsafe MArgsRhinoGetCylinder() : this(MIROZO.Rhino.UnsafeNativeMethods.CArgsRhinoGetCylinder_New(), true, null) { }
+
 	private protected unsafe void SetPointers(CArgsRhinoGetCylinder* cptr, CArgsRhinoGetCylinder* ptr)
 	{
 		m_cptr = cptr;

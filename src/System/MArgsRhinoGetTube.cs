@@ -28,6 +28,8 @@ public unsafe partial class MArgsRhinoGetTube: MArgsRhinoGetCylinder, IArgsRhino
 		SetOwnerReference(owner);
 	}
 
+	public unsafe MArgsRhinoGetTube() : this(MIROZO.Rhino.UnsafeNativeMethods.CArgsRhinoGetTube_New(), true, null) { }
+
 	private protected unsafe void SetPointers(CArgsRhinoGetTube* cptr, CArgsRhinoGetTube* ptr)
 	{
 		m_cptr = cptr;

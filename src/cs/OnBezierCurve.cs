@@ -42,6 +42,7 @@ namespace MIROZO.OpenNURBS
       m_cptr = ptr;
       SetOwnerReference(owner);
     }
+    public unsafe OnBezierCurve() : this(Module.ON_BezierCurve_New(), true, null) { }
 
     internal virtual void ReleaseOwnership()
     {

@@ -19,6 +19,8 @@ namespace MIROZO.OpenNURBS
     internal unsafe OnColor(ON_Color* ptr, bool handleDelete, BaseObject owner)
     { m_bDoDelete=handleDelete; m_ptr = m_cptr = ptr;SetOwnerReference(owner);}
 
+    public unsafe OnColor() : this(Module.ON_Color_New(), true, null) { }
+
     internal virtual void ReleaseOwnership()
     {
       m_bDoDelete = false;

@@ -168,6 +168,8 @@ RH_EXPORT void* ON_TextDot_Point(RhTextDot* d) { return d ? d->point : NULL; }
 RH_EXPORT void ON_TextDot_SetPoint(RhTextDot* d, const double* point) { if (d && point) memcpy(d->point, point, sizeof d->point); }
 RH_EXPORT unsigned short* ON_TextDot_TextString(RhTextDot* d) { return d ? d->text : NULL; }
 RH_EXPORT unsigned short* exy(void* o) { return ON_TextDot_TextString(dot_of(o)); }
+/* ON_TextDot(): a zeroed dot made as its class, which its casts read */
+RH_EXPORT void* ON_TextDot_New(void) { return rh_made_as(rh_alloc(0), DOT); }
 RH_EXPORT void* ON_TextDot_Cast(void* d) { return rh_cast(d, DOT); }
 RH_EXPORT void* ON_TextDot_ConstCast(void* d) { return ON_TextDot_Cast(d); }
 
@@ -250,7 +252,7 @@ static void* annotation_new(int cls, int type, const RhTold* t)
 
 static void* dot_new(const RhTold* t)
 {
-  RhTextDot* d = rh_made_as(rh_alloc(0), DOT);
+  RhTextDot* d = ON_TextDot_New();
   if (!d) return NULL;
   memcpy(d->point, t->point[0], sizeof d->point);
   memcpy(d->text, t->text, sizeof d->text);

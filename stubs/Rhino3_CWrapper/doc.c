@@ -309,6 +309,15 @@ RH_EXPORT int AddDimStyle(void* table, void* style, unsigned char reference) { r
 RH_EXPORT int AddDimStyle_2(void* table, unsigned char reference) { return add_record(DIMSTYLES, NULL); }
 RH_EXPORT unsigned char ModifyDimStyle(void* table, void* style, int index, unsigned char quiet) { return modify_record(DIMSTYLES, style, index); }
 
+/* a record a plug-in makes (ON_Layer(), ON_Material(), ...): a zeroed one made for its table */
+static void* new_record(int t) { return rh_made_as(rh_alloc(0), t + 1); }
+RH_EXPORT void* OnLayer_New(void) { return new_record(LAYERS); }
+RH_EXPORT void* ON_Material_New(void) { return new_record(MATERIALS); }
+RH_EXPORT void* OnLight_New(void) { return new_record(LIGHTS); }
+RH_EXPORT void* OnGroup_New(void) { return new_record(GROUPS); }
+RH_EXPORT void* OnFont_New(void) { return new_record(FONTS); }
+RH_EXPORT void* ON_DimStyle_New(void) { return new_record(DIMSTYLES); }
+
 /* the records' casts answer the record itself when it was made for that table */
 static void* cast(void* record, int t) { return rh_cast(record, t + 1); }
 RH_EXPORT void* OnLayer_Cast(void* o) { return cast(o, LAYERS); }

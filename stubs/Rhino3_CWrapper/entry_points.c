@@ -289,7 +289,9 @@ RH_EXPORT int CArgsRhinoGetCircle_VerticalCircleOptionAvailable(void* a0) { retu
 RH_EXPORT int CArgsRhinoGetCircle_VerticalConeCyl(void* a0) { return 0; }
 RH_EXPORT int CArgsRhinoGetCircle_VerticalConeCylOptionAvailable(void* a0) { return 0; }
 RH_EXPORT void* CArgsRhinoGetCone_ApexPrompt(void* a0) { return 0; }
+RH_EXPORT void* CArgsRhinoGetCone_New(void) { return rh_alloc(0); }
 RH_EXPORT void* CArgsRhinoGetCylinder_HeightPrompt(void* a0) { return 0; }
+RH_EXPORT void* CArgsRhinoGetCylinder_New(void) { return rh_alloc(0); }
 RH_EXPORT void CArgsRhinoGetEllipse_CArgsRhinoGetEllipse(void* a0) { }
 RH_EXPORT void* CArgsRhinoGetEllipse_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void CArgsRhinoGetFrame_CArgsRhinoGetFrame(void* a0) { }
@@ -301,14 +303,20 @@ RH_EXPORT void* CArgsRhinoGetParabola_Direction(void* a0) { return 0; }
 RH_EXPORT void* CArgsRhinoGetParabola_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* CArgsRhinoGetParabola_EndPoint(void* a0) { return 0; }
 RH_EXPORT void* CArgsRhinoGetParabola_FocusPoint(void* a0) { return 0; }
+RH_EXPORT void* CArgsRhinoGetParabola_New(void) { return rh_alloc(0); }
 RH_EXPORT void* CArgsRhinoGetParabola_VertexPoint(void* a0) { return 0; }
 RH_EXPORT void CArgsRhinoGetPlane_CArgsRhinoGetPlane(void* a0) { }
 RH_EXPORT void* CArgsRhinoGetPlane_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* CArgsRhinoGetPlane_FeedbackColor(void* a0) { return 0; }
+RH_EXPORT void* CArgsRhinoGetPlane_New(void) { return rh_alloc(0); }
+RH_EXPORT void* CArgsRhinoGetPolyline_New(void) { return rh_alloc(0); }
+RH_EXPORT void* CArgsRhinoGetSphere_New(void) { return rh_alloc(0); }
 RH_EXPORT void CArgsRhinoGetSubCurve_CArgsRhinoGetSubCurve(void* a0) { }
 RH_EXPORT void* CArgsRhinoGetSubCurve_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* CArgsRhinoGetTorus_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void* CArgsRhinoGetTube_New(void) { return rh_alloc(0); }
 RH_EXPORT void CArgsRhinoLoft_CArgsRhinoLoft(void* a0) { }
+RH_EXPORT void* CArgsRhinoLoft_New(void) { return rh_alloc(0); }
 RH_EXPORT void CArgsRhinoText_CArgsRhinoText(void* a0) { }
 RH_EXPORT void* CFont_GetHFont(void* a0) { return 0; }
 RH_EXPORT void CRhinoAdvDisplaySettings_Dispose(void* a0) { }
@@ -543,6 +551,7 @@ RH_EXPORT int CRhinoGroup_IsDeleted(void* a0) { return 0; }
 RH_EXPORT int CRhinoGroup_IsReference(void* a0) { return 0; }
 RH_EXPORT int CRhinoGroup_Members(void* a0, void* a1) { return 0; }
 RH_EXPORT void CRhinoHistory_Dispose(void* a0) { }
+RH_EXPORT void* CRhinoHistory_New(void) { return rh_alloc(0); }
 RH_EXPORT int CRhinoLayerTable_FindLayer(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT void* CRhinoLayerTable_GetUnusedLayerName(void* a0, int a1) { return 0; }
 RH_EXPORT void* CRhinoLayer_Document(void* a0) { return 0; }
@@ -640,6 +649,7 @@ RH_EXPORT unsigned char CRhinoViewport_SetToRightView(void* a0, void* a1, unsign
 RH_EXPORT unsigned char CRhinoViewport_SetToTopView(void* a0, void* a1, unsigned char a2) { return 0; }
 RH_EXPORT void* CRhinoViewport_ShadeColor(void* a0) { return 0; }
 RH_EXPORT void CRhinoXformObjectList_CRhinoXformObjectList(void* a0) { }
+RH_EXPORT void* CRhinoXformObjectList_New(void) { return rh_alloc(0); }
 RH_EXPORT void CRhinoZebraAnalysisSettings_Defaults(void* a0) { }
 RH_EXPORT void CRhinoZebraAnalysisSettings_LoadProfile(void* a0, void* a1) { }
 RH_EXPORT void* CRhinoZebraAnalysisSettings_ProfileKey(void* a0) { return 0; }
@@ -701,7 +711,7 @@ RH_EXPORT void DLL_SetVDegree__RhinoApp_IArgsRhinoGetPlane_s_int(void* a0, int a
 RH_EXPORT void DLL_SetVPointCount__RhinoApp_IArgsRhinoGetPlane_s_int(void* a0, int a1) { }
 RH_EXPORT void DLL_SetWidth__RhinoApp_IArgsRhinoGetPlane_s_double(void* a0, double a1) { }
 RH_EXPORT void Default(void* a0) { }
-RH_EXPORT void Delete(void* a0) { }
+RH_EXPORT void Delete(void* a0) { rh_free(a0); }
 RH_EXPORT unsigned char DeleteDimStyle(void* a0, int a1, unsigned char a2) { return 0; }
 RH_EXPORT unsigned char DeleteGroup(void* a0, int a1) { return 0; }
 RH_EXPORT unsigned char DeleteMaterial(void* a0, int a1) { return 0; }
@@ -946,10 +956,12 @@ RH_EXPORT unsigned char ONC_OnBrepTrim_TransformTrim(void* a0, void* a1) { retur
 RH_EXPORT int ONC_OnBrepTrim_TrimCurveIndexOf(void* a0) { return 0; }
 RH_EXPORT void* ONC_OnBrepTrim_TrimCurveOf(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_2dPointArray_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
+RH_EXPORT void* ON_2dPointArray_New(void) { return rh_alloc(0); }
 RH_EXPORT unsigned char ON_2dVectorArray_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
 RH_EXPORT unsigned char ON_2dVector_Decompose(void* a0, void* a1, void* a2, void* a3, void* a4) { return 0; }
 RH_EXPORT void* ON_2dVector_New(double a0, double a1) { return rh_alloc(0); }
 RH_EXPORT unsigned char ON_2fPointArray_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
+RH_EXPORT void* ON_2fPointArray_New(void) { return rh_alloc(0); }
 RH_EXPORT double ON_2fPoint_DistanceTo(void* a0, void* a1) { return 0; }
 RH_EXPORT double ON_2fPoint_MaximumCoordinate(void* a0) { return 0; }
 RH_EXPORT int ON_2fPoint_MaximumCoordinateIndex(void* a0) { return 0; }
@@ -991,12 +1003,14 @@ RH_EXPORT void ON_2fVector_Zero(void* a0) { }
 RH_EXPORT void ON_2fVector_delete(void* a0) { }
 RH_EXPORT void* ON_3dPointArray_BoundingBox(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_3dPointArray_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
+RH_EXPORT void* ON_3dPointArray_New(void) { return rh_alloc(0); }
 RH_EXPORT unsigned char ON_3dVectorArray_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
 RH_EXPORT unsigned char ON_3dVectorArray_SwapCoordinates(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT unsigned char ON_3dVectorArray_Transform(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_3dVector_Decompose(void* a0, void* a1, void* a2, void* a3, void* a4, void* a5, void* a6) { return 0; }
 RH_EXPORT void ON_3dmGoo_Delete(void* a0, unsigned int a1) { rh_free(a0); }
 RH_EXPORT void ON_3dmGoo_Dump(void* a0, void* a1) { }
+RH_EXPORT void* ON_3dmGoo_New(void) { return rh_alloc(0); }
 RH_EXPORT int ON_3dmObjectAttributes_ColorSource(void* a0) { return 0; }
 RH_EXPORT void ON_3dmObjectAttributes_Default(void* a0) { }
 RH_EXPORT int ON_3dmObjectAttributes_DisplayMode(void* a0) { return 0; }
@@ -1007,6 +1021,7 @@ RH_EXPORT unsigned char ON_3dmObjectAttributes_IsVisible(void* a0) { return 0; }
 RH_EXPORT int ON_3dmObjectAttributes_LineStyleSource(void* a0) { return 0; }
 RH_EXPORT int ON_3dmObjectAttributes_MaterialSource(void* a0) { return 0; }
 RH_EXPORT int ON_3dmObjectAttributes_Mode(void* a0) { return 0; }
+RH_EXPORT void* ON_3dmObjectAttributes_New(void) { return rh_alloc(0); }
 RH_EXPORT unsigned char ON_3dmObjectAttributes_Read(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_3dmObjectAttributes_RemoveFromAllGroups(void* a0) { }
 RH_EXPORT void ON_3dmObjectAttributes_RemoveFromGroup(void* a0, int a1) { }
@@ -1020,12 +1035,14 @@ RH_EXPORT void ON_3dmObjectAttributes_SetVisible(void* a0, unsigned char a1) { }
 RH_EXPORT int ON_3dmObjectAttributes_TopGroup(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_3dmObjectAttributes_Write(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_3dmObjectAttributes_opEQ(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_3dmProperties_New(void) { return rh_alloc(0); }
 RH_EXPORT void ON_3dmRenderSettings_Default(void* a0) { }
 RH_EXPORT void ON_3dmRenderSettings_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT unsigned char ON_3dmRenderSettings_Read(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_3dmRenderSettings_Write(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_3dmSettings_Default(void* a0) { }
 RH_EXPORT void ON_3dmSettings_Dump(void* a0, void* a1) { }
+RH_EXPORT void* ON_3dmSettings_New(void) { return rh_alloc(0); }
 RH_EXPORT unsigned char ON_3dmSettings_Read(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_3dmSettings_Write(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_3dmView_Default(void* a0) { }
@@ -1038,10 +1055,12 @@ RH_EXPORT void ON_3dmView_Set_VP(void* a0, void* a1) { }
 RH_EXPORT void ON_3dmView_Set_WallpaperImage(void* a0, void* a1) { }
 RH_EXPORT unsigned char ON_3dmView_Write(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_3fPointArray_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
+RH_EXPORT void* ON_3fPointArray_New(void) { return rh_alloc(0); }
 RH_EXPORT double ON_3fPoint_DistanceTo(void* a0, void* a1) { return 0; }
 RH_EXPORT double ON_3fPoint_MaximumCoordinate(void* a0) { return 0; }
 RH_EXPORT int ON_3fPoint_MaximumCoordinateIndex(void* a0) { return 0; }
 RH_EXPORT float ON_3fPoint_Multiply(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_3fPoint_New(void) { return rh_alloc(0); }
 RH_EXPORT unsigned char ON_3fPoint_Operator_GreaterThan(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_3fPoint_Operator_GreaterThanOrEqual(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_3fPoint_Operator_Less(void* a0, void* a1) { return 0; }
@@ -1049,9 +1068,10 @@ RH_EXPORT unsigned char ON_3fPoint_Operator_Less_Equal(void* a0, void* a1) { ret
 RH_EXPORT void ON_3fPoint_Set(void* a0, float a1, float a2, float a3) { }
 RH_EXPORT void ON_3fPoint_Transform(void* a0, void* a1) { }
 RH_EXPORT void ON_3fPoint_Zero(void* a0) { }
-RH_EXPORT void ON_3fPoint_delete(void* a0) { }
+RH_EXPORT void ON_3fPoint_delete(void* a0) { rh_free(a0); }
 RH_EXPORT unsigned char ON_3fPoint_op_equal(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_3fVectorArray_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
+RH_EXPORT void* ON_3fVectorArray_New(void) { return rh_alloc(0); }
 RH_EXPORT unsigned char ON_3fVectorArray_SwapCoordinates(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT unsigned char ON_3fVectorArray_Transform(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_3fVector_Equality_explicit(void* a0, void* a1) { return 0; }
@@ -1069,22 +1089,26 @@ RH_EXPORT float ON_3fVector_Multiply_explicit(void* a0, void* a1) { return 0; }
 RH_EXPORT double ON_3fVector_Multiply_explicit2(void* a0, void* a1) { return 0; }
 RH_EXPORT float ON_3fVector_Multiply_explicit3(void* a0, void* a1) { return 0; }
 RH_EXPORT float ON_3fVector_Multiply_explicit4(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_3fVector_New(void) { return rh_alloc(0); }
 RH_EXPORT void ON_3fVector_Reverse(void* a0) { }
 RH_EXPORT void ON_3fVector_Set(void* a0, float a1, float a2, float a3) { }
 RH_EXPORT void* ON_3fVector_UnitVector(int a0) { return 0; }
 RH_EXPORT unsigned char ON_3fVector_Unitize(void* a0) { return 0; }
 RH_EXPORT void ON_3fVector_Zero(void* a0) { }
-RH_EXPORT void ON_3fVector_delete(void* a0) { }
+RH_EXPORT void ON_3fVector_delete(void* a0) { rh_free(a0); }
 RH_EXPORT void ON_4dPointArray_Assign(void* a0, void* a1) { }
+RH_EXPORT void* ON_4dPointArray_New(void) { return rh_alloc(0); }
 RH_EXPORT void ON_4dPointArray_ctor(void* a0, void* a1) { }
+RH_EXPORT void* ON_4dPoint_New(void) { return rh_alloc(0); }
 RH_EXPORT double ON_4fPoint_MaximumCoordinate(void* a0) { return 0; }
 RH_EXPORT int ON_4fPoint_MaximumCoordinateIndex(void* a0) { return 0; }
 RH_EXPORT float ON_4fPoint_Multiply(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_4fPoint_New(void) { return rh_alloc(0); }
 RH_EXPORT unsigned char ON_4fPoint_Normalize(void* a0) { return 0; }
 RH_EXPORT void ON_4fPoint_Set(void* a0, float a1, float a2, float a3, float a4) { }
 RH_EXPORT void ON_4fPoint_Transform(void* a0, void* a1) { }
 RH_EXPORT void ON_4fPoint_Zero(void* a0) { }
-RH_EXPORT void ON_4fPoint_delete(void* a0) { }
+RH_EXPORT void ON_4fPoint_delete(void* a0) { rh_free(a0); }
 RH_EXPORT unsigned char ON_4fPoint_op_equal(void* a0, void* a1) { return 0; }
 RH_EXPORT double ON_AngularDimension_Angle(void* a0) { return 0; }
 RH_EXPORT void* ON_AngularDimension_Cast(void* a0) { return 0; }
@@ -1144,6 +1168,7 @@ RH_EXPORT int ON_Arc_IsCircle(void* a0) { return 0; }
 RH_EXPORT int ON_Arc_IsValid(void* a0) { return 0; }
 RH_EXPORT double ON_Arc_Length(void* a0) { return 0; }
 RH_EXPORT void* ON_Arc_MidPoint(void* a0) { return 0; }
+RH_EXPORT void* ON_Arc_New(void) { return rh_alloc(0); }
 RH_EXPORT int ON_Arc_Reverse(void* a0) { return 0; }
 RH_EXPORT int ON_Arc_SetAngleDegrees(void* a0, double a1) { return 0; }
 RH_EXPORT int ON_Arc_SetAngleRadians(void* a0, double a1) { return 0; }
@@ -1204,6 +1229,7 @@ RH_EXPORT int ON_BezierCurve_Loft(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_BezierCurve_MakeNonRational(void* a0) { return 0; }
 RH_EXPORT int ON_BezierCurve_MakeRational(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_BezierCurve_Morph(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_BezierCurve_New(void) { return rh_alloc(0); }
 RH_EXPORT int ON_BezierCurve_Order(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_BezierCurve_Reparametrize(void* a0, double a1) { return 0; }
 RH_EXPORT int ON_BezierCurve_ReserveCVCapacity(void* a0, int a1) { return 0; }
@@ -1224,6 +1250,7 @@ RH_EXPORT int ON_BezierCurve_ZeroCVs(void* a0) { return 0; }
 RH_EXPORT void* ON_BezierSurface_Domain(void* a0, int a1) { return 0; }
 RH_EXPORT int ON_BezierSurface_Evaluate(void* a0, double a1, double a2, int a3, int a4, void* a5) { return 0; }
 RH_EXPORT int ON_BezierSurface_GetBBox(void* a0, void* a1, void* a2, int a3) { return 0; }
+RH_EXPORT void* ON_BezierSurface_New(void) { return rh_alloc(0); }
 RH_EXPORT unsigned char ON_BinaryArchive_AtEnd(void* a0) { return 0; }
 RH_EXPORT int ON_BinaryArchive_CurrentPosition(void* a0) { return 0; }
 RH_EXPORT void ON_BinaryArchive_Delete(void* a0) { rh_free(a0); }
@@ -1317,6 +1344,7 @@ RH_EXPORT int ON_Circle_GetRadianFromNurbFormParameter(void* a0, double a1, void
 RH_EXPORT void* ON_Circle_GradientAt(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_Circle_IsInPlane(void* a0, void* a1, double a2) { return 0; }
 RH_EXPORT int ON_Circle_IsValid(void* a0) { return 0; }
+RH_EXPORT void* ON_Circle_New(void) { return rh_alloc(0); }
 RH_EXPORT void* ON_Circle_Normal(void* a0) { return 0; }
 RH_EXPORT void* ON_Circle_Plane(void* a0) { return 0; }
 RH_EXPORT void* ON_Circle_PointAt(void* a0, double a1) { return 0; }
@@ -1351,12 +1379,14 @@ RH_EXPORT double ON_Color_FractionGreen(void* a0) { return 0; }
 RH_EXPORT double ON_Color_FractionRed(void* a0) { return 0; }
 RH_EXPORT int ON_Color_Green(void* a0) { return 0; }
 RH_EXPORT double ON_Color_Hue(void* a0) { return 0; }
+RH_EXPORT void* ON_Color_New(void) { return rh_alloc(0); }
 RH_EXPORT void* ON_Color_NewNonDeletingPointer(void* a0) { return 0; }
 RH_EXPORT int ON_Color_Red(void* a0) { return 0; }
 RH_EXPORT double ON_Color_Saturation(void* a0) { return 0; }
 RH_EXPORT double ON_Color_Value(void* a0) { return 0; }
 RH_EXPORT void ON_CurveArray_Destroy(void* a0) { }
 RH_EXPORT int ON_CurveArray_Duplicate(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_CurveArray_New(void) { return rh_alloc(0); }
 RH_EXPORT int ON_CurveArray_Read(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_CurveArray_Write(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_CurveOnSurface_Cast(void* a0) { return 0; }
@@ -1504,6 +1534,7 @@ RH_EXPORT unsigned char ON_Interval_MakeIncreasing(void* a0) { return 0; }
 RH_EXPORT double ON_Interval_Max(void* a0) { return 0; }
 RH_EXPORT double ON_Interval_Mid(void* a0) { return 0; }
 RH_EXPORT double ON_Interval_Min(void* a0) { return 0; }
+RH_EXPORT void* ON_Interval_New(void) { return rh_alloc(0); }
 RH_EXPORT double ON_Interval_NormalizedParameterAt(void* a0, double a1) { return 0; }
 RH_EXPORT void* ON_Interval_NormalizedParameterAt_2(void* a0, void* a1) { return 0; }
 RH_EXPORT double ON_Interval_ParameterAt(void* a0, double a1) { return 0; }
@@ -1513,7 +1544,7 @@ RH_EXPORT void ON_Interval_Set(void* a0, double a1, double a2) { }
 RH_EXPORT void ON_Interval_Swap(void* a0) { }
 RH_EXPORT unsigned char ON_Interval_Union(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT unsigned char ON_Interval_Union2(void* a0, void* a1) { return 0; }
-RH_EXPORT void ON_Interval_delete(void* a0) { }
+RH_EXPORT void ON_Interval_delete(void* a0) { rh_free(a0); }
 RH_EXPORT unsigned char ON_IsOrthogonalFrame(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT unsigned char ON_IsOrthogonalFrame_2(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char ON_IsOrthonormalFrame(void* a0, void* a1, void* a2) { return 0; }
@@ -1539,6 +1570,7 @@ RH_EXPORT void* ON_Light_Specular(void* a0) { return 0; }
 RH_EXPORT void* ON_Light_Width(void* a0) { return 0; }
 RH_EXPORT int ON_LineStyle_Compare(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_LineStyle_Default(void* a0) { }
+RH_EXPORT void* ON_LineStyle_New(void) { return rh_alloc(0); }
 RH_EXPORT int ON_LineStyle_Pattern(void* a0) { return 0; }
 RH_EXPORT int ON_LineStyle_PatternIndex(void* a0) { return 0; }
 RH_EXPORT double ON_LineStyle_Scale(void* a0) { return 0; }
@@ -1547,7 +1579,7 @@ RH_EXPORT void ON_LineStyle_SetPatternIndex(void* a0, int a1) { }
 RH_EXPORT void ON_LineStyle_SetScale(void* a0, double a1) { }
 RH_EXPORT void ON_LineStyle_SetThickness(void* a0, double a1) { }
 RH_EXPORT double ON_LineStyle_Thickness(void* a0) { return 0; }
-RH_EXPORT void ON_LineStyle_delete(void* a0) { }
+RH_EXPORT void ON_LineStyle_delete(void* a0) { rh_free(a0); }
 RH_EXPORT unsigned char ON_LineStyle_op_equal(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_LinearDimension_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_LinearDimension_ConstCast(void* a0) { return 0; }
@@ -1633,6 +1665,7 @@ RH_EXPORT int ON_Matrix_IsValid(void* a0) { return 0; }
 RH_EXPORT int ON_Matrix_Max_Count(void* a0) { return 0; }
 RH_EXPORT int ON_Matrix_Min_Count(void* a0) { return 0; }
 RH_EXPORT int ON_Matrix_Multiply(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT void* ON_Matrix_New(void) { return rh_alloc(0); }
 RH_EXPORT void ON_Matrix_RowOp(void* a0, int a1, double a2, int a3) { }
 RH_EXPORT void ON_Matrix_RowScale(void* a0, int a1, double a2) { }
 RH_EXPORT int ON_Matrix_Row_Count(void* a0) { return 0; }
@@ -1648,6 +1681,7 @@ RH_EXPORT void ON_MeshCurvatureStats_Dispose(void* a0) { }
 RH_EXPORT void* ON_MeshCurvatureStats_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_MeshCurvatureStats_New(void) { return rh_alloc(0); }
 RH_EXPORT void* ON_MeshEdgeRef_Line(void* a0) { return 0; }
+RH_EXPORT void* ON_MeshFace_New(void) { return rh_alloc(0); }
 RH_EXPORT void* ON_MeshParameters_New(void) { return rh_alloc(0); }
 RH_EXPORT void ON_MeshPartition_Dispose(void* a0) { }
 RH_EXPORT void ON_MeshTopology_Dispose(void* a0) { }
@@ -1659,6 +1693,7 @@ RH_EXPORT void* ON_MeshVertexRef_Point(void* a0) { return 0; }
 RH_EXPORT void* ON_Mesh_AreaCentroid(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_Mesh_EdgeRef(void* a0, int a1) { return 0; }
 RH_EXPORT void* ON_Mesh_FaceRef(void* a0, int a1) { return 0; }
+RH_EXPORT void* ON_Mesh_New(void) { return rh_alloc(0); }
 RH_EXPORT void* ON_Mesh_VertexRef(void* a0, int a1) { return 0; }
 RH_EXPORT void* ON_Mesh_VolumeCentroid(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT void* ON_NurbsSurfaceQuadrilateral(void* a0, void* a1, void* a2, void* a3, void* a4) { return 0; }
@@ -1774,6 +1809,7 @@ RH_EXPORT void* ON_Plane_PointAt_2(void* a0, double a1, double a2, double a3) { 
 RH_EXPORT void ON_Plane_delete(void* a0) { }
 RH_EXPORT int ON_PlaneequalEq(void* a0, void* a1) { return 0; }
 RH_EXPORT int ON_PointCloud_GetClosestPoint(void* a0, void* a1, void* a2) { return 0; }
+RH_EXPORT void* ON_PointCloud_New(void) { return rh_alloc(0); }
 RH_EXPORT void* ON_PointGrid_Point(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT int ON_PolyCurve_AppendAndMatch(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_PolyCurve_Cast(void* a0) { return 0; }
@@ -1867,6 +1903,7 @@ RH_EXPORT void* ON_SurfaceArray_FirstConst(void* a0) { return 0; }
 RH_EXPORT void* ON_SurfaceArray_Last(void* a0) { return 0; }
 RH_EXPORT void* ON_SurfaceArray_LastConst(void* a0) { return 0; }
 RH_EXPORT void ON_SurfaceArray_MemSet(void* a0, unsigned char a1) { }
+RH_EXPORT void* ON_SurfaceArray_New(void) { return rh_alloc(0); }
 RH_EXPORT void ON_SurfaceArray_Remove(void* a0) { }
 RH_EXPORT void ON_SurfaceArray_Reserve(void* a0, int a1) { }
 RH_EXPORT void ON_SurfaceArray_Reverse(void* a0) { }
@@ -1940,6 +1977,7 @@ RH_EXPORT void ON_TextEntity_SetHeight(void* a0, double a1) { }
 RH_EXPORT void ON_TextLog_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void* ON_TextLog_GetDoubleFormat(void* a0) { return 0; }
 RH_EXPORT void* ON_TextLog_GetFloatFormat(void* a0) { return 0; }
+RH_EXPORT void* ON_TextLog_New(void) { return rh_alloc(0); }
 RH_EXPORT void ON_TextLog_PopIndent(void* a0) { }
 RH_EXPORT void ON_TextLog_Print(void* a0, void* a1, void* a2, int a3) { }
 RH_EXPORT void ON_TextLog_PrintKnotVector(void* a0, int a1, int a2, void* a3) { }
@@ -1974,6 +2012,7 @@ RH_EXPORT double ON_Torus_MajorRadius(void* a0) { return 0; }
 RH_EXPORT void* ON_Torus_MinorCircleDegrees(void* a0, double a1) { return 0; }
 RH_EXPORT void* ON_Torus_MinorCircleRadians(void* a0, double a1) { return 0; }
 RH_EXPORT double ON_Torus_MinorRadius(void* a0) { return 0; }
+RH_EXPORT void* ON_Torus_New(void) { return rh_alloc(0); }
 RH_EXPORT void* ON_Torus_NormalAt(void* a0, double a1, double a2) { return 0; }
 RH_EXPORT void* ON_Torus_PointAt(void* a0, double a1, double a2) { return 0; }
 RH_EXPORT int ON_Torus_Rotate(void* a0, double a1, void* a2, void* a3) { return 0; }
@@ -2289,6 +2328,7 @@ RH_EXPORT int OnLight_Style(void* a0) { return 0; }
 RH_EXPORT void* OnPoint_Cast(void* a0) { return 0; }
 RH_EXPORT void* OnPoint_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* OnPoint_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void* OnPoint_New(void) { return rh_alloc(0); }
 RH_EXPORT void* OnUnknownUserData_Cast(void* a0) { return 0; }
 RH_EXPORT void* OnUnknownUserData_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* OnUnknownUserData_Convert(void* a0) { return 0; }
@@ -2315,6 +2355,7 @@ RH_EXPORT void OpenNURBS_ON_Cone_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT int OpenNURBS_ON_Cone_GetNurbForm(void* a0, void* a1) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cone_IsValid(void* a0) { return 0; }
 RH_EXPORT void* OpenNURBS_ON_Cone_LineAt(void* a0, double a1) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Cone_New(void) { return rh_alloc(0); }
 RH_EXPORT void* OpenNURBS_ON_Cone_NormalAt(void* a0, double a1, double a2) { return 0; }
 RH_EXPORT void* OpenNURBS_ON_Cone_PointAt(void* a0, double a1, double a2) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cone_Rotate1(void* a0, double a1, void* a2, void* a3) { return 0; }
@@ -2335,6 +2376,7 @@ RH_EXPORT double OpenNURBS_ON_Cylinder_Height(void* a0) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cylinder_IsFinite(void* a0) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cylinder_IsValid(void* a0) { return 0; }
 RH_EXPORT void* OpenNURBS_ON_Cylinder_LineAt(void* a0, double a1) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Cylinder_New(void) { return rh_alloc(0); }
 RH_EXPORT void* OpenNURBS_ON_Cylinder_NormalAt(void* a0, double a1, double a2) { return 0; }
 RH_EXPORT void* OpenNURBS_ON_Cylinder_PointAt(void* a0, double a1, double a2) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Cylinder_Rotate1(void* a0, double a1, void* a2, void* a3) { return 0; }
@@ -2370,6 +2412,7 @@ RH_EXPORT void* OpenNURBS_ON_Polyline_DerivativeAt(void* a0, double a1) { return
 RH_EXPORT int OpenNURBS_ON_Polyline_IsClosed(void* a0, double a1) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Polyline_IsValid(void* a0, double a1) { return 0; }
 RH_EXPORT double OpenNURBS_ON_Polyline_Length(void* a0) { return 0; }
+RH_EXPORT void* OpenNURBS_ON_Polyline_New(void) { return rh_alloc(0); }
 RH_EXPORT void* OpenNURBS_ON_Polyline_PointAt(void* a0, double a1) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Polyline_PointCount(void* a0) { return 0; }
 RH_EXPORT int OpenNURBS_ON_Polyline_SegmentCount(void* a0) { return 0; }
@@ -2680,7 +2723,7 @@ RH_EXPORT unsigned char TL_IntersectBreps(void* a0, void* a1, double a2, void* a
 RH_EXPORT unsigned char UndeleteDimStyle(void* a0, int a1) { return 0; }
 RH_EXPORT unsigned char UndeleteGroup(void* a0, int a1) { return 0; }
 RH_EXPORT unsigned char UndeleteMaterial(void* a0, int a1) { return 0; }
-RH_EXPORT void Unmanage(void* a0) { }
+RH_EXPORT void Unmanage(void* a0) { rh_free(a0); }
 RH_EXPORT int VertexMode(void* a0) { return 0; }
 RH_EXPORT void* VertexPrompt(void* a0) { return 0; }
 RH_EXPORT void ViewPtrArray_Reserve(void* a0, int a1) { }
@@ -2705,7 +2748,7 @@ RH_EXPORT unsigned char _RhinoFeatureToolsRead(void* a0, void* a1) { return 0; }
 RH_EXPORT int _RhinoFeatureToolsVersion(void) { return 0; }
 RH_EXPORT unsigned char _RhinoFeatureToolsWrite(void* a0, void* a1) { return 0; }
 RH_EXPORT int _RhinoGetFeatureObjectGetFeature(void* a0, void* a1) { return 0; }
-RH_EXPORT void aiu(void* a0, unsigned int a1) { }
+RH_EXPORT void aiu(void* a0, unsigned int a1) { rh_free(a0); }
 RH_EXPORT void aja(void* a0, unsigned int a1) { }
 RH_EXPORT void ajb(void* a0, unsigned int a1) { }
 RH_EXPORT void* aku(void* a0, unsigned int a1) { return 0; }
@@ -3138,7 +3181,7 @@ RH_EXPORT int dgz(int a0) { return 0; }
 RH_EXPORT int dha(int a0) { return 0; }
 RH_EXPORT int dhb(int a0) { return 0; }
 RH_EXPORT int dhc(int a0) { return 0; }
-RH_EXPORT void* dhf(void* a0) { return 0; }
+RH_EXPORT void* dhf(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* dqx(void* a0) { return 0; }
 RH_EXPORT void* dqy(void* a0) { return 0; }
 RH_EXPORT unsigned char dqz(void* a0, double a1, void* a2) { return 0; }
@@ -3173,15 +3216,12 @@ RH_EXPORT int dwt(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT unsigned char dwv(void* a0) { return 0; }
 RH_EXPORT unsigned char dwv_2(void* a0, int a1) { return 0; }
 RH_EXPORT void* dwy(void* a0) { return 0; }
-RH_EXPORT void* dwz(void* a0) { return 0; }
+RH_EXPORT void* dwz(void* a0) { return rh_copy(a0); }
 RH_EXPORT void dxa(void* a0) { }
 RH_EXPORT void dxb(void* a0) { }
-RH_EXPORT unsigned char dxc(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT unsigned char dxd(void* a0, int a1, void* a2) { return 0; }
 RH_EXPORT unsigned char dxe(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT unsigned char dxf(void* a0, int a1, double a2, double a3) { return 0; }
-RH_EXPORT unsigned char dxg(void* a0, int a1, int a2, int a3, int a4) { return 0; }
-RH_EXPORT unsigned char dxh(void* a0, int a1, int a2, int a3, int a4, int a5) { return 0; }
 RH_EXPORT int dxl(int a0) { return 0; }
 RH_EXPORT int dxo(void* a0) { return 0; }
 RH_EXPORT int dxp(void* a0) { return 0; }
@@ -3332,7 +3372,7 @@ RH_EXPORT double elb(void* a0) { return 0; }
 RH_EXPORT double elc(void* a0) { return 0; }
 RH_EXPORT double eld(void* a0) { return 0; }
 RH_EXPORT void* elf(void* a0) { return 0; }
-RH_EXPORT void* elg(void* a0) { return 0; }
+RH_EXPORT void* elg(void* a0) { return rh_copy(a0); }
 RH_EXPORT void elh(void* a0) { }
 RH_EXPORT void eli(void* a0) { }
 RH_EXPORT int elk(void* a0) { return 0; }
@@ -4372,7 +4412,7 @@ RH_EXPORT unsigned char m_multi_UndoModifyAttributes_MIROZO_Rhino_CRhinoObject_s
 RH_EXPORT void m_multi_UpdateBoundingBox_MIROZO_Rhino_CRhinoObject_static(void* a0) { }
 RH_EXPORT void* onrealloc(void* a0, unsigned int a1) { return 0; }
 RH_EXPORT void raw_Default(void* a0) { }
-RH_EXPORT void raw_DeletingDestructor(void* a0, unsigned int a1) { }
+RH_EXPORT void raw_DeletingDestructor(void* a0, unsigned int a1) { rh_free(a0); }
 RH_EXPORT void raw_Dump(void* a0, void* a1) { }
 RH_EXPORT void* raw_GetStringReturn(void* a0) { return 0; }
 RH_EXPORT int raw_IsValid(void* a0) { return 0; }

@@ -31,6 +31,18 @@ RH_EXPORT void* ON_Surface_CreateMesh(void* surface, void* mp, void* mesh) { ret
 RH_EXPORT int dxm(void* mesh) { return mesh ? TABLE_COUNT(mesh, MESH_V) : 0; }
 RH_EXPORT int dxn(void* mesh) { return mesh ? TABLE_COUNT(mesh, MESH_F) : 0; }
 
+/* ON_Mesh::SetVertex, SetTriangle, SetQuad: an index inside the table sets an item, the one at its end appends;
+   only the tables' counts are kept, as no entry point here hands an item back */
+static unsigned char set_item(void* mesh, int table, int index)
+{
+  if (!mesh || index < 0 || index > TABLE_COUNT(mesh, table)) return 0;
+  if (index == TABLE_COUNT(mesh, table)) TABLE_COUNT(mesh, table)++;
+  return 1;
+}
+RH_EXPORT unsigned char dxc(void* mesh, int vertex_index, void* point) { return set_item(mesh, MESH_V, vertex_index); }
+RH_EXPORT unsigned char dxg(void* mesh, int face_index, int a, int b, int c) { return set_item(mesh, MESH_F, face_index); }
+RH_EXPORT unsigned char dxh(void* mesh, int face_index, int a, int b, int c, int d) { return set_item(mesh, MESH_F, face_index); }
+
 /* ON_Mesh::Topology: the mesh's own topology */
 RH_EXPORT void* dzm(void* mesh) { return mesh ? (char*)mesh + MESH_TOP : NULL; }
 

@@ -25,6 +25,8 @@ public partial class On2dPointArray : ArrayOn2dPoint, IOn2dPointArray {
     SetOwnerReference(owner);
   }
 
+  public unsafe On2dPointArray() : this(Module.ON_2dPointArray_New(), true, null) { }
+
   unsafe private protected void SetPointers(ON_2dPointArray* cptr, ON_2dPointArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;

@@ -25,6 +25,8 @@ public partial class On2fPointArray : ArrayOn2fPoint, IOn2fPointArray {
     SetOwnerReference(owner);
   }
 
+  public unsafe On2fPointArray() : this(Module.ON_2fPointArray_New(), true, null) { }
+
   unsafe private protected void SetPointers(ON_2fPointArray* cptr, ON_2fPointArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;

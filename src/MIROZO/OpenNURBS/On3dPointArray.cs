@@ -25,6 +25,8 @@ public partial class On3dPointArray : ArrayOn3dPoint, IOn3dPointArray {
     SetOwnerReference(owner);
   }
 
+  public unsafe On3dPointArray() : this(Module.ON_3dPointArray_New(), true, null) { }
+
   unsafe private protected void SetPointers(ON_3dPointArray* cptr, ON_3dPointArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;

@@ -25,6 +25,8 @@ public partial class On3fPointArray : ArrayOn3fPoint, IOn3fPointArray {
     SetOwnerReference(owner);
   }
 
+  public unsafe On3fPointArray() : this(Module.ON_3fPointArray_New(), true, null) { }
+
   unsafe private protected void SetPointers(ON_3fPointArray* cptr, ON_3fPointArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;

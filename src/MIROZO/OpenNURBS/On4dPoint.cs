@@ -41,6 +41,7 @@ namespace MIROZO.OpenNURBS
 			m_cptr = ptr;
 			SetOwnerReference( owner );
 		}
+		public unsafe On4dPoint() : this(NativeMethods.ON_4dPoint_New(), true, null) { }
 
 		internal virtual void ReleaseOwnership()
 		{

@@ -25,6 +25,8 @@ public class On4dPointArray : ArrayOn4dPoint, IOn4dPointArray {
     SetOwnerReference(owner);
   }
 
+  public unsafe On4dPointArray() : this(Module.ON_4dPointArray_New(), true, null) { }
+
   unsafe private protected void SetPointers(ON_4dPointArray* cptr, ON_4dPointArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;

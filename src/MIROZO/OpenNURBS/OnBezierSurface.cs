@@ -38,6 +38,8 @@ namespace MIROZO.OpenNURBS
 			SetOwnerReference(owner);
 		}
 
+		public unsafe OnBezierSurface() : this(Module.ON_BezierSurface_New(), true, null) { }
+
 		internal virtual void ReleaseOwnership()
 		{
 			m_bDoDelete = false;

@@ -28,6 +28,8 @@ namespace MIROZO.OpenNURBS
       SetOwnerReference(owner);
     }
 
+    public unsafe OnMesh() : this(Module.ON_Mesh_New(), true, null) { }
+
 
     private protected unsafe void SetPointers(ON_Mesh* cptr, ON_Mesh* ptr)
     {

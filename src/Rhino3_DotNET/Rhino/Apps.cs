@@ -34,6 +34,7 @@ internal MArgsRhinoGetPlane(CArgsRhinoGetPlane* ptr, [MarshalAs(UnmanagedType.U1
   m_cptr = ptr;
   SetOwnerReference(owner);
 }
+public MArgsRhinoGetPlane() : this(Module.CArgsRhinoGetPlane_New(), true, null) { }
 
 internal virtual void ReleaseOwnership()
 {

@@ -34,6 +34,7 @@ namespace MIROZO.OpenNURBS {
       m_cptr = ptr;
       SetOwnerReference(owner);
     }
+    public unsafe OnMatrix() : this(UnsafeNativeMethods.ON_Matrix_New(), true, null) { }
     #endregion
     #region properties
     #endregion

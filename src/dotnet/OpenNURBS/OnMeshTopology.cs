@@ -117,6 +117,7 @@ namespace MIROZO.OpenNURBS
       m_cptr = ptr;
       SetOwnerReference(owner);
     }
+    public unsafe OnMeshFace() : this(Module.ON_MeshFace_New(), true, null) { }
     internal virtual void ReleaseOwnership()
     {
       m_bDoDelete = false;

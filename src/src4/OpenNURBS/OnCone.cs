@@ -40,6 +40,8 @@ namespace MIROZO.OpenNURBS
 
     }
 
+    public unsafe OnCone() : this(UnsafeNativeMethods.OpenNURBS_ON_Cone_New(), true, null) { }
+
     internal virtual void ReleaseOwnership()
     {
       m_bDoDelete = false;

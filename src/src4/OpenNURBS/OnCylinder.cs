@@ -40,6 +40,8 @@ namespace MIROZO.OpenNURBS
 
     }
 
+    public unsafe OnCylinder() : this(UnsafeNativeMethods.OpenNURBS_ON_Cylinder_New(), true, null) { }
+
     internal virtual void ReleaseOwnership()
     {
       m_bDoDelete = false;

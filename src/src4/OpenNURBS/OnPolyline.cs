@@ -42,6 +42,7 @@ namespace MIROZO.OpenNURBS
 
     #endregion members
     #region constructors
+    public unsafe OnPolyline() : this(UnsafeNativeMethods.OpenNURBS_ON_Polyline_New(), true, null) { }
     #endregion constructors
     #region methods
     private protected unsafe void SetPointers(ON_Polyline * cptr, ON_Polyline * ptr)

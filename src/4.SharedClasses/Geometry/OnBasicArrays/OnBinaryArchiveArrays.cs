@@ -35,6 +35,8 @@ namespace MIROZO.OpenNURBS
             SetOwnerReference(owner);
         }
 
+        public unsafe OnSurfaceArray() : this(Module.ON_SurfaceArray_New(), true, null) { }
+
 
         unsafe private protected new void SetPointers(ON_SurfaceArray* cptr, ON_SurfaceArray* ptr)
         {

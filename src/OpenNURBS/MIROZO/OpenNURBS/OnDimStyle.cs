@@ -47,6 +47,8 @@ namespace MIROZO.OpenNURBS
       SetOwnerReference(owner);
     }
 
+    public unsafe OnDimStyle() : this(Module.ON_DimStyle_New(), true, null) { }
+
     private protected unsafe void SetPointers(ON_DimStyle* cptr, ON_DimStyle* ptr)
     {
       m_cptr = cptr; m_ptr = ptr; base.SetPointers(( ON_Object*) cptr, ( ON_Object* ) ptr);

@@ -24,6 +24,8 @@ namespace MIROZO.OpenNURBS
       SetOwnerReference(owner);
     }
 
+    public unsafe OnArc() : this(Module.ON_Arc_New(), true, null) { }
+
 
     private protected unsafe void SetPointers(ON_Arc* cptr, ON_Arc* ptr)
     {

@@ -27,6 +27,8 @@ internal unsafe OnPointCloud(ON_PointCloud* ptr, bool handleDelete, BaseObject o
   SetOwnerReference(owner);
 }
 
+public unsafe OnPointCloud() : this(Module.ON_PointCloud_New(), true, null) { }
+
 private protected void SetPointers(ON_PointCloud* cptr, ON_PointCloud* ptr)
 {
 m_cptr = cptr;

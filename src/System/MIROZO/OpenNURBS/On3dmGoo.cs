@@ -26,6 +26,7 @@ namespace MIROZO.OpenNURBS
       m_ptr = ptr; m_cptr = ptr;
       SetOwnerReference(owner);
     }
+    public unsafe On3dmGoo() : this(ON_3dmGoo_New(), true, null) { }
     internal virtual void ReleaseOwnership() { m_bDoDelete = false; }
     private protected unsafe void SetPointers(ON_3dmGoo* cptr, ON_3dmGoo* ptr) { m_cptr = cptr; m_ptr = ptr; }
     /// <summary>Releases unmanaged and - optionally - managed resources.</summary>

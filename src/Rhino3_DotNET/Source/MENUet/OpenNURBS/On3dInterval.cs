@@ -26,6 +26,7 @@ namespace MIROZO.OpenNURBS
 			m_cptr = ptr;
 			SetOwnerReference(owner);
 		}
+		public unsafe OnInterval() : this(UnsafeNativeMethods.ON_Interval_New(), true, null) { }
 		internal virtual void  ReleaseOwnership()
 		{
 			m_bDoDelete = false;

@@ -26,6 +26,7 @@ namespace MIROZO.OpenNURBS
 			m_cptr = ptr;
 			SetOwnerReference(owner);
 		}
+		public unsafe On3fVector() : this(UnsafeNativeMethods.ON_3fVector_New(), true, null) { }
 		internal virtual void  ReleaseOwnership()
 		{
 			m_bDoDelete = false;

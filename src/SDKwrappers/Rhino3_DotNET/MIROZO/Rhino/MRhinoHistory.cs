@@ -64,6 +64,13 @@ namespace MIROZO.Rhino
 		}
 
 		/// <summary>
+		/// Makes an empty history that this object owns.
+		/// </summary>
+		public unsafe MRhinoHistory() : this(MIROZO.Rhino.UnsafeNativeMethods.CRhinoHistory_New(), true, null)
+		{
+		}
+
+		/// <summary>
 		/// Used internally by the C# wrapper.
 		/// </summary>
 		internal virtual void ReleaseOwnership()
