@@ -20,6 +20,7 @@ public unsafe class CurvesTests
     Assert.Contains("NurbsCurve(): new OnNurbsCurve", output);
     Assert.Contains("go.Object(0).Curve(): ConstCast to OnNurbsCurve: dimension 3, order 4, IsClosed False", output);
     Assert.Contains("OnLine to 1,1,0; AddCurveObject(line): curve object", output);
+    Assert.Contains("OnCircle radius 2; AddCurveObject(circle): curve object", output);
   }
 
   [Theory]
@@ -153,7 +154,7 @@ public unsafe class CurvesTests
   [Fact]
   public void AnEmptyCurvePointerArrayHasNoFirstOrLastCurve()
   {
-    var array = new ArrayOnCurvePtr((au*)Block(), true, null);
+    ArrayOnCurvePtr array = new OnCurveArray();
     Assert.Null(array.First());
     Assert.Null(array.At(0));
     Assert.Null(array.Last());

@@ -131,7 +131,7 @@ public unsafe class DocTests
   [InlineData(typeof(OnMaterial), false, true, false)]
   public void RecordsCompareNullSafely(Type type, bool left, bool right, bool equal)
   {
-    object record = type == typeof(OnLayer) ? (object)new OnLayer((ON_Layer*)Block(), null) : new OnMaterial((ON_Material*)Block(), null);
+    object record = type == typeof(OnLayer) ? (object)new OnLayer() : new OnMaterial();
     Assert.Equal(equal, type.GetMethod("op_Equality").Invoke(null, new[] { left ? record : null, right ? record : null }));
   }
 
@@ -148,7 +148,7 @@ public unsafe class DocTests
     OnObject record = kind == "layer" ? (OnObject)new OnLayer((ON_Layer*)((MRhinoLayer)doc.m_layer_table.CurrentLayer()).m_cptr, true, null)
       : kind == "font" ? new OnFont((ON_Font*)((MRhinoFont)doc.m_font_table.CurrentFont()).m_cptr, true, null)
       : (OnObject)new OnDimStyle((ON_DimStyle*)((MRhinoDimStyle)doc.m_dimstyle_table.CurrentDimStyle()).m_cptr, true, null);
-    OnObject owner = new OnLayer((ON_Layer*)Block(), null);
+    OnObject owner = new OnLayer();
     record.m_pOrigOwner = owner;
     Func<OnObject, object> cast = kind == "layer" ? o => OnLayer.Cast(o) : kind == "font" ? o => OnFont.Cast(o) : (Func<OnObject, object>)(o => OnDimStyle.Cast(o));
     Func<OnObject, object> constCast = kind == "layer" ? o => OnLayer.ConstCast(o) : kind == "font" ? o => OnFont.ConstCast(o) : (Func<OnObject, object>)(o => OnDimStyle.ConstCast(o));

@@ -7,17 +7,17 @@ using Xunit;
 public class MeshesTests
 {
   [Fact]
-  public void TestMeshesMeshesASphereAndABrepFace()
+  public void TestMeshesMeshesASphereAndABrepFaceAndAddsABuiltMesh()
   {
     string output = Host.RunCommands("TestMeshes");
     Assert.Contains("sphere mesh: vertices 0, faces 0, mesh density around 24", output);
     Assert.Contains("face mesh: made True, kept as the render mesh True, no analysis mesh True, parameters' minimum edge length 0.0001", output);
-    Assert.Contains("added to the document: mesh object with 0 faces", output);
-    Assert.Contains("go.Object(0): Mesh() 0 faces, MeshVertex() null", output);
+    Assert.Contains("new OnMesh: SetTriangle True, SetQuad True, 4 vertices, 2 faces", output);
+    Assert.Contains("added to the document: mesh object with 2 faces", output);
+    Assert.Contains("go.Object(0): Mesh() 2 faces, MeshVertex() null", output);
   }
 
-  // a mesh as a plug-in gets one: meshing a brep face
-  static OnMesh Mesh() => OnBrep.New().NewFace(0).CreateMesh(new OnMeshParameters());
+  static OnMesh Mesh() => new OnMesh();
 
   [Theory]
   [InlineData(-1)]

@@ -41,6 +41,9 @@ public class TestCurvesCommand : MRhinoCommand
 
     OnLine line = new OnLine(new On3dPoint(0, 0, 0), new On3dPoint(1, 1, 0));
     Print("OnLine to " + line.to.x + "," + line.to.y + "," + line.to.z + "; AddCurveObject(line): " + (doc.AddCurveObject(line) == null ? "null" : "curve object"));
+    OnCircle circle = new OnCircle();
+    circle.radius = 2;
+    Print("OnCircle radius " + circle.radius + "; AddCurveObject(circle): " + (doc.AddCurveObject(circle) == null ? "null" : "curve object"));
     return IRhinoCommand.result.success;
   }
 }

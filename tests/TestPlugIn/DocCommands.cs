@@ -69,7 +69,7 @@ public class TestDocCommand : MRhinoCommand
     MRhinoLayerTable layers = doc.m_layer_table;
     int first = layers.AddLayer();
     layers.SetCurrentLayerIndex(first);
-    int second = layers.AddLayer(layers.CurrentLayer());
+    int second = layers.AddLayer(new OnLayer());
     layers.ModifyLayer(layers.CurrentLayer(), second);
     Print("layers: added " + first + " and " + second + ", count " + layers.LayerCount() + ", current " + layers.CurrentLayerIndex());
 
@@ -78,7 +78,7 @@ public class TestDocCommand : MRhinoCommand
     Print("fonts: added " + fonts.AddFont(fonts.CurrentFont(), false) + ", count " + fonts.FontCount() + ", current " + fonts.CurrentFontIndex());
     MRhinoDimStyleTable styles = doc.m_dimstyle_table;
     styles.SetCurrentDimStyleIndex(styles.AddDimStyle(false));
-    Print("dim styles: added " + styles.AddDimStyle((OnDimStyle)styles.CurrentDimStyle(), false) + ", count " + styles.DimStyleCount() + ", current " + styles.CurrentDimStyleIndex());
+    Print("dim styles: added " + styles.AddDimStyle(new OnDimStyle(), false) + ", count " + styles.DimStyleCount() + ", current " + styles.CurrentDimStyleIndex());
 
     watcher.Enable(false);
     watcher.UnRegister();

@@ -1,4 +1,4 @@
-// The test plug-in's TestMeshes command: meshes a sphere and a brep face, asks the meshes about themselves and adds one to the document.
+// The test plug-in's TestMeshes command: meshes a sphere and a brep face, asks the meshes about themselves, builds a mesh and adds it to the document.
 using MIROZO;
 using MIROZO.OpenNURBS;
 using MIROZO.Rhino;
@@ -27,7 +27,10 @@ public class TestMeshesCommand : MRhinoCommand
     Print("face mesh: made " + (faceMesh != null) + ", kept as the render mesh " + ((OnObject)face.Mesh(IOn.mesh_type.render_mesh) == faceMesh)
       + ", no analysis mesh " + (face.Mesh(IOn.mesh_type.analysis_mesh) == null) + ", parameters' minimum edge length " + mp.m_min_edge_length);
 
-    MRhinoMeshObject added = context.m_doc().AddMeshObject(mesh);
+    OnMesh built = new OnMesh();
+    for (int i = 0; i < 4; i++) built.SetVertex(i, new On3dPoint(i % 2, i / 2, 0));
+    Print("new OnMesh: SetTriangle " + built.SetTriangle(0, 0, 1, 2) + ", SetQuad " + built.SetQuad(1, 0, 1, 3, 2) + ", " + built.VertexCount() + " vertices, " + built.FaceCount() + " faces");
+    MRhinoMeshObject added = context.m_doc().AddMeshObject(built);
     Print("added to the document: " + (added == null ? "null" : "mesh object with " + (added.Mesh() == null ? "no mesh" : added.Mesh().FaceCount() + " faces")));
 
     context.m_doc().UnselectAll();
