@@ -100,7 +100,7 @@ public unsafe class DocTests
   [InlineData(true, false)]
   public void RecordsCompareNullSafely(bool left, bool equal)
   {
-    OnLayer record = new OnLayer((ON_Layer*)Block(), null), none = null;
+    OnLayer record = new OnLayer(), none = null;
     Assert.Equal(equal, OnLayer.op_Equality(left ? record : null, none));
   }
 
@@ -110,7 +110,7 @@ public unsafe class DocTests
     MRhinoDoc doc = Doc();
     doc.m_layer_table.AddLayer();
     OnObject record = new OnLayer((ON_Layer*)((MRhinoLayer)doc.m_layer_table.CurrentLayer()).m_cptr, true, null);
-    OnObject owner = new OnLayer((ON_Layer*)Block(), null);
+    OnObject owner = new OnLayer();
     record.m_pOrigOwner = owner;
     Assert.Same(owner, OnLayer.Cast(record).m_pOrigOwner);
     Assert.Same(owner, ((OnObject)OnLayer.ConstCast(record)).m_pOrigOwner);
