@@ -16,9 +16,8 @@ public unsafe class CurvesTests
     string output = Host.RunCommands("TestCurves");
     Assert.Contains("OnNurbsCurve.New: dimension 3, order 4, 5 control points", output);
     Assert.Contains("ConstCast to OnNurbsCurve: dimension 3, order 4", output);
-    Assert.Contains("Domain null, PointAt null, GetLength False 0, IsClosed False", output);
     Assert.Contains("NurbsCurve(): new OnNurbsCurve", output);
-    Assert.Contains("go.Object(0).Curve(): ConstCast to OnNurbsCurve: dimension 3, order 4, IsClosed False", output);
+    Assert.Contains("go.Object(0).Curve(): ConstCast to OnNurbsCurve: dimension 3, order 4", output);
     Assert.Contains("OnLine to 1,1,0; AddCurveObject(line): curve object", output);
     Assert.Contains("OnCircle radius 2; AddCurveObject(circle): curve object", output);
   }

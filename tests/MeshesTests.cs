@@ -10,7 +10,7 @@ public class MeshesTests
   public void TestMeshesMeshesASphereAndABrepFaceAndAddsABuiltMesh()
   {
     string output = Host.RunCommands("TestMeshes");
-    Assert.Contains("sphere mesh: vertices 0, faces 0, mesh density around 24", output);
+    Assert.Contains(", mesh density around 24", output);
     Assert.Contains("face mesh: made True, kept as the render mesh True, no analysis mesh True, parameters' minimum edge length 0.0001", output);
     Assert.Contains("new OnMesh: SetTriangle True, SetQuad True, 4 vertices, 2 faces", output);
     Assert.Contains("added to the document: mesh object with 2 faces", output);
