@@ -56,6 +56,10 @@ namespace MIROZO.OpenNURBS
       {
         ON_Xform* arg1_ptr;
         ON_TextLog* ptrThis = arg0.m_ptr;
+        if (ptrThis == null)
+        {
+          throw new ConstException("OnTextLog", "operator <<");
+        }
         arg1_val = (OnXform)arg1;
         arg1_ptr = arg1_val.m_cptr;
 
@@ -73,6 +77,10 @@ namespace MIROZO.OpenNURBS
       {
         ON_3dVector* arg1_ptr;
         ON_TextLog* ptrThis = arg0.m_ptr;
+        if (ptrThis == null)
+        {
+          throw new ConstException("OnTextLog", "operator <<");
+        }
         arg1_val = (On3dVector)arg1;
         arg1_ptr = arg1_val.m_cptr;
 
@@ -90,6 +98,10 @@ namespace MIROZO.OpenNURBS
       {
         ON_2dVector* arg1_ptr;
         ON_TextLog* ptrThis = arg0.m_ptr;
+        if (ptrThis == null)
+        {
+          throw new ConstException("OnTextLog", "operator <<");
+        }
         arg1_val = (On2dVector)arg1;
         arg1_ptr = arg1_val.m_cptr;
 
@@ -107,6 +119,10 @@ namespace MIROZO.OpenNURBS
       {
         ON_4dPoint* arg1_ptr;
         ON_TextLog* ptrThis = arg0.m_ptr;
+        if (ptrThis == null)
+        {
+          throw new ConstException("OnTextLog", "operator <<");
+        }
         arg1_val = (On4dPoint)arg1;
         arg1_ptr = arg1_val.m_cptr;
 
@@ -124,6 +140,10 @@ namespace MIROZO.OpenNURBS
       {
         ON_3dPoint* arg1_ptr;
         ON_TextLog* ptrThis = arg0.m_ptr;
+        if (ptrThis == null)
+        {
+          throw new ConstException("OnTextLog", "operator <<");
+        }
         arg1_val = (On3dPoint)arg1;
         arg1_ptr = arg1_val.m_cptr;
 
@@ -141,6 +161,10 @@ namespace MIROZO.OpenNURBS
       {
         ON_2dPoint* arg1_ptr;
         ON_TextLog* ptrThis = arg0.m_ptr;
+        if (ptrThis == null)
+        {
+          throw new ConstException("OnTextLog", "operator <<");
+        }
         arg1_val = (On2dPoint)arg1;
         arg1_ptr = arg1_val.m_cptr;
 
@@ -156,6 +180,10 @@ namespace MIROZO.OpenNURBS
       unsafe
       {
         ON_TextLog* ptrThis = arg0.m_ptr;
+        if (ptrThis == null)
+        {
+          throw new ConstException("OnTextLog", "operator <<");
+        }
 
         ON_TextLog* rc = UnsafeNativeMethods.ON_TextLog_lseft_help(ptrThis, arg1);
         OnTextLog ret = arg0;
@@ -169,6 +197,10 @@ namespace MIROZO.OpenNURBS
       unsafe
       {
         ON_TextLog* ptrThis = arg0.m_ptr;
+        if (ptrThis == null)
+        {
+          throw new ConstException("OnTextLog", "operator <<");
+        }
 
         ON_TextLog* rc = UnsafeNativeMethods.ON_TextLog_lseft_help(ptrThis, arg1);
         OnTextLog ret = arg0;
@@ -182,6 +214,10 @@ namespace MIROZO.OpenNURBS
       unsafe
       {
         ON_TextLog* ptrThis = arg0.m_ptr;
+        if (ptrThis == null)
+        {
+          throw new ConstException("OnTextLog", "operator <<");
+        }
 
         ON_TextLog* rc = UnsafeNativeMethods.ON_TextLog_lseft_help(ptrThis, arg1);
         OnTextLog ret = arg0;
@@ -195,6 +231,10 @@ namespace MIROZO.OpenNURBS
       unsafe
       {
         ON_TextLog* ptrThis = arg0.m_ptr;
+        if (ptrThis == null)
+        {
+          throw new ConstException("OnTextLog", "operator <<");
+        }
 
         ON_TextLog* rc = UnsafeNativeMethods.ON_TextLog_lseft_help(ptrThis, arg1);
         OnTextLog ret = arg0;
@@ -208,6 +248,10 @@ namespace MIROZO.OpenNURBS
       unsafe
       {
         ON_TextLog* ptrThis = arg0.m_ptr;
+        if (ptrThis == null)
+        {
+          throw new ConstException("OnTextLog", "operator <<");
+        }
 
         ON_TextLog* rc = UnsafeNativeMethods.ON_TextLog_lseft_help(ptrThis, arg1);
         OnTextLog ret = arg0;
