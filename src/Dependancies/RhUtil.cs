@@ -32,7 +32,7 @@ namespace MIROZO.Rhino {
       [DllImport("Rhino3_CWrapper")]
       internal static extern int RhinoFitPlaneToPoints(ON_3dPointArray* points, ON_Plane* plane, ON_BoundingBox* box);
 
-      [DllImport("Rhino3_CWrapper", EntryPoint = "RhinoArePointsCoplanar")]
+      [DllImport("Rhino3_CWrapper")]
       internal static extern int RhinoArePointsCoplanar4d(void* points, ON_3dPoint* pPoint, ON_3dVector* pNormal, double tolerance);
 
       [DllImport("Rhino3_CWrapper")]

@@ -2593,6 +2593,7 @@ RH_EXPORT int RhinoAppSettings_WorldCoordIconAxisSize(void* a0) { return 0; }
 RH_EXPORT int RhinoAppSettings_WorldCoordIconLabelSize(void* a0) { return 0; }
 RH_EXPORT unsigned char RhinoAppSettings_WorldCoordIconMoveLabels(void* a0) { return 0; }
 RH_EXPORT int RhinoArePointsCoplanar(void* a0, void* a1, void* a2, double a3) { return 0; }
+RH_EXPORT int RhinoArePointsCoplanar4d(void* a0, void* a1, void* a2, double a3) { return 0; }
 RH_EXPORT int RhinoColorDialog(void* a0, void* a1, unsigned char a2) { return 0; }
 RH_EXPORT void* RhinoCreate1FaceBrepFromPoints(void* a0, int a1, double a2) { return 0; }
 RH_EXPORT void RhinoDisplaySettings_Defaults(void* a0) { }
