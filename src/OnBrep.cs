@@ -1013,7 +1013,7 @@ Capacity is &gt;= Count()</summary>
       m_bDoDelete = handleDelete;
       m_ptr = ptr;
       m_cptr = ptr;
-      SetOwnerReference(this);
+      SetOwnerReference(owner);
     }
 	 private protected unsafe void SetPointers(ON_SimpleArray_ON_BREP_* cptr, ON_SimpleArray_ON_BREP_* ptr) {
 		 m_cptr = cptr;
