@@ -14,6 +14,7 @@ public class BrepsTests
     Assert.Contains("brep V2 E1 T1 L1 F1", output);
     Assert.Contains("face 0 outer loop trim 0: edge 0 from vertex 0 to 1 at (2,3,4) within 0.001, reversed True, loop outer of face 0", output);
     Assert.Contains("duplicate V2 E1 T1 L1 F1, its trim 0 edge 0, shares components False", output);
+    Assert.Contains("split edge 0 without trim parameters: ", output);
     Assert.Contains("added to the document: brep object with V2 E1 T1 L1 F1", output);
     Assert.Contains("go.Object(0): Brep() OnBrep, Face() face 0", output);
   }

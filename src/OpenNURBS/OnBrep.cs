@@ -2119,7 +2119,7 @@ namespace MIROZO.OpenNURBS {
             if (m_ptr == null) throw new ConstException("OnBrep", "CombineContiguousEdges");
             ON_BrepEdge* ptr = Module.cyh(m_ptr, ei0, ei1, angle_tolerance_radians);
             if (ptr == null) return null;
-            OnBrepEdge ret = new OnBrepEdge(ptr, true, null);
+            OnBrepEdge ret = new OnBrepEdge(ptr, false, this);
             return ret;
         }
 
@@ -2240,8 +2240,8 @@ namespace MIROZO.OpenNURBS {
             Arraydouble _trim_t = null;
             bool rc;
             aj* _trim_t_cpy;
-            _trim_t = (Arraydouble)trim_t;
-            _trim_t_cpy = (aj*)_trim_t.m_cptr;
+            _trim_t_cpy = null;
+            if (trim_t != null) { _trim_t = (Arraydouble)trim_t; _trim_t_cpy = (aj*)_trim_t.m_cptr; }
             if (m_ptr == null) throw new ConstException("OnBrep", "SplitEdge");
             rc = Module.cyi(m_ptr, edge_index, edge_t, _trim_t_cpy, vertex_index, bSetTrimBoxesAndFlags);
             return rc;
@@ -2282,8 +2282,8 @@ namespace MIROZO.OpenNURBS {
             Arraydouble _trim_t = null;
             bool rc;
             aj* _trim_t_cpy;
-            _trim_t = (Arraydouble)trim_t;
-            _trim_t_cpy = (aj*)_trim_t.m_cptr;
+            _trim_t_cpy = null;
+            if (trim_t != null) { _trim_t = (Arraydouble)trim_t; _trim_t_cpy = (aj*)_trim_t.m_cptr; }
             if (m_ptr == null) throw new ConstException("OnBrep", "SplitEdge");
             rc = Module.cyi(m_ptr, edge_index, edge_t, _trim_t_cpy, vertex_index);
             return rc;

@@ -32,6 +32,7 @@ public class TestBrepsCommand : MRhinoCommand
 
     OnBrep copy = brep.Duplicate();
     Print("duplicate " + Counts(copy) + ", its trim 0 edge " + copy.Face(0).OuterLoop().Trim(0).Edge().m_edge_index + ", shares components " + (copy.Edge(0) == (IOnObject)brep.Edge(0)));
+    Print("split edge 0 without trim parameters: " + brep.SplitEdge(0, 0.5, null));
     OnBrep extracted = brep.ExtractFace(0);
     Print("extracted face 0: " + (extracted == null ? "null" : Counts(extracted)) + ", valid " + brep.IsValid());
 
