@@ -474,7 +474,8 @@ namespace MIROZO.Rhino
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool LoadProfileString(sbyte* lpszSection, sbyte* lpszEntry, string arg2, int arg3)
         {
-            fixed (char* pBuffer = arg2)
+            char[] buffer = new char[arg3];
+            fixed (char* pBuffer = buffer)
             {
                 bool rc = Module.CRhinoProfileContext_LoadProfileString(m_cptr, lpszSection, lpszEntry, pBuffer, arg3);
                 return rc;
