@@ -324,7 +324,7 @@ public bool AllowCenter()
 }
 public void SetAllowRounded()
 {
-  SetAllowRounded(false);
+  SetAllowRounded(true);
 }
 public void SetAllowRounded([MarshalAs(UnmanagedType.U1)] bool allow)
 {
@@ -341,7 +341,7 @@ public bool AllowRounded()
 }
 public void SetRounded()
 {
-  SetRounded(false);
+  SetRounded(true);
 }
 public void SetRounded([MarshalAs(UnmanagedType.U1)] bool allow)
 {
