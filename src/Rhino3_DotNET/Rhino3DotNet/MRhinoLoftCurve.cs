@@ -65,12 +65,12 @@ namespace MIROZO.Rhino
     {
       get
       {
-        if (m_ptr == null) { throw( new ConstException( "MRhinoLoftCurve", "get_m_trim" ) ); }
+        if (m_cptr == null) { throw( new ConstException( "MRhinoLoftCurve", "get_m_trim" ) ); }
         OnBrepTrim rc;
-        if (*(ON_BrepTrim**)((byte*)m_ptr + 4) == null)
+        if (*(ON_BrepTrim**)((byte*)m_cptr + 4) == null)
           rc = null;
         else
-          rc = new OnBrepTrim(*(ON_BrepTrim**)((byte*)m_ptr + 4), this);
+          rc = new OnBrepTrim(*(ON_BrepTrim**)((byte*)m_cptr + 4), this);
         return rc;
       }
     }
@@ -95,9 +95,9 @@ namespace MIROZO.Rhino
       }
     }
 
-    IOnCurve IRhinoLoftCurve.m_curve { get { return m_curve; } }
-    IOn3dPoint IRhinoLoftCurve.m_pick_point { get { return m_pick_point; } }
-    IOnPlane IRhinoLoftCurve.m_plane { get { return m_plane; } }
+    IOnCurve IRhinoLoftCurve.m_curve { get { return new OnCurve(*(ON_Curve**)m_cptr, this); } }
+    IOn3dPoint IRhinoLoftCurve.m_pick_point { get { return new On3dPoint((ON_3dPoint*)((byte*)m_cptr + 8), this); } }
+    IOnPlane IRhinoLoftCurve.m_plane { get { return new OnPlane((ON_Plane*)((byte*)m_cptr + 32), this); } }
 
     public double m_pick_t
     {
