@@ -57,13 +57,13 @@ namespace MIROZO.OpenNURBS {
     public unsafe On3dPoint GetPointMemory(int count) {
       if (this.m_ptr == null) { throw new ConstException(nameof(OnWorkspace), nameof(GetPointMemory)); }
       ON_3dPoint* rc = ON_Workspace_GetPointMemory(this.m_ptr, count);
-      return rc==null ? null : new On3dPoint(rc, true, null);
+      return rc==null ? null : new On3dPoint(rc, false, this);
     }
 
     public unsafe On3dVector GetVectorMemory(int count) {
       if (this.m_ptr == null) { throw new ConstException(nameof(OnWorkspace), nameof(GetVectorMemory)); }
       ON_3dVector* rc = ON_Workspace_GetVectorMemory(this.m_ptr, count);
-      return rc==null ? null : new On3dVector(rc, true, null);
+      return rc==null ? null : new On3dVector(rc, false, this);
     }
 
     public unsafe On3dPoint GrowPointMemory(On3dPoint arg0, int arg1) {
@@ -72,7 +72,7 @@ namespace MIROZO.OpenNURBS {
       if ((object)arg0 != null) { ptr_arg0 = arg0.m_ptr; }
       if (this.m_ptr == null) { throw new ConstException(nameof(OnWorkspace), nameof(GrowPointMemory)); }
       rc = ON_Workspace_GrowPointMemory(this.m_ptr, ptr_arg0, arg1);
-      return rc==null ? null : new On3dPoint(rc, true, null);
+      return rc==null ? null : new On3dPoint(rc, false, this);
     }
 
     public unsafe On3dVector GrowVectorMemory(On3dVector arg0, int arg1) {
@@ -81,7 +81,7 @@ namespace MIROZO.OpenNURBS {
       if ((object)arg0 != null) { ptr_arg0 = arg0.m_ptr; }
       if (this.m_ptr == null) { throw new ConstException(nameof(OnWorkspace), nameof(GrowVectorMemory)); }
       rc = ON_Workspace_GrowVectorMemory(this.m_ptr, ptr_arg0, arg1);
-      return rc==null ? null : new On3dVector(rc, true, null);
+      return rc==null ? null : new On3dVector(rc, false, this);
     }
 
     /// <summary>
