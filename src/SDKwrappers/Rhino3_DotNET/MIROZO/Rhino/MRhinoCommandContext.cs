@@ -96,7 +96,12 @@ namespace MIROZO.Rhino
 		/// </remarks>
 		public virtual unsafe MRhinoDoc m_doc()
 		{
-			MRhinoDoc mRhinoDoc = new MRhinoDoc(*(CRhinoDoc**)((byte*)this.m_cptr + 4), false, this);
+			CRhinoDoc* docPtr = *(CRhinoDoc**)((byte*)this.m_cptr + 4);
+			if (docPtr == null)
+			{
+				return null;
+			}
+			MRhinoDoc mRhinoDoc = new MRhinoDoc(docPtr, false, this);
 			return mRhinoDoc;
 		}
 
