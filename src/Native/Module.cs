@@ -2011,9 +2011,6 @@ unsafe partial class Module
   internal static extern void ON_wStringArray_Assign(ON_wStringArray* arg0, ON_wString_Array* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern char* ON_wString_Array(MIROZO.OpenNURBS.ON_wString* arg0);
-
-  [DllImport("Rhino3_CWrapper")]
   internal static extern MIROZO.OpenNURBS.ON_wString* ON_wString_Array_At(ON_wString_Array* m_cptr, int index);
 
   [DllImport("Rhino3_CWrapper")]

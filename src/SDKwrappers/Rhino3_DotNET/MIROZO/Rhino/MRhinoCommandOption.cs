@@ -422,7 +422,7 @@ namespace MIROZO.Rhino
 			}
 			else
 			{
-				result = new string((char*)Module.ON_wString_Array((ON_wString*)((byte*)this.m_ptr + 116 + i * 4)));
+				result = new string((char*)Module.ON_wString_ConstArray((ON_wString*)((byte*)this.m_cptr + 116 + i * 4)));
 			}
 			return result;
 		}
