@@ -53,7 +53,7 @@ namespace MIROZO.Rhino {
         return rc;
       }
     }
-    IOnColor IRhinoNamedColor.m_color { get { return m_color; } }
+    unsafe IOnColor IRhinoNamedColor.m_color { get { return new OnColor((ON_Color*)m_cptr, this); } }
 #endregion
 
     public unsafe object Clone() {
