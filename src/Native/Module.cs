@@ -6759,9 +6759,6 @@ unsafe partial class Module
   internal static extern ON_2dPoint* hmv(r* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double* hmw(ON_2dPoint* arg0);
-
-  [DllImport("Rhino3_CWrapper")]
   internal static extern ON_2dPoint* hmx(r* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]

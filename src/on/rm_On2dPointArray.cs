@@ -157,7 +157,7 @@ namespace MIROZO.OpenNURBS {
         throw new ConstException("ArrayOn2dPoint", "AppendNew");
       }
       ON_2dPoint* a = Module.hmx(m_ptr);
-      On2dPoint rc_out = new On2dPoint(*Module.hmw(a), 0.0);
+      On2dPoint rc_out = new On2dPoint(a, false, this);
       return rc_out;
     }
     

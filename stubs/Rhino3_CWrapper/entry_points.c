@@ -3999,7 +3999,6 @@ RH_EXPORT unsigned int hms(void* a0) { return 0; }
 RH_EXPORT void* hmt(void* a0) { return 0; }
 RH_EXPORT void* hmu(void* a0, int a1) { return 0; }
 RH_EXPORT void* hmv(void* a0) { return 0; }
-RH_EXPORT void* hmw(void* a0) { return 0; }
 RH_EXPORT void* hmx(void* a0) { return 0; }
 RH_EXPORT void hmy(void* a0, void* a1) { }
 RH_EXPORT void hmz(void* a0, int a1, void* a2) { }
