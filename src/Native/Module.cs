@@ -6885,9 +6885,6 @@ unsafe partial class Module
   internal static extern ON_2fPoint* hor(aa* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern float* hos(ON_2fPoint* arg0);
-
-  [DllImport("Rhino3_CWrapper")]
   internal static extern ON_2fPoint* hot(aa* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]

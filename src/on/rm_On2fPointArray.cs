@@ -157,7 +157,7 @@ namespace MIROZO.OpenNURBS {
         throw new ConstException("ArrayOn2fPoint", "AppendNew");
       }
       ON_2fPoint* a = Module.hot(m_ptr);
-      On2fPoint rc_out = new On2fPoint(*Module.hos(a), 0.0f);
+      On2fPoint rc_out = new On2fPoint(a, false, this);
       return rc_out;
     }
     

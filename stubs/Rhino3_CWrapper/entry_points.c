@@ -4041,7 +4041,6 @@ RH_EXPORT unsigned int hoo(void* a0) { return 0; }
 RH_EXPORT void* hop(void* a0) { return 0; }
 RH_EXPORT void* hoq(void* a0, int a1) { return 0; }
 RH_EXPORT void* hor(void* a0) { return 0; }
-RH_EXPORT void* hos(void* a0) { return 0; }
 RH_EXPORT void* hot(void* a0) { return 0; }
 RH_EXPORT void hou(void* a0, void* a1) { }
 RH_EXPORT void hov(void* a0, int a1, void* a2) { }
