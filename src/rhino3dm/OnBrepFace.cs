@@ -179,8 +179,8 @@ namespace MIROZO.OpenNURBS
 		{
       unsafe
       {
-      if( null == m_ptr ) throw new ConstException("OnBrepFace","Duplicate");
-		ON_BrepFace* rc_ptr = NativeLib.ONC_OnBrepFace_Duplicate(m_ptr );
+      if( null == m_cptr ) throw new ConstException("OnBrepFace","Duplicate");
+		ON_BrepFace* rc_ptr = NativeLib.ONC_OnBrepFace_Duplicate(m_cptr );
       OnBrepFace rc;
       if( null == rc_ptr ) return null;
       rc = new OnBrepFace(rc_ptr,true,null);
