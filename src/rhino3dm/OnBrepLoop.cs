@@ -176,8 +176,8 @@ namespace MIROZO.OpenNURBS
 		{
       unsafe
       {
-      if( null == m_ptr ) throw new ConstException("OnBrepLoop","Duplicate");
-		ON_BrepLoop* rc_ptr = NativeLib.ONC_OnBrepLoop_Duplicate(m_ptr );
+      if( null == m_cptr ) throw new ConstException("OnBrepLoop","Duplicate");
+		ON_BrepLoop* rc_ptr = NativeLib.ONC_OnBrepLoop_Duplicate(m_cptr );
       OnBrepLoop rc;
       if( null == rc_ptr ) return null;
       rc = new OnBrepLoop(rc_ptr,true,null);
