@@ -347,8 +347,8 @@ namespace MIROZO.OpenNURBS
 		{
       unsafe
       {
-      if( null == m_ptr ) throw new ConstException("OnBrepTrim","Duplicate");
-		ON_BrepTrim* rc_ptr = NativeLib.ONC_OnBrepTrim_Duplicate(m_ptr );
+      if( null == m_cptr ) throw new ConstException("OnBrepTrim","Duplicate");
+		ON_BrepTrim* rc_ptr = NativeLib.ONC_OnBrepTrim_Duplicate(m_cptr );
       OnBrepTrim rc;
       if( null == rc_ptr ) return null;
       rc = new OnBrepTrim(rc_ptr,true,null);
