@@ -1012,34 +1012,34 @@ namespace MIROZO.FeatureTools
     }
     public virtual unsafe Guid m_feature_definition_id
     { get {
-          if (null == m_ptr) throw new MIROZO.ConstException("MRhinoGetFeatureObject", "get_m_feature_definition_id");
+          if (null == m_cptr) throw new MIROZO.ConstException("MRhinoGetFeatureObject", "get_m_feature_definition_id");
           Guid rcc;
-          rcc = new Guid((uint)(*(int*)((byte*)m_ptr + 360)), *(ushort*)((byte*)m_ptr + 364), *(ushort*)((byte*)m_ptr + 366), *(byte*)((byte*)m_ptr + 368), *(byte*)((byte*)m_ptr + 369), *(byte*)((byte*)m_ptr + 370), *(byte*)((byte*)m_ptr + 371), *(byte*)((byte*)m_ptr + 372), *(byte*)((byte*)m_ptr + 373), *(byte*)((byte*)m_ptr + 374), *(byte*)((byte*)m_ptr + 375));
+          rcc = new Guid((uint)(*(int*)((byte*)m_cptr + 360)), *(ushort*)((byte*)m_cptr + 364), *(ushort*)((byte*)m_cptr + 366), *(byte*)((byte*)m_cptr + 368), *(byte*)((byte*)m_cptr + 369), *(byte*)((byte*)m_cptr + 370), *(byte*)((byte*)m_cptr + 371), *(byte*)((byte*)m_cptr + 372), *(byte*)((byte*)m_cptr + 373), *(byte*)((byte*)m_cptr + 374), *(byte*)((byte*)m_cptr + 375));
           return rcc;
         } }
     public virtual unsafe Guid m_feature_instance_id
     { get {
-          if (null == m_ptr) throw new MIROZO.ConstException("MRhinoGetFeatureObject", "get_m_feature_instance_id");
+          if (null == m_cptr) throw new MIROZO.ConstException("MRhinoGetFeatureObject", "get_m_feature_instance_id");
           Guid rcc;
           rcc = new Guid(
-              *(uint*)((byte*)m_ptr + 376),
-              *(ushort*)((byte*)m_ptr + 380),
-              *(ushort*)((byte*)m_ptr + 382),
-              *(byte*)((byte*)m_ptr + 384),
-              *(byte*)((byte*)m_ptr + 385),
-              *(byte*)((byte*)m_ptr + 386),
-              *(byte*)((byte*)m_ptr + 387),
-              *(byte*)((byte*)m_ptr + 388),
-              *(byte*)((byte*)m_ptr + 389),
-              *(byte*)((byte*)m_ptr + 390),
-              *(byte*)((byte*)m_ptr + 391));
+              *(uint*)((byte*)m_cptr + 376),
+              *(ushort*)((byte*)m_cptr + 380),
+              *(ushort*)((byte*)m_cptr + 382),
+              *(byte*)((byte*)m_cptr + 384),
+              *(byte*)((byte*)m_cptr + 385),
+              *(byte*)((byte*)m_cptr + 386),
+              *(byte*)((byte*)m_cptr + 387),
+              *(byte*)((byte*)m_cptr + 388),
+              *(byte*)((byte*)m_cptr + 389),
+              *(byte*)((byte*)m_cptr + 390),
+              *(byte*)((byte*)m_cptr + 391));
           return rcc;
         } }
     public virtual unsafe Guid m_feature_mark_id
     { get {
-          if (null == m_ptr) throw new MIROZO.ConstException("MRhinoGetFeatureObject", "get_m_feature_mark_id");
+          if (null == m_cptr) throw new MIROZO.ConstException("MRhinoGetFeatureObject", "get_m_feature_mark_id");
           Guid rcc;
-          rcc = new Guid((uint)(*(int*)((byte*)m_ptr + 392)), *(ushort*)((byte*)m_ptr + 396), *(ushort*)((byte*)m_ptr + 398), *(byte*)((byte*)m_ptr + 400), *(byte*)((byte*)m_ptr + 401), *(byte*)((byte*)m_ptr + 402), *(byte*)((byte*)m_ptr + 403), *(byte*)((byte*)m_ptr + 404), *(byte*)((byte*)m_ptr + 405), *(byte*)((byte*)m_ptr + 406), *(byte*)((byte*)m_ptr + 407));
+          rcc = new Guid((uint)(*(int*)((byte*)m_cptr + 392)), *(ushort*)((byte*)m_cptr + 396), *(ushort*)((byte*)m_cptr + 398), *(byte*)((byte*)m_cptr + 400), *(byte*)((byte*)m_cptr + 401), *(byte*)((byte*)m_cptr + 402), *(byte*)((byte*)m_cptr + 403), *(byte*)((byte*)m_cptr + 404), *(byte*)((byte*)m_cptr + 405), *(byte*)((byte*)m_cptr + 406), *(byte*)((byte*)m_cptr + 407));
           return rcc;
         } }
     public MIROZO.Rhino.IRhinoGet.result GetFeature()
