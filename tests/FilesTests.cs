@@ -17,6 +17,7 @@ public unsafe class FilesTests
     Assert.Contains("TestFiles: write options transform True, selected False, transform [0,0] 2.5, the copy's 2.5", output);
     Assert.Contains("TestFiles: the view set back and opened in a new view", output);
     Assert.Contains("TestFiles: archive on a file: write mode True, read mode False, saves render meshes True", output);
+    Assert.Contains("TestFiles: an object written without attributes", output);
     Assert.Contains("TestFiles: file closed 0, on disk True", output);
     Assert.Contains("TestFiles: archive read mode True", output);
     Assert.Contains("TestFiles: a missing file opens no handle", output);

@@ -52,6 +52,7 @@ public class TestFilesCommand : MRhinoCommand
     app.Print("TestFiles: archive on a file: write mode " + archive.WriteMode() + ", read mode " + archive.ReadMode() + ", saves render meshes " + archive.Save3dmRenderMeshes()
       + "; view written " + view.Write(archive) + ", mesh parameters written " + mesh.Write(archive)
       + ", document written " + doc.Write3DM(archive, path, 3, true, false, true, false, false) + "\n");
+    app.Print("TestFiles: an object written without attributes " + archive.Write3dmObject(new OnMesh(), null) + "\n");
     archive.Dispose();
     app.Print("TestFiles: file closed " + OnUtil.CloseFile(file) + ", on disk " + File.Exists(path) + "\n");
 

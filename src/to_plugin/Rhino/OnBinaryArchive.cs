@@ -1817,7 +1817,7 @@ namespace MIROZO.OpenNURBS
 			ON_3dmObjectAttributes* _a1;
 			ON_Light* _a0 = a0.m_cptr;
 			a1 = (On3dmObjectAttributes)arg1;
-			_a1 = a1.m_cptr;
+			_a1 = (a1 == null) ? null : a1.m_cptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -1946,7 +1946,7 @@ namespace MIROZO.OpenNURBS
 			ON_3dmObjectAttributes* _a1;
 			ON_Object* _a0 = a0.m_cptr;
 			a1 = (On3dmObjectAttributes)arg1;
-			_a1 = a1.m_cptr;
+			_a1 = (a1 == null) ? null : a1.m_cptr;
 
 			// Check object pointers
 			if (m_ptr == null)
