@@ -525,7 +525,12 @@ namespace MIROZO.Rhino
       MRhinoObject[] arrMRhinoObject___retval = arroutMRhinoObject___retval;
       return arrMRhinoObject___retval;
     } }
-    IRhinoObject[] IRhinoXformObjectList.m_objects { get { return m_objects; } }
+    unsafe IRhinoObject[] IRhinoXformObjectList.m_objects { get {
+      if (m_cptr->m_objects.count == 0) return null;
+      MRhinoObject[] rc = new MRhinoObject[m_cptr->m_objects.count];
+      for (int i = 0; i < rc.Length; i++) rc[i] = new MRhinoObject(*m_cptr->m_objects[i], this);
+      return rc;
+    } }
 
     public unsafe void Empty() {
       if (m_ptr == null)
