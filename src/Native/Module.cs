@@ -2011,9 +2011,6 @@ unsafe partial class Module
   internal static extern void ON_wStringArray_Assign(ON_wStringArray* arg0, ON_wString_Array* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern char* ON_wString_Array(MIROZO.OpenNURBS.ON_wString* arg0);
-
-  [DllImport("Rhino3_CWrapper")]
   internal static extern MIROZO.OpenNURBS.ON_wString* ON_wString_Array_At(ON_wString_Array* m_cptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
@@ -6762,9 +6759,6 @@ unsafe partial class Module
   internal static extern ON_2dPoint* hmv(r* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern double* hmw(ON_2dPoint* arg0);
-
-  [DllImport("Rhino3_CWrapper")]
   internal static extern ON_2dPoint* hmx(r* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
@@ -6889,9 +6883,6 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_2fPoint* hor(aa* m_ptr);
-
-  [DllImport("Rhino3_CWrapper")]
-  internal static extern float* hos(ON_2fPoint* arg0);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_2fPoint* hot(aa* m_ptr);

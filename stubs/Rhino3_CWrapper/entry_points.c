@@ -2593,6 +2593,7 @@ RH_EXPORT int RhinoAppSettings_WorldCoordIconAxisSize(void* a0) { return 0; }
 RH_EXPORT int RhinoAppSettings_WorldCoordIconLabelSize(void* a0) { return 0; }
 RH_EXPORT unsigned char RhinoAppSettings_WorldCoordIconMoveLabels(void* a0) { return 0; }
 RH_EXPORT int RhinoArePointsCoplanar(void* a0, void* a1, void* a2, double a3) { return 0; }
+RH_EXPORT int RhinoArePointsCoplanar4d(void* a0, void* a1, void* a2, double a3) { return 0; }
 RH_EXPORT int RhinoColorDialog(void* a0, void* a1, unsigned char a2) { return 0; }
 RH_EXPORT void* RhinoCreate1FaceBrepFromPoints(void* a0, int a1, double a2) { return 0; }
 RH_EXPORT void RhinoDisplaySettings_Defaults(void* a0) { }
@@ -3998,7 +3999,6 @@ RH_EXPORT unsigned int hms(void* a0) { return 0; }
 RH_EXPORT void* hmt(void* a0) { return 0; }
 RH_EXPORT void* hmu(void* a0, int a1) { return 0; }
 RH_EXPORT void* hmv(void* a0) { return 0; }
-RH_EXPORT void* hmw(void* a0) { return 0; }
 RH_EXPORT void* hmx(void* a0) { return 0; }
 RH_EXPORT void hmy(void* a0, void* a1) { }
 RH_EXPORT void hmz(void* a0, int a1, void* a2) { }
@@ -4041,7 +4041,6 @@ RH_EXPORT unsigned int hoo(void* a0) { return 0; }
 RH_EXPORT void* hop(void* a0) { return 0; }
 RH_EXPORT void* hoq(void* a0, int a1) { return 0; }
 RH_EXPORT void* hor(void* a0) { return 0; }
-RH_EXPORT void* hos(void* a0) { return 0; }
 RH_EXPORT void* hot(void* a0) { return 0; }
 RH_EXPORT void hou(void* a0, void* a1) { }
 RH_EXPORT void hov(void* a0, int a1, void* a2) { }
