@@ -3,7 +3,7 @@ using MIROZO.Rhino;
 using Xunit;
 using static Blocks;
 
-// Annotations (issue 17): the TestAnnotations command in the host, and the managed rules of the annotation wrappers over blocks the stand-in makes.
+// Annotations: the TestAnnotations command in the host, and the managed rules of the annotation wrappers over blocks the stand-in makes.
 public unsafe class AnnotationsTests
 {
   // a text dot object as the stand-in makes it when duplicating one

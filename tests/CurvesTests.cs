@@ -4,7 +4,7 @@ using MIROZO.OpenNURBS;
 using Xunit;
 using static Blocks;
 
-// Curves (issue 13): the TestCurves command in the host, and the managed rules of the curve wrappers over blocks the stand-in makes.
+// Curves: the TestCurves command in the host, and the managed rules of the curve wrappers over blocks the stand-in makes.
 public unsafe class CurvesTests
 {
   static OnPolyCurve NewPolyCurve() => new OnPolyCurve((ON_PolyCurve*)Block(), true, null);

@@ -7,7 +7,7 @@ using MIROZO.Rhino;
 using Xunit;
 using static Blocks;
 
-// The document (issue 8): the TestDoc command in the host, and the managed rules of the document, its tables, records and events over blocks the stand-in makes.
+// The document: the TestDoc command in the host, and the managed rules of the document, its tables, records and events over blocks the stand-in makes.
 public unsafe class DocTests
 {
   static MRhinoDoc Doc() => RhUtil.RhinoApp().ActiveDoc();

@@ -6,7 +6,7 @@ using MIROZO.Rhino;
 using Xunit;
 using static Blocks;
 
-// Feature tools (issue 20): the TestFeatures command in the host, and the managed rules of the feature wrappers over blocks the stand-in makes.
+// Feature tools: the TestFeatures command in the host, and the managed rules of the feature wrappers over blocks the stand-in makes.
 public unsafe class FeaturesTests
 {
   static MRhinoFeatureDefinition Definition() { Guid id = TestFeaturesCommand.HostFeature; return FtUtil.RhinoFeatureTools().FindFeatureDefinition(ref id); }

@@ -6,7 +6,7 @@ using MIROZO.Rhino;
 using Xunit;
 using static Blocks;
 
-// Files (issue 18): file options, 3dm views and settings, archives on files and the file dialog, through the host; then the managed rules of the 3dm settings and archives.
+// Files: file options, 3dm views and settings, archives on files and the file dialog, through the host; then the managed rules of the 3dm settings and archives.
 public unsafe class FilesTests
 {
   [Fact]

@@ -5,7 +5,7 @@ using MIROZO.Rhino;
 using Xunit;
 using static Blocks;
 
-// Rhino objects (issue 9): the TestObjects command in the host, and the managed rules of the object wrappers over objects the stand-in's document makes.
+// Rhino objects: the TestObjects command in the host, and the managed rules of the object wrappers over objects the stand-in's document makes.
 public unsafe class ObjectsTests
 {
   static MRhinoDoc Doc => RhUtil.RhinoApp().ActiveDoc();

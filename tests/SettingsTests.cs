@@ -3,7 +3,7 @@ using MIROZO;
 using MIROZO.Rhino;
 using Xunit;
 
-// The application and its settings (issue 10): the plug-in's path through the host, then the managed rules of MRhinoApp and its settings.
+// The application and its settings: the plug-in's path through the host, then the managed rules of MRhinoApp and its settings.
 public unsafe class SettingsTests
 {
   [Fact]

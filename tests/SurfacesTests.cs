@@ -4,7 +4,7 @@ using MIROZO.OpenNURBS;
 using Xunit;
 using static Blocks;
 
-// Surfaces (issue 14): the TestSurfaces command in the host, and the managed rules of the surface wrappers over blocks the stand-in makes.
+// Surfaces: the TestSurfaces command in the host, and the managed rules of the surface wrappers over blocks the stand-in makes.
 public unsafe class SurfacesTests
 {
 

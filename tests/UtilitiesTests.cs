@@ -11,7 +11,7 @@ using MIROZO.UI;
 using Xunit;
 using static Blocks;
 
-// Utilities (issue 20): the TestUtilities command in the host, and the managed rules of RhUtil, OnUtil, OnMassProperties and RhinoDialog.
+// Utilities: the TestUtilities command in the host, and the managed rules of RhUtil, OnUtil, OnMassProperties and RhinoDialog.
 public unsafe class UtilitiesTests
 {
   [Fact]

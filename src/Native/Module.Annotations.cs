@@ -1,4 +1,4 @@
-// The leader's SetPoint and AddPoint natives by hand: the ON_2dPoint and the ON_3dPoint overload are two entry points each (issue 17).
+// The leader's SetPoint and AddPoint natives by hand: the ON_2dPoint and the ON_3dPoint overload are two entry points each.
 using System.Runtime.InteropServices;
 
 unsafe partial class Module

@@ -1,4 +1,4 @@
-// MRhinoPointObject's SetPoint natives by hand: the ON_3dPoint and the ON_Point overload are two entry points (issue 9).
+// MRhinoPointObject's SetPoint natives by hand: the ON_3dPoint and the ON_Point overload are two entry points.
 namespace MIROZO.Rhino
 {
   using System.Runtime.InteropServices;

@@ -1,4 +1,4 @@
-// The test plug-in's command that takes the application and its settings the way a plug-in does (issue 10).
+// The test plug-in's command that takes the application and its settings the way a plug-in does.
 using MIROZO.Rhino;
 
 public class TestSettingsCommand : MRhinoCommand
