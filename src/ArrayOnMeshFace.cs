@@ -5,9 +5,9 @@ namespace MIROZO.OpenNURBS
 {
 	public class ArrayOnMeshFace : BaseObject, IArrayOnMeshFace, ICloneable
 	{
-		internal unsafe aw* m_ptr;
+		internal unsafe ON_ArrayOnMeshFace* m_ptr;
 
-		internal unsafe aw* m_cptr;
+		internal unsafe ON_ArrayOnMeshFace* m_cptr;
 
 		private protected bool m_bDoDelete;
 
@@ -18,21 +18,21 @@ namespace MIROZO.OpenNURBS
 			this.m_cptr = null;
 		}
 
-		internal unsafe ArrayOnMeshFace(aw* arg)
+		internal unsafe ArrayOnMeshFace(ON_ArrayOnMeshFace* arg)
 		{
 			this.m_bDoDelete = false;
 			this.m_cptr = arg;
 			this.m_ptr = null;
 		}
 
-		internal unsafe ArrayOnMeshFace(aw* ptr, [MarshalAs(UnmanagedType.U1)] bool handleDelete)
+		internal unsafe ArrayOnMeshFace(ON_ArrayOnMeshFace* ptr, [MarshalAs(UnmanagedType.U1)] bool handleDelete)
 		{
 			this.m_bDoDelete = handleDelete;
 			this.m_ptr = ptr;
 			this.m_cptr = ptr;
 		}
 
-		internal unsafe ArrayOnMeshFace(aw* ptr, [MarshalAs(UnmanagedType.U1)] bool handleDelete, BaseObject owner)
+		internal unsafe ArrayOnMeshFace(ON_ArrayOnMeshFace* ptr, [MarshalAs(UnmanagedType.U1)] bool handleDelete, BaseObject owner)
 		{
 			this.m_bDoDelete = handleDelete;
 			this.m_ptr = ptr;
@@ -40,7 +40,7 @@ namespace MIROZO.OpenNURBS
 			base.SetOwnerReference(owner);
 		}
 
-		private protected unsafe void SetPointers(aw* cptr, aw* ptr)
+		private protected unsafe void SetPointers(ON_ArrayOnMeshFace* cptr, ON_ArrayOnMeshFace* ptr)
 		{
 			this.m_cptr = cptr;
 			this.m_ptr = ptr;
@@ -57,7 +57,7 @@ namespace MIROZO.OpenNURBS
 
 		public unsafe object Clone()
 		{
-			aw* ptr = Module.ArrayOnMeshFace_Duplicate(m_cptr);
+			ON_ArrayOnMeshFace* ptr = Module.ArrayOnMeshFace_Duplicate(m_cptr);
 			ArrayOnMeshFace result = (ptr == null) ? null : new ArrayOnMeshFace(ptr, true);
 			return result;
 		}

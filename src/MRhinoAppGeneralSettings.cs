@@ -88,7 +88,7 @@ namespace MIROZO.Rhino
       {
         if (null == value) return;
         if (null == m_ptr) throw new ConstException("MRhinoAppGeneralSettings","set_m_popup_favorites");
-        Module.ank((bg*)((IntPtr)m_ptr + 8), value.m_ptr);
+        Module.ank((ON_wString_Array*)((IntPtr)m_ptr + 8), value.m_ptr);
       }
     }
     public string m_startup_commands

@@ -4,66 +4,66 @@ using System.Windows.Forms;
 namespace MIROZO.OpenNURBS
 {
 	public partial class ArrayOnCurvePtr : BaseObject, IArrayOnCurvePtr, ICloneable {
-		internal unsafe au* m_ptr;
-		internal unsafe au* m_cptr;
+		internal unsafe ON_ArrayOnCurvePtr* m_ptr;
+		internal unsafe ON_ArrayOnCurvePtr* m_cptr;
 		private protected bool handleDelete;
 		private protected unsafe ArrayOnCurvePtr(ref SubClasser s) {
 			this.handleDelete = true;
 			this.m_ptr = null;
 			this.m_cptr = null;
 		}
-		internal unsafe ArrayOnCurvePtr( au* arg ) {
+		internal unsafe ArrayOnCurvePtr( ON_ArrayOnCurvePtr* arg ) {
 			this.handleDelete = false;
-			this.m_cptr = (au*)arg;
+			this.m_cptr = arg;
 			this.m_ptr = null;
 		}
-		internal unsafe ArrayOnCurvePtr( au* ptr, BaseObject owner ) {
+		internal unsafe ArrayOnCurvePtr( ON_ArrayOnCurvePtr* ptr, BaseObject owner ) {
 			this.handleDelete = false;
-			this.m_cptr = ((au*)ptr);
+			this.m_cptr = ptr;
 			this.m_ptr = null;
 			SetOwnerReference(owner);
 		}
-		internal unsafe ArrayOnCurvePtr( au* ptr, [MarshalAs(UnmanagedType.U1)] bool handleDelete, BaseObject owner ) {
+		internal unsafe ArrayOnCurvePtr( ON_ArrayOnCurvePtr* ptr, [MarshalAs(UnmanagedType.U1)] bool handleDelete, BaseObject owner ) {
 			this.handleDelete  = handleDelete;
-			this.m_ptr = (au*)ptr;
-			this.m_cptr = ((au*)ptr);
+			this.m_ptr = ptr;
+			this.m_cptr = ptr;
 			SetOwnerReference(owner);
 		}
-		private protected unsafe void SetPointers( au* cptr, au* ptr ) {
+		private protected unsafe void SetPointers( ON_ArrayOnCurvePtr* cptr, ON_ArrayOnCurvePtr* ptr ) {
 			this.m_cptr = cptr;
 			this.m_ptr = ptr;
 		}
 		public unsafe void EmergencyDestroy() {
 			if(this.m_ptr == null)
 				throw new ConstException("ArrayOnCurvePtr", "EmergencyDestroy");
-			Module.ide((au*)this.m_ptr);
+			Module.ide(this.m_ptr);
 		}
 		public virtual unsafe int Count() {
 			 int result;
-			 result = Module.dem((au*)this.m_cptr);
+			 result = Module.dem(this.m_cptr);
 			return result;
 		}
 		public virtual unsafe int Capacity() {
 			 int result;
-			 result = Module.idf((au*)this.m_cptr);
+			 result = Module.idf(this.m_cptr);
 			return result;
 		}
 		public virtual unsafe uint SizeOfArray() {
 			 uint result;
-			 result = Module.idg((au*)this.m_cptr);
+			 result = Module.idg(this.m_cptr);
 			return result;
 		}
 		public unsafe OnCurve First() {
 			if(this.m_ptr == null)
 				throw new ConstException("ArrayOnCurvePtr", "First");
 			 ON_Curve* result;
-			 ON_Curve** slot = Module.idh((au*)this.m_ptr);
+			 ON_Curve** slot = Module.idh(this.m_ptr);
 			 result = slot == null ? null : *slot;
 			return result == null ? null : new OnCurve((ON_Curve*)result, false, this);
 		}
 		public virtual unsafe IOnCurve FirstConst() {
 			 ON_Curve* result;
-			 ON_Curve** slot = Module.iub((au*)this.m_cptr);
+			 ON_Curve** slot = Module.iub(this.m_cptr);
 			 result = slot == null ? null : *slot;
 			return result == null ? null : new OnCurve((ON_Curve*)result, this);
 		}
@@ -71,13 +71,13 @@ namespace MIROZO.OpenNURBS
 			if(this.m_ptr == null)
 				throw new ConstException("ArrayOnCurvePtr", "At");
 			 ON_Curve* result;
-			 ON_Curve** slot = Module.idi((au*)this.m_ptr, index);
+			 ON_Curve** slot = Module.idi(this.m_ptr, index);
 			 result = slot == null ? null : *slot;
 			return result == null ? null : new OnCurve((ON_Curve*)result, false, this);
 		}
 		public virtual unsafe IOnCurve AtConst( int index ) {
 			 ON_Curve* result;
-			 ON_Curve** slot = Module.iuc((au*)this.m_cptr, index);
+			 ON_Curve** slot = Module.iuc(this.m_cptr, index);
 			 result = slot == null ? null : *slot;
 			return result == null ? null : new OnCurve((ON_Curve*)result, this);
 		}
@@ -85,75 +85,75 @@ namespace MIROZO.OpenNURBS
 			if(this.m_ptr == null)
 				throw new ConstException("ArrayOnCurvePtr", "Last");
 			 ON_Curve* result;
-			 ON_Curve** slot = Module.idj((au*)this.m_ptr);
+			 ON_Curve** slot = Module.idj(this.m_ptr);
 			 result = slot == null ? null : *slot;
 			return result == null ? null : new OnCurve((ON_Curve*)result, false, this);
 		}
 		public virtual unsafe IOnCurve LastConst() {
 			 ON_Curve* result;
-			 ON_Curve** slot = Module.iud((au*)this.m_cptr);
+			 ON_Curve** slot = Module.iud(this.m_cptr);
 			 result = slot == null ? null : *slot;
 			return result == null ? null : new OnCurve((ON_Curve*)result, this);
 		}
 		public unsafe void Remove() {
 			if(this.m_ptr == null)
 				throw new ConstException("ArrayOnCurvePtr", "Remove");
-			Module.idk((au*)this.m_ptr);
+			Module.idk(this.m_ptr);
 		}
 		public unsafe void Empty() {
 			if(this.m_ptr == null)
 				throw new ConstException("ArrayOnCurvePtr", "Empty");
-			Module.idl((au*)this.m_ptr);
+			Module.idl(this.m_ptr);
 		}
 		public unsafe void Reverse() {
 			if(this.m_ptr == null)
 				throw new ConstException("ArrayOnCurvePtr", "Reverse");
-			Module.idm((au*)this.m_ptr);
+			Module.idm(this.m_ptr);
 		}
 		public unsafe void Swap( int arg0, int arg1 ) {
 			if(this.m_ptr == null)
 				throw new ConstException("ArrayOnCurvePtr", "Swap");
-			Module.idn((au*)this.m_ptr, arg0, arg1);
+			Module.idn(this.m_ptr, arg0, arg1);
 		}
 		public unsafe void Zero() {
 			if(this.m_ptr == null)
 				throw new ConstException("ArrayOnCurvePtr", "Zero");
-			Module.ido((au*)this.m_ptr);
+			Module.ido(this.m_ptr);
 		}
 		public unsafe void MemSet( byte arg0 ) {
 			if(this.m_ptr == null)
 				throw new ConstException("ArrayOnCurvePtr", "MemSet");
-			Module.idp((au*)this.m_ptr, arg0);
+			Module.idp(this.m_ptr, arg0);
 		}
 		public unsafe void Reserve( int arg0 ) {
 			if(this.m_ptr == null)
 				throw new ConstException("ArrayOnCurvePtr", "Reserve");
-			Module.idq((au*)this.m_ptr, arg0);
+			Module.idq(this.m_ptr, arg0);
 		}
 		public unsafe void Shrink() {
 			if(this.m_ptr == null)
 				throw new ConstException("ArrayOnCurvePtr", "Shrink");
-			Module.idr((au*)this.m_ptr);
+			Module.idr(this.m_ptr);
 		}
 		public unsafe void Destroy() {
 			if(this.m_ptr == null)
 				throw new ConstException("ArrayOnCurvePtr", "Destroy");
-			Module.ids((au*)this.m_ptr);
+			Module.ids(this.m_ptr);
 		}
 		public unsafe void SetCount( int arg0 ) {
 			if(this.m_ptr == null)
 				throw new ConstException("ArrayOnCurvePtr", "SetCount");
-			Module.idt((au*)this.m_ptr, arg0);
+			Module.idt(this.m_ptr, arg0);
 		}
 		public unsafe void SetCapacity( int arg0 ) {
 			if(this.m_ptr == null)
 				throw new ConstException("ArrayOnCurvePtr", "SetCapacity");
-			Module.idu((au*)this.m_ptr, arg0);
+			Module.idu(this.m_ptr, arg0);
 		}
 		public unsafe object Clone() {
-			 au* result;
-			 result = Module.ArrayOnCurvePtr_Duplicate((au*)this.m_cptr);
-			return result == null ? null : new ArrayOnCurvePtr((au*)result, true, null);
+			 ON_ArrayOnCurvePtr* result;
+			 result = Module.ArrayOnCurvePtr_Duplicate(this.m_cptr);
+			return result == null ? null : new ArrayOnCurvePtr(result, true, null);
 		}
 	}
 	public class OnCurveTreeNode : BaseObject, IOnCurveTreeNode, IDisposable {

@@ -24,14 +24,14 @@ namespace MIROZO.OpenNURBS
         SetPointers(null, null);
     }
 
-    internal unsafe On3dVectorArray(ON_3dVectorArray* ptr, BaseObject owner) : base((ah*)ptr, owner)
+    internal unsafe On3dVectorArray(ON_3dVectorArray* ptr, BaseObject owner) : base(ptr, owner)
     {
         SetPointers(ptr, null);
         m_bDoDelete = false;
         SetOwnerReference(owner);
     }
 
-    internal unsafe On3dVectorArray(ON_3dVectorArray* ptr, bool handleDelete, BaseObject owner) : base((ah*)ptr, handleDelete, owner)
+    internal unsafe On3dVectorArray(ON_3dVectorArray* ptr, bool handleDelete, BaseObject owner) : base(ptr, handleDelete, owner)
     {
         m_bDoDelete = handleDelete;
         SetPointers(ptr, ptr);
@@ -42,7 +42,7 @@ namespace MIROZO.OpenNURBS
     private protected unsafe void SetPointers(ON_3dVectorArray* cptr, ON_3dVectorArray* ptr){
         m_cptr = cptr;
         m_ptr=ptr;
-        base.SetPointers((ah*)cptr,(ah*)ptr);}
+        base.SetPointers(cptr,ptr);}
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool GetBBox(ref double[] minimum, ref double[] maximum) {
@@ -101,14 +101,14 @@ namespace MIROZO.OpenNURBS
         SetPointers(null, null);
     }
 
-    internal unsafe On3fVectorArray(ON_3fVectorArray* ptr, BaseObject owner) : base((ai*)ptr, owner)
+    internal unsafe On3fVectorArray(ON_3fVectorArray* ptr, BaseObject owner) : base(ptr, owner)
     {
         SetPointers(ptr, null);
         m_bDoDelete = false;
         SetOwnerReference(owner);
     }
 
-    internal unsafe On3fVectorArray(ON_3fVectorArray* ptr, bool handleDelete, BaseObject owner) : base((ai*)ptr, handleDelete, owner)
+    internal unsafe On3fVectorArray(ON_3fVectorArray* ptr, bool handleDelete, BaseObject owner) : base(ptr, handleDelete, owner)
     {
         m_bDoDelete = handleDelete;
         SetPointers(ptr, ptr);
@@ -121,7 +121,7 @@ namespace MIROZO.OpenNURBS
     private protected unsafe void SetPointers(ON_3fVectorArray* cptr, ON_3fVectorArray* ptr){
         m_cptr = cptr;
         m_ptr=ptr;
-        base.SetPointers((ai*)cptr,(ai*)ptr);}
+        base.SetPointers(cptr,ptr);}
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual bool GetBBox(ref float[] minimum, ref float[] maximum) {

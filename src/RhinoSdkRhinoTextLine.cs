@@ -153,7 +153,7 @@ namespace MIROZO.Rhino
         {
             MIROZO.OpenNURBS.Arrayint cse_37;
             MIROZO.OpenNURBS.ON_SimpleArray_int* rc = Module.hbz(m_cptr);
-            cse_37 = new MIROZO.OpenNURBS.Arrayint((ao*)rc);
+            cse_37 = new MIROZO.OpenNURBS.Arrayint((ON_IntArray*)rc);
             {
                 return (MIROZO.OpenNURBS.IArrayint)cse_37;
             }
@@ -166,7 +166,7 @@ namespace MIROZO.Rhino
                 throw new ConstException("MRhinoTextLine", "Offsets");
             }
             MIROZO.OpenNURBS.ON_SimpleArray_int* rc = Module.iro(m_ptr);
-            MIROZO.OpenNURBS.Arrayint cse_40 = new MIROZO.OpenNURBS.Arrayint((ao*)rc, false);
+            MIROZO.OpenNURBS.Arrayint cse_40 = new MIROZO.OpenNURBS.Arrayint((ON_IntArray*)rc, false);
             {
                 return (MIROZO.OpenNURBS.Arrayint)cse_40;
             }

@@ -17,7 +17,7 @@ public unsafe class ArraysTests
   [Fact]
   public void AConstArrayRefusesChangesNamingItsClassAndMethod()
   {
-    var e = Assert.Throws<ConstException>(() => new Arraychar((al*)Block()).Remove());
+    var e = Assert.Throws<ConstException>(() => new Arraychar((ON_Arraychar*)Block()).Remove());
     Assert.Equal(("Arraychar", "Remove"), (e.ClassName, e.FuncName));
   }
 
@@ -30,7 +30,7 @@ public unsafe class ArraysTests
     object[] read;
     switch (type)
     {
-      case "Arrayint": { var a = new Arrayint((ao*)block, true); a.set_At(0, 5); read = new object[] { a.First(), a.Last(), a.get_At(0), 0 }; break; }
+      case "Arrayint": { var a = new Arrayint((ON_IntArray*)block, true); a.set_At(0, 5); read = new object[] { a.First(), a.Last(), a.get_At(0), 0 }; break; }
       default: { var a = new ArrayOnwString((ON_wString_Array*)block, true); read = new object[] { a.First(), a.Last(), a.At(0), null }; break; }
     }
     Assert.Equal(new[] { read[3], read[3], read[3] }, new[] { read[0], read[1], read[2] });

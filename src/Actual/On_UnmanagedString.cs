@@ -626,32 +626,32 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
   public class Arraychar : BaseObject, IArraychar
   {
 
-    internal unsafe al* m_ptr;
-    internal unsafe al* m_cptr;
+    internal unsafe ON_Arraychar* m_ptr;
+    internal unsafe ON_Arraychar* m_cptr;
     private protected bool m_bDoDelete;
 
     private protected unsafe Arraychar(ref SubClasser s)
     {
       m_bDoDelete = true;
-      m_ptr = (al*)0;
-      m_cptr = (al*)0;
+      m_ptr = (ON_Arraychar*)0;
+      m_cptr = (ON_Arraychar*)0;
     }
 
-    internal unsafe Arraychar(al* arg)
+    internal unsafe Arraychar(ON_Arraychar* arg)
     {
       m_bDoDelete = false;
       m_cptr = arg;
-      m_ptr = (al*)0;
+      m_ptr = (ON_Arraychar*)0;
     }
 
-    internal unsafe Arraychar(al* ptr, bool handleDelete)
+    internal unsafe Arraychar(ON_Arraychar* ptr, bool handleDelete)
     {
       m_bDoDelete = handleDelete;
       m_ptr = ptr;
       m_cptr = ptr;
     }
 
-    internal unsafe Arraychar(al* ptr, bool handleDelete, BaseObject owner)
+    internal unsafe Arraychar(ON_Arraychar* ptr, bool handleDelete, BaseObject owner)
     {
       m_bDoDelete = handleDelete;
       m_ptr = ptr;
@@ -659,7 +659,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
       SetOwnerReference(owner);
     }
 
-    private protected unsafe void SetPointers(al* cptr, al* ptr)
+    private protected unsafe void SetPointers(ON_Arraychar* cptr, ON_Arraychar* ptr)
     {
       m_cptr = cptr;
       m_ptr = ptr;
@@ -686,7 +686,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
 
     public unsafe object Clone()
     {
-      al* rc = UnsafeNativeMethods.OnArrayChar_Duplicate(m_cptr);
+      ON_Arraychar* rc = UnsafeNativeMethods.OnArrayChar_Duplicate(m_cptr);
       return (rc == null) ? null : new Arraychar(rc, true);
     }
 
@@ -944,24 +944,24 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
   ////// </summary>
   public class Arrayshort : IArrayshort, ICloneable
   {
-    internal unsafe an* m_ptr;
-    internal unsafe an* m_cptr;
+    internal unsafe ON_Arrayshort* m_ptr;
+    internal unsafe ON_Arrayshort* m_cptr;
     private protected bool m_bDoDelete;
-    private protected unsafe void SetPointers(an* cptr, an* ptr)
+    private protected unsafe void SetPointers(ON_Arrayshort* cptr, ON_Arrayshort* ptr)
     {
       m_cptr = cptr;
       m_ptr = ptr;
     }
 
 
-    public unsafe Arrayshort(an* arg)
+    public unsafe Arrayshort(ON_Arrayshort* arg)
     {
       m_bDoDelete = false;
       m_cptr = arg;
-      m_ptr = (an*)0;
+      m_ptr = (ON_Arrayshort*)0;
     }
 
-    public unsafe Arrayshort(an* ptr, bool handleDelete)
+    public unsafe Arrayshort(ON_Arrayshort* ptr, bool handleDelete)
     {
       m_bDoDelete = handleDelete;
       m_ptr = ptr;
@@ -971,8 +971,8 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     private protected unsafe Arrayshort(ref SubClasser s)
     {
       m_bDoDelete = false;
-      m_ptr = (an*)0;
-      m_cptr = (an*)0;
+      m_ptr = (ON_Arrayshort*)0;
+      m_cptr = (ON_Arrayshort*)0;
     }
 
     /////<summary>
@@ -996,7 +996,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
 
     public unsafe object Clone()
     {
-      an* rc = UnsafeNativeMethods.Arrayshort_Duplicate(m_cptr);
+      ON_Arrayshort* rc = UnsafeNativeMethods.Arrayshort_Duplicate(m_cptr);
       return (rc == null) ? null : new Arrayshort(rc, true);
     }
 
@@ -1262,32 +1262,32 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
   public class Arrayint : BaseObject, IArrayint
   {
 
-    internal unsafe ao* m_ptr;
-    internal unsafe ao* m_cptr;
+    internal unsafe ON_IntArray* m_ptr;
+    internal unsafe ON_IntArray* m_cptr;
     private protected bool m_bDoDelete;
 
     private protected unsafe Arrayint(ref SubClasser s)
     {
       m_bDoDelete = true;
-      m_ptr = (ao*)0;
-      m_cptr = (ao*)0;
+      m_ptr = (ON_IntArray*)0;
+      m_cptr = (ON_IntArray*)0;
     }
 
-    internal unsafe Arrayint(ao* arg)
+    internal unsafe Arrayint(ON_IntArray* arg)
     {
       m_bDoDelete = false;
       m_cptr = arg;
-      m_ptr = (ao*)0;
+      m_ptr = (ON_IntArray*)0;
     }
 
-    internal unsafe Arrayint(ao* ptr, bool handleDelete)
+    internal unsafe Arrayint(ON_IntArray* ptr, bool handleDelete)
     {
       m_bDoDelete = handleDelete;
       m_ptr = ptr;
       m_cptr = ptr;
     }
 
-    internal unsafe Arrayint(ao* ptr, bool handleDelete, BaseObject owner)
+    internal unsafe Arrayint(ON_IntArray* ptr, bool handleDelete, BaseObject owner)
     {
       m_bDoDelete = handleDelete;
       m_ptr = ptr;
@@ -1295,7 +1295,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
       SetOwnerReference(owner);
     }
 
-    private protected unsafe void SetPointers(ao* cptr, ao* ptr)
+    private protected unsafe void SetPointers(ON_IntArray* cptr, ON_IntArray* ptr)
     {
       m_cptr = cptr;
       m_ptr = ptr;
@@ -1322,7 +1322,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
 
     public unsafe object Clone()
     {
-      ao* rc = UnsafeNativeMethods.OnArrayint_Duplicate(m_cptr);
+      ON_IntArray* rc = UnsafeNativeMethods.OnArrayint_Duplicate(m_cptr);
       return (rc == null) ? null : new Arrayint(rc, true);
     }
 
@@ -1581,32 +1581,32 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
   public class ArrayOnColor : BaseObject, IArrayOnColor, ICloneable
   {
 
-    internal unsafe ap* m_ptr;
-    internal unsafe ap* m_cptr;
+    internal unsafe ON_ArrayOnColor* m_ptr;
+    internal unsafe ON_ArrayOnColor* m_cptr;
     private protected bool m_bDoDelete;
 
     private protected unsafe ArrayOnColor(ref SubClasser s)
     {
       m_bDoDelete = false;
-      m_ptr = (ap*)0;
-      m_cptr = (ap*)0;
+      m_ptr = (ON_ArrayOnColor*)0;
+      m_cptr = (ON_ArrayOnColor*)0;
     }
 
-    internal unsafe ArrayOnColor(ap* arg)
+    internal unsafe ArrayOnColor(ON_ArrayOnColor* arg)
     {
       m_bDoDelete = false;
       m_cptr = arg;
-      m_ptr = (ap*)0;
+      m_ptr = (ON_ArrayOnColor*)0;
     }
 
-    internal unsafe ArrayOnColor(ap* ptr, bool handleDelete)
+    internal unsafe ArrayOnColor(ON_ArrayOnColor* ptr, bool handleDelete)
     {
       m_bDoDelete = handleDelete;
       m_ptr = ptr;
       m_cptr = ptr;
     }
 
-    internal unsafe ArrayOnColor(ap* ptr, bool handleDelete, BaseObject owner)
+    internal unsafe ArrayOnColor(ON_ArrayOnColor* ptr, bool handleDelete, BaseObject owner)
     {
       m_bDoDelete = handleDelete;
       m_ptr = ptr;
@@ -1614,7 +1614,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
       SetOwnerReference(owner);
     }
 
-    private protected unsafe void SetPointers(ap* cptr, ap* ptr)
+    private protected unsafe void SetPointers(ON_ArrayOnColor* cptr, ON_ArrayOnColor* ptr)
     {
       m_cptr = cptr;
       m_ptr = ptr;
@@ -1641,7 +1641,7 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
 
     public unsafe object Clone()
     {
-      ap* rc = UnsafeNativeMethods.ArrayOnColor_Duplicate(m_cptr);
+      ON_ArrayOnColor* rc = UnsafeNativeMethods.ArrayOnColor_Duplicate(m_cptr);
       return (rc == null) ? null : new ArrayOnColor(rc, true);
     }
 

@@ -55,7 +55,7 @@ public unsafe MIROZO.OpenNURBS.Arrayint m_inners {
 	get {
 		if (m_ptr == null)
 			throw new ConstException("MRhinoPlanarFace","get_m_inners");
-		Arrayint arrayint = new Arrayint ( (ao*)(((byte*)m_ptr+20)), false );
+		Arrayint arrayint = new Arrayint ( (ON_IntArray*)(((byte*)m_ptr+20)), false );
 		return arrayint;
 		}
 } // ao_int m_inners

@@ -17,7 +17,7 @@ namespace MIROZO.FeatureTools
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool CRhinoFeatureInstance_GetFixedPointListParameter(CRhinoFeatureInstance* m_cptr, char* tag_ptr, ab* m_ptr);
+    internal static extern bool CRhinoFeatureInstance_GetFixedPointListParameter(CRhinoFeatureInstance* m_cptr, char* tag_ptr, ON_3dPointArray* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -25,7 +25,7 @@ namespace MIROZO.FeatureTools
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool CRhinoFeatureInstance_GetFixedVectorListParameter(CRhinoFeatureInstance* m_cptr, char* tag_ptr, ah* m_ptr);
+    internal static extern bool CRhinoFeatureInstance_GetFixedVectorListParameter(CRhinoFeatureInstance* m_cptr, char* tag_ptr, ON_3dVectorArray* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -33,7 +33,7 @@ namespace MIROZO.FeatureTools
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool CRhinoFeatureInstance_GetIntegerListParameter(CRhinoFeatureInstance* m_cptr, char* tag_ptr, ao* m_ptr);
+    internal static extern bool CRhinoFeatureInstance_GetIntegerListParameter(CRhinoFeatureInstance* m_cptr, char* tag_ptr, ON_IntArray* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -57,7 +57,7 @@ namespace MIROZO.FeatureTools
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool CRhinoFeatureInstance_GetPointListParameter(CRhinoFeatureInstance* m_cptr, CRhinoFeatureMark* fmark_ptr, char* tag_ptr, ab* m_ptr);
+    internal static extern bool CRhinoFeatureInstance_GetPointListParameter(CRhinoFeatureInstance* m_cptr, CRhinoFeatureMark* fmark_ptr, char* tag_ptr, ON_3dPointArray* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
@@ -81,7 +81,7 @@ namespace MIROZO.FeatureTools
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]
-    internal static extern bool CRhinoFeatureInstance_GetVectorListParameter(CRhinoFeatureInstance* m_cptr, CRhinoFeatureMark* fmark_ptr, char* tag_ptr, ah* m_ptr);
+    internal static extern bool CRhinoFeatureInstance_GetVectorListParameter(CRhinoFeatureInstance* m_cptr, CRhinoFeatureMark* fmark_ptr, char* tag_ptr, ON_3dVectorArray* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]

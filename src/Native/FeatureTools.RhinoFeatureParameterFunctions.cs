@@ -13,19 +13,19 @@ namespace MIROZO.FeatureTools
     internal static extern ON_3dPoint* CRhinoFeatureParameter_FixedPoint(CRhinoFeatureParameter* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ab* CRhinoFeatureParameter_FixedPointList(CRhinoFeatureParameter* m_cptr);
+    internal static extern ON_3dPointArray* CRhinoFeatureParameter_FixedPointList(CRhinoFeatureParameter* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_3dVector* CRhinoFeatureParameter_FixedVector(CRhinoFeatureParameter* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ah* CRhinoFeatureParameter_FixedVectorList(CRhinoFeatureParameter* m_cptr);
+    internal static extern ON_3dVectorArray* CRhinoFeatureParameter_FixedVectorList(CRhinoFeatureParameter* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int CRhinoFeatureParameter_Integer(CRhinoFeatureParameter* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ao* CRhinoFeatureParameter_IntegerList(CRhinoFeatureParameter* m_cptr);
+    internal static extern ON_IntArray* CRhinoFeatureParameter_IntegerList(CRhinoFeatureParameter* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern double CRhinoFeatureParameter_Length(CRhinoFeatureParameter* m_cptr);
@@ -43,7 +43,7 @@ namespace MIROZO.FeatureTools
     internal static extern ON_3dPoint* CRhinoFeatureParameter_Point(CRhinoFeatureParameter* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ab* CRhinoFeatureParameter_PointList(CRhinoFeatureParameter* m_cptr);
+    internal static extern ON_3dPointArray* CRhinoFeatureParameter_PointList(CRhinoFeatureParameter* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void CRhinoFeatureParameter_Print(CRhinoFeatureParameter* m_cptr, ON_TextLog* text_log_ptr);
@@ -67,7 +67,7 @@ namespace MIROZO.FeatureTools
     internal static extern ON_3dVector* CRhinoFeatureParameter_Vector(CRhinoFeatureParameter* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ah* CRhinoFeatureParameter_VectorList(CRhinoFeatureParameter* m_cptr);
+    internal static extern ON_3dVectorArray* CRhinoFeatureParameter_VectorList(CRhinoFeatureParameter* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]

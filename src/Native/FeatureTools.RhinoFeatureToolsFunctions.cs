@@ -17,7 +17,7 @@ namespace MIROZO.FeatureTools
     internal static extern CRhinoFeatureParameter* CRhinoFeatureTools_FindFeatureParameter(char* tag_ptr, CRhinoFeatureParameter* first_fp_ptr, int fp_type);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int CRhinoFeatureTools_GetBrepFeatureFaces(CRhinoFeatureTools* m_cptr, ON_Brep* m_cptr1, Guid* fdef_ptr, Guid* finst_ptr, Guid* fmark_ptr, ao* m_ptr);
+    internal static extern int CRhinoFeatureTools_GetBrepFeatureFaces(CRhinoFeatureTools* m_cptr, ON_Brep* m_cptr1, Guid* fdef_ptr, Guid* finst_ptr, Guid* fmark_ptr, ON_IntArray* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]

@@ -41,40 +41,40 @@ unsafe partial class Module
   internal static extern int Append(ON_NurbsCurve* m_ptr, ON_NurbsCurve* tmp_1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern r* ArrayOn2dPoint_Duplicate(r* m_cptr);
+  internal static extern ON_2dPointArray* ArrayOn2dPoint_Duplicate(ON_2dPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern af* ArrayOn2dVector_Duplicate(af* m_cptr);
+  internal static extern ON_2dVectorArray* ArrayOn2dVector_Duplicate(ON_2dVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern aa* ArrayOn2fPoint_Duplicate(aa* m_cptr);
+  internal static extern ON_2fPointArray* ArrayOn2fPoint_Duplicate(ON_2fPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ag* ArrayOn2fVector_Duplicate(ag* m_cptr);
+  internal static extern ON_2fVectorArray* ArrayOn2fVector_Duplicate(ON_2fVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ab* ArrayOn3dPoint_Duplicate(ab* m_cptr);
+  internal static extern ON_3dPointArray* ArrayOn3dPoint_Duplicate(ON_3dPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ah* ArrayOn3dVector_Duplicate(ah* m_cptr);
+  internal static extern ON_3dVectorArray* ArrayOn3dVector_Duplicate(ON_3dVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ac* ArrayOn3fPoint_Duplicate(ac* m_cptr);
+  internal static extern ON_3fPointArray* ArrayOn3fPoint_Duplicate(ON_3fPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ai* ArrayOn3fVector_Duplicate(ai* m_cptr);
+  internal static extern ON_3fVectorArray* ArrayOn3fVector_Duplicate(ON_3fVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ad* ArrayOn4dPoint_Duplicate(ad* m_cptr);
+  internal static extern ON_4dPointArray* ArrayOn4dPoint_Duplicate(ON_4dPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ae* ArrayOn4fPoint_Duplicate(ae* m_cptr);
+  internal static extern ON_4fPointArray* ArrayOn4fPoint_Duplicate(ON_4fPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern au* ArrayOnCurvePtr_Duplicate(au* m_cptr);
+  internal static extern ON_ArrayOnCurvePtr* ArrayOnCurvePtr_Duplicate(ON_ArrayOnCurvePtr* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern aw* ArrayOnMeshFace_Duplicate(aw* m_cptr);
+  internal static extern ON_ArrayOnMeshFace* ArrayOnMeshFace_Duplicate(ON_ArrayOnMeshFace* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Color* CArgsRhinoDimAngular_FeedbackColor(CArgsRhinoDimAngular* m_cptr);
@@ -748,10 +748,10 @@ unsafe partial class Module
   internal static extern int ClampEnd(ON_NurbsCurve* m_ptr, int end);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern cx* CommandWrapperEx_New(string EnglishCommandName);
+  internal static extern CommandWrapperEx* CommandWrapperEx_New(string EnglishCommandName);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern cy* CommandWrapper_New(string EnglishCommandName);
+  internal static extern CommandWrapper* CommandWrapper_New(string EnglishCommandName);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern CRhinoAngularDimension* ConstCastToAngularDimension(MIROZO.OpenNURBS.ON_Object* m_cptr);
@@ -2229,7 +2229,7 @@ unsafe partial class Module
   internal static extern void* akv(ON_3dmAnnotationSettings* arg0, uint arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void ank(bg* arg0, ON_wString_Array* m_ptr);
+  internal static extern void ank(ON_wString_Array* arg0, ON_wString_Array* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void apd(ON_wStringArray* array, int capacity);
@@ -2589,7 +2589,7 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cgn(ON_BinaryArchive* m_ptr, at* a0);
+  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ON_SimpleArray_SurfaceCurvature* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
@@ -2597,59 +2597,59 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ai* a0);
+  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ON_3fVectorArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ag* a0);
+  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ON_2fVectorArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ae* a0);
+  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ON_4fPointArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ac* a0);
+  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ON_3fPointArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cgn(ON_BinaryArchive* m_ptr, aa* a0);
+  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ON_2fPointArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ah* a0);
+  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ON_3dVectorArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cgn(ON_BinaryArchive* m_ptr, af* a0);
+  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ON_2dVectorArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ad* a0);
+  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ON_4dPointArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ab* a0);
+  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ON_3dPointArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cgn(ON_BinaryArchive* m_ptr, r* a0);
+  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ON_2dPointArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ap* a0);
+  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ON_ArrayOnColor* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ao* a0);
+  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ON_IntArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cgn(ON_BinaryArchive* m_ptr, an* a0);
+  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ON_Arrayshort* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cgn(ON_BinaryArchive* m_ptr, al* a0);
+  internal static extern bool cgn(ON_BinaryArchive* m_ptr, ON_Arraychar* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
@@ -2753,67 +2753,67 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool chi(ON_BinaryArchive* m_ptr, at* a0);
+  internal static extern bool chi(ON_BinaryArchive* m_ptr, ON_SimpleArray_SurfaceCurvature* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool chi(ON_BinaryArchive* m_ptr, aq* a0);
+  internal static extern bool chi(ON_BinaryArchive* m_ptr, ON_SimpleArray_GUID* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool chi(ON_BinaryArchive* m_ptr, ai* a0);
+  internal static extern bool chi(ON_BinaryArchive* m_ptr, ON_3fVectorArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool chi(ON_BinaryArchive* m_ptr, ag* a0);
+  internal static extern bool chi(ON_BinaryArchive* m_ptr, ON_2fVectorArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool chi(ON_BinaryArchive* m_ptr, ae* a0);
+  internal static extern bool chi(ON_BinaryArchive* m_ptr, ON_4fPointArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool chi(ON_BinaryArchive* m_ptr, ac* a0);
+  internal static extern bool chi(ON_BinaryArchive* m_ptr, ON_3fPointArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool chi(ON_BinaryArchive* m_ptr, aa* a0);
+  internal static extern bool chi(ON_BinaryArchive* m_ptr, ON_2fPointArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool chi(ON_BinaryArchive* m_ptr, ah* a0);
+  internal static extern bool chi(ON_BinaryArchive* m_ptr, ON_3dVectorArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool chi(ON_BinaryArchive* m_ptr, af* a0);
+  internal static extern bool chi(ON_BinaryArchive* m_ptr, ON_2dVectorArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool chi(ON_BinaryArchive* m_ptr, ad* a0);
+  internal static extern bool chi(ON_BinaryArchive* m_ptr, ON_4dPointArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool chi(ON_BinaryArchive* m_ptr, ab* a0);
+  internal static extern bool chi(ON_BinaryArchive* m_ptr, ON_3dPointArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool chi(ON_BinaryArchive* m_ptr, r* a0);
+  internal static extern bool chi(ON_BinaryArchive* m_ptr, ON_2dPointArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool chi(ON_BinaryArchive* m_ptr, ap* a0);
+  internal static extern bool chi(ON_BinaryArchive* m_ptr, ON_ArrayOnColor* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool chi(ON_BinaryArchive* m_ptr, ao* a0);
+  internal static extern bool chi(ON_BinaryArchive* m_ptr, ON_IntArray* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool chi(ON_BinaryArchive* m_ptr, an* a0);
+  internal static extern bool chi(ON_BinaryArchive* m_ptr, ON_Arrayshort* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool chi(ON_BinaryArchive* m_ptr, al* a0);
+  internal static extern bool chi(ON_BinaryArchive* m_ptr, ON_Arraychar* a0);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
@@ -3211,7 +3211,7 @@ unsafe partial class Module
   internal static extern void cos(ON_BezierSurface* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cot(ON_BezierSurface* m_ptr, ak* cptr);
+  internal static extern int cot(ON_BezierSurface* m_ptr, ON_BezierCurveArray* cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int cov(ON_BezierSurface* m_ptr, ON_Xform* cptr);
@@ -3564,7 +3564,7 @@ unsafe partial class Module
   internal static extern int cxn(ON_Brep* m_cptr, int c2_index, int max_count);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cxo(ON_Brep* m_cptr, ON_BrepLoop* loop_cpy, au* curve_list_cpy, int arg3);
+  internal static extern int cxo(ON_Brep* m_cptr, ON_BrepLoop* loop_cpy, ON_ArrayOnCurvePtr* curve_list_cpy, int arg3);
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "cxo_2")]
   internal static extern ON_Curve* cxo(ON_Brep* m_cptr, ON_BrepLoop* loop_cpy, int arg2);
@@ -3637,11 +3637,11 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cyi(ON_Brep* m_ptr, int edge_index, double edge_t, aj* trim_t_cpy, int vertex_index, [MarshalAs(UnmanagedType.U1)] bool bSetTrimBoxesAndFlags);
+  internal static extern bool cyi(ON_Brep* m_ptr, int edge_index, double edge_t, ON_Arraydouble* trim_t_cpy, int vertex_index, [MarshalAs(UnmanagedType.U1)] bool bSetTrimBoxesAndFlags);
 
   [DllImport("Rhino3_CWrapper", EntryPoint = "cyi_2")]
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static extern bool cyi(ON_Brep* m_ptr, int edge_index, double edge_t, aj* trim_t_cpy, int vertex_index);
+  internal static extern bool cyi(ON_Brep* m_ptr, int edge_index, double edge_t, ON_Arraydouble* trim_t_cpy, int vertex_index);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void cyj(ON_Brep* m_ptr, ON_BrepVertex* vertex);
@@ -3674,7 +3674,7 @@ unsafe partial class Module
   internal static extern int cys(ON_Brep* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int cyt(ON_Brep* m_cptr, cl* components_cpy, [MarshalAs(UnmanagedType.U1)] bool bDuplicateMeshes);
+  internal static extern int cyt(ON_Brep* m_cptr, ON_SimpleArray_ON_BREP_* components_cpy, [MarshalAs(UnmanagedType.U1)] bool bDuplicateMeshes);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_Brep* cyu(ON_Brep* m_cptr, int face_index, int arg2);
@@ -3859,7 +3859,7 @@ unsafe partial class Module
   internal static extern ON_CurveTreeNode* dde(ON_CurveTree* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int dem(au* m_cptr);
+  internal static extern int dem(ON_ArrayOnCurvePtr* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_CurveProxy* des(MIROZO.OpenNURBS.ON_Object* m_ptr);
@@ -5024,7 +5024,7 @@ unsafe partial class Module
   internal static extern CRhinoPointCloudObject* fqs(MIROZO.Rhino.CRhinoDoc* m_ptr, int a1, ON_3dPoint* a11, ON_3dmObjectAttributes* a3, MIROZO.Rhino.CRhinoHistory* a2, int arg5);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3dPoint* fqt(ab* m_cptr);
+  internal static extern ON_3dPoint* fqt(ON_3dPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern CRhinoCurveObject* fqu(MIROZO.Rhino.CRhinoDoc* m_ptr, ON_Curve* amp1, ON_3dmObjectAttributes* a3, MIROZO.Rhino.CRhinoHistory* a2, int arg4);
@@ -5800,7 +5800,7 @@ unsafe partial class Module
   internal static extern void goh(MIROZO.Rhino.CRhinoGetPoint* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int goi(MIROZO.Rhino.CRhinoGetPoint* m_cptr, ab* m_ptr);
+  internal static extern int goi(MIROZO.Rhino.CRhinoGetPoint* m_cptr, ON_3dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern int goj(MIROZO.Rhino.CRhinoGetPoint* m_ptr, ON_3dPoint* pointerconstruction_point);
@@ -5809,7 +5809,7 @@ unsafe partial class Module
   internal static extern void gok(MIROZO.Rhino.CRhinoGetPoint* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int gol(MIROZO.Rhino.CRhinoGetPoint* m_cptr, ab* m_ptr);
+  internal static extern int gol(MIROZO.Rhino.CRhinoGetPoint* m_cptr, ON_3dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void gom(MIROZO.Rhino.CRhinoGetPoint* m_ptr, int arg1, int arg2);
@@ -6738,256 +6738,256 @@ unsafe partial class Module
   internal static extern void hls(CRhinoPickContext* context);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hmp(r* m_ptr);
+  internal static extern void hmp(ON_2dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int hmq(r* m_cptr);
+  internal static extern int hmq(ON_2dPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int hmr(r* m_cptr);
+  internal static extern int hmr(ON_2dPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern uint hms(r* m_cptr);
+  internal static extern uint hms(ON_2dPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2dPoint* hmt(r* m_ptr);
+  internal static extern ON_2dPoint* hmt(ON_2dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2dPoint* hmu(r* m_ptr, int index);
+  internal static extern ON_2dPoint* hmu(ON_2dPointArray* m_ptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2dPoint* hmv(r* m_ptr);
+  internal static extern ON_2dPoint* hmv(ON_2dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2dPoint* hmx(r* m_ptr);
+  internal static extern ON_2dPoint* hmx(ON_2dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hmy(r* m_ptr, ON_2dPoint* arg1);
+  internal static extern void hmy(ON_2dPointArray* m_ptr, ON_2dPoint* arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hmz(r* m_ptr, int index, ON_2dPoint* arg2);
+  internal static extern void hmz(ON_2dPointArray* m_ptr, int index, ON_2dPoint* arg2);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hna(r* m_ptr);
+  internal static extern void hna(ON_2dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hnb(r* m_ptr);
+  internal static extern void hnb(ON_2dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hnc(r* m_ptr);
+  internal static extern void hnc(ON_2dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hnd(r* m_ptr, int arg0, int arg1);
+  internal static extern void hnd(ON_2dPointArray* m_ptr, int arg0, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hne(r* m_ptr);
+  internal static extern void hne(ON_2dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hnf(r* m_ptr, byte arg0);
+  internal static extern void hnf(ON_2dPointArray* m_ptr, byte arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hng(r* m_ptr, int arg0);
+  internal static extern void hng(ON_2dPointArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hnh(r* m_ptr);
+  internal static extern void hnh(ON_2dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hni(r* m_ptr);
+  internal static extern void hni(ON_2dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hnj(r* m_ptr, int arg0);
+  internal static extern void hnj(ON_2dPointArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hnk(r* m_ptr, int arg0);
+  internal static extern void hnk(ON_2dPointArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hnn(af* m_ptr);
+  internal static extern void hnn(ON_2dVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int hno(af* m_cptr);
+  internal static extern int hno(ON_2dVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int hnp(af* m_cptr);
+  internal static extern int hnp(ON_2dVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern uint hnq(af* m_cptr);
+  internal static extern uint hnq(ON_2dVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2dVector* hnr(af* m_ptr);
+  internal static extern ON_2dVector* hnr(ON_2dVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2dVector* hns(af* m_ptr, int index);
+  internal static extern ON_2dVector* hns(ON_2dVectorArray* m_ptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2dVector* hnt(af* m_ptr);
+  internal static extern ON_2dVector* hnt(ON_2dVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2dVector* hnv(af* m_ptr);
+  internal static extern ON_2dVector* hnv(ON_2dVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hnw(af* m_ptr, ON_2dVector* arg0_ptrc);
+  internal static extern void hnw(ON_2dVectorArray* m_ptr, ON_2dVector* arg0_ptrc);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hnx(af* m_ptr, int index, ON_2dVector* arg1_ptrc);
+  internal static extern void hnx(ON_2dVectorArray* m_ptr, int index, ON_2dVector* arg1_ptrc);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hny(af* m_ptr);
+  internal static extern void hny(ON_2dVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hnz(af* m_ptr);
+  internal static extern void hnz(ON_2dVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hoa(af* m_ptr);
+  internal static extern void hoa(ON_2dVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hob(af* m_ptr, int arg0, int arg1);
+  internal static extern void hob(ON_2dVectorArray* m_ptr, int arg0, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hoc(af* m_ptr);
+  internal static extern void hoc(ON_2dVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hod(af* m_ptr, byte arg0);
+  internal static extern void hod(ON_2dVectorArray* m_ptr, byte arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hoe(af* m_ptr, int arg0);
+  internal static extern void hoe(ON_2dVectorArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hof(af* m_ptr);
+  internal static extern void hof(ON_2dVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hog(af* m_ptr);
+  internal static extern void hog(ON_2dVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hoh(af* m_ptr, int arg0);
+  internal static extern void hoh(ON_2dVectorArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hoi(af* m_ptr, int arg0);
+  internal static extern void hoi(ON_2dVectorArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hol(aa* m_ptr);
+  internal static extern void hol(ON_2fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int hom(aa* m_cptr);
+  internal static extern int hom(ON_2fPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int hon(aa* m_cptr);
+  internal static extern int hon(ON_2fPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern uint hoo(aa* m_cptr);
+  internal static extern uint hoo(ON_2fPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2fPoint* hop(aa* m_ptr);
+  internal static extern ON_2fPoint* hop(ON_2fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2fPoint* hoq(aa* m_ptr, int index);
+  internal static extern ON_2fPoint* hoq(ON_2fPointArray* m_ptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2fPoint* hor(aa* m_ptr);
+  internal static extern ON_2fPoint* hor(ON_2fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2fPoint* hot(aa* m_ptr);
+  internal static extern ON_2fPoint* hot(ON_2fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hou(aa* m_ptr, ON_2fPoint* arg1);
+  internal static extern void hou(ON_2fPointArray* m_ptr, ON_2fPoint* arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hov(aa* m_ptr, int index, ON_2fPoint* arg2);
+  internal static extern void hov(ON_2fPointArray* m_ptr, int index, ON_2fPoint* arg2);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void how(aa* m_ptr);
+  internal static extern void how(ON_2fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hox(aa* m_ptr);
+  internal static extern void hox(ON_2fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hoy(aa* m_ptr);
+  internal static extern void hoy(ON_2fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hoz(aa* m_ptr, int arg0, int arg1);
+  internal static extern void hoz(ON_2fPointArray* m_ptr, int arg0, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hpa(aa* m_ptr);
+  internal static extern void hpa(ON_2fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hpb(aa* m_ptr, byte arg0);
+  internal static extern void hpb(ON_2fPointArray* m_ptr, byte arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hpc(aa* m_ptr, int arg0);
+  internal static extern void hpc(ON_2fPointArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hpd(aa* m_ptr);
+  internal static extern void hpd(ON_2fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hpe(aa* m_ptr);
+  internal static extern void hpe(ON_2fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hpf(aa* m_ptr, int arg0);
+  internal static extern void hpf(ON_2fPointArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hpg(aa* m_ptr, int arg0);
+  internal static extern void hpg(ON_2fPointArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hpj(ag* m_ptr);
+  internal static extern void hpj(ON_2fVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int hpk(ag* m_cptr);
+  internal static extern int hpk(ON_2fVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int hpl(ag* m_cptr);
+  internal static extern int hpl(ON_2fVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern uint hpm(ag* m_cptr);
+  internal static extern uint hpm(ON_2fVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2fVector* hpn(ag* m_ptr);
+  internal static extern ON_2fVector* hpn(ON_2fVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2fVector* hpo(ag* m_ptr, int index);
+  internal static extern ON_2fVector* hpo(ON_2fVectorArray* m_ptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2fVector* hpp(ag* m_ptr);
+  internal static extern ON_2fVector* hpp(ON_2fVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2fVector* hpr(ag* m_ptr);
+  internal static extern ON_2fVector* hpr(ON_2fVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hps(ag* m_ptr, ON_2fVector* arg0_ptrc);
+  internal static extern void hps(ON_2fVectorArray* m_ptr, ON_2fVector* arg0_ptrc);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hpt(ag* m_ptr, int index, ON_2fVector* arg1_ptrc);
+  internal static extern void hpt(ON_2fVectorArray* m_ptr, int index, ON_2fVector* arg1_ptrc);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hpu(ag* m_ptr);
+  internal static extern void hpu(ON_2fVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hpv(ag* m_ptr);
+  internal static extern void hpv(ON_2fVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hpw(ag* m_ptr);
+  internal static extern void hpw(ON_2fVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hpx(ag* m_ptr, int arg0, int arg1);
+  internal static extern void hpx(ON_2fVectorArray* m_ptr, int arg0, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hpy(ag* m_ptr);
+  internal static extern void hpy(ON_2fVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hpz(ag* m_ptr, byte arg0);
+  internal static extern void hpz(ON_2fVectorArray* m_ptr, byte arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hqa(ag* m_ptr, int arg0);
+  internal static extern void hqa(ON_2fVectorArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hqb(ag* m_ptr);
+  internal static extern void hqb(ON_2fVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hqc(ag* m_ptr);
+  internal static extern void hqc(ON_2fVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hqd(ag* m_ptr, int arg0);
+  internal static extern void hqd(ON_2fVectorArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hqe(ag* m_ptr, int arg0);
+  internal static extern void hqe(ON_2fVectorArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void hqh(ON_Array_3dmConstructionPlane* m_ptr);
@@ -7116,496 +7116,496 @@ unsafe partial class Module
   internal static extern void hrw(ON_Array_3dmView* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hrz(ab* m_ptr);
+  internal static extern void hrz(ON_3dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int hsa(ab* m_cptr);
+  internal static extern int hsa(ON_3dPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int hsb(ab* m_cptr);
+  internal static extern int hsb(ON_3dPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern uint hsc(ab* m_cptr);
+  internal static extern uint hsc(ON_3dPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3dPoint* hsd(ab* m_ptr);
+  internal static extern ON_3dPoint* hsd(ON_3dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3dPoint* hse(ab* m_ptr, int index);
+  internal static extern ON_3dPoint* hse(ON_3dPointArray* m_ptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3dPoint* hsf(ab* m_ptr);
+  internal static extern ON_3dPoint* hsf(ON_3dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3dPoint* hsg(ab* m_ptr);
+  internal static extern ON_3dPoint* hsg(ON_3dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hsh(ab* m_ptr, ON_3dPoint* arg1);
+  internal static extern void hsh(ON_3dPointArray* m_ptr, ON_3dPoint* arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hsi(ab* m_ptr, int index, ON_3dPoint* arg2);
+  internal static extern void hsi(ON_3dPointArray* m_ptr, int index, ON_3dPoint* arg2);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hsj(ab* m_ptr);
+  internal static extern void hsj(ON_3dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hsk(ab* m_ptr);
+  internal static extern void hsk(ON_3dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hsl(ab* m_ptr);
+  internal static extern void hsl(ON_3dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hsm(ab* m_ptr, int arg0, int arg1);
+  internal static extern void hsm(ON_3dPointArray* m_ptr, int arg0, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hsn(ab* m_ptr);
+  internal static extern void hsn(ON_3dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hso(ab* m_ptr, byte arg0);
+  internal static extern void hso(ON_3dPointArray* m_ptr, byte arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hsp(ab* m_ptr, int arg0);
+  internal static extern void hsp(ON_3dPointArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hsq(ab* m_ptr);
+  internal static extern void hsq(ON_3dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hsr(ab* m_ptr);
+  internal static extern void hsr(ON_3dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hss(ab* m_ptr, int arg0);
+  internal static extern void hss(ON_3dPointArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hst(ab* m_ptr, int arg0);
+  internal static extern void hst(ON_3dPointArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hsw(ah* m_ptr);
+  internal static extern void hsw(ON_3dVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int hsx(ah* m_cptr);
+  internal static extern int hsx(ON_3dVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int hsy(ah* m_cptr);
+  internal static extern int hsy(ON_3dVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern uint hsz(ah* m_cptr);
+  internal static extern uint hsz(ON_3dVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3dVector* hta(ah* m_ptr);
+  internal static extern ON_3dVector* hta(ON_3dVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3dVector* htb(ah* m_ptr, int index);
+  internal static extern ON_3dVector* htb(ON_3dVectorArray* m_ptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3dVector* htc(ah* m_ptr);
+  internal static extern ON_3dVector* htc(ON_3dVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3dVector* htd(ah* m_ptr);
+  internal static extern ON_3dVector* htd(ON_3dVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hte(ah* m_ptr, ON_3dVector* arg0Ptr);
+  internal static extern void hte(ON_3dVectorArray* m_ptr, ON_3dVector* arg0Ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void htf(ah* m_ptr, int index, ON_3dVector* arg1Ptr);
+  internal static extern void htf(ON_3dVectorArray* m_ptr, int index, ON_3dVector* arg1Ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void htg(ah* m_ptr);
+  internal static extern void htg(ON_3dVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hth(ah* m_ptr);
+  internal static extern void hth(ON_3dVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hti(ah* m_ptr);
+  internal static extern void hti(ON_3dVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void htj(ah* m_ptr, int arg0, int arg1);
+  internal static extern void htj(ON_3dVectorArray* m_ptr, int arg0, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void htk(ah* m_ptr);
+  internal static extern void htk(ON_3dVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void htl(ah* m_ptr, byte arg0);
+  internal static extern void htl(ON_3dVectorArray* m_ptr, byte arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void htm(ah* m_ptr, int arg0);
+  internal static extern void htm(ON_3dVectorArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void htn(ah* m_ptr);
+  internal static extern void htn(ON_3dVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hto(ah* m_ptr);
+  internal static extern void hto(ON_3dVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void htp(ah* m_ptr, int arg0);
+  internal static extern void htp(ON_3dVectorArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void htq(ah* m_ptr, int arg0);
+  internal static extern void htq(ON_3dVectorArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void htt(ac* m_ptr);
+  internal static extern void htt(ON_3fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int htu(ac* m_cptr);
+  internal static extern int htu(ON_3fPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int htv(ac* m_cptr);
+  internal static extern int htv(ON_3fPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern uint htw(ac* m_cptr);
+  internal static extern uint htw(ON_3fPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3fPoint* htx(ac* m_ptr);
+  internal static extern ON_3fPoint* htx(ON_3fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3fPoint* hty(ac* m_ptr, int index);
+  internal static extern ON_3fPoint* hty(ON_3fPointArray* m_ptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3fPoint* htz(ac* m_ptr);
+  internal static extern ON_3fPoint* htz(ON_3fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3fPoint* hua(ac* m_ptr);
+  internal static extern ON_3fPoint* hua(ON_3fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hub(ac* m_ptr, ON_3fPoint* arg1);
+  internal static extern void hub(ON_3fPointArray* m_ptr, ON_3fPoint* arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void huc(ac* m_ptr, int index, ON_3fPoint* arg2);
+  internal static extern void huc(ON_3fPointArray* m_ptr, int index, ON_3fPoint* arg2);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hud(ac* m_ptr);
+  internal static extern void hud(ON_3fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hue(ac* m_ptr);
+  internal static extern void hue(ON_3fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void huf(ac* m_ptr);
+  internal static extern void huf(ON_3fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hug(ac* m_ptr, int arg0, int arg1);
+  internal static extern void hug(ON_3fPointArray* m_ptr, int arg0, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void huh(ac* m_ptr);
+  internal static extern void huh(ON_3fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hui(ac* m_ptr, byte arg0);
+  internal static extern void hui(ON_3fPointArray* m_ptr, byte arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void huj(ac* m_ptr, int arg0);
+  internal static extern void huj(ON_3fPointArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void huk(ac* m_ptr);
+  internal static extern void huk(ON_3fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hul(ac* m_ptr);
+  internal static extern void hul(ON_3fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hum(ac* m_ptr, int arg0);
+  internal static extern void hum(ON_3fPointArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hun(ac* m_ptr, int arg0);
+  internal static extern void hun(ON_3fPointArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void huq(ai* m_ptr);
+  internal static extern void huq(ON_3fVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int hur(ai* m_cptr);
+  internal static extern int hur(ON_3fVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int hus(ai* m_cptr);
+  internal static extern int hus(ON_3fVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern uint hut(ai* m_cptr);
+  internal static extern uint hut(ON_3fVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3fVector* huu(ai* m_ptr);
+  internal static extern ON_3fVector* huu(ON_3fVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3fVector* huv(ai* m_ptr, int index);
+  internal static extern ON_3fVector* huv(ON_3fVectorArray* m_ptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3fVector* huw(ai* m_ptr);
+  internal static extern ON_3fVector* huw(ON_3fVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3fVector* hux(ai* m_ptr);
+  internal static extern ON_3fVector* hux(ON_3fVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void huy(ai* m_ptr, ON_3fVector* arg0Ptr);
+  internal static extern void huy(ON_3fVectorArray* m_ptr, ON_3fVector* arg0Ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void huz(ai* m_ptr, int index, ON_3fVector* arg1Ptr);
+  internal static extern void huz(ON_3fVectorArray* m_ptr, int index, ON_3fVector* arg1Ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hva(ai* m_ptr);
+  internal static extern void hva(ON_3fVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hvb(ai* m_ptr);
+  internal static extern void hvb(ON_3fVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hvc(ai* m_ptr);
+  internal static extern void hvc(ON_3fVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hvd(ai* m_ptr, int arg0, int arg1);
+  internal static extern void hvd(ON_3fVectorArray* m_ptr, int arg0, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hve(ai* m_ptr);
+  internal static extern void hve(ON_3fVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hvf(ai* m_ptr, byte arg0);
+  internal static extern void hvf(ON_3fVectorArray* m_ptr, byte arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hvg(ai* m_ptr, int arg0);
+  internal static extern void hvg(ON_3fVectorArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hvh(ai* m_ptr);
+  internal static extern void hvh(ON_3fVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hvi(ai* m_ptr);
+  internal static extern void hvi(ON_3fVectorArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hvj(ai* m_ptr, int arg0);
+  internal static extern void hvj(ON_3fVectorArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hvk(ai* m_ptr, int arg0);
+  internal static extern void hvk(ON_3fVectorArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hvn(ad* m_ptr);
+  internal static extern void hvn(ON_4dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int hvo(ad* m_cptr);
+  internal static extern int hvo(ON_4dPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int hvp(ad* m_cptr);
+  internal static extern int hvp(ON_4dPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern uint hvq(ad* m_cptr);
+  internal static extern uint hvq(ON_4dPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_4dPoint* hvr(ad* m_ptr);
+  internal static extern ON_4dPoint* hvr(ON_4dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_4dPoint* hvs(ad* m_ptr, int index);
+  internal static extern ON_4dPoint* hvs(ON_4dPointArray* m_ptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_4dPoint* hvt(ad* m_ptr);
+  internal static extern ON_4dPoint* hvt(ON_4dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_4dPoint* hvu(ad* m_ptr);
+  internal static extern ON_4dPoint* hvu(ON_4dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hvv(ad* m_ptr, ON_4dPoint* arg0_ptrc);
+  internal static extern void hvv(ON_4dPointArray* m_ptr, ON_4dPoint* arg0_ptrc);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hvw(ad* m_ptr, int index, ON_4dPoint* arg1_ptrc);
+  internal static extern void hvw(ON_4dPointArray* m_ptr, int index, ON_4dPoint* arg1_ptrc);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hvx(ad* m_ptr);
+  internal static extern void hvx(ON_4dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hvy(ad* m_ptr);
+  internal static extern void hvy(ON_4dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hvz(ad* m_ptr);
+  internal static extern void hvz(ON_4dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hwa(ad* m_ptr, int arg0, int arg1);
+  internal static extern void hwa(ON_4dPointArray* m_ptr, int arg0, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hwb(ad* m_ptr);
+  internal static extern void hwb(ON_4dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hwc(ad* m_ptr, byte arg0);
+  internal static extern void hwc(ON_4dPointArray* m_ptr, byte arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hwd(ad* m_ptr, int arg0);
+  internal static extern void hwd(ON_4dPointArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hwe(ad* m_ptr);
+  internal static extern void hwe(ON_4dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hwf(ad* m_ptr);
+  internal static extern void hwf(ON_4dPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hwg(ad* m_ptr, int arg0);
+  internal static extern void hwg(ON_4dPointArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hwh(ad* m_ptr, int arg0);
+  internal static extern void hwh(ON_4dPointArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hwk(ae* m_ptr);
+  internal static extern void hwk(ON_4fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int hwl(ae* m_cptr);
+  internal static extern int hwl(ON_4fPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int hwm(ae* m_cptr);
+  internal static extern int hwm(ON_4fPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern uint hwn(ae* m_cptr);
+  internal static extern uint hwn(ON_4fPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_4fPoint* hwo(ae* m_ptr);
+  internal static extern ON_4fPoint* hwo(ON_4fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_4fPoint* hwp(ae* m_ptr, int index);
+  internal static extern ON_4fPoint* hwp(ON_4fPointArray* m_ptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_4fPoint* hwq(ae* m_ptr);
+  internal static extern ON_4fPoint* hwq(ON_4fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_4fPoint* hwr(ae* m_ptr);
+  internal static extern ON_4fPoint* hwr(ON_4fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hws(ae* m_ptr, ON_4fPoint* arg0_ptrc);
+  internal static extern void hws(ON_4fPointArray* m_ptr, ON_4fPoint* arg0_ptrc);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hwt(ae* m_ptr, int index, ON_4fPoint* arg1_ptrc);
+  internal static extern void hwt(ON_4fPointArray* m_ptr, int index, ON_4fPoint* arg1_ptrc);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hwu(ae* m_ptr);
+  internal static extern void hwu(ON_4fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hwv(ae* m_ptr);
+  internal static extern void hwv(ON_4fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hww(ae* m_ptr);
+  internal static extern void hww(ON_4fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hwx(ae* m_ptr, int arg0, int arg1);
+  internal static extern void hwx(ON_4fPointArray* m_ptr, int arg0, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hwy(ae* m_ptr);
+  internal static extern void hwy(ON_4fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hwz(ae* m_ptr, byte arg0);
+  internal static extern void hwz(ON_4fPointArray* m_ptr, byte arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hxa(ae* m_ptr, int arg0);
+  internal static extern void hxa(ON_4fPointArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hxb(ae* m_ptr);
+  internal static extern void hxb(ON_4fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hxc(ae* m_ptr);
+  internal static extern void hxc(ON_4fPointArray* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hxd(ae* m_ptr, int arg0);
+  internal static extern void hxd(ON_4fPointArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void hxe(ae* m_ptr, int arg0);
+  internal static extern void hxe(ON_4fPointArray* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void ide(au* m_ptr);
+  internal static extern void ide(ON_ArrayOnCurvePtr* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int idf(au* m_cptr);
+  internal static extern int idf(ON_ArrayOnCurvePtr* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern uint idg(au* m_cptr);
+  internal static extern uint idg(ON_ArrayOnCurvePtr* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Curve** idh(au* m_ptr);
+  internal static extern ON_Curve** idh(ON_ArrayOnCurvePtr* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Curve** idi(au* m_ptr, int index);
+  internal static extern ON_Curve** idi(ON_ArrayOnCurvePtr* m_ptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Curve** idj(au* m_ptr);
+  internal static extern ON_Curve** idj(ON_ArrayOnCurvePtr* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void idk(au* m_ptr);
+  internal static extern void idk(ON_ArrayOnCurvePtr* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void idl(au* m_ptr);
+  internal static extern void idl(ON_ArrayOnCurvePtr* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void idm(au* m_ptr);
+  internal static extern void idm(ON_ArrayOnCurvePtr* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void idn(au* m_ptr, int arg0, int arg1);
+  internal static extern void idn(ON_ArrayOnCurvePtr* m_ptr, int arg0, int arg1);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void ido(au* m_ptr);
+  internal static extern void ido(ON_ArrayOnCurvePtr* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void idp(au* m_ptr, byte arg0);
+  internal static extern void idp(ON_ArrayOnCurvePtr* m_ptr, byte arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void idq(au* m_ptr, int arg0);
+  internal static extern void idq(ON_ArrayOnCurvePtr* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void idr(au* m_ptr);
+  internal static extern void idr(ON_ArrayOnCurvePtr* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void ids(au* m_ptr);
+  internal static extern void ids(ON_ArrayOnCurvePtr* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void idt(au* m_ptr, int arg0);
+  internal static extern void idt(ON_ArrayOnCurvePtr* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void idu(au* m_ptr, int arg0);
+  internal static extern void idu(ON_ArrayOnCurvePtr* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void idy(aw* m_ptr);
+  internal static extern void idy(ON_ArrayOnMeshFace* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int idz(aw* m_cptr);
+  internal static extern int idz(ON_ArrayOnMeshFace* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern int iea(aw* m_cptr);
+  internal static extern int iea(ON_ArrayOnMeshFace* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern uint ieb(aw* m_cptr);
+  internal static extern uint ieb(ON_ArrayOnMeshFace* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_MeshFace* iec(aw* m_ptr);
+  internal static extern ON_MeshFace* iec(ON_ArrayOnMeshFace* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_MeshFace* ied(aw* m_ptr, int index);
+  internal static extern ON_MeshFace* ied(ON_ArrayOnMeshFace* m_ptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_MeshFace* iee(aw* m_ptr);
+  internal static extern ON_MeshFace* iee(ON_ArrayOnMeshFace* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_MeshFace* ief(aw* m_ptr);
+  internal static extern ON_MeshFace* ief(ON_ArrayOnMeshFace* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void ieg(aw* m_ptr, ON_MeshFace* ptr);
+  internal static extern void ieg(ON_ArrayOnMeshFace* m_ptr, ON_MeshFace* ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void ieh(aw* m_ptr, int index, ON_MeshFace* ptr);
+  internal static extern void ieh(ON_ArrayOnMeshFace* m_ptr, int index, ON_MeshFace* ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void iei(aw* m_ptr);
+  internal static extern void iei(ON_ArrayOnMeshFace* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void iej(aw* m_ptr);
+  internal static extern void iej(ON_ArrayOnMeshFace* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void iek(aw* m_ptr);
+  internal static extern void iek(ON_ArrayOnMeshFace* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void iel(aw* m_ptr, int arg1, int arg2);
+  internal static extern void iel(ON_ArrayOnMeshFace* m_ptr, int arg1, int arg2);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void iem(aw* m_ptr);
+  internal static extern void iem(ON_ArrayOnMeshFace* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void ien(aw* m_ptr, byte arg0);
+  internal static extern void ien(ON_ArrayOnMeshFace* m_ptr, byte arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void ieo(aw* m_ptr, int arg0);
+  internal static extern void ieo(ON_ArrayOnMeshFace* m_ptr, int arg0);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void iep(aw* m_ptr);
+  internal static extern void iep(ON_ArrayOnMeshFace* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void ieq(aw* m_ptr);
+  internal static extern void ieq(ON_ArrayOnMeshFace* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void ier(aw* m_ptr, int count);
+  internal static extern void ier(ON_ArrayOnMeshFace* m_ptr, int count);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void ies(aw* m_ptr, int capacity);
+  internal static extern void ies(ON_ArrayOnMeshFace* m_ptr, int capacity);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern char* iof(MIROZO.OpenNURBS.ON_wString* m_cptr);
@@ -7693,40 +7693,40 @@ unsafe partial class Module
   internal static extern MIROZO.OpenNURBS.ON_SimpleArray_int* iro(CRhinoTextLine* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2dPoint* irv(r* m_cptr);
+  internal static extern ON_2dPoint* irv(ON_2dPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2dPoint* irw(r* m_cptr, int index);
+  internal static extern ON_2dPoint* irw(ON_2dPointArray* m_cptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2dPoint* irx(r* m_cptr);
+  internal static extern ON_2dPoint* irx(ON_2dPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2dVector* iry(af* m_cptr);
+  internal static extern ON_2dVector* iry(ON_2dVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2dVector* irz(af* m_cptr, int index);
+  internal static extern ON_2dVector* irz(ON_2dVectorArray* m_cptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2dVector* isa(af* m_cptr);
+  internal static extern ON_2dVector* isa(ON_2dVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2fPoint* isb(aa* m_cptr);
+  internal static extern ON_2fPoint* isb(ON_2fPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2fPoint* isc(aa* m_cptr, int index);
+  internal static extern ON_2fPoint* isc(ON_2fPointArray* m_cptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2fPoint* isd(aa* m_cptr);
+  internal static extern ON_2fPoint* isd(ON_2fPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2fVector* ise(ag* m_cptr);
+  internal static extern ON_2fVector* ise(ON_2fVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2fVector* isf(ag* m_cptr, int index);
+  internal static extern ON_2fVector* isf(ON_2fVectorArray* m_cptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_2fVector* isg(ag* m_cptr);
+  internal static extern ON_2fVector* isg(ON_2fVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_3dmConstructionPlane* ish(ON_Array_3dmConstructionPlane* m_cptr);
@@ -7747,76 +7747,76 @@ unsafe partial class Module
   internal static extern ON_3dmView* ism(ON_Array_3dmView* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3dPoint* isn(ab* m_cptr);
+  internal static extern ON_3dPoint* isn(ON_3dPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3dPoint* isp(ab* m_cptr, int index);
+  internal static extern ON_3dPoint* isp(ON_3dPointArray* m_cptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3dPoint* isq(ab* m_cptr);
+  internal static extern ON_3dPoint* isq(ON_3dPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3dVector* isr(ah* m_cptr);
+  internal static extern ON_3dVector* isr(ON_3dVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3dVector* iss(ah* m_cptr, int index);
+  internal static extern ON_3dVector* iss(ON_3dVectorArray* m_cptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3dVector* ist(ah* m_cptr);
+  internal static extern ON_3dVector* ist(ON_3dVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3fPoint* isu(ac* m_cptr);
+  internal static extern ON_3fPoint* isu(ON_3fPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3fPoint* isv(ac* m_cptr, int index);
+  internal static extern ON_3fPoint* isv(ON_3fPointArray* m_cptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3fPoint* isw(ac* m_cptr);
+  internal static extern ON_3fPoint* isw(ON_3fPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3fVector* isx(ai* m_cptr);
+  internal static extern ON_3fVector* isx(ON_3fVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3fVector* isy(ai* m_cptr, int index);
+  internal static extern ON_3fVector* isy(ON_3fVectorArray* m_cptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_3fVector* isz(ai* m_cptr);
+  internal static extern ON_3fVector* isz(ON_3fVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_4dPoint* ita(ad* m_cptr);
+  internal static extern ON_4dPoint* ita(ON_4dPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_4dPoint* itb(ad* m_cptr, int index);
+  internal static extern ON_4dPoint* itb(ON_4dPointArray* m_cptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_4dPoint* itc(ad* m_cptr);
+  internal static extern ON_4dPoint* itc(ON_4dPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_4fPoint* itd(ae* m_cptr);
+  internal static extern ON_4fPoint* itd(ON_4fPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_4fPoint* ite(ae* m_cptr, int index);
+  internal static extern ON_4fPoint* ite(ON_4fPointArray* m_cptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_4fPoint* itf(ae* m_cptr);
+  internal static extern ON_4fPoint* itf(ON_4fPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Curve** iub(au* m_cptr);
+  internal static extern ON_Curve** iub(ON_ArrayOnCurvePtr* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Curve** iuc(au* m_cptr, int index);
+  internal static extern ON_Curve** iuc(ON_ArrayOnCurvePtr* m_cptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_Curve** iud(au* m_cptr);
+  internal static extern ON_Curve** iud(ON_ArrayOnCurvePtr* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_MeshFace* iue(aw* m_cptr);
+  internal static extern ON_MeshFace* iue(ON_ArrayOnMeshFace* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_MeshFace* iuf(aw* m_cptr, int index);
+  internal static extern ON_MeshFace* iuf(ON_ArrayOnMeshFace* m_cptr, int index);
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern ON_MeshFace* iug(aw* m_cptr);
+  internal static extern ON_MeshFace* iug(ON_ArrayOnMeshFace* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void load();

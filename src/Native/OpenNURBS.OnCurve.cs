@@ -129,7 +129,7 @@ namespace MIROZO.OpenNURBS
     internal static extern bool ON_Curve_IsPlanar(ON_Curve* m_cptr, ON_Plane* dL0_, double tolerance);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_Curve_IsPolyline(ON_Curve* m_cptr, ab* dL0_, ON_Arraydouble* dL1_);
+    internal static extern int ON_Curve_IsPolyline(ON_Curve* m_cptr, ON_3dPointArray* dL0_, ON_Arraydouble* dL1_);
 
     [DllImport("Rhino3_CWrapper")]
     [return: MarshalAs(UnmanagedType.U1)]

@@ -7,142 +7,142 @@ namespace MIROZO.OpenNURBS
   internal static unsafe partial class UnsafeNativeMethods
   {
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ArrayOnColor_Append(ap* m_ptr, ON_Color* arg0_ptr);
+    internal static extern void ArrayOnColor_Append(ON_ArrayOnColor* m_ptr, ON_Color* arg0_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Color* ArrayOnColor_AppendNew(ap* m_ptr);
+    internal static extern ON_Color* ArrayOnColor_AppendNew(ON_ArrayOnColor* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Color* ArrayOnColor_At(ap* m_ptr, int index);
+    internal static extern ON_Color* ArrayOnColor_At(ON_ArrayOnColor* m_ptr, int index);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Color* ArrayOnColor_AtConst(ap* m_cptr, int index);
+    internal static extern ON_Color* ArrayOnColor_AtConst(ON_ArrayOnColor* m_cptr, int index);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ArrayOnColor_Capacity(ap* m_cptr);
+    internal static extern int ArrayOnColor_Capacity(ON_ArrayOnColor* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ArrayOnColor_Count(ap* m_cptr);
+    internal static extern int ArrayOnColor_Count(ON_ArrayOnColor* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ArrayOnColor_Destroy(ap* m_ptr);
+    internal static extern void ArrayOnColor_Destroy(ON_ArrayOnColor* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ap* ArrayOnColor_Duplicate(ap* m_cptr);
+    internal static extern ON_ArrayOnColor* ArrayOnColor_Duplicate(ON_ArrayOnColor* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ArrayOnColor_EmergencyDestroy(ap* m_ptr);
+    internal static extern void ArrayOnColor_EmergencyDestroy(ON_ArrayOnColor* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ArrayOnColor_Empty(ap* m_ptr);
+    internal static extern void ArrayOnColor_Empty(ON_ArrayOnColor* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Color* ArrayOnColor_First(ap* m_ptr);
+    internal static extern ON_Color* ArrayOnColor_First(ON_ArrayOnColor* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Color* ArrayOnColor_FirstConst(ap* m_cptr);
+    internal static extern ON_Color* ArrayOnColor_FirstConst(ON_ArrayOnColor* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ArrayOnColor_Insert(ap* m_ptr, int index, ON_Color* arg1_ptr);
+    internal static extern void ArrayOnColor_Insert(ON_ArrayOnColor* m_ptr, int index, ON_Color* arg1_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Color* ArrayOnColor_Last(ap* m_ptr);
+    internal static extern ON_Color* ArrayOnColor_Last(ON_ArrayOnColor* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Color* ArrayOnColor_LastConst(ap* m_cptr);
+    internal static extern ON_Color* ArrayOnColor_LastConst(ON_ArrayOnColor* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ArrayOnColor_MemSet(ap* m_ptr, byte arg0);
+    internal static extern void ArrayOnColor_MemSet(ON_ArrayOnColor* m_ptr, byte arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ArrayOnColor_Remove(ap* m_ptr);
+    internal static extern void ArrayOnColor_Remove(ON_ArrayOnColor* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ArrayOnColor_Reserve(ap* m_ptr, int arg0);
+    internal static extern void ArrayOnColor_Reserve(ON_ArrayOnColor* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ArrayOnColor_Reverse(ap* m_ptr);
+    internal static extern void ArrayOnColor_Reverse(ON_ArrayOnColor* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ArrayOnColor_SetCapacity(ap* m_ptr, int arg0);
+    internal static extern void ArrayOnColor_SetCapacity(ON_ArrayOnColor* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ArrayOnColor_SetCount(ap* m_ptr, int arg0);
+    internal static extern void ArrayOnColor_SetCount(ON_ArrayOnColor* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ArrayOnColor_Shrink(ap* m_ptr);
+    internal static extern void ArrayOnColor_Shrink(ON_ArrayOnColor* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern uint ArrayOnColor_SizeOfArray(ap* m_cptr);
+    internal static extern uint ArrayOnColor_SizeOfArray(ON_ArrayOnColor* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ArrayOnColor_Swap(ap* m_ptr, int arg0, int arg1);
+    internal static extern void ArrayOnColor_Swap(ON_ArrayOnColor* m_ptr, int arg0, int arg1);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ArrayOnColor_Zero(ap* m_ptr);
+    internal static extern void ArrayOnColor_Zero(ON_ArrayOnColor* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void Arrayshort_Append(an* m_ptr, short* arg0);
+    internal static extern void Arrayshort_Append(ON_Arrayshort* m_ptr, short* arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern short* Arrayshort_At(an* m_ptr, int index);
+    internal static extern short* Arrayshort_At(ON_Arrayshort* m_ptr, int index);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int Arrayshort_Capacity(an* m_cptr);
+    internal static extern int Arrayshort_Capacity(ON_Arrayshort* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int Arrayshort_Count(an* m_cptr);
+    internal static extern int Arrayshort_Count(ON_Arrayshort* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void Arrayshort_Destroy(an* m_ptr);
+    internal static extern void Arrayshort_Destroy(ON_Arrayshort* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern an* Arrayshort_Duplicate(an* m_cptr);
+    internal static extern ON_Arrayshort* Arrayshort_Duplicate(ON_Arrayshort* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void Arrayshort_EmergencyDestroy(an* m_ptr);
+    internal static extern void Arrayshort_EmergencyDestroy(ON_Arrayshort* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void Arrayshort_Empty(an* m_ptr);
+    internal static extern void Arrayshort_Empty(ON_Arrayshort* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern short* Arrayshort_First(an* m_ptr);
+    internal static extern short* Arrayshort_First(ON_Arrayshort* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void Arrayshort_Insert(an* m_ptr, int index, short* arg1);
+    internal static extern void Arrayshort_Insert(ON_Arrayshort* m_ptr, int index, short* arg1);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern short* Arrayshort_Last(an* m_ptr);
+    internal static extern short* Arrayshort_Last(ON_Arrayshort* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void Arrayshort_MemSet(an* m_ptr, byte arg0);
+    internal static extern void Arrayshort_MemSet(ON_Arrayshort* m_ptr, byte arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void Arrayshort_Remove(an* m_ptr);
+    internal static extern void Arrayshort_Remove(ON_Arrayshort* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void Arrayshort_Reserve(an* m_ptr, int arg0);
+    internal static extern void Arrayshort_Reserve(ON_Arrayshort* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void Arrayshort_Reverse(an* m_ptr);
+    internal static extern void Arrayshort_Reverse(ON_Arrayshort* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void Arrayshort_SetCapacity(an* m_ptr, int arg0);
+    internal static extern void Arrayshort_SetCapacity(ON_Arrayshort* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void Arrayshort_SetCount(an* m_ptr, int arg0);
+    internal static extern void Arrayshort_SetCount(ON_Arrayshort* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void Arrayshort_Shrink(an* m_ptr);
+    internal static extern void Arrayshort_Shrink(ON_Arrayshort* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern uint Arrayshort_SizeOfArray(an* m_cptr);
+    internal static extern uint Arrayshort_SizeOfArray(ON_Arrayshort* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void Arrayshort_Swap(an* m_ptr, int arg0, int arg1);
+    internal static extern void Arrayshort_Swap(ON_Arrayshort* m_ptr, int arg0, int arg1);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void Arrayshort_Zero(an* m_ptr);
+    internal static extern void Arrayshort_Zero(ON_Arrayshort* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_Material* Const_Dynamic_Cast_OnMaterial(ON_Object* m_cptr);
@@ -1222,70 +1222,70 @@ namespace MIROZO.OpenNURBS
     internal static extern ON_SimpleArray_SurfaceCurvature* ON_SimpleArray_SurfaceCurvature_Duplicate(ON_SimpleArray_SurfaceCurvature* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Surface** ON_SurfaceArray_At(av* m_ptr, int index);
+    internal static extern ON_Surface** ON_SurfaceArray_At(ON_ArrayOnSurfacePtr* m_ptr, int index);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Surface** ON_SurfaceArray_AtConst(av* m_cptr, int index);
+    internal static extern ON_Surface** ON_SurfaceArray_AtConst(ON_ArrayOnSurfacePtr* m_cptr, int index);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_SurfaceArray_Capacity(av* m_cptr);
+    internal static extern int ON_SurfaceArray_Capacity(ON_ArrayOnSurfacePtr* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int ON_SurfaceArray_Count(av* m_cptr);
+    internal static extern int ON_SurfaceArray_Count(ON_ArrayOnSurfacePtr* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_SurfaceArray_Destroy(av* m_ptr);
+    internal static extern void ON_SurfaceArray_Destroy(ON_ArrayOnSurfacePtr* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern av* ON_SurfaceArray_Duplicate(av* m_cptr);
+    internal static extern ON_ArrayOnSurfacePtr* ON_SurfaceArray_Duplicate(ON_ArrayOnSurfacePtr* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_SurfaceArray_EmergencyDestroy(av* m_ptr);
+    internal static extern void ON_SurfaceArray_EmergencyDestroy(ON_ArrayOnSurfacePtr* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_SurfaceArray_Empty(av* m_ptr);
+    internal static extern void ON_SurfaceArray_Empty(ON_ArrayOnSurfacePtr* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Surface** ON_SurfaceArray_First(av* m_ptr);
+    internal static extern ON_Surface** ON_SurfaceArray_First(ON_ArrayOnSurfacePtr* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Surface** ON_SurfaceArray_FirstConst(av* m_cptr);
+    internal static extern ON_Surface** ON_SurfaceArray_FirstConst(ON_ArrayOnSurfacePtr* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Surface** ON_SurfaceArray_Last(av* m_ptr);
+    internal static extern ON_Surface** ON_SurfaceArray_Last(ON_ArrayOnSurfacePtr* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ON_Surface** ON_SurfaceArray_LastConst(av* m_cptr);
+    internal static extern ON_Surface** ON_SurfaceArray_LastConst(ON_ArrayOnSurfacePtr* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_SurfaceArray_MemSet(av* m_ptr, byte arg0);
+    internal static extern void ON_SurfaceArray_MemSet(ON_ArrayOnSurfacePtr* m_ptr, byte arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_SurfaceArray_Remove(av* m_ptr);
+    internal static extern void ON_SurfaceArray_Remove(ON_ArrayOnSurfacePtr* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_SurfaceArray_Reserve(av* m_ptr, int arg0);
+    internal static extern void ON_SurfaceArray_Reserve(ON_ArrayOnSurfacePtr* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_SurfaceArray_Reverse(av* m_ptr);
+    internal static extern void ON_SurfaceArray_Reverse(ON_ArrayOnSurfacePtr* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_SurfaceArray_SetCapacity(av* m_ptr, int arg0);
+    internal static extern void ON_SurfaceArray_SetCapacity(ON_ArrayOnSurfacePtr* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_SurfaceArray_SetCount(av* m_ptr, int arg0);
+    internal static extern void ON_SurfaceArray_SetCount(ON_ArrayOnSurfacePtr* m_ptr, int arg0);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_SurfaceArray_Shrink(av* m_ptr);
+    internal static extern void ON_SurfaceArray_Shrink(ON_ArrayOnSurfacePtr* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern uint ON_SurfaceArray_SizeOfArray(av* m_cptr);
+    internal static extern uint ON_SurfaceArray_SizeOfArray(ON_ArrayOnSurfacePtr* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_SurfaceArray_Swap(av* m_ptr, int arg0, int arg1);
+    internal static extern void ON_SurfaceArray_Swap(ON_ArrayOnSurfacePtr* m_ptr, int arg0, int arg1);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void ON_SurfaceArray_Zero(av* m_ptr);
+    internal static extern void ON_SurfaceArray_Zero(ON_ArrayOnSurfacePtr* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_SurfaceTreeNode* ON_SurfaceTreeNode_EastNode(ON_SurfaceTreeNode* m_cptr);
@@ -1796,124 +1796,124 @@ namespace MIROZO.OpenNURBS
     internal static extern char* ON_wString_Array(ON_wString* m_background_bitmap_filename);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern sbyte* OnArrayChar_At(al* m_cptr, int index);
+    internal static extern sbyte* OnArrayChar_At(ON_Arraychar* m_cptr, int index);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern sbyte* OnArrayChar_AtSet(al* m_ptr, int index);
+    internal static extern sbyte* OnArrayChar_AtSet(ON_Arraychar* m_ptr, int index);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnArrayChar_Capacity(al* m_cptr);
+    internal static extern int OnArrayChar_Capacity(ON_Arraychar* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnArrayChar_Count(al* m_cptr);
+    internal static extern int OnArrayChar_Count(ON_Arraychar* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayChar_Destroy(al* m_ptr);
+    internal static extern void OnArrayChar_Destroy(ON_Arraychar* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern al* OnArrayChar_Duplicate(al* m_cptr);
+    internal static extern ON_Arraychar* OnArrayChar_Duplicate(ON_Arraychar* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayChar_EmergencyDestroy(al* m_ptr);
+    internal static extern void OnArrayChar_EmergencyDestroy(ON_Arraychar* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayChar_Empty(al* m_ptr);
+    internal static extern void OnArrayChar_Empty(ON_Arraychar* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern sbyte* OnArrayChar_First(al* m_cptr);
+    internal static extern sbyte* OnArrayChar_First(ON_Arraychar* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern sbyte* OnArrayChar_Last(al* m_cptr);
+    internal static extern sbyte* OnArrayChar_Last(ON_Arraychar* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayChar_MemSet(al* m_ptr, byte arg);
+    internal static extern void OnArrayChar_MemSet(ON_Arraychar* m_ptr, byte arg);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayChar_Remove(al* m_ptr);
+    internal static extern void OnArrayChar_Remove(ON_Arraychar* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayChar_Reserve(al* m_ptr, int capacity);
+    internal static extern void OnArrayChar_Reserve(ON_Arraychar* m_ptr, int capacity);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayChar_Reverse(al* m_ptr);
+    internal static extern void OnArrayChar_Reverse(ON_Arraychar* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayChar_SetCapacity(al* m_ptr, int capacity);
+    internal static extern void OnArrayChar_SetCapacity(ON_Arraychar* m_ptr, int capacity);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayChar_SetCount(al* m_ptr, int count);
+    internal static extern void OnArrayChar_SetCount(ON_Arraychar* m_ptr, int count);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayChar_Shrink(al* m_ptr);
+    internal static extern void OnArrayChar_Shrink(ON_Arraychar* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern uint OnArrayChar_SizeOfArray(al* m_cptr);
+    internal static extern uint OnArrayChar_SizeOfArray(ON_Arraychar* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayChar_Swap(al* m_ptr, int index0, int index1);
+    internal static extern void OnArrayChar_Swap(ON_Arraychar* m_ptr, int index0, int index1);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayChar_Zero(al* m_ptr);
+    internal static extern void OnArrayChar_Zero(ON_Arraychar* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int* OnArrayint_At(ao* m_cptr, int index);
+    internal static extern int* OnArrayint_At(ON_IntArray* m_cptr, int index);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int* OnArrayint_AtSet(ao* m_ptr, int index);
+    internal static extern int* OnArrayint_AtSet(ON_IntArray* m_ptr, int index);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnArrayint_Capacity(ao* m_cptr);
+    internal static extern int OnArrayint_Capacity(ON_IntArray* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int OnArrayint_Count(ao* m_cptr);
+    internal static extern int OnArrayint_Count(ON_IntArray* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayint_Destroy(ao* m_ptr);
+    internal static extern void OnArrayint_Destroy(ON_IntArray* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern ao* OnArrayint_Duplicate(ao* m_cptr);
+    internal static extern ON_IntArray* OnArrayint_Duplicate(ON_IntArray* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayint_EmergencyDestroy(ao* m_ptr);
+    internal static extern void OnArrayint_EmergencyDestroy(ON_IntArray* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayint_Empty(ao* m_ptr);
+    internal static extern void OnArrayint_Empty(ON_IntArray* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int* OnArrayint_First(ao* m_cptr);
+    internal static extern int* OnArrayint_First(ON_IntArray* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern int* OnArrayint_Last(ao* m_cptr);
+    internal static extern int* OnArrayint_Last(ON_IntArray* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayint_MemSet(ao* m_ptr, byte arg);
+    internal static extern void OnArrayint_MemSet(ON_IntArray* m_ptr, byte arg);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayint_Remove(ao* m_ptr);
+    internal static extern void OnArrayint_Remove(ON_IntArray* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayint_Reserve(ao* m_ptr, int capacity);
+    internal static extern void OnArrayint_Reserve(ON_IntArray* m_ptr, int capacity);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayint_Reverse(ao* m_ptr);
+    internal static extern void OnArrayint_Reverse(ON_IntArray* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayint_SetCapacity(ao* m_ptr, int capacity);
+    internal static extern void OnArrayint_SetCapacity(ON_IntArray* m_ptr, int capacity);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayint_SetCount(ao* m_ptr, int count);
+    internal static extern void OnArrayint_SetCount(ON_IntArray* m_ptr, int count);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayint_Shrink(ao* m_ptr);
+    internal static extern void OnArrayint_Shrink(ON_IntArray* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern uint OnArrayint_SizeOfArray(ao* m_cptr);
+    internal static extern uint OnArrayint_SizeOfArray(ON_IntArray* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayint_Swap(ao* m_ptr, int index0, int index1);
+    internal static extern void OnArrayint_Swap(ON_IntArray* m_ptr, int index0, int index1);
 
     [DllImport("Rhino3_CWrapper")]
-    internal static extern void OnArrayint_Zero(ao* m_ptr);
+    internal static extern void OnArrayint_Zero(ON_IntArray* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern double OpenNURBS_ON_Cone_AngleInDegrees(ON_Cone* m_cptr);

@@ -210,10 +210,12 @@ public unsafe partial struct CurvePtrArray
   public int m_count;
   public int m_capacity;
 }
+public struct DrawCallbackHandle { }
 public struct EventWatcherHandle
 {
   public int m__watcher;
 }
+public struct FeatureEditorHandle { }
 public struct GcRootGetDirection { }
 public struct GcRootGetDistance { }
 public struct GcRootGetObject { }
@@ -379,12 +381,17 @@ public struct ON_AnnotationTextDot { }
 public struct ON_Arc { }
 public struct ON_ArcCurve { }
 public struct ON_ArrayDouble { }
+public struct ON_ArrayOnColor { }
 public struct ON_ArrayOnCurvePtr { }
+public struct ON_ArrayOnMeshFace { }
+public struct ON_ArrayOnSurfacePtr { }
 public struct ON_Array_3dmConstructionPlane { }
 public struct ON_Array_3dmView { }
+public struct ON_Arraychar { }
 public struct ON_Arraydouble { }
 public struct ON_Arrayon3dVector { }
 public struct ON_Arrayon3fVector { }
+public struct ON_Arrayshort { }
 public struct ON_BezierCurve { }
 public struct ON_BezierCurveArray { }
 public struct ON_BezierSurface { }
@@ -399,7 +406,7 @@ public unsafe struct ON_BrepEdge
   public int m_edge_index;
   public int m_c3i;
   public fixed int m_vi[2];
-  public ao m_ti;
+  public ON_IntArray m_ti;
   public double m_tolerance;
 }
 public struct ON_BrepEdgeArray { }
@@ -408,7 +415,7 @@ public struct ON_BrepFace
 {
   public int m_face_user_i;
   public int m_face_index;
-  public ao m_li;
+  public ON_IntArray m_li;
   public int m_si;
   public int m_bRev;
   public ON_UUID m_face_uuid;
@@ -418,7 +425,7 @@ public struct ON_BrepLoop
 {
   public int m_loop_user_i;
   public int m_loop_index;
-  public ao m_ti;
+  public ON_IntArray m_ti;
   public int m_type;
   public int m_fi;
   public ON_BoundingBox m_pbox;
@@ -448,7 +455,7 @@ public struct ON_BrepVertex
   public int m_vertex_user_i;
   public int m_vertex_index;
   public ON_3dPoint point;
-  public ao m_ei;
+  public ON_IntArray m_ei;
   public double m_tolerance;
 }
 public struct ON_BrepVertexArray { }
@@ -612,34 +619,6 @@ public unsafe partial struct ViewPtrArray
   public int m_capacity;
 }
 public struct _iobuf { }
-public struct aa { }
-public struct ab { }
-public struct ac { }
-public struct ad { }
-public struct ae { }
-public struct af { }
-public struct ag { }
-public struct ah { }
-public struct ai { }
-public struct aj { }
-public struct ak { }
-public struct al { }
-public struct an { }
-public struct ao { }
-public struct ap { }
-public struct aq { }
-public struct at { }
-public struct au { }
-public struct av { }
-public struct aw { }
-public struct bg { }
-public struct bi { }
-public struct cl { }
-public struct cx { }
-public struct cy { }
-public struct eg { }
-public struct ei { }
-public struct r { }
 public struct tagPOINT { }
 public struct tagRECT { }
 public unsafe struct _GUID { public uint Data1; public ushort Data2; public ushort Data3; public fixed byte Data4[8]; }

@@ -5,8 +5,8 @@ namespace MIROZO.OpenNURBS
 {
   public partial class ArrayOn2dVector : BaseObject, IArrayOn2dVector, System.ICloneable
   {
-    internal unsafe af* m_ptr = null;
-    internal unsafe af* m_cptr = null;
+    internal unsafe ON_2dVectorArray* m_ptr = null;
+    internal unsafe ON_2dVectorArray* m_cptr = null;
     private protected bool m_handleDelete = false;
     private protected unsafe ArrayOn2dVector(ref SubClasser s) 
     {
@@ -14,27 +14,27 @@ namespace MIROZO.OpenNURBS
       m_ptr = null;
       m_cptr = null;
     }
-    internal unsafe ArrayOn2dVector(af* arg)
+    internal unsafe ArrayOn2dVector(ON_2dVectorArray* arg)
     {
       m_handleDelete = false;
       m_cptr = arg;
       m_ptr = null;
     }
-    internal unsafe ArrayOn2dVector(af* ptr, BaseObject owner)
+    internal unsafe ArrayOn2dVector(ON_2dVectorArray* ptr, BaseObject owner)
     {
       m_handleDelete = false;
       m_cptr = ptr;
       m_ptr = null;
       SetOwnerReference(owner);
     }
-    internal unsafe ArrayOn2dVector(af* ptr, [MarshalAs(UnmanagedType.U1)] bool handleDelete, BaseObject owner)
+    internal unsafe ArrayOn2dVector(ON_2dVectorArray* ptr, [MarshalAs(UnmanagedType.U1)] bool handleDelete, BaseObject owner)
     {
       m_handleDelete = handleDelete;
       m_ptr = ptr;
       m_cptr = ptr;
       SetOwnerReference(owner);
     }
-    private protected unsafe void SetPointers(af* cptr, af* ptr)
+    private protected unsafe void SetPointers(ON_2dVectorArray* cptr, ON_2dVectorArray* ptr)
     {
       m_cptr = cptr;
       m_ptr = ptr;
@@ -47,7 +47,7 @@ namespace MIROZO.OpenNURBS
     }
 
     public unsafe object Clone() {
-      af* ptr = Module.ArrayOn2dVector_Duplicate(m_cptr);
+      ON_2dVectorArray* ptr = Module.ArrayOn2dVector_Duplicate(m_cptr);
       return (ptr == null) ? null : new ArrayOn2dVector(ptr, true, null);
     }
     public virtual unsafe int Count()

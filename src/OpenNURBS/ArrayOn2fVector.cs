@@ -5,8 +5,8 @@ namespace MIROZO.OpenNURBS
 {
   public partial class ArrayOn2fVector : BaseObject, IArrayOn2fVector, System.ICloneable
   {
-    internal unsafe ag* m_ptr = null;
-    internal unsafe ag* m_cptr = null;
+    internal unsafe ON_2fVectorArray* m_ptr = null;
+    internal unsafe ON_2fVectorArray* m_cptr = null;
     private protected bool m_handleDelete = false;
     private protected unsafe ArrayOn2fVector(ref SubClasser s) 
     {
@@ -14,27 +14,27 @@ namespace MIROZO.OpenNURBS
       m_ptr = null;
       m_cptr = null;
     }
-    internal unsafe ArrayOn2fVector(ag* arg)
+    internal unsafe ArrayOn2fVector(ON_2fVectorArray* arg)
     {
       m_handleDelete = false;
       m_cptr = arg;
       m_ptr = null;
     }
-    internal unsafe ArrayOn2fVector(ag* ptr, BaseObject owner)
+    internal unsafe ArrayOn2fVector(ON_2fVectorArray* ptr, BaseObject owner)
     {
       m_handleDelete = false;
       m_cptr = ptr;
       m_ptr = null;
       SetOwnerReference(owner);
     }
-    internal unsafe ArrayOn2fVector(ag* ptr, [MarshalAs(UnmanagedType.U1)] bool handleDelete, BaseObject owner)
+    internal unsafe ArrayOn2fVector(ON_2fVectorArray* ptr, [MarshalAs(UnmanagedType.U1)] bool handleDelete, BaseObject owner)
     {
       m_handleDelete = handleDelete;
       m_ptr = ptr;
       m_cptr = ptr;
       SetOwnerReference(owner);
     }
-    private protected unsafe void SetPointers(ag* cptr, ag* ptr)
+    private protected unsafe void SetPointers(ON_2fVectorArray* cptr, ON_2fVectorArray* ptr)
     {
       m_cptr = cptr;
       m_ptr = ptr;
@@ -47,7 +47,7 @@ namespace MIROZO.OpenNURBS
     }
 
     public unsafe object Clone() {
-      ag* ptr = Module.ArrayOn2fVector_Duplicate(m_cptr);
+      ON_2fVectorArray* ptr = Module.ArrayOn2fVector_Duplicate(m_cptr);
       return (ptr == null) ? null : new ArrayOn2fVector(ptr, true, null);
     }
     public virtual unsafe int Count()

@@ -5,8 +5,8 @@ namespace MIROZO.OpenNURBS
 {
   public partial class ArrayOn4dPoint : BaseObject, IArrayOn4dPoint, System.ICloneable
   {
-    internal unsafe ad* m_ptr = null;
-    internal unsafe ad* m_cptr = null;
+    internal unsafe ON_4dPointArray* m_ptr = null;
+    internal unsafe ON_4dPointArray* m_cptr = null;
     private protected bool m_handleDelete = false;
     private protected unsafe ArrayOn4dPoint(ref SubClasser s) 
     {
@@ -14,27 +14,27 @@ namespace MIROZO.OpenNURBS
       m_ptr = null;
       m_cptr = null;
     }
-    internal unsafe ArrayOn4dPoint(ad* arg)
+    internal unsafe ArrayOn4dPoint(ON_4dPointArray* arg)
     {
       m_handleDelete = false;
       m_cptr = arg;
       m_ptr = null;
     }
-    internal unsafe ArrayOn4dPoint(ad* ptr, BaseObject owner)
+    internal unsafe ArrayOn4dPoint(ON_4dPointArray* ptr, BaseObject owner)
     {
       m_handleDelete = false;
       m_cptr = ptr;
       m_ptr = null;
       SetOwnerReference(owner);
     }
-    internal unsafe ArrayOn4dPoint(ad* ptr, [MarshalAs(UnmanagedType.U1)] bool handleDelete, BaseObject owner)
+    internal unsafe ArrayOn4dPoint(ON_4dPointArray* ptr, [MarshalAs(UnmanagedType.U1)] bool handleDelete, BaseObject owner)
     {
       m_handleDelete = handleDelete;
       m_ptr = ptr;
       m_cptr = ptr;
       SetOwnerReference(owner);
     }
-    private protected unsafe void SetPointers(ad* cptr, ad* ptr)
+    private protected unsafe void SetPointers(ON_4dPointArray* cptr, ON_4dPointArray* ptr)
     {
       m_cptr = cptr;
       m_ptr = ptr;
@@ -47,7 +47,7 @@ namespace MIROZO.OpenNURBS
     }
 
     public unsafe object Clone() {
-      ad* ptr = Module.ArrayOn4dPoint_Duplicate(m_cptr);
+      ON_4dPointArray* ptr = Module.ArrayOn4dPoint_Duplicate(m_cptr);
       return (ptr == null) ? null : new ArrayOn4dPoint(ptr, true, null);
     }
     public virtual unsafe int Count()

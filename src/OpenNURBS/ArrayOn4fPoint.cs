@@ -5,8 +5,8 @@ namespace MIROZO.OpenNURBS
 {
   public partial class ArrayOn4fPoint : BaseObject, IArrayOn4fPoint, System.ICloneable
   {
-    internal unsafe ae* m_ptr = null;
-    internal unsafe ae* m_cptr = null;
+    internal unsafe ON_4fPointArray* m_ptr = null;
+    internal unsafe ON_4fPointArray* m_cptr = null;
     private protected bool m_handleDelete = false;
     private protected unsafe ArrayOn4fPoint(ref SubClasser s) 
     {
@@ -14,27 +14,27 @@ namespace MIROZO.OpenNURBS
       m_ptr = null;
       m_cptr = null;
     }
-    internal unsafe ArrayOn4fPoint(ae* arg)
+    internal unsafe ArrayOn4fPoint(ON_4fPointArray* arg)
     {
       m_handleDelete = false;
       m_cptr = arg;
       m_ptr = null;
     }
-    internal unsafe ArrayOn4fPoint(ae* ptr, BaseObject owner)
+    internal unsafe ArrayOn4fPoint(ON_4fPointArray* ptr, BaseObject owner)
     {
       m_handleDelete = false;
       m_cptr = ptr;
       m_ptr = null;
       SetOwnerReference(owner);
     }
-    internal unsafe ArrayOn4fPoint(ae* ptr, [MarshalAs(UnmanagedType.U1)] bool handleDelete, BaseObject owner)
+    internal unsafe ArrayOn4fPoint(ON_4fPointArray* ptr, [MarshalAs(UnmanagedType.U1)] bool handleDelete, BaseObject owner)
     {
       m_handleDelete = handleDelete;
       m_ptr = ptr;
       m_cptr = ptr;
       SetOwnerReference(owner);
     }
-    private protected unsafe void SetPointers(ae* cptr, ae* ptr)
+    private protected unsafe void SetPointers(ON_4fPointArray* cptr, ON_4fPointArray* ptr)
     {
       m_cptr = cptr;
       m_ptr = ptr;
@@ -47,7 +47,7 @@ namespace MIROZO.OpenNURBS
     }
 
     public unsafe object Clone() {
-      ae* ptr = Module.ArrayOn4fPoint_Duplicate(m_cptr);
+      ON_4fPointArray* ptr = Module.ArrayOn4fPoint_Duplicate(m_cptr);
       return (ptr == null) ? null : new ArrayOn4fPoint(ptr, true, null);
     }
     public virtual unsafe int Count()

@@ -1825,7 +1825,7 @@ namespace MIROZO.OpenNURBS {
         public virtual unsafe int Loop3dCurve(IOnBrepLoop loop, ArrayOnCurvePtr curve_list, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bRevCurveIfFaceRevIsTrue) {
             OnBrepLoop _loop = null;
             int rc;
-            au* _curve_list_cpy;
+            ON_ArrayOnCurvePtr* _curve_list_cpy;
             ON_BrepLoop* _loop_cpy;
             _loop = (OnBrepLoop)loop;
             _loop_cpy = _loop.m_cptr;
@@ -2239,9 +2239,9 @@ namespace MIROZO.OpenNURBS {
         public unsafe bool SplitEdge(int edge_index, double edge_t, IArraydouble trim_t, int vertex_index, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bSetTrimBoxesAndFlags) {
             Arraydouble _trim_t = null;
             bool rc;
-            aj* _trim_t_cpy;
+            ON_Arraydouble* _trim_t_cpy;
             _trim_t_cpy = null;
-            if (trim_t != null) { _trim_t = (Arraydouble)trim_t; _trim_t_cpy = (aj*)_trim_t.m_cptr; }
+            if (trim_t != null) { _trim_t = (Arraydouble)trim_t; _trim_t_cpy = _trim_t.m_cptr; }
             if (m_ptr == null) throw new ConstException("OnBrep", "SplitEdge");
             rc = Module.cyi(m_ptr, edge_index, edge_t, _trim_t_cpy, vertex_index, bSetTrimBoxesAndFlags);
             return rc;
@@ -2281,9 +2281,9 @@ namespace MIROZO.OpenNURBS {
         public unsafe bool SplitEdge(int edge_index, double edge_t, IArraydouble trim_t, int vertex_index) {
             Arraydouble _trim_t = null;
             bool rc;
-            aj* _trim_t_cpy;
+            ON_Arraydouble* _trim_t_cpy;
             _trim_t_cpy = null;
-            if (trim_t != null) { _trim_t = (Arraydouble)trim_t; _trim_t_cpy = (aj*)_trim_t.m_cptr; }
+            if (trim_t != null) { _trim_t = (Arraydouble)trim_t; _trim_t_cpy = _trim_t.m_cptr; }
             if (m_ptr == null) throw new ConstException("OnBrep", "SplitEdge");
             rc = Module.cyi(m_ptr, edge_index, edge_t, _trim_t_cpy, vertex_index);
             return rc;
@@ -2425,8 +2425,8 @@ namespace MIROZO.OpenNURBS {
         /// </param>
         public virtual unsafe int GetConnectedComponents(ArrayOnBrepPtr components, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool bDuplicateMeshes) {
             int rc;
-            cl* _components_cpy;
-            _components_cpy = (cl*)components.m_ptr;
+            ON_SimpleArray_ON_BREP_* _components_cpy;
+            _components_cpy = components.m_ptr;
             rc = Module.cyt(m_cptr, _components_cpy, bDuplicateMeshes);
             return rc;
         }

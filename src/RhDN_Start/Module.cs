@@ -8,7 +8,7 @@ internal partial class Module
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
     public static extern unsafe void DestroyFeatureParameter(CRhinoFeatureParameter* p0);
 
-    public static unsafe MIROZO.Rhino.MRhinoDrawCallback GetDrawCallback(eg* handle)
+    public static unsafe MIROZO.Rhino.MRhinoDrawCallback GetDrawCallback(DrawCallbackHandle* handle)
     {
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*((int*)handle));
         return (MIROZO.Rhino.MRhinoDrawCallback)gcHandle.Target;
@@ -25,20 +25,20 @@ internal partial class Module
         return parameter;
     }
 
-    public static unsafe ei* AssignFeatureEditor(ei* handle, MIROZO.FeatureTools.MRhinoFeatureEditor editor)
+    public static unsafe FeatureEditorHandle* AssignFeatureEditor(FeatureEditorHandle* handle, MIROZO.FeatureTools.MRhinoFeatureEditor editor)
     {
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*((int*)handle));
         gcHandle.Target = editor;
         return handle;
     }
 
-    public static unsafe int EditFeature(RhinoNativeFeatureEditor* nativeEditor, CRhinoCommandContext* context, bi* or, CRhinoFeatureDefinition* fdef, CRhinoFeatureInstance* finst, CRhinoFeatureMark* fmark)
+    public static unsafe int EditFeature(RhinoNativeFeatureEditor* nativeEditor, CRhinoCommandContext* context, ObjRefNativeArray* or, CRhinoFeatureDefinition* fdef, CRhinoFeatureInstance* finst, CRhinoFeatureMark* fmark)
     {
-        MIROZO.Rhino.IRhinoCommand.result rc = GetFeatureEditor((ei*)((byte*)nativeEditor + 4)).EditFeature(new MIROZO.Rhino.MRhinoCommandContext(context, (MIROZO.BaseObject)null), new MIROZO.Rhino.ArrayMRhinoObjRef((ObjRefNativeArray*)or, false, (MIROZO.BaseObject)null), new MIROZO.FeatureTools.MRhinoFeatureDefinition(fdef, false, (MIROZO.BaseObject)null), new MIROZO.FeatureTools.MRhinoFeatureInstance(finst, (MIROZO.BaseObject)null), new MIROZO.FeatureTools.MRhinoFeatureMark(fmark, (MIROZO.BaseObject)null));
+        MIROZO.Rhino.IRhinoCommand.result rc = GetFeatureEditor((FeatureEditorHandle*)((byte*)nativeEditor + 4)).EditFeature(new MIROZO.Rhino.MRhinoCommandContext(context, (MIROZO.BaseObject)null), new MIROZO.Rhino.ArrayMRhinoObjRef(or, false, (MIROZO.BaseObject)null), new MIROZO.FeatureTools.MRhinoFeatureDefinition(fdef, false, (MIROZO.BaseObject)null), new MIROZO.FeatureTools.MRhinoFeatureInstance(finst, (MIROZO.BaseObject)null), new MIROZO.FeatureTools.MRhinoFeatureMark(fmark, (MIROZO.BaseObject)null));
         return (int)rc;
     }
 
-    public static unsafe ei* InitFeatureEditorHandle(ei* handle, MIROZO.FeatureTools.MRhinoFeatureEditor editor)
+    public static unsafe FeatureEditorHandle* InitFeatureEditorHandle(FeatureEditorHandle* handle, MIROZO.FeatureTools.MRhinoFeatureEditor editor)
     {
         System.Runtime.InteropServices.GCHandle gcHandle = System.Runtime.InteropServices.GCHandle.Alloc(editor);
         System.IntPtr pointer = (System.IntPtr)gcHandle;
@@ -46,38 +46,38 @@ internal partial class Module
         return handle;
     }
 
-    public static unsafe void FreeFeatureEditorHandle(ei* handle)
+    public static unsafe void FreeFeatureEditorHandle(FeatureEditorHandle* handle)
     {
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*((int*)handle));
         gcHandle.Free();
         *((int*)handle) = 0;
     }
 
-    public static unsafe MIROZO.FeatureTools.MRhinoFeatureEditor GetFeatureEditor(ei* handle)
+    public static unsafe MIROZO.FeatureTools.MRhinoFeatureEditor GetFeatureEditor(FeatureEditorHandle* handle)
     {
         System.Runtime.InteropServices.GCHandle gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(*((int*)handle));
         return (MIROZO.FeatureTools.MRhinoFeatureEditor)gcHandle.Target;
     }
 
-    public static unsafe cy* ass(cy* command, MIROZO.Rhino.MRhinoCommand cmd)
+    public static unsafe CommandWrapper* ass(CommandWrapper* command, MIROZO.Rhino.MRhinoCommand cmd)
     {
         rhutl.magic.ExtractPick((CommandWrapper*)command, cmd);
         return command;
     }
 
-    public static unsafe cx* ata(cx* command, MIROZO.Rhino.MRhinoCommand cmd)
+    public static unsafe CommandWrapperEx* ata(CommandWrapperEx* command, MIROZO.Rhino.MRhinoCommand cmd)
     {
         rhutl.magic.ExtractPick((CommandWrapperEx*)command, cmd);
         return command;
     }
 
-    public static unsafe int RunCommand(cy* command, CRhinoCommandContext* context)
+    public static unsafe int RunCommand(CommandWrapper* command, CRhinoCommandContext* context)
     {
         MIROZO.Rhino.IRhinoCommand.result rc = rhutl.magic.getManagedClass(&((CommandWrapper*)command)->m_bridge).RunCommand(new MIROZO.Rhino.MRhinoCommandContext(context, (MIROZO.BaseObject)null));
         return (int)rc;
     }
 
-    private unsafe delegate int RunCommandCallback(cy* command, CRhinoCommandContext* context);
+    private unsafe delegate int RunCommandCallback(CommandWrapper* command, CRhinoCommandContext* context);
 
 
     private unsafe delegate void DrawStepCallback(NativeDrawCallback* callback, CRhinoViewport* vp, MIROZO.Rhino.CRhinoDoc* doc);
@@ -111,7 +111,7 @@ internal partial class Module
     private unsafe delegate void GetDirectionDrawCallback(GetDirectionWrapper* getter, HDC__* handle, CRhinoViewport* vp, ON_3dPoint* point);
 
 
-    private unsafe delegate int EditFeatureCallback(RhinoNativeFeatureEditor* nativeEditor, CRhinoCommandContext* context, bi* or, CRhinoFeatureDefinition* fdef, CRhinoFeatureInstance* finst, CRhinoFeatureMark* fmark);
+    private unsafe delegate int EditFeatureCallback(RhinoNativeFeatureEditor* nativeEditor, CRhinoCommandContext* context, ObjRefNativeArray* or, CRhinoFeatureDefinition* fdef, CRhinoFeatureInstance* finst, CRhinoFeatureMark* fmark);
 
     // the managed functions handed to the host, kept alive as long as it may call them
     private static readonly System.Collections.Generic.List<System.Delegate> m_Callbacks = new System.Collections.Generic.List<System.Delegate>();

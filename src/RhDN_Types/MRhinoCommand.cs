@@ -105,8 +105,8 @@ namespace MIROZO.Rhino
 
         #endregion
 
-        private protected unsafe cy* m_pInternalCmd;
-        private protected unsafe cx* m_pInternalScriptCmd;
+        private protected unsafe CommandWrapper* m_pInternalCmd;
+        private protected unsafe CommandWrapperEx* m_pInternalScriptCmd;
         private protected Guid m_ID;
         private protected bool m_bIsScriptCommand = false;
 

@@ -425,7 +425,7 @@ namespace MIROZO.OpenNURBS
       unsafe
       {
         ON_2dPointArray* rc_cptr = ON_Annotation_Points(m_cptr);
-        rc = new ArrayOn2dPoint((r*)rc_cptr, this);
+        rc = new ArrayOn2dPoint(rc_cptr, this);
         rc.SetOwnerReference(this);        return rc;
       }
     }

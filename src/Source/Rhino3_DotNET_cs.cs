@@ -12,14 +12,14 @@ public class OnCurveArray : ArrayOnCurvePtr, IOnCurveArray {
         SetPointers(null, null);
     }
 
-    internal unsafe OnCurveArray(ON_CurveArray* ptr, BaseObject owner) : base((au*)ptr, owner)
+    internal unsafe OnCurveArray(ON_CurveArray* ptr, BaseObject owner) : base((ON_ArrayOnCurvePtr*)ptr, owner)
     {
         SetPointers(ptr, null);
         m_bDoDelete = false;
         SetOwnerReference(owner);
     }
 
-    internal unsafe OnCurveArray(ON_CurveArray* ptr, bool handleDelete, BaseObject owner) : base((au*)ptr, handleDelete, owner)
+    internal unsafe OnCurveArray(ON_CurveArray* ptr, bool handleDelete, BaseObject owner) : base((ON_ArrayOnCurvePtr*)ptr, handleDelete, owner)
     {
         m_bDoDelete = handleDelete;
         SetPointers(ptr, ptr);
@@ -31,7 +31,7 @@ public class OnCurveArray : ArrayOnCurvePtr, IOnCurveArray {
     private protected unsafe void SetPointers(ON_CurveArray* cptr, ON_CurveArray* ptr) {
         m_cptr = cptr;
         m_ptr = ptr;
-        base.SetPointers((au*)cptr, (au*)ptr); 
+        base.SetPointers((ON_ArrayOnCurvePtr*)cptr, (ON_ArrayOnCurvePtr*)ptr); 
     } 
 
     #region public virtual bool Write(OnBinaryArchive)
@@ -73,8 +73,8 @@ public class ArrayOnSurfacePtr : BaseObject, IArrayOnSurfacePtr, System.ICloneab
 #pragma warning disable 0169  // suppress warning: never used
 #pragma warning disable 0649  // suppress warning: internal protected m_ptr never assigned
 
-    internal unsafe av* m_ptr; // a C++ av*
-    internal unsafe av* m_cptr; // a C++ const av*
+    internal unsafe ON_ArrayOnSurfacePtr* m_ptr; // a C++ ON_ArrayOnSurfacePtr*
+    internal unsafe ON_ArrayOnSurfacePtr* m_cptr; // a C++ const ON_ArrayOnSurfacePtr*
     private protected bool ims;
     private protected unsafe ArrayOnSurfacePtr(ref SubClasser s) {
         ims = true;
@@ -82,26 +82,26 @@ public class ArrayOnSurfacePtr : BaseObject, IArrayOnSurfacePtr, System.ICloneab
         m_cptr=null;
     }
 
-    internal unsafe ArrayOnSurfacePtr(av* arg) {
+    internal unsafe ArrayOnSurfacePtr(ON_ArrayOnSurfacePtr* arg) {
         ims = false;
         m_ptr=null;
         m_cptr=arg;
     }
 
-    internal unsafe ArrayOnSurfacePtr(av* ptr, BaseObject owner) { 
+    internal unsafe ArrayOnSurfacePtr(ON_ArrayOnSurfacePtr* ptr, BaseObject owner) { 
         ims = false;
         m_ptr=null;
         m_cptr=ptr;
         SetOwnerReference(owner);
     }
-    internal unsafe ArrayOnSurfacePtr(av* ptr, bool handleDelete, BaseObject owner) { 
+    internal unsafe ArrayOnSurfacePtr(ON_ArrayOnSurfacePtr* ptr, bool handleDelete, BaseObject owner) { 
         ims = handleDelete;
         m_ptr=ptr;
         m_cptr=ptr;
         SetOwnerReference(owner);
     }
 
-    private protected unsafe void SetPointers(av* cptr, av* ptr) {
+    private protected unsafe void SetPointers(ON_ArrayOnSurfacePtr* cptr, ON_ArrayOnSurfacePtr* ptr) {
         m_cptr = cptr;
         m_ptr = ptr;
     }
@@ -274,7 +274,7 @@ public class ArrayOnSurfacePtr : BaseObject, IArrayOnSurfacePtr, System.ICloneab
     }
     #endregion
     public unsafe object Clone() {
-        av* ptr = UnsafeNativeMethods.ON_SurfaceArray_Duplicate(m_cptr);
+        ON_ArrayOnSurfacePtr* ptr = UnsafeNativeMethods.ON_SurfaceArray_Duplicate(m_cptr);
         return ptr==null ? null : new ArrayOnSurfacePtr(ptr, true, null);
     }
 #pragma warning restore 0169

@@ -10,8 +10,8 @@ namespace MIROZO.OpenNURBS {
   /// ON_2dPointArray
   /// </summary>
   public partial class ArrayOn2dPoint : BaseObject, IArrayOn2dPoint, System.ICloneable {
-    internal unsafe r* m_ptr;
-    internal unsafe r* m_cptr;
+    internal unsafe ON_2dPointArray* m_ptr;
+    internal unsafe ON_2dPointArray* m_cptr;
     private protected bool m_handleDelete;
     private protected unsafe ArrayOn2dPoint(ref SubClasser s)
       : base(ref s) {
@@ -19,14 +19,14 @@ namespace MIROZO.OpenNURBS {
       this.m_ptr = null;
       this.m_cptr = null;
     }
-    internal unsafe ArrayOn2dPoint(r* arg)
+    internal unsafe ArrayOn2dPoint(ON_2dPointArray* arg)
       : base()
     {
       m_handleDelete = false;
       this.m_cptr = arg;
       this.m_ptr = null;
     }
-    internal unsafe ArrayOn2dPoint(r* ptr, BaseObject owner)
+    internal unsafe ArrayOn2dPoint(ON_2dPointArray* ptr, BaseObject owner)
          : base()
     {
       m_handleDelete = false;
@@ -34,7 +34,7 @@ namespace MIROZO.OpenNURBS {
       this.m_ptr = null;
       this.SetOwnerReference(owner);
     }
-    internal unsafe ArrayOn2dPoint(r* ptr, bool handleDelete, BaseObject owner)
+    internal unsafe ArrayOn2dPoint(ON_2dPointArray* ptr, bool handleDelete, BaseObject owner)
          : base()
     {
       this.m_handleDelete = handleDelete;
@@ -42,7 +42,7 @@ namespace MIROZO.OpenNURBS {
       this.m_cptr = ptr;
       this.SetOwnerReference(owner);
     }
-    private protected unsafe void SetPointers(r* cptr, r* ptr) {
+    private protected unsafe void SetPointers(ON_2dPointArray* cptr, ON_2dPointArray* ptr) {
       this.m_cptr = cptr;
       this.m_ptr = ptr;
     }
@@ -55,7 +55,7 @@ namespace MIROZO.OpenNURBS {
     }
 
     public unsafe object Clone() {
-      r* ptr = Module.ArrayOn2dPoint_Duplicate(m_cptr);
+      ON_2dPointArray* ptr = Module.ArrayOn2dPoint_Duplicate(m_cptr);
       return (ptr == null) ? null : new ArrayOn2dPoint(ptr, true, null);
     }
 

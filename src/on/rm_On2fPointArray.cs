@@ -10,8 +10,8 @@ namespace MIROZO.OpenNURBS {
   /// ON_2fPointArray
   /// </summary>
   public partial class ArrayOn2fPoint : BaseObject, IArrayOn2fPoint, System.ICloneable {
-    internal unsafe aa* m_ptr;
-    internal unsafe aa* m_cptr;
+    internal unsafe ON_2fPointArray* m_ptr;
+    internal unsafe ON_2fPointArray* m_cptr;
     private protected bool m_handleDelete;
     private protected unsafe ArrayOn2fPoint(ref SubClasser s)
       : base(ref s) {
@@ -19,14 +19,14 @@ namespace MIROZO.OpenNURBS {
       this.m_ptr = null;
       this.m_cptr = null;
     }
-    internal unsafe ArrayOn2fPoint(aa* arg)
+    internal unsafe ArrayOn2fPoint(ON_2fPointArray* arg)
       : base()
     {
       m_handleDelete = false;
       this.m_cptr = arg;
       this.m_ptr = null;
     }
-    internal unsafe ArrayOn2fPoint(aa* ptr, BaseObject owner)
+    internal unsafe ArrayOn2fPoint(ON_2fPointArray* ptr, BaseObject owner)
          : base()
     {
       m_handleDelete = false;
@@ -34,7 +34,7 @@ namespace MIROZO.OpenNURBS {
       this.m_ptr = null;
       this.SetOwnerReference(owner);
     }
-    internal unsafe ArrayOn2fPoint(aa* ptr, bool handleDelete, BaseObject owner)
+    internal unsafe ArrayOn2fPoint(ON_2fPointArray* ptr, bool handleDelete, BaseObject owner)
          : base()
     {
       this.m_handleDelete = handleDelete;
@@ -42,7 +42,7 @@ namespace MIROZO.OpenNURBS {
       this.m_cptr = ptr;
       this.SetOwnerReference(owner);
     }
-    private protected unsafe void SetPointers(aa* cptr, aa* ptr) {
+    private protected unsafe void SetPointers(ON_2fPointArray* cptr, ON_2fPointArray* ptr) {
       this.m_cptr = cptr;
       this.m_ptr = ptr;
     }
@@ -55,7 +55,7 @@ namespace MIROZO.OpenNURBS {
     }
 
     public unsafe object Clone() {
-      aa* ptr = Module.ArrayOn2fPoint_Duplicate(m_cptr);
+      ON_2fPointArray* ptr = Module.ArrayOn2fPoint_Duplicate(m_cptr);
       return (ptr == null) ? null : new ArrayOn2fPoint(ptr, true, null);
     }
 

@@ -10,8 +10,8 @@ namespace MIROZO.OpenNURBS {
   /// ON_3dPointArray
   /// </summary>
   public partial class ArrayOn3dPoint : BaseObject, IArrayOn3dPoint, System.ICloneable {
-    internal unsafe ab* m_ptr;
-    internal unsafe ab* m_cptr;
+    internal unsafe ON_3dPointArray* m_ptr;
+    internal unsafe ON_3dPointArray* m_cptr;
     private protected bool m_handleDelete;
     private protected unsafe ArrayOn3dPoint(ref SubClasser s)
       : base(ref s) {
@@ -19,14 +19,14 @@ namespace MIROZO.OpenNURBS {
       this.m_ptr = null;
       this.m_cptr = null;
     }
-    internal unsafe ArrayOn3dPoint(ab* arg)
+    internal unsafe ArrayOn3dPoint(ON_3dPointArray* arg)
       : base()
     {
       m_handleDelete = false;
       this.m_cptr = arg;
       this.m_ptr = null;
     }
-    internal unsafe ArrayOn3dPoint(ab* ptr, BaseObject owner)
+    internal unsafe ArrayOn3dPoint(ON_3dPointArray* ptr, BaseObject owner)
          : base()
     {
       m_handleDelete = false;
@@ -34,7 +34,7 @@ namespace MIROZO.OpenNURBS {
       this.m_ptr = null;
       this.SetOwnerReference(owner);
     }
-    internal unsafe ArrayOn3dPoint(ab* ptr, bool handleDelete, BaseObject owner)
+    internal unsafe ArrayOn3dPoint(ON_3dPointArray* ptr, bool handleDelete, BaseObject owner)
          : base()
     {
       this.m_handleDelete = handleDelete;
@@ -42,7 +42,7 @@ namespace MIROZO.OpenNURBS {
       this.m_cptr = ptr;
       this.SetOwnerReference(owner);
     }
-    private protected unsafe void SetPointers(ab* cptr, ab* ptr) {
+    private protected unsafe void SetPointers(ON_3dPointArray* cptr, ON_3dPointArray* ptr) {
       this.m_cptr = cptr;
       this.m_ptr = ptr;
     }
@@ -55,7 +55,7 @@ namespace MIROZO.OpenNURBS {
     }
 
     public unsafe object Clone() {
-      ab* ptr = Module.ArrayOn3dPoint_Duplicate(m_cptr);
+      ON_3dPointArray* ptr = Module.ArrayOn3dPoint_Duplicate(m_cptr);
       return (ptr == null) ? null : new ArrayOn3dPoint(ptr, true, null);
     }
 

@@ -10,8 +10,8 @@ namespace MIROZO.OpenNURBS {
   /// ON_3fPointArray
   /// </summary>
   public partial class ArrayOn3fPoint : BaseObject, IArrayOn3fPoint, System.ICloneable {
-    internal unsafe ac* m_ptr;
-    internal unsafe ac* m_cptr;
+    internal unsafe ON_3fPointArray* m_ptr;
+    internal unsafe ON_3fPointArray* m_cptr;
     private protected bool m_handleDelete;
     private protected unsafe ArrayOn3fPoint(ref SubClasser s)
       : base(ref s) {
@@ -19,14 +19,14 @@ namespace MIROZO.OpenNURBS {
       this.m_ptr = null;
       this.m_cptr = null;
     }
-    internal unsafe ArrayOn3fPoint(ac* arg)
+    internal unsafe ArrayOn3fPoint(ON_3fPointArray* arg)
       : base()
     {
       m_handleDelete = false;
       this.m_cptr = arg;
       this.m_ptr = null;
     }
-    internal unsafe ArrayOn3fPoint(ac* ptr, BaseObject owner)
+    internal unsafe ArrayOn3fPoint(ON_3fPointArray* ptr, BaseObject owner)
          : base()
     {
       m_handleDelete = false;
@@ -34,7 +34,7 @@ namespace MIROZO.OpenNURBS {
       this.m_ptr = null;
       this.SetOwnerReference(owner);
     }
-    internal unsafe ArrayOn3fPoint(ac* ptr, bool handleDelete, BaseObject owner)
+    internal unsafe ArrayOn3fPoint(ON_3fPointArray* ptr, bool handleDelete, BaseObject owner)
          : base()
     {
       this.m_handleDelete = handleDelete;
@@ -42,7 +42,7 @@ namespace MIROZO.OpenNURBS {
       this.m_cptr = ptr;
       this.SetOwnerReference(owner);
     }
-    private protected unsafe void SetPointers(ac* cptr, ac* ptr) {
+    private protected unsafe void SetPointers(ON_3fPointArray* cptr, ON_3fPointArray* ptr) {
       this.m_cptr = cptr;
       this.m_ptr = ptr;
     }
@@ -55,7 +55,7 @@ namespace MIROZO.OpenNURBS {
     }
 
     public unsafe object Clone() {
-      ac* ptr = Module.ArrayOn3fPoint_Duplicate(m_cptr);
+      ON_3fPointArray* ptr = Module.ArrayOn3fPoint_Duplicate(m_cptr);
       return (ptr == null) ? null : new ArrayOn3fPoint(ptr, true, null);
     }
 

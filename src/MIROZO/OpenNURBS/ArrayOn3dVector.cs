@@ -3,9 +3,9 @@ using System.Runtime.InteropServices;
 
 namespace MIROZO.OpenNURBS {
 public class ArrayOn3dVector : BaseObject, System.ICloneable, IArrayOn3dVector {
-  internal unsafe ah* m_ptr;
-  internal unsafe ah* m_cptr;
-  unsafe private protected void SetPointers(ah* cptr, ah* ptr) {
+  internal unsafe ON_3dVectorArray* m_ptr;
+  internal unsafe ON_3dVectorArray* m_cptr;
+  unsafe private protected void SetPointers(ON_3dVectorArray* cptr, ON_3dVectorArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;
   }
@@ -14,16 +14,16 @@ public class ArrayOn3dVector : BaseObject, System.ICloneable, IArrayOn3dVector {
     m_ptr = null;
     m_cptr = null;
   }
-  unsafe internal ArrayOn3dVector(ah* arg) {
+  unsafe internal ArrayOn3dVector(ON_3dVectorArray* arg) {
     m_cptr = arg;
     m_ptr = null;
   }
-  unsafe internal ArrayOn3dVector(ah* ptr, BaseObject owner) {
+  unsafe internal ArrayOn3dVector(ON_3dVectorArray* ptr, BaseObject owner) {
     m_cptr = ptr;
     m_ptr = null;
     SetOwnerReference(owner);
   }
-  unsafe internal ArrayOn3dVector(ah* ptr, [MarshalAs(UnmanagedType.U1)] bool handleDelete, BaseObject owner) {
+  unsafe internal ArrayOn3dVector(ON_3dVectorArray* ptr, [MarshalAs(UnmanagedType.U1)] bool handleDelete, BaseObject owner) {
     m_bDoDelete = handleDelete;
     m_ptr = ptr;
     m_cptr = ptr;
@@ -35,7 +35,7 @@ public class ArrayOn3dVector : BaseObject, System.ICloneable, IArrayOn3dVector {
   }
 
   public unsafe object Clone() {
-    ah* ptr = Module.ArrayOn3dVector_Duplicate(m_cptr);
+    ON_3dVectorArray* ptr = Module.ArrayOn3dVector_Duplicate(m_cptr);
     return (ptr == null) ? null : new ArrayOn3dVector(ptr, true, null);
   }
   public virtual unsafe int Count() {

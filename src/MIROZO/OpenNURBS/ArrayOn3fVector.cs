@@ -3,9 +3,9 @@ using System.Runtime.InteropServices;
 
 namespace MIROZO.OpenNURBS {
 public class ArrayOn3fVector : BaseObject, System.ICloneable, IArrayOn3fVector {
-  internal unsafe ai* m_ptr;
-  internal unsafe ai* m_cptr;
-  unsafe private protected void SetPointers(ai* cptr, ai* ptr) {
+  internal unsafe ON_3fVectorArray* m_ptr;
+  internal unsafe ON_3fVectorArray* m_cptr;
+  unsafe private protected void SetPointers(ON_3fVectorArray* cptr, ON_3fVectorArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;
   }
@@ -14,16 +14,16 @@ public class ArrayOn3fVector : BaseObject, System.ICloneable, IArrayOn3fVector {
     m_ptr = null;
     m_cptr = null;
   }
-  unsafe internal ArrayOn3fVector(ai* arg) {
+  unsafe internal ArrayOn3fVector(ON_3fVectorArray* arg) {
     m_cptr = arg;
     m_ptr = null;
   }
-  unsafe internal ArrayOn3fVector(ai* ptr, BaseObject owner) {
+  unsafe internal ArrayOn3fVector(ON_3fVectorArray* ptr, BaseObject owner) {
     m_cptr = ptr;
     m_ptr = null;
     SetOwnerReference(owner);
   }
-  unsafe internal ArrayOn3fVector(ai* ptr, [MarshalAs(UnmanagedType.U1)] bool handleDelete, BaseObject owner) {
+  unsafe internal ArrayOn3fVector(ON_3fVectorArray* ptr, [MarshalAs(UnmanagedType.U1)] bool handleDelete, BaseObject owner) {
     m_bDoDelete = handleDelete;
     m_ptr = ptr;
     m_cptr = ptr;
@@ -35,7 +35,7 @@ public class ArrayOn3fVector : BaseObject, System.ICloneable, IArrayOn3fVector {
   }
 
   public unsafe object Clone() {
-    ai* ptr = Module.ArrayOn3fVector_Duplicate(m_cptr);
+    ON_3fVectorArray* ptr = Module.ArrayOn3fVector_Duplicate(m_cptr);
     return (ptr == null) ? null : new ArrayOn3fVector(ptr, true, null);
   }
   public virtual unsafe int Count() {

@@ -11,14 +11,14 @@ public partial class On2dPointArray : ArrayOn2dPoint, IOn2dPointArray {
     SetPointers(null, null);
   }
 
-  internal unsafe On2dPointArray(ON_2dPointArray* ptr, BaseObject owner) : base((r*)ptr, owner)
+  internal unsafe On2dPointArray(ON_2dPointArray* ptr, BaseObject owner) : base(ptr, owner)
   {
     SetPointers(ptr, null);
     m_bDoDelete = false;
     SetOwnerReference(owner);
   }
 
-  internal unsafe On2dPointArray(ON_2dPointArray* ptr, bool handleDelete, BaseObject owner) : base((r*)ptr, handleDelete, owner)
+  internal unsafe On2dPointArray(ON_2dPointArray* ptr, bool handleDelete, BaseObject owner) : base(ptr, handleDelete, owner)
   {
     m_bDoDelete = handleDelete;
     SetPointers(ptr, ptr);
@@ -30,7 +30,7 @@ public partial class On2dPointArray : ArrayOn2dPoint, IOn2dPointArray {
   unsafe private protected void SetPointers(ON_2dPointArray* cptr, ON_2dPointArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;
-    base.SetPointers((r*)cptr, (r*)ptr);
+    base.SetPointers(cptr, ptr);
   }
   private protected bool m_bDoDelete = false;
   [return: MarshalAs(UnmanagedType.U1)]

@@ -11,14 +11,14 @@ public partial class On2dVectorArray : ArrayOn2dVector, IOn2dVectorArray {
     SetPointers(null, null);
   }
 
-  internal unsafe On2dVectorArray(ON_2dVectorArray* ptr, BaseObject owner) : base((af*)ptr, owner)
+  internal unsafe On2dVectorArray(ON_2dVectorArray* ptr, BaseObject owner) : base(ptr, owner)
   {
     SetPointers(ptr, null);
     m_bDoDelete = false;
     SetOwnerReference(owner);
   }
 
-  internal unsafe On2dVectorArray(ON_2dVectorArray* ptr, bool handleDelete, BaseObject owner) : base((af*)ptr, handleDelete, owner)
+  internal unsafe On2dVectorArray(ON_2dVectorArray* ptr, bool handleDelete, BaseObject owner) : base(ptr, handleDelete, owner)
   {
     m_bDoDelete = handleDelete;
     SetPointers(ptr, ptr);
@@ -28,7 +28,7 @@ public partial class On2dVectorArray : ArrayOn2dVector, IOn2dVectorArray {
   unsafe private protected void SetPointers(ON_2dVectorArray* cptr, ON_2dVectorArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;
-    base.SetPointers((af*)cptr, (af*)ptr);
+    base.SetPointers(cptr, ptr);
   }
   private protected bool m_bDoDelete = false;
   [return: MarshalAs(UnmanagedType.U1)]

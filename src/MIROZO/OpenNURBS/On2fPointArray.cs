@@ -11,14 +11,14 @@ public partial class On2fPointArray : ArrayOn2fPoint, IOn2fPointArray {
     SetPointers(null, null);
   }
 
-  internal unsafe On2fPointArray(ON_2fPointArray* ptr, BaseObject owner) : base((aa*)ptr, owner)
+  internal unsafe On2fPointArray(ON_2fPointArray* ptr, BaseObject owner) : base(ptr, owner)
   {
     SetPointers(ptr, null);
     m_bDoDelete = false;
     SetOwnerReference(owner);
   }
 
-  internal unsafe On2fPointArray(ON_2fPointArray* ptr, bool handleDelete, BaseObject owner) : base((aa*)ptr, handleDelete, owner)
+  internal unsafe On2fPointArray(ON_2fPointArray* ptr, bool handleDelete, BaseObject owner) : base(ptr, handleDelete, owner)
   {
     m_bDoDelete = handleDelete;
     SetPointers(ptr, ptr);
@@ -30,7 +30,7 @@ public partial class On2fPointArray : ArrayOn2fPoint, IOn2fPointArray {
   unsafe private protected void SetPointers(ON_2fPointArray* cptr, ON_2fPointArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;
-    base.SetPointers((aa*)cptr, (aa*)ptr);
+    base.SetPointers(cptr, ptr);
   }
   private protected bool m_bDoDelete = false;
   [return: MarshalAs(UnmanagedType.U1)]

@@ -11,14 +11,14 @@ public partial class On2fVectorArray : ArrayOn2fVector, IOn2fVectorArray {
     SetPointers(null, null);
   }
 
-  internal unsafe On2fVectorArray(ON_2fVectorArray* ptr, BaseObject owner) : base((ag*)ptr, owner)
+  internal unsafe On2fVectorArray(ON_2fVectorArray* ptr, BaseObject owner) : base(ptr, owner)
   {
     SetPointers(ptr, null);
     m_bDoDelete = false;
     SetOwnerReference(owner);
   }
 
-  internal unsafe On2fVectorArray(ON_2fVectorArray* ptr, bool handleDelete, BaseObject owner) : base((ag*)ptr, handleDelete, owner)
+  internal unsafe On2fVectorArray(ON_2fVectorArray* ptr, bool handleDelete, BaseObject owner) : base(ptr, handleDelete, owner)
   {
     m_bDoDelete = handleDelete;
     SetPointers(ptr, ptr);
@@ -28,7 +28,7 @@ public partial class On2fVectorArray : ArrayOn2fVector, IOn2fVectorArray {
   unsafe private protected void SetPointers(ON_2fVectorArray* cptr, ON_2fVectorArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;
-    base.SetPointers((ag*)cptr, (ag*)ptr);
+    base.SetPointers(cptr, ptr);
   }
   private protected bool m_bDoDelete = false;
   [return: MarshalAs(UnmanagedType.U1)]

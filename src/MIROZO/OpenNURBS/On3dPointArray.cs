@@ -11,14 +11,14 @@ public partial class On3dPointArray : ArrayOn3dPoint, IOn3dPointArray {
     SetPointers(null, null);
   }
 
-  internal unsafe On3dPointArray(ON_3dPointArray* ptr, BaseObject owner) : base((ab*)ptr, owner)
+  internal unsafe On3dPointArray(ON_3dPointArray* ptr, BaseObject owner) : base(ptr, owner)
   {
     SetPointers(ptr, null);
     m_bDoDelete = false;
     SetOwnerReference(owner);
   }
 
-  internal unsafe On3dPointArray(ON_3dPointArray* ptr, bool handleDelete, BaseObject owner) : base((ab*)ptr, handleDelete, owner)
+  internal unsafe On3dPointArray(ON_3dPointArray* ptr, bool handleDelete, BaseObject owner) : base(ptr, handleDelete, owner)
   {
     m_bDoDelete = handleDelete;
     SetPointers(ptr, ptr);
@@ -30,7 +30,7 @@ public partial class On3dPointArray : ArrayOn3dPoint, IOn3dPointArray {
   unsafe private protected void SetPointers(ON_3dPointArray* cptr, ON_3dPointArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;
-    base.SetPointers((ab*)cptr, (ab*)ptr);
+    base.SetPointers(cptr, ptr);
   }
   private protected bool m_bDoDelete = false;
   [return: MarshalAs(UnmanagedType.U1)]

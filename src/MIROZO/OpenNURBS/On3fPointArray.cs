@@ -11,14 +11,14 @@ public partial class On3fPointArray : ArrayOn3fPoint, IOn3fPointArray {
     SetPointers(null, null);
   }
 
-  internal unsafe On3fPointArray(ON_3fPointArray* ptr, BaseObject owner) : base((ac*)ptr, owner)
+  internal unsafe On3fPointArray(ON_3fPointArray* ptr, BaseObject owner) : base(ptr, owner)
   {
     SetPointers(ptr, null);
     m_bDoDelete = false;
     SetOwnerReference(owner);
   }
 
-  internal unsafe On3fPointArray(ON_3fPointArray* ptr, bool handleDelete, BaseObject owner) : base((ac*)ptr, handleDelete, owner)
+  internal unsafe On3fPointArray(ON_3fPointArray* ptr, bool handleDelete, BaseObject owner) : base(ptr, handleDelete, owner)
   {
     m_bDoDelete = handleDelete;
     SetPointers(ptr, ptr);
@@ -30,7 +30,7 @@ public partial class On3fPointArray : ArrayOn3fPoint, IOn3fPointArray {
   unsafe private protected void SetPointers(ON_3fPointArray* cptr, ON_3fPointArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;
-    base.SetPointers((ac*)cptr, (ac*)ptr);
+    base.SetPointers(cptr, ptr);
   }
   private protected bool m_bDoDelete = false;
   [return: MarshalAs(UnmanagedType.U1)]

@@ -11,14 +11,14 @@ public class On4dPointArray : ArrayOn4dPoint, IOn4dPointArray {
     SetPointers(null, null);
   }
 
-  internal unsafe On4dPointArray(ON_4dPointArray* ptr, BaseObject owner) : base((ad*)ptr, owner)
+  internal unsafe On4dPointArray(ON_4dPointArray* ptr, BaseObject owner) : base(ptr, owner)
   {
     SetPointers(ptr, null);
     m_bDoDelete = false;
     SetOwnerReference(owner);
   }
 
-  internal unsafe On4dPointArray(ON_4dPointArray* ptr, bool handleDelete, BaseObject owner) : base((ad*)ptr, handleDelete, owner)
+  internal unsafe On4dPointArray(ON_4dPointArray* ptr, bool handleDelete, BaseObject owner) : base(ptr, handleDelete, owner)
   {
     m_bDoDelete = handleDelete;
     SetPointers(ptr, ptr);
@@ -30,7 +30,7 @@ public class On4dPointArray : ArrayOn4dPoint, IOn4dPointArray {
   unsafe private protected void SetPointers(ON_4dPointArray* cptr, ON_4dPointArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;
-    base.SetPointers((ad*)cptr, (ad*)ptr);
+    base.SetPointers(cptr, ptr);
   }
   private protected bool m_bDoDelete = false;
   [return: MarshalAs(UnmanagedType.U1)]

@@ -11,14 +11,14 @@ public class On4fPointArray : ArrayOn4fPoint, IOn4fPointArray {
     SetPointers(null, null);
   }
 
-  internal unsafe On4fPointArray(ON_4fPointArray* ptr, BaseObject owner) : base((ae*)ptr, owner)
+  internal unsafe On4fPointArray(ON_4fPointArray* ptr, BaseObject owner) : base(ptr, owner)
   {
     SetPointers(ptr, null);
     m_bDoDelete = false;
     SetOwnerReference(owner);
   }
 
-  internal unsafe On4fPointArray(ON_4fPointArray* ptr, bool handleDelete, BaseObject owner) : base((ae*)ptr, handleDelete, owner)
+  internal unsafe On4fPointArray(ON_4fPointArray* ptr, bool handleDelete, BaseObject owner) : base(ptr, handleDelete, owner)
   {
     m_bDoDelete = handleDelete;
     SetPointers(ptr, ptr);
@@ -28,7 +28,7 @@ public class On4fPointArray : ArrayOn4fPoint, IOn4fPointArray {
   unsafe private protected void SetPointers(ON_4fPointArray* cptr, ON_4fPointArray* ptr) {
     m_cptr = cptr;
     m_ptr = ptr;
-    base.SetPointers((ae*)cptr, (ae*)ptr);
+    base.SetPointers(cptr, ptr);
   }
   private protected bool m_bDoDelete = false;
   [return: MarshalAs(UnmanagedType.U1)]

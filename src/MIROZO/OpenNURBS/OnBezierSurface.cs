@@ -209,7 +209,7 @@ namespace MIROZO.OpenNURBS
 		{
 			ArrayOnBezierCurve arrayOnBezierCurve = null;
 			arrayOnBezierCurve = (ArrayOnBezierCurve)arg0;
-			ak* cptr = (ak*)arrayOnBezierCurve.m_cptr;
+			ON_BezierCurveArray* cptr = arrayOnBezierCurve.m_cptr;
 			if (m_ptr == null)
 			{
 				throw new ConstException("OnBezierSurface", "Loft");

@@ -21,14 +21,14 @@ namespace MIROZO.OpenNURBS
             SetPointers(null, null);
         }
 
-        internal unsafe OnSurfaceArray(ON_SurfaceArray* ptr, BaseObject owner) : base((av*)ptr, owner)
+        internal unsafe OnSurfaceArray(ON_SurfaceArray* ptr, BaseObject owner) : base((ON_ArrayOnSurfacePtr*)ptr, owner)
         {
             SetPointers(ptr, null);
             m_bDoDelete = false;
             SetOwnerReference(owner);
         }
 
-        internal unsafe OnSurfaceArray(ON_SurfaceArray* ptr, bool handleDelete, BaseObject owner) : base((av*)ptr, handleDelete, owner)
+        internal unsafe OnSurfaceArray(ON_SurfaceArray* ptr, bool handleDelete, BaseObject owner) : base((ON_ArrayOnSurfacePtr*)ptr, handleDelete, owner)
         {
             m_bDoDelete = handleDelete;
             SetPointers(ptr, ptr);
@@ -42,7 +42,7 @@ namespace MIROZO.OpenNURBS
         {
             m_cptr = cptr;
             m_ptr = ptr;
-            base.SetPointers((av*)cptr, (av*)ptr);
+            base.SetPointers((ON_ArrayOnSurfacePtr*)cptr, (ON_ArrayOnSurfacePtr*)ptr);
         }
 
 #pragma warning disable 108

@@ -57,7 +57,7 @@ namespace MIROZO.OpenNURBS
         Module.blm((ON_3fPointArray*)(((IntPtr)m_ptr) + 8), value.m_ptr);
       }
     }
-    unsafe IArrayOnMeshFace IOnMesh.m_F {get{ return new ArrayOnMeshFace ((aw*)(((IntPtr)m_cptr) + 24));}}
+    unsafe IArrayOnMeshFace IOnMesh.m_F {get{ return new ArrayOnMeshFace ((ON_ArrayOnMeshFace*)(((IntPtr)m_cptr) + 24));}}
     /// <summary>
     //  //Summary:
     //  //  3d face table of vertex indices.  This information
@@ -70,7 +70,7 @@ namespace MIROZO.OpenNURBS
       get
       {
         if(m_ptr == null) throw new ConstException("OnMesh", "get_m_F");
-        ArrayOnMeshFace rc = new ArrayOnMeshFace ((aw*)(((IntPtr)m_ptr) + 24), false, this);
+        ArrayOnMeshFace rc = new ArrayOnMeshFace ((ON_ArrayOnMeshFace*)(((IntPtr)m_ptr) + 24), false, this);
         return rc;
       }
     }
@@ -288,7 +288,7 @@ namespace MIROZO.OpenNURBS
       }
       *((double*)(((IntPtr)m_ptr) + 160 + i*8)) = arg;
     }
-    unsafe IArrayOnColor IOnMesh.m_C {get{ return new ArrayOnColor ((ap*)(((IntPtr)m_cptr) + 192));}}
+    unsafe IArrayOnColor IOnMesh.m_C {get{ return new ArrayOnColor ((ON_ArrayOnColor*)(((IntPtr)m_cptr) + 192));}}
     /// <summary>
     //  //Summary:
     //  //  If this OnMesh was created by Meshing a surface or
@@ -306,7 +306,7 @@ namespace MIROZO.OpenNURBS
       get
       {
         if(m_ptr == null) throw new ConstException("OnMesh", "get_m_C");
-        ArrayOnColor rc = new ArrayOnColor ((ap*)(((IntPtr)m_ptr) + 192), false, this);
+        ArrayOnColor rc = new ArrayOnColor ((ON_ArrayOnColor*)(((IntPtr)m_ptr) + 192), false, this);
         return rc;
       }
     }

@@ -307,7 +307,7 @@ namespace MIROZO.OpenNURBS
       m_ptr = ptr;
     }
 
-    public unsafe Arrayint m_topv_map => (m_ptr == null) ? throw new ConstException("OnMeshTopology", "get_m_topv_map") : new Arrayint((ao*)((long)m_ptr + 4), false);
+    public unsafe Arrayint m_topv_map => (m_ptr == null) ? throw new ConstException("OnMeshTopology", "get_m_topv_map") : new Arrayint((ON_IntArray*)((long)m_ptr + 4), false);
 
     [return: MarshalAs(UnmanagedType.U1)]
     public virtual unsafe bool IsValid()

@@ -652,7 +652,7 @@ namespace MIROZO.OpenNURBS
 		}
 		public virtual unsafe int IsPolyline(ArrayOn3dPoint pline_points, Arraydouble pline_t)
 		{
-			ab* dL0_ = null;
+			ON_3dPointArray* dL0_ = null;
 			ON_Arraydouble* dL1_ = null;
 			if (pline_points != null) dL0_ = pline_points.m_ptr;
 			if (pline_t != null) dL1_ = pline_t.m_ptr;

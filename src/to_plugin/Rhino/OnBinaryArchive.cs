@@ -329,7 +329,7 @@ namespace MIROZO.OpenNURBS
 		public unsafe bool ReadArray(ArrayOnSurfaceCurvature arg0)
 		{
 			bool rc;
-			at* a0 = (at*)arg0.m_ptr;
+			ON_SimpleArray_SurfaceCurvature* a0 = arg0.m_ptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -360,7 +360,7 @@ namespace MIROZO.OpenNURBS
 		public unsafe bool ReadArray(ArrayOn3fVector arg0)
 		{
 			bool rc;
-			ai* a0 = arg0.m_ptr;
+			ON_3fVectorArray* a0 = arg0.m_ptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -376,7 +376,7 @@ namespace MIROZO.OpenNURBS
 		public unsafe bool ReadArray(ArrayOn2fVector arg0)
 		{
 			bool rc;
-			ag* a0 = arg0.m_ptr;
+			ON_2fVectorArray* a0 = arg0.m_ptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -392,7 +392,7 @@ namespace MIROZO.OpenNURBS
 		public unsafe bool ReadArray(ArrayOn4fPoint arg0)
 		{
 			bool rc;
-			ae* a0 = arg0.m_ptr;
+			ON_4fPointArray* a0 = arg0.m_ptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -408,7 +408,7 @@ namespace MIROZO.OpenNURBS
 		public unsafe bool ReadArray(ArrayOn3fPoint arg0)
 		{
 			bool rc;
-			ac* a0 = arg0.m_ptr;
+			ON_3fPointArray* a0 = arg0.m_ptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -424,7 +424,7 @@ namespace MIROZO.OpenNURBS
 		public unsafe bool ReadArray(ArrayOn2fPoint arg0)
 		{
 			bool rc;
-			aa* a0 = arg0.m_ptr;
+			ON_2fPointArray* a0 = arg0.m_ptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -440,7 +440,7 @@ namespace MIROZO.OpenNURBS
 		public unsafe bool ReadArray(ArrayOn3dVector arg0)
 		{
 			bool rc;
-			ah* a0 = arg0.m_ptr;
+			ON_3dVectorArray* a0 = arg0.m_ptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -456,7 +456,7 @@ namespace MIROZO.OpenNURBS
 		public unsafe bool ReadArray(ArrayOn2dVector arg0)
 		{
 			bool rc;
-			af* a0 = arg0.m_ptr;
+			ON_2dVectorArray* a0 = arg0.m_ptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -472,7 +472,7 @@ namespace MIROZO.OpenNURBS
 		public unsafe bool ReadArray(ArrayOn4dPoint arg0)
 		{
 			bool rc;
-			ad* a0 = arg0.m_ptr;
+			ON_4dPointArray* a0 = arg0.m_ptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -488,7 +488,7 @@ namespace MIROZO.OpenNURBS
 		public unsafe bool ReadArray(ArrayOn3dPoint arg0)
 		{
 			bool rc;
-			ab* a0 = arg0.m_ptr;
+			ON_3dPointArray* a0 = arg0.m_ptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -504,7 +504,7 @@ namespace MIROZO.OpenNURBS
 		public unsafe bool ReadArray(ArrayOn2dPoint arg0)
 		{
 			bool rc;
-			r* a0 = arg0.m_ptr;
+			ON_2dPointArray* a0 = arg0.m_ptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -520,7 +520,7 @@ namespace MIROZO.OpenNURBS
 		public unsafe bool ReadArray(ArrayOnColor arg0)
 		{
 			bool rc;
-			ap* a0 = arg0.m_ptr;
+			ON_ArrayOnColor* a0 = arg0.m_ptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -536,7 +536,7 @@ namespace MIROZO.OpenNURBS
 		public unsafe bool ReadArray(Arrayint arg0)
 		{
 			bool rc;
-			ao* a0 = arg0.m_ptr;
+			ON_IntArray* a0 = arg0.m_ptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -552,7 +552,7 @@ namespace MIROZO.OpenNURBS
 		public unsafe bool ReadArray(Arrayshort arg0)
 		{
 			bool rc;
-			an* a0 = arg0.m_ptr;
+			ON_Arrayshort* a0 = arg0.m_ptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -568,7 +568,7 @@ namespace MIROZO.OpenNURBS
 		public unsafe bool ReadArray(Arraychar arg0)
 		{
 			bool rc;
-			al* a0 = arg0.m_ptr;
+			ON_Arraychar* a0 = arg0.m_ptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -959,7 +959,7 @@ namespace MIROZO.OpenNURBS
 			ArrayOnSurfaceCurvature a0 = null;
 			a0 = (ArrayOnSurfaceCurvature)arg0;
 			bool rc;
-			at* _a0 = (at*)a0.m_cptr;
+			ON_SimpleArray_SurfaceCurvature* _a0 = a0.m_cptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -977,7 +977,7 @@ namespace MIROZO.OpenNURBS
 			ArrayOnUUID a0 = null;
 			a0 = (ArrayOnUUID)arg0;
 			bool rc;
-			aq* _a0 = (aq*)a0.m_cptr;
+			ON_SimpleArray_GUID* _a0 = a0.m_cptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -995,7 +995,7 @@ namespace MIROZO.OpenNURBS
 			ArrayOn3fVector a0 = null;
 			a0 = (ArrayOn3fVector)arg0;
 			bool rc;
-			ai* _a0 = a0.m_cptr;
+			ON_3fVectorArray* _a0 = a0.m_cptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -1013,7 +1013,7 @@ namespace MIROZO.OpenNURBS
 			ArrayOn2fVector a0 = null;
 			a0 = (ArrayOn2fVector)arg0;
 			bool rc;
-			ag* _a0 = a0.m_cptr;
+			ON_2fVectorArray* _a0 = a0.m_cptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -1031,7 +1031,7 @@ namespace MIROZO.OpenNURBS
 			ArrayOn4fPoint a0 = null;
 			a0 = (ArrayOn4fPoint)arg0;
 			bool rc;
-			ae* _a0 = a0.m_cptr;
+			ON_4fPointArray* _a0 = a0.m_cptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -1049,7 +1049,7 @@ namespace MIROZO.OpenNURBS
 			ArrayOn3fPoint a0 = null;
 			a0 = (ArrayOn3fPoint)arg0;
 			bool rc;
-			ac* _a0 = a0.m_cptr;
+			ON_3fPointArray* _a0 = a0.m_cptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -1067,7 +1067,7 @@ namespace MIROZO.OpenNURBS
 			ArrayOn2fPoint a0 = null;
 			a0 = (ArrayOn2fPoint)arg0;
 			bool rc;
-			aa* _a0 = a0.m_cptr;
+			ON_2fPointArray* _a0 = a0.m_cptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -1085,7 +1085,7 @@ namespace MIROZO.OpenNURBS
 			ArrayOn3dVector a0 = null;
 			a0 = (ArrayOn3dVector)arg0;
 			bool rc;
-			ah* _a0 = a0.m_cptr;
+			ON_3dVectorArray* _a0 = a0.m_cptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -1103,7 +1103,7 @@ namespace MIROZO.OpenNURBS
 			ArrayOn2dVector a0 = null;
 			a0 = (ArrayOn2dVector)arg0;
 			bool rc;
-			af* _a0 = a0.m_cptr;
+			ON_2dVectorArray* _a0 = a0.m_cptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -1121,7 +1121,7 @@ namespace MIROZO.OpenNURBS
 			ArrayOn4dPoint a0 = null;
 			a0 = (ArrayOn4dPoint)arg0;
 			bool rc;
-			ad* _a0 = a0.m_cptr;
+			ON_4dPointArray* _a0 = a0.m_cptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -1139,7 +1139,7 @@ namespace MIROZO.OpenNURBS
 			ArrayOn3dPoint a0 = null;
 			a0 = (ArrayOn3dPoint)arg0;
 			bool rc;
-			ab* _a0 = a0.m_cptr;
+			ON_3dPointArray* _a0 = a0.m_cptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -1157,7 +1157,7 @@ namespace MIROZO.OpenNURBS
 			ArrayOn2dPoint a0 = null;
 			a0 = (ArrayOn2dPoint)arg0;
 			bool rc;
-			r* _a0 = a0.m_cptr;
+			ON_2dPointArray* _a0 = a0.m_cptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -1175,7 +1175,7 @@ namespace MIROZO.OpenNURBS
 			ArrayOnColor a0 = null;
 			a0 = (ArrayOnColor)arg0;
 			bool rc;
-			ap* _a0 = a0.m_cptr;
+			ON_ArrayOnColor* _a0 = a0.m_cptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -1193,7 +1193,7 @@ namespace MIROZO.OpenNURBS
 			Arrayint a0 = null;
 			a0 = (Arrayint)arg0;
 			bool rc;
-			ao* _a0 = a0.m_cptr;
+			ON_IntArray* _a0 = a0.m_cptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -1211,7 +1211,7 @@ namespace MIROZO.OpenNURBS
 			Arrayshort a0 = null;
 			a0 = (Arrayshort)arg0;
 			bool rc;
-			an* _a0 = a0.m_cptr;
+			ON_Arrayshort* _a0 = a0.m_cptr;
 
 			// Check object pointers
 			if (m_ptr == null)
@@ -1229,7 +1229,7 @@ namespace MIROZO.OpenNURBS
 			Arraychar a0 = null;
 			a0 = (Arraychar)arg0;
 			bool rc;
-			al* _a0 = a0.m_cptr;
+			ON_Arraychar* _a0 = a0.m_cptr;
 
 			// Check object pointers
 			if (m_ptr == null)

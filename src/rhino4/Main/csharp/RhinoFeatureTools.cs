@@ -137,7 +137,7 @@ namespace MIROZO.FeatureTools
     }
     public virtual unsafe MIROZO.OpenNURBS.IArrayint IntegerList()
     {
-        ao* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_IntegerList(m_cptr);
+        ON_IntArray* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_IntegerList(m_cptr);
         if (rc == null) return null;
         MIROZO.OpenNURBS.Arrayint rr = new MIROZO.OpenNURBS.Arrayint(rc);
         rr.SetOwnerReference(this);
@@ -161,22 +161,22 @@ namespace MIROZO.FeatureTools
     }
     public virtual unsafe MIROZO.OpenNURBS.IArrayOn3dPoint PointList()
     {
-        ab* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_PointList(m_cptr);
+        ON_3dPointArray* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_PointList(m_cptr);
         return (rc == null) ? null : new MIROZO.OpenNURBS.ArrayOn3dPoint(rc, this);
     }
     public virtual unsafe MIROZO.OpenNURBS.IArrayOn3dPoint FixedPointList()
     {
-        ab* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_FixedPointList(m_cptr);
+        ON_3dPointArray* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_FixedPointList(m_cptr);
         return (rc == null) ? null : new MIROZO.OpenNURBS.ArrayOn3dPoint(rc, this);
     }
     public virtual unsafe MIROZO.OpenNURBS.IArrayOn3dVector VectorList()
     {
-        ah* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_VectorList(m_cptr);
+        ON_3dVectorArray* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_VectorList(m_cptr);
         return (rc == null) ? null : new MIROZO.OpenNURBS.ArrayOn3dVector(rc, this);
     }
     public virtual unsafe MIROZO.OpenNURBS.IArrayOn3dVector FixedVectorList()
     {
-        ah* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_FixedVectorList(m_cptr);
+        ON_3dVectorArray* rc = RhinoFeatureParameterFunctions.CRhinoFeatureParameter_FixedVectorList(m_cptr);
         return (rc == null) ? null : new MIROZO.OpenNURBS.ArrayOn3dVector(rc, this);
     }
     public virtual unsafe MIROZO.OpenNURBS.IArrayOnwString StringList()
@@ -267,7 +267,7 @@ namespace MIROZO.FeatureTools
     public unsafe MRhinoFeatureEditor()
     {
         RhinoNativeFeatureEditor* e = Module.RhinoNativeFeatureEditor_New();
-        Module.InitFeatureEditorHandle((ei*)((byte*)e + 4), this);
+        Module.InitFeatureEditorHandle((FeatureEditorHandle*)((byte*)e + 4), this);
         SetPointers((CRhinoFeatureEditor*)e, (CRhinoFeatureEditor*)e);
         m_bDoDelete = true;
     }
