@@ -61,19 +61,19 @@ internal partial class Module
 
     public static unsafe CommandWrapper* ass(CommandWrapper* command, MIROZO.Rhino.MRhinoCommand cmd)
     {
-        rhutl.magic.ExtractPick((CommandWrapper*)command, cmd);
+        rhutl.magic.ExtractPick(command, cmd);
         return command;
     }
 
     public static unsafe CommandWrapperEx* ata(CommandWrapperEx* command, MIROZO.Rhino.MRhinoCommand cmd)
     {
-        rhutl.magic.ExtractPick((CommandWrapperEx*)command, cmd);
+        rhutl.magic.ExtractPick(command, cmd);
         return command;
     }
 
     public static unsafe int RunCommand(CommandWrapper* command, CRhinoCommandContext* context)
     {
-        MIROZO.Rhino.IRhinoCommand.result rc = rhutl.magic.getManagedClass(&((CommandWrapper*)command)->m_bridge).RunCommand(new MIROZO.Rhino.MRhinoCommandContext(context, (MIROZO.BaseObject)null));
+        MIROZO.Rhino.IRhinoCommand.result rc = rhutl.magic.getManagedClass(&command->m_bridge).RunCommand(new MIROZO.Rhino.MRhinoCommandContext(context, (MIROZO.BaseObject)null));
         return (int)rc;
     }
 

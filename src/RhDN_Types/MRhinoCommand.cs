@@ -66,14 +66,14 @@ namespace MIROZO.Rhino
             if (m_bIsScriptCommand)
             {
                 m_pInternalScriptCmd = Module.CommandWrapperEx_New(EnglishCommandName);
-                rhutl.magic.New(&((CommandWrapperEx*)m_pInternalScriptCmd)->m_bridge);
+                rhutl.magic.New(&m_pInternalScriptCmd->m_bridge);
                 Module.ata(m_pInternalScriptCmd, this);
                 m_ptr = (CRhinoCommand*)m_pInternalScriptCmd;
             }
             else
             {
                 m_pInternalCmd = Module.CommandWrapper_New(EnglishCommandName);
-                rhutl.magic.New(&((CommandWrapper*)m_pInternalCmd)->m_bridge);
+                rhutl.magic.New(&m_pInternalCmd->m_bridge);
                 Module.ass(m_pInternalCmd, this);
                 m_ptr = (CRhinoCommand*)m_pInternalCmd;
             }

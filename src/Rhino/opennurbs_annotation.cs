@@ -413,7 +413,7 @@ namespace MIROZO.OpenNURBS
       n_points = (ArrayOn2dPoint)points;
       unsafe
       {
-        ON_2dPointArray* n_points_cptr = (ON_2dPointArray*)n_points.m_cptr;
+        ON_2dPointArray* n_points_cptr = n_points.m_cptr;
         if( m_ptr == null ) throw new ConstException("OnAnnotation", "SetPoints");
         ON_Annotation_SetPoints(m_ptr, n_points_cptr);
       }

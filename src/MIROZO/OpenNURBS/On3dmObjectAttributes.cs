@@ -314,7 +314,7 @@ namespace MIROZO.OpenNURBS
 		/// <param name="group_list">Arrayint</param>
 		public virtual unsafe int GetGroupList(Arrayint group_list) {
 			int rc;
-			ON_IntArray * _arg0 = (ON_IntArray*)group_list.m_ptr;
+			ON_IntArray * _arg0 = group_list.m_ptr;
 			rc = m_cptr->GetGroupList(_arg0);
 			return rc;
 		}
@@ -343,7 +343,7 @@ namespace MIROZO.OpenNURBS
 			Arrayint _arg0 = null;
 			_arg0 = (Arrayint)group_list;
 			bool rc;
-			ON_IntArray * __arg0 = (ON_IntArray*)_arg0.m_cptr;
+			ON_IntArray * __arg0 = _arg0.m_cptr;
 			rc = ((m_cptr->IsInGroups(__arg0)!= 0)? true: false);
 			return rc;
 		}

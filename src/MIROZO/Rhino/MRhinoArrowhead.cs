@@ -120,14 +120,14 @@ namespace MIROZO.Rhino
     public virtual int DisplayPointsWCS(MIROZO.OpenNURBS.On3dPointArray p3array)
     {
       int rc;
-      ON_3dPointArray* p_p3arraym_ptr = (ON_3dPointArray*)p3array.m_ptr;
+      ON_3dPointArray* p_p3arraym_ptr = p3array.m_ptr;
       rc = Const.All.exp(m_cptr,p_p3arraym_ptr);
       return rc;
     }
     public virtual int DisplayPointsECS(MIROZO.OpenNURBS.On2dPointArray p2array)
     {
       int rc;
-      ON_2dPointArray* p_p2arraym_ptr = (ON_2dPointArray*)p2array.m_ptr;
+      ON_2dPointArray* p_p2arraym_ptr = p2array.m_ptr;
       rc = Const.All.exq(m_cptr,p_p2arraym_ptr);
       return rc;
     }

@@ -1173,7 +1173,7 @@ namespace MIROZO.OpenNURBS
       OnPlane temp0 = null;
       temp0 = (OnPlane)plane;
       ON_Plane* cptr_plane = temp0.m_cptr;
-      ON_ArrayOnCurvePtr* cptr_boundary = (ON_ArrayOnCurvePtr*)boundary.m_ptr;
+      ON_ArrayOnCurvePtr* cptr_boundary = boundary.m_ptr;
       ON_Brep* cptr_pBrep=null;
       if (pBrep!=null) cptr_pBrep = pBrep.m_ptr;
       cptr___retval = Module.ON_BrepTrimmedPlane(cptr_plane,cptr_boundary,bDuplicateCurves?1:0,cptr_pBrep);
