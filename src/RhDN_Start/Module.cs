@@ -59,13 +59,13 @@ internal partial class Module
         return (MIROZO.FeatureTools.MRhinoFeatureEditor)gcHandle.Target;
     }
 
-    public static unsafe CommandWrapper* ass(CommandWrapper* command, MIROZO.Rhino.MRhinoCommand cmd)
+    public static unsafe CommandWrapper* AssignCommand(CommandWrapper* command, MIROZO.Rhino.MRhinoCommand cmd)
     {
         rhutl.magic.ExtractPick(command, cmd);
         return command;
     }
 
-    public static unsafe CommandWrapperEx* ata(CommandWrapperEx* command, MIROZO.Rhino.MRhinoCommand cmd)
+    public static unsafe CommandWrapperEx* AssignCommand(CommandWrapperEx* command, MIROZO.Rhino.MRhinoCommand cmd)
     {
         rhutl.magic.ExtractPick(command, cmd);
         return command;

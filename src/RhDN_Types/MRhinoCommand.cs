@@ -48,11 +48,11 @@ namespace MIROZO.Rhino
             m_ptr = otherCmd.m_ptr;
             if (m_pInternalCmd != null)
             {
-				Module.ass(m_pInternalCmd, this);
+				Module.AssignCommand(m_pInternalCmd, this);
 			}
             if (m_pInternalScriptCmd != null)
             {
-                Module.ata(m_pInternalScriptCmd, this);
+                Module.AssignCommand(m_pInternalScriptCmd, this);
             }
 
             otherCmd.m_pInternalCmd = null;
@@ -67,14 +67,14 @@ namespace MIROZO.Rhino
             {
                 m_pInternalScriptCmd = Module.CommandWrapperEx_New(EnglishCommandName);
                 rhutl.magic.New(&m_pInternalScriptCmd->m_bridge);
-                Module.ata(m_pInternalScriptCmd, this);
+                Module.AssignCommand(m_pInternalScriptCmd, this);
                 m_ptr = (CRhinoCommand*)m_pInternalScriptCmd;
             }
             else
             {
                 m_pInternalCmd = Module.CommandWrapper_New(EnglishCommandName);
                 rhutl.magic.New(&m_pInternalCmd->m_bridge);
-                Module.ass(m_pInternalCmd, this);
+                Module.AssignCommand(m_pInternalCmd, this);
                 m_ptr = (CRhinoCommand*)m_pInternalCmd;
             }
             m_cptr = m_ptr;
@@ -93,11 +93,11 @@ namespace MIROZO.Rhino
         {
             if (m_pInternalCmd != null)
             {
-                Module.ass(m_pInternalCmd, null);
+                Module.AssignCommand(m_pInternalCmd, null);
             }
             if (m_pInternalScriptCmd != null)
             {
-                Module.ata(m_pInternalScriptCmd, null);
+                Module.AssignCommand(m_pInternalScriptCmd, null);
             }
         }
 
