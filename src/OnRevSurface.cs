@@ -519,7 +519,7 @@ namespace MIROZO.OpenNURBS
    double d2_tolerance,
    double cos_angle_tolerance)
   {
-   bool ret = IsContinuous(c, s, t, hint, point_tolerance, d1_tolerance, d2_tolerance, cos_angle_tolerance, 1.490116119385e-08);
+   bool ret = IsContinuous(c, s, t, hint, point_tolerance, d1_tolerance, d2_tolerance, cos_angle_tolerance, OnUtil.ON_SQRT_EPSILON);
    return ret;
   }
 

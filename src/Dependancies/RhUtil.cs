@@ -343,7 +343,7 @@ namespace MIROZO.Rhino {
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static bool RhinoRemoveShortSegments(MIROZO.OpenNURBS.OnCurve curve) {
-        return MIROZO.Rhino.RhUtil.RhinoRemoveShortSegments(curve, -1.23432101234321E+308);
+        return MIROZO.Rhino.RhUtil.RhinoRemoveShortSegments(curve, OnUtil.ON_UNSET_VALUE);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -371,7 +371,7 @@ namespace MIROZO.Rhino {
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static bool RhinoArePointsCoplanar(MIROZO.OpenNURBS.ArrayOn4dPoint points, MIROZO.OpenNURBS.On3dPoint pPoint, MIROZO.OpenNURBS.On3dVector pNormal) {
-        return MIROZO.Rhino.RhUtil.RhinoArePointsCoplanar(points, pPoint, pNormal, 0.000000000001);
+        return MIROZO.Rhino.RhUtil.RhinoArePointsCoplanar(points, pPoint, pNormal, OnUtil.ON_ZERO_TOLERANCE);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -393,7 +393,7 @@ namespace MIROZO.Rhino {
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     public static bool RhinoArePointsCoplanar(MIROZO.OpenNURBS.ArrayOn3dPoint points, MIROZO.OpenNURBS.On3dPoint pPoint, MIROZO.OpenNURBS.On3dVector pNormal) {
-        return MIROZO.Rhino.RhUtil.RhinoArePointsCoplanar(points, pPoint, pNormal, 0.000000000001);
+        return MIROZO.Rhino.RhUtil.RhinoArePointsCoplanar(points, pPoint, pNormal, OnUtil.ON_ZERO_TOLERANCE);
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -716,13 +716,13 @@ namespace MIROZO.Rhino {
     public static MIROZO.Rhino.IRhinoCommand.result RhinoGetNumber(string prompt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     bool bAcceptNothing, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     bool is_integer, ref double output_number) {
-        return MIROZO.Rhino.RhUtil.RhinoGetNumber(prompt, bAcceptNothing, is_integer, ref output_number, -1.23432101234321E+308);
+        return MIROZO.Rhino.RhUtil.RhinoGetNumber(prompt, bAcceptNothing, is_integer, ref output_number, OnUtil.ON_UNSET_VALUE);
     }
 
     public static MIROZO.Rhino.IRhinoCommand.result RhinoGetNumber(string prompt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     bool bAcceptNothing, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     bool is_integer, ref double output_number, double lower_limit) {
-        return MIROZO.Rhino.RhUtil.RhinoGetNumber(prompt, bAcceptNothing, is_integer, ref output_number, lower_limit, -1.23432101234321E+308);
+        return MIROZO.Rhino.RhUtil.RhinoGetNumber(prompt, bAcceptNothing, is_integer, ref output_number, lower_limit, OnUtil.ON_UNSET_VALUE);
     }
 
     public static MIROZO.Rhino.IRhinoCommand.result RhinoGetNumber(string prompt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -744,12 +744,12 @@ namespace MIROZO.Rhino {
 
     public static MIROZO.Rhino.IRhinoCommand.result RhinoGetInteger(string prompt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     bool bAcceptNothing, ref int output_number) {
-        return MIROZO.Rhino.RhUtil.RhinoGetInteger(prompt, bAcceptNothing, ref output_number, -1.23432101234321E+308);
+        return MIROZO.Rhino.RhUtil.RhinoGetInteger(prompt, bAcceptNothing, ref output_number, OnUtil.ON_UNSET_VALUE);
     }
 
     public static MIROZO.Rhino.IRhinoCommand.result RhinoGetInteger(string prompt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     bool bAcceptNothing, ref int output_number, double lower_limit) {
-        return MIROZO.Rhino.RhUtil.RhinoGetInteger(prompt, bAcceptNothing, ref output_number, lower_limit, -1.23432101234321E+308);
+        return MIROZO.Rhino.RhUtil.RhinoGetInteger(prompt, bAcceptNothing, ref output_number, lower_limit, OnUtil.ON_UNSET_VALUE);
     }
 
     public static MIROZO.Rhino.IRhinoCommand.result RhinoGetInteger(string prompt, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]

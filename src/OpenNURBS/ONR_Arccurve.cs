@@ -197,7 +197,7 @@ namespace MIROZO.OpenNURBS
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool IsContinuous(IOn.continuity c, double t, int[] hint, double point_tolerance, double d1_tolerance, double d2_tolerance, double cos_angle_tolerance)
     {
-      return IsContinuous( c, t, hint, point_tolerance, d1_tolerance, d2_tolerance, cos_angle_tolerance, 1.490116119385e-08);
+      return IsContinuous( c, t, hint, point_tolerance, d1_tolerance, d2_tolerance, cos_angle_tolerance, OnUtil.ON_SQRT_EPSILON);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]

@@ -554,7 +554,7 @@ namespace MIROZO.OpenNURBS {
         /// <returns>true if successful.  False if face is not kinky or an error occured</returns>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual bool SplitKinkyFace(int face_index) {
-            return SplitKinkyFace(face_index, 0.017453292519943295);
+            return SplitKinkyFace(face_index, OnUtil.ON_DEFAULT_ANGLE_TOLERANCE);
         }
 
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -574,7 +574,7 @@ namespace MIROZO.OpenNURBS {
         /// <returns>True if successful</returns>
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
         public virtual bool SplitKinkyEdge(int edge_index) {
-            return SplitKinkyEdge(edge_index, 0.017453292519943295);
+            return SplitKinkyEdge(edge_index, OnUtil.ON_DEFAULT_ANGLE_TOLERANCE);
         }
 
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
@@ -2109,7 +2109,7 @@ namespace MIROZO.OpenNURBS {
         /// <param name="ei0">index of first edge</param>
         /// <param name="ei1">index of second edge</param>
         public OnBrepEdge CombineContiguousEdges(int ei0, int ei1) {
-            return CombineContiguousEdges(ei0, ei1, 0.017453292519943295);
+            return CombineContiguousEdges(ei0, ei1, OnUtil.ON_DEFAULT_ANGLE_TOLERANCE);
         }
 
         /// <param name="ei0">index of first edge</param>

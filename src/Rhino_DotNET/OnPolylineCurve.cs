@@ -77,29 +77,29 @@ public override bool GetBBox(double[] boxmin,double[] boxmax){bool rc=GetBBox(bo
 public override bool GetTightBoundingBox(conio.OnBoundingBox bbox){bool rc=GetTightBoundingBox(bbox,false);return rc;}
 public override bool GetTightBoundingBox(conio.OnBoundingBox bbox,bool bGrowBox){bool rc=GetTightBoundingBox(bbox,bGrowBox,(IOnPlane)null);return rc;}
 
-public override bool IsLinear(){bool rc=IsLinear(0.000000000001);return rc;}
+public override bool IsLinear(){bool rc=IsLinear(OnUtil.ON_ZERO_TOLERANCE);return rc;}
 
 public override int IsPolyline(){int rc=IsPolyline((ArrayOn3dPoint)null);return rc;}
 public override int IsPolyline(ArrayOn3dPoint pline_points){int rc=IsPolyline(pline_points,(Arraydouble)null);return rc;}
 
 public override bool IsArc(){bool rc=IsArc((IOnPlane)null);return rc;}
 public override bool IsArc(IOnPlane plane){bool rc=IsArc(plane,(conio.OnArc)null);return rc;}
-public override bool IsArc(IOnPlane plane,conio.OnArc arc){bool rc=IsArc(plane,arc,0.000000000001);return rc;}
+public override bool IsArc(IOnPlane plane,conio.OnArc arc){bool rc=IsArc(plane,arc,OnUtil.ON_ZERO_TOLERANCE);return rc;}
 
 public override bool IsPlanar(){bool rc=IsPlanar((conio.OnPlane)null);return rc;}
-public override bool IsPlanar(conio.OnPlane plane){bool rc=IsPlanar(plane,0.000000000001);return rc;}
+public override bool IsPlanar(conio.OnPlane plane){bool rc=IsPlanar(plane,OnUtil.ON_ZERO_TOLERANCE);return rc;}
 
-public override bool IsInPlane(IOnPlane test_plane){bool rc=IsInPlane(test_plane,0.000000000001);return rc;}
+public override bool IsInPlane(IOnPlane test_plane){bool rc=IsInPlane(test_plane,OnUtil.ON_ZERO_TOLERANCE);return rc;}
 
 public override bool GetNextDiscontinuity(conio.IOn.continuity c,double t0,double t1,ref double t,ref int hint,ref int dtype){bool rc=GetNextDiscontinuity(c,t0,t1,ref t,ref hint,ref dtype,0.9998476951563913);return rc;}
-public override bool GetNextDiscontinuity(conio.IOn.continuity c,double t0,double t1,ref double t,ref int hint,ref int dtype,double cos_angle_tolerance){bool rc=GetNextDiscontinuity(c,t0,t1,ref t,ref hint,ref dtype,cos_angle_tolerance,1.490116119385e-08);return rc;}
+public override bool GetNextDiscontinuity(conio.IOn.continuity c,double t0,double t1,ref double t,ref int hint,ref int dtype,double cos_angle_tolerance){bool rc=GetNextDiscontinuity(c,t0,t1,ref t,ref hint,ref dtype,cos_angle_tolerance,OnUtil.ON_SQRT_EPSILON);return rc;}
 
 public override bool IsContinuous(conio.IOn.continuity c,double t){bool rc=IsContinuous(c,t,(int[])null);return rc;}
-public override bool IsContinuous(conio.IOn.continuity c,double t,int[] hint){bool rc=IsContinuous(c,t,hint,0.000000000001);return rc;}
-public override bool IsContinuous(conio.IOn.continuity c,double t,int[] hint,double point_tolerance){bool rc=IsContinuous(c,t,hint,point_tolerance,0.000000000001);return rc;}
-public override bool IsContinuous(conio.IOn.continuity c,double t,int[] hint,double point_tolerance,double d1_tolerance){bool rc=IsContinuous(c,t,hint,point_tolerance,d1_tolerance,0.000000000001);return rc;}
+public override bool IsContinuous(conio.IOn.continuity c,double t,int[] hint){bool rc=IsContinuous(c,t,hint,OnUtil.ON_ZERO_TOLERANCE);return rc;}
+public override bool IsContinuous(conio.IOn.continuity c,double t,int[] hint,double point_tolerance){bool rc=IsContinuous(c,t,hint,point_tolerance,OnUtil.ON_ZERO_TOLERANCE);return rc;}
+public override bool IsContinuous(conio.IOn.continuity c,double t,int[] hint,double point_tolerance,double d1_tolerance){bool rc=IsContinuous(c,t,hint,point_tolerance,d1_tolerance,OnUtil.ON_ZERO_TOLERANCE);return rc;}
 public override bool IsContinuous(conio.IOn.continuity c,double t,int[] hint,double point_tolerance,double d1_tolerance,double d2_tolerance){bool rc=IsContinuous(c,t,hint,point_tolerance,d1_tolerance,d2_tolerance,0.9998476951563913);return rc;}
-public override bool IsContinuous(conio.IOn.continuity c,double t,int[] hint,double point_tolerance,double d1_tolerance,double d2_tolerance,double cos_angle_tolerance){bool rc=IsContinuous(c,t,hint,point_tolerance,d1_tolerance,d2_tolerance,cos_angle_tolerance,1.490116119385e-08);return rc;}
+public override bool IsContinuous(conio.IOn.continuity c,double t,int[] hint,double point_tolerance,double d1_tolerance,double d2_tolerance,double cos_angle_tolerance){bool rc=IsContinuous(c,t,hint,point_tolerance,d1_tolerance,d2_tolerance,cos_angle_tolerance,OnUtil.ON_SQRT_EPSILON);return rc;}
 
 public override bool Evaluate(double arg0,int arg1,int arg2,ref double arg3){bool rc=Evaluate(arg0,arg1,arg2,ref arg3,0);return rc;}
 

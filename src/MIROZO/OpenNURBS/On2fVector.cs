@@ -267,7 +267,7 @@ namespace MIROZO.OpenNURBS
 		}
 		public virtual bool  IsTiny()
 		{
-			bool __retval = IsTiny(0.000000000001);
+			bool __retval = IsTiny(OnUtil.ON_ZERO_TOLERANCE);
 			return __retval;
 		}
 		

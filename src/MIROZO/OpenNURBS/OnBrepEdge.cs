@@ -211,7 +211,7 @@ namespace MIROZO.OpenNURBS
 		[return:MarshalAs(UnmanagedType.U1)]
 		public bool IsSmoothManifoldEdge()
 		{
-			return IsSmoothManifoldEdge(0.017453292519943295);
+			return IsSmoothManifoldEdge(OnUtil.ON_DEFAULT_ANGLE_TOLERANCE);
 		}
 		
 		[return:MarshalAs(UnmanagedType.U1)]

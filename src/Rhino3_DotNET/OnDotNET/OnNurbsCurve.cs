@@ -394,7 +394,7 @@ namespace MIROZO.OpenNURBS
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool GetNextDiscontinuity(IOn.continuity c, double t0, double t1, ref double t, ref int hint, ref int dtype, double cos_angle_tolerance)
     {
-      bool ret_val = GetNextDiscontinuity(c, t0, t1, ref t, ref hint, ref dtype, cos_angle_tolerance, 1.490116119385e-08);
+      bool ret_val = GetNextDiscontinuity(c, t0, t1, ref t, ref hint, ref dtype, cos_angle_tolerance, OnUtil.ON_SQRT_EPSILON);
       return ret_val;
     }
     [return: MarshalAs(UnmanagedType.U1)]
@@ -430,7 +430,7 @@ namespace MIROZO.OpenNURBS
     [return: MarshalAs(UnmanagedType.U1)]
     public override bool IsContinuous(IOn.continuity c, double t, int[] hint, double point_tolerance, double d1_tolerance, double d2_tolerance, double cos_angle_tolerance)
     {
-      bool ret_val = IsContinuous(c, t, hint, point_tolerance, d1_tolerance, d2_tolerance, cos_angle_tolerance, 1.490116119385e-08);
+      bool ret_val = IsContinuous(c, t, hint, point_tolerance, d1_tolerance, d2_tolerance, cos_angle_tolerance, OnUtil.ON_SQRT_EPSILON);
       return ret_val;
     }
     [return: MarshalAs(UnmanagedType.U1)]

@@ -177,7 +177,7 @@ namespace MIROZO.OpenNURBS
 
         public virtual bool IsDuplicate(IOnNurbsSurface other, bool bIgnoreParameterization)
         {
-            return IsDuplicate(other, bIgnoreParameterization, 1.0E-12);
+            return IsDuplicate(other, bIgnoreParameterization, OnUtil.ON_ZERO_TOLERANCE);
         }
 
         public virtual bool IsDuplicate(IOnNurbsSurface other, bool bIgnoreParameterization, double tolerance)
@@ -266,7 +266,7 @@ namespace MIROZO.OpenNURBS
         }
         public override bool IsPlanar(OnPlane plane)
         {
-            return IsPlanar(plane, 1.0E-12);
+            return IsPlanar(plane, OnUtil.ON_ZERO_TOLERANCE);
         }
         public override bool IsContinuous(IOn.continuity c, double s, double t)
         {
@@ -274,15 +274,15 @@ namespace MIROZO.OpenNURBS
         }
         public override bool IsContinuous(IOn.continuity c, double s, double t, int[] hint)
         {
-            return IsContinuous(c, s, t, hint, 1.0E-12);
+            return IsContinuous(c, s, t, hint, OnUtil.ON_ZERO_TOLERANCE);
         }
         public override bool IsContinuous(IOn.continuity c, double s, double t, int[] hint, double point_tolerance)
         {
-            return IsContinuous(c, s, t, hint, point_tolerance, 1.0E-12);
+            return IsContinuous(c, s, t, hint, point_tolerance, OnUtil.ON_ZERO_TOLERANCE);
         }
         public override bool IsContinuous(IOn.continuity c, double s, double t, int[] hint, double point_tolerance, double d1_tolerance)
         {
-            return IsContinuous(c, s, t, hint, point_tolerance, d1_tolerance, 1.0E-12);
+            return IsContinuous(c, s, t, hint, point_tolerance, d1_tolerance, OnUtil.ON_ZERO_TOLERANCE);
         }
         public override bool IsContinuous(IOn.continuity c, double s, double t, int[] hint, double point_tolerance, double d1_tolerance, double d2_tolerance)
         {

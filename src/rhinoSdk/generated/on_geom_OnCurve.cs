@@ -109,7 +109,7 @@ namespace MIROZO.OpenNURBS
 		[return:MarshalAs(UnmanagedType.U1)]
 		public virtual bool IsLinear()
 		{
-			var rc = IsLinear(1.0E-12);
+			var rc = IsLinear(OnUtil.ON_ZERO_TOLERANCE);
 			return rc;
 		}
 		public virtual int IsPolyline()
@@ -137,7 +137,7 @@ namespace MIROZO.OpenNURBS
 		[return:MarshalAs(UnmanagedType.U1)]
 		public virtual bool IsArc(IOnPlane plane, OnArc arc)
 		{
-			var rc = IsArc(plane, arc, 1.0E-12);
+			var rc = IsArc(plane, arc, OnUtil.ON_ZERO_TOLERANCE);
 			return rc;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
@@ -149,13 +149,13 @@ namespace MIROZO.OpenNURBS
 		[return:MarshalAs(UnmanagedType.U1)]
 		public virtual bool IsPlanar(OnPlane plane)
 		{
-			var rc = IsPlanar(plane, 1.0E-12);
+			var rc = IsPlanar(plane, OnUtil.ON_ZERO_TOLERANCE);
 			return rc;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		public virtual bool IsInPlane(IOnPlane test_plane)
 		{
-			var rc = IsInPlane(test_plane, 1.0E-12);
+			var rc = IsInPlane(test_plane, OnUtil.ON_ZERO_TOLERANCE);
 			return rc;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
@@ -197,19 +197,19 @@ namespace MIROZO.OpenNURBS
 		[return:MarshalAs(UnmanagedType.U1)]
 		public virtual bool IsContinuous(IOn.continuity c, double t, int[] hint)
 		{
-			var rc = IsContinuous(c, t, hint, 1.0E-12);
+			var rc = IsContinuous(c, t, hint, OnUtil.ON_ZERO_TOLERANCE);
 			return rc;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		public virtual bool IsContinuous(IOn.continuity c, double t, int[] hint, double point_tolerance)
 		{
-			var rc = IsContinuous(c, t, hint, point_tolerance, 1.0E-12);
+			var rc = IsContinuous(c, t, hint, point_tolerance, OnUtil.ON_ZERO_TOLERANCE);
 			return rc;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]
 		public virtual bool IsContinuous(IOn.continuity c, double t, int[] hint, double point_tolerance, double d1_tolerance)
 		{
-			var rc = IsContinuous(c, t, hint, point_tolerance, d1_tolerance, 1.0E-12);
+			var rc = IsContinuous(c, t, hint, point_tolerance, d1_tolerance, OnUtil.ON_ZERO_TOLERANCE);
 			return rc;
 		}
 		[return:MarshalAs(UnmanagedType.U1)]

@@ -220,7 +220,7 @@ namespace MIROZO.OpenNURBS
     }
     public virtual  int IsParallelTo(IOn2dVector arg0) {
       System.Int32 rc;
-      rc = IsParallelTo ( arg0, Convert.ToDouble(0.017453292519943295) );
+      rc = IsParallelTo ( arg0, OnUtil.ON_DEFAULT_ANGLE_TOLERANCE );
       Int32 Returnvalue = rc;
       return Returnvalue;
     }
@@ -236,7 +236,7 @@ namespace MIROZO.OpenNURBS
     public virtual bool IsPerpendicularTo(IOn2dVector arg0)
     {
       System.Boolean rc;
-      rc = IsPerpendicularTo ( arg0, Convert.ToDouble(0.017453292519943295) );
+      rc = IsPerpendicularTo ( arg0, OnUtil.ON_DEFAULT_ANGLE_TOLERANCE );
       Boolean Returnvalue = rc;
       return Returnvalue;
     }
@@ -578,7 +578,7 @@ public void __dtor() { GC.SuppressFinalize(this); }
     }
     public virtual  int IsParallelTo(IOn3dVector arg0) {
       System.Int32 rc;
-      rc = IsParallelTo ( arg0, Convert.ToDouble(0.017453292519943295) );
+      rc = IsParallelTo ( arg0, OnUtil.ON_DEFAULT_ANGLE_TOLERANCE );
       Int32 Returnvalue = rc;
       return Returnvalue;
     }
@@ -594,7 +594,7 @@ public void __dtor() { GC.SuppressFinalize(this); }
     public virtual bool IsPerpendicularTo(IOn3dVector arg0)
     {
       System.Boolean rc;
-      rc = IsPerpendicularTo ( arg0, Convert.ToDouble(0.017453292519943295) );
+      rc = IsPerpendicularTo ( arg0, OnUtil.ON_DEFAULT_ANGLE_TOLERANCE );
       Boolean Returnvalue = rc;
       return Returnvalue;
     }

@@ -157,7 +157,7 @@ public override bool IsInPlane(IOnPlane arg0) {bool rc = this.IsInPlane(arg0, 1e
 [return: MarshalAs(UnmanagedType.U1)]
 public override bool GetNextDiscontinuity(IOn.continuity c, double t0, double t1, ref double t, ref int hint, ref int dtype) {bool rc = this.GetNextDiscontinuity(c, t0, t1, ref t, ref hint, ref dtype, 0.9998476951563913); return rc; }
 [return: MarshalAs(UnmanagedType.U1)]
-public override bool GetNextDiscontinuity(IOn.continuity c, double t0, double t1, ref double t, ref int hint, ref int dtype, double cos_angle_tolerance) {bool rc = this.GetNextDiscontinuity(c, t0, t1, ref t, ref hint, ref dtype, cos_angle_tolerance, 1.490116119385e-08); return rc; }
+public override bool GetNextDiscontinuity(IOn.continuity c, double t0, double t1, ref double t, ref int hint, ref int dtype, double cos_angle_tolerance) {bool rc = this.GetNextDiscontinuity(c, t0, t1, ref t, ref hint, ref dtype, cos_angle_tolerance, MIROZO.OpenNURBS.OnUtil.ON_SQRT_EPSILON); return rc; }
 [return: MarshalAs(UnmanagedType.U1)]
 public override bool IsContinuous(IOn.continuity c, double t) {bool rc = this.IsContinuous(c, t, (int[])null); return rc; }
 [return: MarshalAs(UnmanagedType.U1)]
@@ -169,7 +169,7 @@ public override bool IsContinuous(IOn.continuity c, double t, int[] hint, double
 [return: MarshalAs(UnmanagedType.U1)]
 public override bool IsContinuous(IOn.continuity c, double t, int[] hint, double point_tolerance, double d1_tolerance, double d2_tolerance) {bool rc = this.IsContinuous(c, t, hint, point_tolerance, d1_tolerance, d2_tolerance, 0.9998476951563913); return rc; }
 [return: MarshalAs(UnmanagedType.U1)]
-public override bool IsContinuous(IOn.continuity c, double t, int[] hint, double point_tolerance, double d1_tolerance, double d2_tolerance, double cos_angle_tolerance) {bool rc = this.IsContinuous(c, t, hint, point_tolerance, d1_tolerance, d2_tolerance, cos_angle_tolerance, 1.490116119385e-08); return rc; }
+public override bool IsContinuous(IOn.continuity c, double t, int[] hint, double point_tolerance, double d1_tolerance, double d2_tolerance, double cos_angle_tolerance) {bool rc = this.IsContinuous(c, t, hint, point_tolerance, d1_tolerance, d2_tolerance, cos_angle_tolerance, MIROZO.OpenNURBS.OnUtil.ON_SQRT_EPSILON); return rc; }
 [return: MarshalAs(UnmanagedType.U1)]
 public override bool Evaluate(double arg0, int arg1, int arg2, ref double arg3) {bool rc = this.Evaluate(arg0, arg1, arg2, ref arg3, 0); return rc; }
 [return: MarshalAs(UnmanagedType.U1)]

@@ -101,7 +101,7 @@ public override bool IsContinuous(IOn.continuity c, double s, double t, int[] hi
 [return: MarshalAs(UnmanagedType.U1)]
 public override bool IsContinuous(IOn.continuity c, double s, double t, int[] hint, double point_tolerance, double d1_tolerance, double d2_tolerance) {bool rc = this.IsContinuous(c, s, t, hint, point_tolerance, d1_tolerance, d2_tolerance, 0.9998476951563913); return rc; }
 [return: MarshalAs(UnmanagedType.U1)]
-public override bool IsContinuous(IOn.continuity c, double s, double t, int[] hint, double point_tolerance, double d1_tolerance, double d2_tolerance, double cos_angle_tolerance) {bool rc = this.IsContinuous(c, s, t, hint, point_tolerance, d1_tolerance, d2_tolerance, cos_angle_tolerance, 1.490116119385e-08); return rc; }
+public override bool IsContinuous(IOn.continuity c, double s, double t, int[] hint, double point_tolerance, double d1_tolerance, double d2_tolerance, double cos_angle_tolerance) {bool rc = this.IsContinuous(c, s, t, hint, point_tolerance, d1_tolerance, d2_tolerance, cos_angle_tolerance, MIROZO.OpenNURBS.OnUtil.ON_SQRT_EPSILON); return rc; }
 [return: MarshalAs(UnmanagedType.U1)]
 public override bool Evaluate(double arg0, double arg1, int arg2, int arg3, ref double arg4) {bool rc = this.Evaluate(arg0, arg1, arg2, arg3, ref arg4, 0); return rc; }
 public override OnCurve Pushup(IOnCurve curve_2d, double tolerance) {OnCurve rc = this.Pushup(curve_2d, tolerance, (IOnInterval)null); return rc; }

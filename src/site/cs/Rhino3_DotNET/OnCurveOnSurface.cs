@@ -157,7 +157,7 @@ public partial class OnCurveOnSurface : OnCurve, IOnCurveOnSurface
   }
 
   public override bool IsLinear(){
-    bool rc = IsLinear(1.0E-12);
+    bool rc = IsLinear(OnUtil.ON_ZERO_TOLERANCE);
     return rc;
   }
 

@@ -126,7 +126,7 @@ public partial class OnPolyCurve : OnCurve, IOnPolyCurve
   }
 
   public override bool IsLinear(){
-    bool rc = IsLinear(1.0E-12);
+    bool rc = IsLinear(OnUtil.ON_ZERO_TOLERANCE);
     return rc;
   }
 
@@ -186,17 +186,17 @@ public partial class OnPolyCurve : OnCurve, IOnPolyCurve
   }
 
   public override bool IsContinuous(IOn.continuity c, double t, int[] hint){
-    bool rc = IsContinuous(c, t, hint, 1.0E-12);
+    bool rc = IsContinuous(c, t, hint, OnUtil.ON_ZERO_TOLERANCE);
     return rc;
   }
 
   public override bool IsContinuous(IOn.continuity c, double t, int[] hint, double point_tolerance){
-    bool rc = IsContinuous(c, t, hint, point_tolerance, 1.0E-12);
+    bool rc = IsContinuous(c, t, hint, point_tolerance, OnUtil.ON_ZERO_TOLERANCE);
     return rc;
   }
 
   public override bool IsContinuous(IOn.continuity c, double t, int[] hint, double point_tolerance, double d1_tolerance){
-    bool rc = IsContinuous(c, t, hint, point_tolerance, d1_tolerance, 1.0E-12);
+    bool rc = IsContinuous(c, t, hint, point_tolerance, d1_tolerance, OnUtil.ON_ZERO_TOLERANCE);
     return rc;
   }
 
