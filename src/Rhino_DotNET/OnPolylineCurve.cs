@@ -1,4 +1,3 @@
-using conio=MIROZO.OpenNURBS;
 namespace MIROZO.OpenNURBS {
 public partial class OnPolylineCurve:OnCurve,IOnPolylineCurve {
 internal unsafe ON_PolylineCurve* m_ptr;
@@ -74,8 +73,8 @@ public override bool IsValid(){bool rc=IsValid((OnTextLog)null);return rc;}
 
 public override bool GetBBox(double[] boxmin,double[] boxmax){bool rc=GetBBox(boxmin,boxmax,false);return rc;}
 
-public override bool GetTightBoundingBox(conio.OnBoundingBox bbox){bool rc=GetTightBoundingBox(bbox,false);return rc;}
-public override bool GetTightBoundingBox(conio.OnBoundingBox bbox,bool bGrowBox){bool rc=GetTightBoundingBox(bbox,bGrowBox,(IOnPlane)null);return rc;}
+public override bool GetTightBoundingBox(OnBoundingBox bbox){bool rc=GetTightBoundingBox(bbox,false);return rc;}
+public override bool GetTightBoundingBox(OnBoundingBox bbox,bool bGrowBox){bool rc=GetTightBoundingBox(bbox,bGrowBox,(IOnPlane)null);return rc;}
 
 public override bool IsLinear(){bool rc=IsLinear(OnUtil.ON_ZERO_TOLERANCE);return rc;}
 
@@ -83,23 +82,23 @@ public override int IsPolyline(){int rc=IsPolyline((ArrayOn3dPoint)null);return 
 public override int IsPolyline(ArrayOn3dPoint pline_points){int rc=IsPolyline(pline_points,(Arraydouble)null);return rc;}
 
 public override bool IsArc(){bool rc=IsArc((IOnPlane)null);return rc;}
-public override bool IsArc(IOnPlane plane){bool rc=IsArc(plane,(conio.OnArc)null);return rc;}
-public override bool IsArc(IOnPlane plane,conio.OnArc arc){bool rc=IsArc(plane,arc,OnUtil.ON_ZERO_TOLERANCE);return rc;}
+public override bool IsArc(IOnPlane plane){bool rc=IsArc(plane,(OnArc)null);return rc;}
+public override bool IsArc(IOnPlane plane,OnArc arc){bool rc=IsArc(plane,arc,OnUtil.ON_ZERO_TOLERANCE);return rc;}
 
-public override bool IsPlanar(){bool rc=IsPlanar((conio.OnPlane)null);return rc;}
-public override bool IsPlanar(conio.OnPlane plane){bool rc=IsPlanar(plane,OnUtil.ON_ZERO_TOLERANCE);return rc;}
+public override bool IsPlanar(){bool rc=IsPlanar((OnPlane)null);return rc;}
+public override bool IsPlanar(OnPlane plane){bool rc=IsPlanar(plane,OnUtil.ON_ZERO_TOLERANCE);return rc;}
 
 public override bool IsInPlane(IOnPlane test_plane){bool rc=IsInPlane(test_plane,OnUtil.ON_ZERO_TOLERANCE);return rc;}
 
-public override bool GetNextDiscontinuity(conio.IOn.continuity c,double t0,double t1,ref double t,ref int hint,ref int dtype){bool rc=GetNextDiscontinuity(c,t0,t1,ref t,ref hint,ref dtype,0.9998476951563913);return rc;}
-public override bool GetNextDiscontinuity(conio.IOn.continuity c,double t0,double t1,ref double t,ref int hint,ref int dtype,double cos_angle_tolerance){bool rc=GetNextDiscontinuity(c,t0,t1,ref t,ref hint,ref dtype,cos_angle_tolerance,OnUtil.ON_SQRT_EPSILON);return rc;}
+public override bool GetNextDiscontinuity(IOn.continuity c,double t0,double t1,ref double t,ref int hint,ref int dtype){bool rc=GetNextDiscontinuity(c,t0,t1,ref t,ref hint,ref dtype,0.9998476951563913);return rc;}
+public override bool GetNextDiscontinuity(IOn.continuity c,double t0,double t1,ref double t,ref int hint,ref int dtype,double cos_angle_tolerance){bool rc=GetNextDiscontinuity(c,t0,t1,ref t,ref hint,ref dtype,cos_angle_tolerance,OnUtil.ON_SQRT_EPSILON);return rc;}
 
-public override bool IsContinuous(conio.IOn.continuity c,double t){bool rc=IsContinuous(c,t,(int[])null);return rc;}
-public override bool IsContinuous(conio.IOn.continuity c,double t,int[] hint){bool rc=IsContinuous(c,t,hint,OnUtil.ON_ZERO_TOLERANCE);return rc;}
-public override bool IsContinuous(conio.IOn.continuity c,double t,int[] hint,double point_tolerance){bool rc=IsContinuous(c,t,hint,point_tolerance,OnUtil.ON_ZERO_TOLERANCE);return rc;}
-public override bool IsContinuous(conio.IOn.continuity c,double t,int[] hint,double point_tolerance,double d1_tolerance){bool rc=IsContinuous(c,t,hint,point_tolerance,d1_tolerance,OnUtil.ON_ZERO_TOLERANCE);return rc;}
-public override bool IsContinuous(conio.IOn.continuity c,double t,int[] hint,double point_tolerance,double d1_tolerance,double d2_tolerance){bool rc=IsContinuous(c,t,hint,point_tolerance,d1_tolerance,d2_tolerance,0.9998476951563913);return rc;}
-public override bool IsContinuous(conio.IOn.continuity c,double t,int[] hint,double point_tolerance,double d1_tolerance,double d2_tolerance,double cos_angle_tolerance){bool rc=IsContinuous(c,t,hint,point_tolerance,d1_tolerance,d2_tolerance,cos_angle_tolerance,OnUtil.ON_SQRT_EPSILON);return rc;}
+public override bool IsContinuous(IOn.continuity c,double t){bool rc=IsContinuous(c,t,(int[])null);return rc;}
+public override bool IsContinuous(IOn.continuity c,double t,int[] hint){bool rc=IsContinuous(c,t,hint,OnUtil.ON_ZERO_TOLERANCE);return rc;}
+public override bool IsContinuous(IOn.continuity c,double t,int[] hint,double point_tolerance){bool rc=IsContinuous(c,t,hint,point_tolerance,OnUtil.ON_ZERO_TOLERANCE);return rc;}
+public override bool IsContinuous(IOn.continuity c,double t,int[] hint,double point_tolerance,double d1_tolerance){bool rc=IsContinuous(c,t,hint,point_tolerance,d1_tolerance,OnUtil.ON_ZERO_TOLERANCE);return rc;}
+public override bool IsContinuous(IOn.continuity c,double t,int[] hint,double point_tolerance,double d1_tolerance,double d2_tolerance){bool rc=IsContinuous(c,t,hint,point_tolerance,d1_tolerance,d2_tolerance,0.9998476951563913);return rc;}
+public override bool IsContinuous(IOn.continuity c,double t,int[] hint,double point_tolerance,double d1_tolerance,double d2_tolerance,double cos_angle_tolerance){bool rc=IsContinuous(c,t,hint,point_tolerance,d1_tolerance,d2_tolerance,cos_angle_tolerance,OnUtil.ON_SQRT_EPSILON);return rc;}
 
 public override bool Evaluate(double arg0,int arg1,int arg2,ref double arg3){bool rc=Evaluate(arg0,arg1,arg2,ref arg3,0);return rc;}
 
@@ -129,8 +128,8 @@ public override bool GetNormalizedArcLengthPoints(int count,double[] s,double[] 
 public override bool GetNormalizedArcLengthPoints(int count,double[] s,double[] t,double absolute_tolerance){bool rc=GetNormalizedArcLengthPoints(count,s,t,absolute_tolerance,0.00000001);return rc;}
 public override bool GetNormalizedArcLengthPoints(int count,double[] s,double[] t,double absolute_tolerance,double fractional_tolerance){bool rc=GetNormalizedArcLengthPoints(count,s,t,absolute_tolerance,fractional_tolerance,(IOnInterval)null);return rc;}
 
-public override int GetNurbForm(conio.OnNurbsCurve arg0){int rc=GetNurbForm(arg0,0.0);return rc;}
-public override int GetNurbForm(conio.OnNurbsCurve arg0,double arg1){int rc=GetNurbForm(arg0,arg1,(IOnInterval)null);return rc;}
+public override int GetNurbForm(OnNurbsCurve arg0){int rc=GetNurbForm(arg0,0.0);return rc;}
+public override int GetNurbForm(OnNurbsCurve arg0,double arg1){int rc=GetNurbForm(arg0,arg1,(IOnInterval)null);return rc;}
 
 public virtual unsafe int PointCount() {
 int rc=Module.eok((ON_PolylineCurve*)m_cptr);
