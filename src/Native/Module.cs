@@ -2482,7 +2482,7 @@ unsafe partial class Module
   internal static extern char* cds();
 
   [DllImport("Rhino3_CWrapper")]
-  internal static extern void cdt(ON_AngularDimension2* m_ptr, ON_AngularDimension2* n_target);
+  internal static extern void cdt(ON_AngularDimension2* m_ptr, ON_AngularDimension* n_target);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern void cdu(ON_AngularDimension2* m_ptr, ON_AngularDimension* n_dim);

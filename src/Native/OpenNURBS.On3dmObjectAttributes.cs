@@ -12,7 +12,7 @@ namespace MIROZO.OpenNURBS
     [DllImport("Rhino3_CWrapper", EntryPoint = "rh_delete")]
     internal static extern void delete(ON_3dmObjectAttributes* m_ptr);
 
-    [DllImport("Rhino3_CWrapper")]
+    [DllImport("Rhino3_CWrapper", EntryPoint = "set_6")]
     internal static extern void set(ON_LineStyle* arg0, ON_LineStyle* m_ptr);
   }
 }

@@ -24,10 +24,10 @@ namespace MIROZO.OpenNURBS
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_Bitmap_Width(ON_Bitmap* m_cptr);
 
-    [DllImport("Rhino3_CWrapper")]
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Bitmap_Cast")]
     internal static extern ON_Bitmap* cast_ptr(ON_Object* m_ptr);
 
-    [DllImport("Rhino3_CWrapper")]
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_Bitmap_ConstCast")]
     internal static extern ON_Bitmap* iptr_cast(ON_Object* m_cptr);
   }
 }

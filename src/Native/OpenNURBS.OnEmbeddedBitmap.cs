@@ -18,10 +18,10 @@ namespace MIROZO.OpenNURBS
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_EmbeddedBitmap_EmergencyDestroy(ON_EmbeddedBitmap* m_ptr);
 
-    [DllImport("Rhino3_CWrapper")]
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_EmbeddedBitmap_Cast")]
     internal static extern ON_EmbeddedBitmap* cast_ptr(ON_Object* m_ptr);
 
-    [DllImport("Rhino3_CWrapper")]
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_EmbeddedBitmap_ConstCast")]
     internal static extern ON_EmbeddedBitmap* iptr_cast(ON_Object* m_cptr);
   }
 }

@@ -44,10 +44,10 @@ namespace MIROZO.OpenNURBS
     [DllImport("Rhino3_CWrapper")]
     internal static extern _GUID* ON_InstanceDefinition_Uuid(ON_InstanceDefinition* m_cptr);
 
-    [DllImport("Rhino3_CWrapper")]
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_InstanceDefinition_Cast")]
     internal static extern ON_InstanceDefinition* cast_ptr(ON_Object* m_ptr);
 
-    [DllImport("Rhino3_CWrapper")]
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_InstanceDefinition_ConstCast")]
     internal static extern ON_InstanceDefinition* iptr_cast(ON_Object* m_cptr);
   }
 }

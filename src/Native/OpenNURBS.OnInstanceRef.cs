@@ -9,10 +9,10 @@ namespace MIROZO.OpenNURBS
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_InstanceRef* ON_InstanceRef_Duplicate(ON_InstanceRef* m_ptr);
 
-    [DllImport("Rhino3_CWrapper")]
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_InstanceRef_Cast")]
     internal static extern ON_InstanceRef* cast_ptr(ON_Object* m_ptr);
 
-    [DllImport("Rhino3_CWrapper")]
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_InstanceRef_ConstCast")]
     internal static extern ON_InstanceRef* iptr_cast(ON_Object* m_cptr);
   }
 }

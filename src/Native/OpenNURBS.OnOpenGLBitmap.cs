@@ -45,10 +45,10 @@ namespace MIROZO.OpenNURBS
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_OpenGLBitmap_Stretch(ON_OpenGLBitmap* m_ptr, int width, int height);
 
-    [DllImport("Rhino3_CWrapper")]
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_OpenGLBitmap_Cast")]
     internal static extern ON_OpenGLBitmap* cast_ptr(ON_Object* m_ptr);
 
-    [DllImport("Rhino3_CWrapper")]
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_OpenGLBitmap_ConstCast")]
     internal static extern ON_OpenGLBitmap* iptr_cast(ON_Object* m_cptr);
   }
 }

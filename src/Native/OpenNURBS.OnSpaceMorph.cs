@@ -12,13 +12,13 @@ namespace MIROZO.OpenNURBS
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_4dPoint* ON_SpaceMorph_MorphPoint(ON_SpaceMorph* m_cptr, ON_4dPoint* cptr_arg0);
 
-    [DllImport("Rhino3_CWrapper")]
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_SpaceMorph_MorphPoint_2")]
     internal static extern ON_3dPoint* ON_SpaceMorph_MorphPoint(ON_SpaceMorph* m_cptr, ON_3dPoint* cptr_arg0);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void ON_SpaceMorph_MorphPointList(ON_SpaceMorph* m_cptr, int dim, int is_rat, int count, int stride, float* point);
 
-    [DllImport("Rhino3_CWrapper")]
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_SpaceMorph_MorphPointList_2")]
     internal static extern void ON_SpaceMorph_MorphPointList(ON_SpaceMorph* m_cptr, int dim, int is_rat, int count, int stride, double* cptr_point);
 
     [DllImport("Rhino3_CWrapper")]

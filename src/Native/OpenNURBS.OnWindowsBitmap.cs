@@ -40,10 +40,10 @@ namespace MIROZO.OpenNURBS
     [DllImport("Rhino3_CWrapper")]
     internal static extern int ON_WindowsBitmap_WriteUncompressed(ON_WindowsBitmap* m_cptr, ON_BinaryArchive* file_);
 
-    [DllImport("Rhino3_CWrapper")]
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_WindowsBitmap_Cast")]
     internal static extern ON_WindowsBitmap* cast_ptr(ON_Object* m_ptr);
 
-    [DllImport("Rhino3_CWrapper")]
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_WindowsBitmap_ConstCast")]
     internal static extern ON_WindowsBitmap* iptr_cast(ON_Object* m_cptr);
   }
 }

@@ -9,10 +9,10 @@ namespace MIROZO.OpenNURBS
     [DllImport("Rhino3_CWrapper")]
     internal static extern ON_WindowsBitmapEx* ON_WindowsBitmapEx_Duplicate(ON_WindowsBitmapEx* m_ptr);
 
-    [DllImport("Rhino3_CWrapper")]
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_WindowsBitmapEx_Cast")]
     internal static extern ON_WindowsBitmapEx* cast_ptr(ON_Object* m_ptr);
 
-    [DllImport("Rhino3_CWrapper")]
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_WindowsBitmapEx_ConstCast")]
     internal static extern ON_WindowsBitmapEx* iptr_cast(ON_Object* m_cptr);
   }
 }

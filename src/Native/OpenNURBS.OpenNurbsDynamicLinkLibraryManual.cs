@@ -170,15 +170,15 @@ namespace MIROZO.OpenNURBS
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_BoundingBox_Set(ON_BoundingBox* m_ptr, ON_2dPointArray* ppoint_array, int arg2);
 
-    [DllImport("Rhino3_CWrapper")]
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_BoundingBox_Set_3")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_BoundingBox_Set(ON_BoundingBox* m_ptr, ON_3dPointArray* ppoint_array, int arg2);
 
-    [DllImport("Rhino3_CWrapper")]
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_BoundingBox_Set_4")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_BoundingBox_Set(ON_BoundingBox* m_ptr, ON_4dPointArray* ppoint_array, int arg2);
 
-    [DllImport("Rhino3_CWrapper")]
+    [DllImport("Rhino3_CWrapper", EntryPoint = "ON_BoundingBox_Set_5")]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ON_BoundingBox_Set(ON_BoundingBox* m_ptr, ON_3dPoint* ppoint, int arg2);
 

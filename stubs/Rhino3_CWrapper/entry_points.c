@@ -1119,6 +1119,8 @@ RH_EXPORT void* ON_AnnotationArrow_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_AnnotationArrow_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ON_AnnotationArrow_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_AnnotationArrow_Vector(void* a0) { return 0; }
+RH_EXPORT void* ON_AnnotationTextDot_Cast(void* a0) { return 0; }
+RH_EXPORT void* ON_AnnotationTextDot_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ON_AnnotationTextDot_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_Annotation_Cast(void* a0) { return 0; }
 RH_EXPORT void* ON_Annotation_ConstCast(void* a0) { return 0; }
@@ -1255,6 +1257,8 @@ RH_EXPORT void ON_BinaryFile_EnableMemoryBuffer(void* a0, int a1) { }
 RH_EXPORT int ON_BinaryFile_SeekFromEnd(void* a0, int a1) { return 0; }
 RH_EXPORT double ON_BinomialCoefficient(int a0, int a1) { return 0; }
 RH_EXPORT int ON_Bitmap_BitsPerPixel(void* a0) { return 0; }
+RH_EXPORT void* ON_Bitmap_Cast(void* a0) { return 0; }
+RH_EXPORT void* ON_Bitmap_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ON_Bitmap_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int ON_Bitmap_Height(void* a0) { return 0; }
 RH_EXPORT int ON_Bitmap_SizeofImage(void* a0) { return 0; }
@@ -1283,6 +1287,9 @@ RH_EXPORT unsigned char ON_BoundingBox_IsValid(void* a0) { return 0; }
 RH_EXPORT void* ON_BoundingBox_New(void) { return rh_alloc(0); }
 RH_EXPORT unsigned char ON_BoundingBox_Set(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_Set_2(void* a0, int a1, int a2, int a3, int a4, void* a5, int a6) { return 0; }
+RH_EXPORT unsigned char ON_BoundingBox_Set_3(void* a0, void* a1, int a2) { return 0; }
+RH_EXPORT unsigned char ON_BoundingBox_Set_4(void* a0, void* a1, int a2) { return 0; }
+RH_EXPORT unsigned char ON_BoundingBox_Set_5(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_SwapCoordinates(void* a0, int a1, int a2) { return 0; }
 RH_EXPORT double ON_BoundingBox_Tolerance(void* a0) { return 0; }
 RH_EXPORT unsigned char ON_BoundingBox_Transform(void* a0, void* a1) { return 0; }
@@ -1468,6 +1475,8 @@ RH_EXPORT int ON_Ellipse_Rotate_3(void* a0, double a1, void* a2) { return 0; }
 RH_EXPORT int ON_Ellipse_Rotate_4(void* a0, double a1, double a2, void* a3) { return 0; }
 RH_EXPORT void* ON_Ellipse_TangentAt(void* a0, double a1) { return 0; }
 RH_EXPORT int ON_Ellipse_Translate(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_EmbeddedBitmap_Cast(void* a0) { return 0; }
+RH_EXPORT void* ON_EmbeddedBitmap_ConstCast(void* a0) { return 0; }
 RH_EXPORT void ON_EmbeddedBitmap_Create(void* a0, int a1) { }
 RH_EXPORT void ON_EmbeddedBitmap_Destroy(void* a0) { }
 RH_EXPORT void* ON_EmbeddedBitmap_Duplicate(void* a0) { return rh_copy(a0); }
@@ -1496,6 +1505,8 @@ RH_EXPORT int ON_Geometry_Rotate(void* a0, double a1, void* a2, void* a3) { retu
 RH_EXPORT int ON_Geometry_Rotate_2(void* a0, double a1, double a2, void* a3, void* a4) { return 0; }
 RH_EXPORT int ON_Geometry_Scale(void* a0, double a1) { return 0; }
 RH_EXPORT int ON_Geometry_Translate(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_InstanceDefinition_Cast(void* a0) { return 0; }
+RH_EXPORT void* ON_InstanceDefinition_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ON_InstanceDefinition_Description(void* a0) { return 0; }
 RH_EXPORT void* ON_InstanceDefinition_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_InstanceDefinition_Name(void* a0) { return 0; }
@@ -1508,6 +1519,8 @@ RH_EXPORT void* ON_InstanceDefinition_URL(void* a0) { return 0; }
 RH_EXPORT void* ON_InstanceDefinition_URL_Tag(void* a0) { return 0; }
 RH_EXPORT int ON_InstanceDefinition_UnitSystem(void* a0) { return 0; }
 RH_EXPORT void* ON_InstanceDefinition_Uuid(void* a0) { return 0; }
+RH_EXPORT void* ON_InstanceRef_Cast(void* a0) { return 0; }
+RH_EXPORT void* ON_InstanceRef_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ON_InstanceRef_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT int ON_Intersect(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT int ON_Intersect_2(void* a0, void* a1, void* a2) { return 0; }
@@ -1757,6 +1770,8 @@ RH_EXPORT void ON_Object_PurgeUserData(void* a0) { }
 RH_EXPORT unsigned int ON_Object_SizeOf(void* a0) { return 0; }
 RH_EXPORT void ON_Object_TransformUserData(void* a0, void* a1) { }
 RH_EXPORT int ON_Object_Write(void* a0, void* a1) { return 0; }
+RH_EXPORT void* ON_OpenGLBitmap_Cast(void* a0) { return 0; }
+RH_EXPORT void* ON_OpenGLBitmap_ConstCast(void* a0) { return 0; }
 RH_EXPORT int ON_OpenGLBitmap_Convert(void* a0, void* a1, int a2) { return 0; }
 RH_EXPORT int ON_OpenGLBitmap_ConvertToRGB(void* a0) { return 0; }
 RH_EXPORT int ON_OpenGLBitmap_ConvertToRGBA(void* a0) { return 0; }
@@ -1861,6 +1876,8 @@ RH_EXPORT void* ON_SimpleArray_SurfaceCurvature_Duplicate(void* a0) { return rh_
 RH_EXPORT void ON_SpaceMorph_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void* ON_SpaceMorph_MorphPoint(void* a0, void* a1) { return 0; }
 RH_EXPORT void ON_SpaceMorph_MorphPointList(void* a0, int a1, int a2, int a3, int a4, void* a5) { }
+RH_EXPORT void ON_SpaceMorph_MorphPointList_2(void* a0, int a1, int a2, int a3, int a4, void* a5) { }
+RH_EXPORT void* ON_SpaceMorph_MorphPoint_2(void* a0, void* a1) { return 0; }
 RH_EXPORT void* ON_SpaceMorph_MorphVector(void* a0, void* a1, void* a2) { return 0; }
 RH_EXPORT void* ON_Sphere_Center(void* a0) { return 0; }
 RH_EXPORT void* ON_Sphere_ClosestPointTo(void* a0, void* a1) { return 0; }
@@ -2076,7 +2093,11 @@ RH_EXPORT unsigned char ON_Viewport_SetFrustumNearFar_2(void* a0, double a1, dou
 RH_EXPORT unsigned char ON_Viewport_SetProjection(void* a0, int a1) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_SetScreenPort(void* a0, int a1, int a2, int a3, int a4, int a5, int a6) { return 0; }
 RH_EXPORT unsigned char ON_Viewport_ZoomToScreenRect(void* a0, int a1, int a2, int a3, int a4) { return 0; }
+RH_EXPORT void* ON_WindowsBitmapEx_Cast(void* a0) { return 0; }
+RH_EXPORT void* ON_WindowsBitmapEx_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* ON_WindowsBitmapEx_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void* ON_WindowsBitmap_Cast(void* a0) { return 0; }
+RH_EXPORT void* ON_WindowsBitmap_ConstCast(void* a0) { return 0; }
 RH_EXPORT int ON_WindowsBitmap_Create(void* a0, int a1, int a2, int a3) { return 0; }
 RH_EXPORT void ON_WindowsBitmap_Destroy(void* a0) { }
 RH_EXPORT void* ON_WindowsBitmap_Duplicate(void* a0) { return rh_copy(a0); }
@@ -2763,7 +2784,6 @@ RH_EXPORT double bxd(void* a0, int a1) { return 0; }
 RH_EXPORT void bxe(void* a0) { }
 RH_EXPORT unsigned char bxf(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char bxg(void* a0, void* a1) { return 0; }
-RH_EXPORT void* cast_ptr(void* a0) { return 0; }
 RH_EXPORT void* cbm(void* a0) { return 0; }
 RH_EXPORT void* cbn(void* a0) { return 0; }
 RH_EXPORT void cbo(void* a0) { }
@@ -4294,7 +4314,6 @@ RH_EXPORT void* ipf(void* a0) { return 0; }
 RH_EXPORT void* ipg(void* a0) { return 0; }
 RH_EXPORT void* ipk(void* a0) { return 0; }
 RH_EXPORT void* ipn(void* a0) { return 0; }
-RH_EXPORT void* iptr_cast(void* a0) { return 0; }
 RH_EXPORT void* ipw(void* a0) { return 0; }
 RH_EXPORT void* ipy(void* a0) { return 0; }
 RH_EXPORT void* iqf(void* a0) { return 0; }
@@ -4395,4 +4414,11 @@ RH_EXPORT void rh_memset(void* a0, int a1, unsigned int a2) { }
 RH_EXPORT void rh_memset_2(void* a0, unsigned char a1, unsigned int a2) { }
 RH_EXPORT void rh_memset_3(void* a0, int a1, int a2) { }
 RH_EXPORT void set(void* a0, void* a1) { }
+RH_EXPORT void set_2(void* a0, void* a1) { }
+RH_EXPORT void set_3(void* a0, void* a1) { }
+RH_EXPORT void set_4(void* a0, void* a1) { }
+RH_EXPORT void set_5(void* a0, void* a1) { }
+RH_EXPORT void set_6(void* a0, void* a1) { }
+RH_EXPORT void set_7(void* a0, void* a1) { }
+RH_EXPORT void set_8(void* a0, void* a1) { }
 RH_EXPORT void* wrapON_wString(void* a0) { return 0; }

@@ -268,34 +268,36 @@ namespace MIROZO.OpenNURBS
       return ret_val;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    public bool CreateClampedUniformNurbs(int dimension, int order, int point_count, IOn3dPoint point)
+    public bool CreateClampedUniformNurbs(int dimension, int order, int point_count, IOn3dPoint[] point)
     {
       bool ret_val = CreateClampedUniformNurbs(dimension, order, point_count, point, 1.0);
       return ret_val;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    public unsafe bool CreateClampedUniformNurbs(int dimension, int order, int point_count, IOn3dPoint point, double knot_delta)
+    public unsafe bool CreateClampedUniformNurbs(int dimension, int order, int point_count, IOn3dPoint[] point, double knot_delta)
     {
-      On3dPoint tmp_0 = (On3dPoint)((IOn3dPoint)point);
+      ON_3dPoint[] tmp_0 = new ON_3dPoint[point.Length];
+      for (int i = 0; i < point.Length; i++) tmp_0[i] = *((On3dPoint)point[i]).m_cptr;
       bool ret_val;
-      ON_3dPoint* tmp_1 = tmp_0.m_cptr;
       if (m_ptr == null) { throw new ConstException("OnNurbsCurve", "CreateClampedUniformNurbs"); }
+      fixed (ON_3dPoint* tmp_1 = tmp_0)
       if ( 0 == Module.CreateClampedUniformNurbs(m_ptr, dimension, order, point_count, tmp_1, knot_delta) ) { ret_val = false;} else {ret_val = true;}
       return ret_val;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    public bool CreatePeriodicUniformNurbs(int dimension, int order, int point_count, IOn3dPoint point)
+    public bool CreatePeriodicUniformNurbs(int dimension, int order, int point_count, IOn3dPoint[] point)
     {
       bool ret_val = CreatePeriodicUniformNurbs(dimension, order, point_count, point, 1.0);
       return ret_val;
     }
     [return: MarshalAs(UnmanagedType.U1)]
-    public unsafe bool CreatePeriodicUniformNurbs(int dimension, int order, int point_count, IOn3dPoint point, double knot_delta)
+    public unsafe bool CreatePeriodicUniformNurbs(int dimension, int order, int point_count, IOn3dPoint[] point, double knot_delta)
     {
-      On3dPoint tmp_0 = (On3dPoint)((IOn3dPoint)point);
+      ON_3dPoint[] tmp_0 = new ON_3dPoint[point.Length];
+      for (int i = 0; i < point.Length; i++) tmp_0[i] = *((On3dPoint)point[i]).m_cptr;
       bool ret_val;
-      ON_3dPoint* tmp_1 = tmp_0.m_cptr;
       if (m_ptr == null) { throw new ConstException("OnNurbsCurve", "CreatePeriodicUniformNurbs"); }
+      fixed (ON_3dPoint* tmp_1 = tmp_0)
       if ( 0 == Module.CreatePeriodicUniformNurbs(m_ptr, dimension, order, point_count, tmp_1, knot_delta) ) { ret_val = false;} else {ret_val = true;}
       return ret_val;
     }

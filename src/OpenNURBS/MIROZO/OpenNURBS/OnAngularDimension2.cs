@@ -132,8 +132,8 @@ namespace MIROZO.OpenNURBS
     /// Converts this to be V1 angular dimension. Points are set for defining lines, defpoints[1] is set for the angle dimension...
     /// </summary>
     /// <param name="target">ret AngularDimension</param>
-    public unsafe void ConvertBack(OnAngularDimension2 target) {
-      ON_AngularDimension2* n_target = target.m_ptr;
+    public unsafe void ConvertBack(OnAngularDimension target) {
+      ON_AngularDimension* n_target = target.m_ptr;
       if (m_ptr == null) throw new ConstException("OnAngularDimension2", "ConvertBack");
       Module.cdt(m_ptr, n_target);
     }
