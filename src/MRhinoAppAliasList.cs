@@ -86,8 +86,12 @@ public class MRhinoAppAliasList : BaseObject, IRhinoAppAliasList, System.IClonea
       CRhinoAppAliasList* pRc = Module.CRhinoAppAliasList_Duplicate((CRhinoAppAliasList*)m_cptr);
       return new MRhinoAppAliasList(pRc, true, null);
     }
-    public void __dtor() {
+    public unsafe void __dtor() {
       System.GC.SuppressFinalize(this);
+      if( m_ptr!=null && m_bDoDelete )
+          rhutl.magic.Delete(m_ptr, 1);
+      m_ptr = null;
+      m_cptr = null;
     }
 }
 }

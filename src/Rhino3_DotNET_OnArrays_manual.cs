@@ -651,6 +651,10 @@ namespace MIROZO.OpenNURBS
       return (ptr == null) ? null : new Arraydouble(ptr, true);
     }
 
+    unsafe ~Arraydouble() {
+      if (null != m_ptr && m_bDoDelete) { dlldir.Arraydouble_Delete(m_ptr); }
+    }
+
     virtual unsafe public int Count()
       {
       int rc = dlldir.Arraydouble_Count(m_cptr);

@@ -30,7 +30,7 @@ public unsafe class ArraysTests
     object[] read;
     switch (type)
     {
-      case "Arrayint": { var a = new Arrayint((ON_IntArray*)block, true); a.set_At(0, 5); read = new object[] { a.First(), a.Last(), a.get_At(0), 0 }; break; }
+      case "Arrayint": { var a = new Arrayint((ON_IntArray*)block, false); a.set_At(0, 5); read = new object[] { a.First(), a.Last(), a.get_At(0), 0 }; break; }
       default: { var a = new ArrayOnwString((ON_wString_Array*)block, true); read = new object[] { a.First(), a.Last(), a.At(0), null }; break; }
     }
     Assert.Equal(new[] { read[3], read[3], read[3] }, new[] { read[0], read[1], read[2] });

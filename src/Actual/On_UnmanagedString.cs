@@ -690,6 +690,12 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
       return (rc == null) ? null : new Arraychar(rc, true);
     }
 
+    unsafe ~Arraychar()
+    {
+      if (m_ptr != null && m_bDoDelete)
+        UnsafeNativeMethods.OnArrayChar_Delete(m_ptr);
+    }
+
     /////<summary>Returns the number of valid indices that can be accessed through the [] operator</summary>
     /////<returns>The number of valid at items in this array</returns>
         public virtual unsafe int Count()
@@ -998,6 +1004,12 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
       ON_Arrayshort* rc = UnsafeNativeMethods.Arrayshort_Duplicate(m_cptr);
       return (rc == null) ? null : new Arrayshort(rc, true);
+    }
+
+    unsafe ~Arrayshort()
+    {
+      if (m_ptr != null && m_bDoDelete)
+        UnsafeNativeMethods.Arrayshort_Delete(m_ptr);
     }
 
     /////<summary>Returns the number of valid indices that can be accessed through the [] operator</summary>
@@ -1326,6 +1338,12 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
       return (rc == null) ? null : new Arrayint(rc, true);
     }
 
+    unsafe ~Arrayint()
+    {
+      if (m_ptr != null && m_bDoDelete)
+        UnsafeNativeMethods.OnArrayint_Delete(m_ptr);
+    }
+
     /////<summary>Returns the number of valid indices that can be accessed through the [] operator</summary>
     /////<returns>The number of valid at items in this array</returns>
         public virtual unsafe int Count()
@@ -1643,6 +1661,12 @@ UnsafeNativeMethods.ON_TextLog_m_indent_size_set(m_ptr, arg0);
     {
       ON_ArrayOnColor* rc = UnsafeNativeMethods.ArrayOnColor_Duplicate(m_cptr);
       return (rc == null) ? null : new ArrayOnColor(rc, true);
+    }
+
+    unsafe ~ArrayOnColor()
+    {
+      if (m_ptr != null && m_bDoDelete)
+        UnsafeNativeMethods.ArrayOnColor_Delete(m_ptr);
     }
 
     /////<summary>Returns the number of valid indices that can be accessed through the [] operator</summary>

@@ -71,8 +71,12 @@ public unsafe MIROZO.OpenNURBS.OnPlane m_plane {
 		}
 } // ON_Plane m_plane
 #endregion  m_plane
-public void __dtor() {
+public unsafe void __dtor() {
 	GC.SuppressFinalize(this);
+	if (m_ptr != null && m_bDoDelete)
+		Module.CRhinoPlanarFace_Delete(m_ptr);
+	m_ptr = null;
+	m_cptr = null;
    }
 }
 }

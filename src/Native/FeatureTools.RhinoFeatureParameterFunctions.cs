@@ -7,6 +7,9 @@ namespace MIROZO.FeatureTools
   internal static unsafe partial class RhinoFeatureParameterFunctions
   {
     [DllImport("Rhino3_CWrapper")]
+    internal static extern void CRhinoFeatureParameter_Delete(CRhinoFeatureParameter* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern CRhinoFeatureParameter* CRhinoFeatureParameter_Duplicate(CRhinoFeatureParameter* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]

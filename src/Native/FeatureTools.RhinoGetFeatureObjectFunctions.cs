@@ -7,6 +7,9 @@ namespace MIROZO.FeatureTools
   internal static unsafe partial class RhinoGetFeatureObjectFunctions
   {
     [DllImport("Rhino3_CWrapper")]
+    internal static extern void CRhinoGetFeatureObject_Delete(CRhinoGetFeatureObject* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern CRhinoGetFeatureObject* CRhinoGetFeatureObject_Duplicate(CRhinoGetFeatureObject* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]

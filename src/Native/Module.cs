@@ -62,6 +62,9 @@ unsafe partial class Module
   internal static extern ON_3fPointArray* ArrayOn3fPoint_Duplicate(ON_3fPointArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
+  internal static extern void ArrayOn3fVector_Delete(ON_3fVectorArray* m_ptr);
+
+  [DllImport("Rhino3_CWrapper")]
   internal static extern ON_3fVectorArray* ArrayOn3fVector_Duplicate(ON_3fVectorArray* m_cptr);
 
   [DllImport("Rhino3_CWrapper")]
@@ -601,6 +604,9 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern MIROZO.Rhino.CRhinoObjectHistory* CRhinoObjectHistory_Duplicate(MIROZO.Rhino.CRhinoObjectHistory* m_cptr);
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void CRhinoPlanarFace_Delete(CRhinoPlanarFace* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   [return: MarshalAs(UnmanagedType.U1)]
@@ -1737,6 +1743,9 @@ unsafe partial class Module
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_MeshCurvatureStats* ON_MeshCurvatureStats_New();
+
+  [DllImport("Rhino3_CWrapper")]
+  internal static extern void ON_MeshFace_Delete(ON_MeshFace* m_ptr);
 
   [DllImport("Rhino3_CWrapper")]
   internal static extern ON_MeshFace* ON_MeshFace_New();

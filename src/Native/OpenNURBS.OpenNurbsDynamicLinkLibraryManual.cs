@@ -19,6 +19,9 @@ namespace MIROZO.OpenNURBS
     internal static extern int Arraydouble_Count(ON_Arraydouble* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern void Arraydouble_Delete(ON_Arraydouble* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern void Arraydouble_Destroy(ON_Arraydouble* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]

@@ -25,6 +25,9 @@ namespace MIROZO.OpenNURBS
     internal static extern int ArrayOnColor_Count(ON_ArrayOnColor* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern void ArrayOnColor_Delete(ON_ArrayOnColor* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern void ArrayOnColor_Destroy(ON_ArrayOnColor* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
@@ -92,6 +95,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int Arrayshort_Count(ON_Arrayshort* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void Arrayshort_Delete(ON_Arrayshort* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void Arrayshort_Destroy(ON_Arrayshort* m_ptr);
@@ -1808,6 +1814,9 @@ namespace MIROZO.OpenNURBS
     internal static extern int OnArrayChar_Count(ON_Arraychar* m_cptr);
 
     [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayChar_Delete(ON_Arraychar* m_ptr);
+
+    [DllImport("Rhino3_CWrapper")]
     internal static extern void OnArrayChar_Destroy(ON_Arraychar* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
@@ -1866,6 +1875,9 @@ namespace MIROZO.OpenNURBS
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern int OnArrayint_Count(ON_IntArray* m_cptr);
+
+    [DllImport("Rhino3_CWrapper")]
+    internal static extern void OnArrayint_Delete(ON_IntArray* m_ptr);
 
     [DllImport("Rhino3_CWrapper")]
     internal static extern void OnArrayint_Destroy(ON_IntArray* m_ptr);

@@ -27,6 +27,7 @@ RH_EXPORT void* ArrayOn2fVector_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ArrayOn3dPoint_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ArrayOn3dVector_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ArrayOn3fPoint_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void ArrayOn3fVector_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void* ArrayOn3fVector_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ArrayOn4dPoint_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ArrayOn4fPoint_Duplicate(void* a0) { return rh_copy(a0); }
@@ -126,6 +127,7 @@ RH_EXPORT void* ArrayOnColor_At(void* a0, int a1) { return 0; }
 RH_EXPORT void* ArrayOnColor_AtConst(void* a0, int a1) { return 0; }
 RH_EXPORT int ArrayOnColor_Capacity(void* a0) { return 0; }
 RH_EXPORT int ArrayOnColor_Count(void* a0) { return 0; }
+RH_EXPORT void ArrayOnColor_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void ArrayOnColor_Destroy(void* a0) { }
 RH_EXPORT void* ArrayOnColor_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void ArrayOnColor_EmergencyDestroy(void* a0) { }
@@ -151,6 +153,7 @@ RH_EXPORT void* Array_nonconst_operator_index_int__to_type_refAref(void* a0, int
 RH_EXPORT void* Arraydouble_At(void* a0, int a1) { return 0; }
 RH_EXPORT int Arraydouble_Capacity(void* a0) { return 0; }
 RH_EXPORT int Arraydouble_Count(void* a0) { return 0; }
+RH_EXPORT void Arraydouble_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void Arraydouble_Destroy(void* a0) { }
 RH_EXPORT void* Arraydouble_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void Arraydouble_EmergencyDestroy(void* a0) { }
@@ -171,6 +174,7 @@ RH_EXPORT void Arrayshort_Append(void* a0, void* a1) { }
 RH_EXPORT void* Arrayshort_At(void* a0, int a1) { return 0; }
 RH_EXPORT int Arrayshort_Capacity(void* a0) { return 0; }
 RH_EXPORT int Arrayshort_Count(void* a0) { return 0; }
+RH_EXPORT void Arrayshort_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void Arrayshort_Destroy(void* a0) { }
 RH_EXPORT void* Arrayshort_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void Arrayshort_EmergencyDestroy(void* a0) { }
@@ -470,6 +474,7 @@ RH_EXPORT unsigned char CRhinoFeatureInstance_ValidateParameterTagType(void* a0,
 RH_EXPORT void* CRhinoFeatureMark_Cast(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFeatureMark_ConstCast(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFeatureMark_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void CRhinoFeatureParameter_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void* CRhinoFeatureParameter_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* CRhinoFeatureParameter_FixedPoint(void* a0) { return 0; }
 RH_EXPORT void* CRhinoFeatureParameter_FixedPointList(void* a0) { return 0; }
@@ -530,6 +535,7 @@ RH_EXPORT int CRhinoFont_SetModelIndex(void* a0, int a1) { return 0; }
 RH_EXPORT void CRhinoGDIPath_CRhinoGDIPath(void* a0) { }
 RH_EXPORT RhStructtagPOINT CRhinoGDIPath_Point(void* a0, int a1) { RhStructtagPOINT v; memset(&v, 0, sizeof v); return v; }
 RH_EXPORT void* CRhinoGetColor_New(void) { return rh_alloc(0); }
+RH_EXPORT void CRhinoGetFeatureObject_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void* CRhinoGetFeatureObject_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* CRhinoGetFeatureObject_New(void) { return rh_alloc(0); }
 RH_EXPORT int CRhinoGetFileDialog_DisplayFileDialog(void* a0, int a1, void* a2) { return 0; }
@@ -618,6 +624,7 @@ RH_EXPORT void* CRhinoObject_ShortDescription(void* a0, unsigned char a1) { retu
 RH_EXPORT unsigned char CRhinoObject_SupportsAnalysisMode(void* a0, int a1) { return 0; }
 RH_EXPORT void CRhinoOpenGLSettings_Dispose(void* a0) { }
 RH_EXPORT void* CRhinoOpenGLSettings_Duplicate(void* a0) { return rh_copy(a0); }
+RH_EXPORT void CRhinoPlanarFace_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT unsigned char CRhinoProfileContext_GetNextString(void* a0, void* a1, void* a2, void* a3) { return 0; }
 RH_EXPORT unsigned char CRhinoProfileContext_InitializeIterator(void* a0, void* a1) { return 0; }
 RH_EXPORT unsigned char CRhinoProfileContext_LoadProfileString(void* a0, void* a1, void* a2, void* a3) { return 0; }
@@ -1687,6 +1694,7 @@ RH_EXPORT void ON_MeshCurvatureStats_Dispose(void* a0) { }
 RH_EXPORT void* ON_MeshCurvatureStats_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void* ON_MeshCurvatureStats_New(void) { return rh_alloc(0); }
 RH_EXPORT void* ON_MeshEdgeRef_Line(void* a0) { return 0; }
+RH_EXPORT void ON_MeshFace_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void* ON_MeshFace_New(void) { return rh_alloc(0); }
 RH_EXPORT void* ON_MeshParameters_New(void) { return rh_alloc(0); }
 RH_EXPORT void ON_MeshPartition_Dispose(void* a0) { }
@@ -2218,6 +2226,7 @@ RH_EXPORT void* OnArrayChar_At(void* a0, int a1) { return 0; }
 RH_EXPORT void* OnArrayChar_AtSet(void* a0, int a1) { return 0; }
 RH_EXPORT int OnArrayChar_Capacity(void* a0) { return 0; }
 RH_EXPORT int OnArrayChar_Count(void* a0) { return 0; }
+RH_EXPORT void OnArrayChar_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void OnArrayChar_Destroy(void* a0) { }
 RH_EXPORT void* OnArrayChar_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void OnArrayChar_EmergencyDestroy(void* a0) { }
@@ -2238,6 +2247,7 @@ RH_EXPORT void* OnArrayint_At(void* a0, int a1) { return 0; }
 RH_EXPORT void* OnArrayint_AtSet(void* a0, int a1) { return 0; }
 RH_EXPORT int OnArrayint_Capacity(void* a0) { return 0; }
 RH_EXPORT int OnArrayint_Count(void* a0) { return 0; }
+RH_EXPORT void OnArrayint_Delete(void* a0) { rh_free(a0); }
 RH_EXPORT void OnArrayint_Destroy(void* a0) { }
 RH_EXPORT void* OnArrayint_Duplicate(void* a0) { return rh_copy(a0); }
 RH_EXPORT void OnArrayint_EmergencyDestroy(void* a0) { }

@@ -153,8 +153,11 @@ public class ArrayOn3fVector : BaseObject, System.ICloneable, IArrayOn3fVector {
     if ( m_ptr == null ) throw new ConstException("ArrayOn3fVector", "SetCapacity");
     Module.hvk(m_ptr, arg0);
   }
-  public void __dtor() {
+  public unsafe void __dtor() {
     GC.SuppressFinalize(this);
+    if ( m_ptr != null && m_bDoDelete ) Module.ArrayOn3fVector_Delete(m_ptr);
+    m_ptr = null;
+    m_cptr = null;
   }
 }
 }

@@ -171,9 +171,13 @@ namespace MIROZO.OpenNURBS
       Module.dwh(m_ptr);
     }
 
-    public void __dtor()
+    public unsafe void __dtor()
     {
       GC.SuppressFinalize(this);
+      if (m_ptr != null && m_bDoDelete)
+        Module.ON_MeshFace_Delete(m_ptr);
+      m_ptr = null;
+      m_cptr = null;
     }
   }
   #region Mesh Parts

@@ -131,6 +131,8 @@ public MRhinoObject Next() {
 /// Explicit Destructor
 public void __dtor() {
 	 System.GC.SuppressFinalize(this);
+	 if (m_ptr != null && m_bDoDelete) rhutl.magic.Delete(m_ptr, 1);
+	 m_ptr = null; m_cptr = null;
  }
 };
 }

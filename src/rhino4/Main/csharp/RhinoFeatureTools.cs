@@ -190,9 +190,12 @@ namespace MIROZO.FeatureTools
         return (rc == null) ? null : new MIROZO.OpenNURBS.ArrayOnUUID(rc);
     }
     #region IDisposable Members
-    public void __dtor()
+    public unsafe void __dtor()
     {
         System.GC.SuppressFinalize(this);
+        if (m_ptr != null && m_bDoDelete) RhinoFeatureParameterFunctions.CRhinoFeatureParameter_Delete(m_ptr);
+        m_ptr = null;
+        m_cptr = null;
     }
     #endregion
   }
@@ -1066,9 +1069,11 @@ namespace MIROZO.FeatureTools
         return rr;
     }
     #region IDisposable Members
-    public new void __dtor()
+    public new unsafe void __dtor()
     {
         System.GC.SuppressFinalize(this);
+        if (m_ptr != null && m_bDoDelete) RhinoGetFeatureObjectFunctions.CRhinoGetFeatureObject_Delete(m_ptr);
+        SetPointers(null, null);
     }
     #endregion
   }
